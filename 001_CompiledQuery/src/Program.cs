@@ -1,0 +1,602 @@
+using System.Xml.Xsl.Runtime;
+using System.Xml.XPath;
+using System.Xml.Schema;
+using System.Xml;
+public static partial class cadenaoriginal_4_0
+{
+	static void ch(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	{
+		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
+		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hp=s;
+		// Each field gets its own node sequence. CreateOrReuse on a null reference yields a new
+		// empty one, so a field never carries over a node from the field before it.
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hq=@do;
+		global::System.Xml.XPath.XPathNavigator
+			gw=default(global::System.Xml.XPath.XPathNavigator);
+		// The lookup moves a separate navigator synced to @as, never @as itself. @as must stay on
+		// the element for every later attribute lookup. All attributes in this file share the
+		// namespace name at index 1, so an attribute with the same local name in another namespace
+		// is not matched.
+		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(149),s.GetAtomizedName(1))){
+			// At most one node is added, because an element holds at most one attribute with a
+			// given name. The sequence therefore holds zero or one node.
+			hq.AddClone(gw);
+hq=@do;}
+		// This call runs even when the attribute is missing, and then receives an empty sequence.
+		// Reordering these calls changes the order in which b and c see the fields.
+		b(hp,@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hr=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hs=gx;
+		global::System.Xml.XPath.XPathNavigator
+			gy=default(global::System.Xml.XPath.XPathNavigator);
+		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(250),s.GetAtomizedName(1))){
+			hs.AddClone(gy);
+hs=gx;}
+		c(hr,gx);
+global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			ht=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hu=gz;
+		global::System.Xml.XPath.XPathNavigator
+			ha=default(global::System.Xml.XPath.XPathNavigator);
+		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(251),s.GetAtomizedName(1))){
+			hu.AddClone(ha);
+hu=gz;}
+		c(ht,gz);
+global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hv=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hb=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		hb=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hb);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hw=hb;
+		global::System.Xml.XPath.XPathNavigator
+			hc=default(global::System.Xml.XPath.XPathNavigator);
+		hc=SyncToNavigator(hc,@as);if(hc.MoveToAttribute(s.GetAtomizedName(152),s.GetAtomizedName(1))){
+			hw.AddClone(hc);
+hw=hb;}
+		c(hv,hb);
+global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hx=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hd=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		hd=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hd);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hy=hd;
+		global::System.Xml.XPath.XPathNavigator
+			he=default(global::System.Xml.XPath.XPathNavigator);
+		he=SyncToNavigator(he,@as);if(he.MoveToAttribute(s.GetAtomizedName(153),s.GetAtomizedName(1))){
+			hy.AddClone(he);
+hy=hd;}
+		c(hx,hd);
+global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hz=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hf=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		hf=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hf);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			ia=hf;
+		global::System.Xml.XPath.XPathNavigator
+			hg=default(global::System.Xml.XPath.XPathNavigator);
+		hg=SyncToNavigator(hg,@as);if(hg.MoveToAttribute(s.GetAtomizedName(154),s.GetAtomizedName(1))){
+			ia.AddClone(hg);
+ia=hf;}
+		c(hz,hf);
+global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			ib=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hh=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		hh=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hh);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			ic=hh;
+		global::System.Xml.XPath.XPathNavigator
+			hi=default(global::System.Xml.XPath.XPathNavigator);
+		hi=SyncToNavigator(hi,@as);if(hi.MoveToAttribute(s.GetAtomizedName(155),s.GetAtomizedName(1))){
+			ic.AddClone(hi);
+ic=hh;}
+		c(ib,hh);
+global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			id=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hj=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		hj=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hj);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			ie=hj;
+		global::System.Xml.XPath.XPathNavigator
+			hk=default(global::System.Xml.XPath.XPathNavigator);
+		hk=SyncToNavigator(hk,@as);if(hk.MoveToAttribute(s.GetAtomizedName(156),s.GetAtomizedName(1))){
+			ie.AddClone(hk);
+ie=hj;}
+		b(id,hj);
+global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			@if=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hl=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		hl=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hl);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			ig=hl;
+		global::System.Xml.XPath.XPathNavigator
+			hm=default(global::System.Xml.XPath.XPathNavigator);
+		hm=SyncToNavigator(hm,@as);if(hm.MoveToAttribute(s.GetAtomizedName(157),s.GetAtomizedName(1))){
+			ig.AddClone(hm);
+ig=hl;}
+		b(@if,hl);
+global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			ih=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hn=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		hn=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hn);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			ii=hn;
+		global::System.Xml.XPath.XPathNavigator
+			ho=default(global::System.Xml.XPath.XPathNavigator);
+		ho=SyncToNavigator(ho,@as);if(ho.MoveToAttribute(s.GetAtomizedName(158),s.GetAtomizedName(1))){
+			ii.AddClone(ho);
+ii=hn;}
+		b(ih,hn);
+	}
+	
+	static void ci(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	{
+		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
+		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hi=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hj=@do;
+		global::System.Xml.XPath.XPathNavigator
+			gw=default(global::System.Xml.XPath.XPathNavigator);
+		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(252),s.GetAtomizedName(1))){
+			hj.AddClone(gw);
+hj=@do;}
+		b(hi,@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hk=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hl=gx;
+		global::System.Xml.XPath.XPathNavigator
+			gy=default(global::System.Xml.XPath.XPathNavigator);
+		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(253),s.GetAtomizedName(1))){
+			hl.AddClone(gy);
+hl=gx;}
+		c(hk,gx);
+global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hm=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hn=gz;
+		global::System.Xml.XPath.XPathNavigator
+			ha=default(global::System.Xml.XPath.XPathNavigator);
+		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(254),s.GetAtomizedName(1))){
+			hn.AddClone(ha);
+hn=gz;}
+		c(hm,gz);
+global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			ho=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hb=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		hb=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hb);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hp=hb;
+		global::System.Xml.XPath.XPathNavigator
+			hc=default(global::System.Xml.XPath.XPathNavigator);
+		hc=SyncToNavigator(hc,@as);if(hc.MoveToAttribute(s.GetAtomizedName(255),s.GetAtomizedName(1))){
+			hp.AddClone(hc);
+hp=hb;}
+		c(ho,hb);
+global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hq=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hd=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		hd=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hd);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hr=hd;
+		global::System.Xml.XPath.XPathNavigator
+			he=default(global::System.Xml.XPath.XPathNavigator);
+		he=SyncToNavigator(he,@as);if(he.MoveToAttribute(s.GetAtomizedName(256),s.GetAtomizedName(1))){
+			hr.AddClone(he);
+hr=hd;}
+		c(hq,hd);
+global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hs=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hf=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		hf=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hf);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			ht=hf;
+		global::System.Xml.XPath.XPathNavigator
+			hg=default(global::System.Xml.XPath.XPathNavigator);
+		hg=SyncToNavigator(hg,@as);if(hg.MoveToAttribute(s.GetAtomizedName(257),s.GetAtomizedName(1))){
+			ht.AddClone(hg);
+ht=hf;}
+		// The attribute fields are all handed over before any child is visited. Moving the child
+		// loop above this call would change the output order.
+		b(hs,hf);
+		global::System.Xml.Xsl.Runtime.ElementContentIterator
+			hh=default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
+		// Walks only direct child elements with local name 258 in namespace 261, in document
+		// order. Deeper descendants and children with other names are skipped. With no match, the
+		// loop body never runs.
+		hh.Create(@as,s.GetAtomizedName(258),s.GetAtomizedName(261));
+		while(hh.MoveNext()){
+			gv(s,hh.Current);}
+	}
+	
+	static void cj(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	{
+		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
+		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hd=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			he=@do;
+		global::System.Xml.XPath.XPathNavigator
+			gw=default(global::System.Xml.XPath.XPathNavigator);
+		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(208),s.GetAtomizedName(1))){
+			he.AddClone(gw);
+he=@do;}
+		b(hd,@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hf=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hg=gx;
+		global::System.Xml.XPath.XPathNavigator
+			gy=default(global::System.Xml.XPath.XPathNavigator);
+		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(210),s.GetAtomizedName(1))){
+			hg.AddClone(gy);
+hg=gx;}
+		c(hf,gx);
+global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hh=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hi=gz;
+		global::System.Xml.XPath.XPathNavigator
+			ha=default(global::System.Xml.XPath.XPathNavigator);
+		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(259),s.GetAtomizedName(1))){
+			hi.AddClone(ha);
+hi=gz;}
+		c(hh,gz);
+global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hj=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hb=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		hb=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hb);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hk=hb;
+		global::System.Xml.XPath.XPathNavigator
+			hc=default(global::System.Xml.XPath.XPathNavigator);
+		hc=SyncToNavigator(hc,@as);if(hc.MoveToAttribute(s.GetAtomizedName(260),s.GetAtomizedName(1))){
+			hk.AddClone(hc);
+hk=hb;}
+		c(hj,hb);
+	}
+	
+	static void ck(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	{
+		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
+		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			he=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hf=@do;
+		global::System.Xml.XPath.XPathNavigator
+			gw=default(global::System.Xml.XPath.XPathNavigator);
+		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(34),s.GetAtomizedName(1))){
+			hf.AddClone(gw);
+hf=@do;}
+		b(he,@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hg=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hh=gx;
+		global::System.Xml.XPath.XPathNavigator
+			gy=default(global::System.Xml.XPath.XPathNavigator);
+		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(263),s.GetAtomizedName(1))){
+			hh.AddClone(gy);
+hh=gx;}
+		b(hg,gx);
+global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hi=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hj=gz;
+		global::System.Xml.XPath.XPathNavigator
+			ha=default(global::System.Xml.XPath.XPathNavigator);
+		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(264),s.GetAtomizedName(1))){
+			hj.AddClone(ha);
+hj=gz;}
+		c(hi,gz);
+global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hk=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hb=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		hb=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hb);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hl=hb;
+		global::System.Xml.XPath.XPathNavigator
+			hc=default(global::System.Xml.XPath.XPathNavigator);
+		hc=SyncToNavigator(hc,@as);if(hc.MoveToAttribute(s.GetAtomizedName(265),s.GetAtomizedName(1))){
+			hl.AddClone(hc);
+hl=hb;}
+		c(hk,hb);
+		global::System.Xml.Xsl.Runtime.ElementContentIterator
+			hd=default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
+		// Only direct children with local name 266 in namespace 267 are visited, in document
+		// order, and each is passed to gv. This runs after all four attribute fields.
+		hd.Create(@as,s.GetAtomizedName(266),s.GetAtomizedName(267));
+		while(hd.MoveNext()){
+			gv(s,hd.Current);}
+	}
+	
+	static void cl(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	{
+		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
+		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			ha=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hb=@do;
+		global::System.Xml.XPath.XPathNavigator
+			gw=default(global::System.Xml.XPath.XPathNavigator);
+		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(268),s.GetAtomizedName(1))){
+			hb.AddClone(gw);
+hb=@do;}
+		b(ha,@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hc=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hd=gx;
+		global::System.Xml.XPath.XPathNavigator
+			gy=default(global::System.Xml.XPath.XPathNavigator);
+		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(269),s.GetAtomizedName(1))){
+			hd.AddClone(gy);
+hd=gx;}
+		c(hc,gx);
+		global::System.Xml.Xsl.Runtime.ElementContentIterator
+			gz=default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
+		// Uses the same namespace index (267) as the child loop in ck, but a different local name
+		// (270). Only direct children are matched.
+		gz.Create(@as,s.GetAtomizedName(270),s.GetAtomizedName(267));
+		while(gz.MoveNext()){
+			gv(s,gz.Current);}
+	}
+	
+	/// <summary>
+	/// Reads the single attribute 265 and passes it to b, even when it is absent. ck also reads
+	/// 265, but hands it to c.
+	/// </summary>
+	static void cm(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	{
+		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
+		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			gx=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			gy=@do;
+		global::System.Xml.XPath.XPathNavigator
+			gw=default(global::System.Xml.XPath.XPathNavigator);
+		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(265),s.GetAtomizedName(1))){
+			gy.AddClone(gw);
+gy=@do;}
+		b(gx,@do);
+	}
+	
+	static void cn(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	{
+		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
+		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hh=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hi=@do;
+		global::System.Xml.XPath.XPathNavigator
+			gw=default(global::System.Xml.XPath.XPathNavigator);
+		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(0),s.GetAtomizedName(1))){
+			hi.AddClone(gw);
+hi=@do;}
+		b(hh,@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hj=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hk=gx;
+		global::System.Xml.XPath.XPathNavigator
+			gy=default(global::System.Xml.XPath.XPathNavigator);
+		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(271),s.GetAtomizedName(1))){
+			hk.AddClone(gy);
+hk=gx;}
+		b(hj,gx);
+global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hl=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hm=gz;
+		global::System.Xml.XPath.XPathNavigator
+			ha=default(global::System.Xml.XPath.XPathNavigator);
+		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(164),s.GetAtomizedName(1))){
+			hm.AddClone(ha);
+hm=gz;}
+		b(hl,gz);
+global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hn=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hb=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		hb=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hb);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			ho=hb;
+		global::System.Xml.XPath.XPathNavigator
+			hc=default(global::System.Xml.XPath.XPathNavigator);
+		hc=SyncToNavigator(hc,@as);if(hc.MoveToAttribute(s.GetAtomizedName(272),s.GetAtomizedName(1))){
+			ho.AddClone(hc);
+ho=hb;}
+		b(hn,hb);
+global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hp=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hd=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		hd=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hd);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hq=hd;
+		global::System.Xml.XPath.XPathNavigator
+			he=default(global::System.Xml.XPath.XPathNavigator);
+		he=SyncToNavigator(he,@as);if(he.MoveToAttribute(s.GetAtomizedName(273),s.GetAtomizedName(1))){
+			hq.AddClone(he);
+hq=hd;}
+		b(hp,hd);
+		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hr=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hf=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		hf=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hf);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hs=hf;
+		global::System.Xml.XPath.XPathNavigator
+			hg=default(global::System.Xml.XPath.XPathNavigator);
+		hg=SyncToNavigator(hg,@as);if(hg.MoveToAttribute(s.GetAtomizedName(274),s.GetAtomizedName(1))){
+			hs.AddClone(hg);
+hs=hf;}
+		c(hr,hf);
+	}
+	
+	static void co(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	{
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		global::System.Xml.XPath.XPathNavigator
+			gw=default(global::System.Xml.XPath.XPathNavigator);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		global::System.Xml.XPath.XPathNavigator
+			gy=default(global::System.Xml.XPath.XPathNavigator),gz=default(global::System.Xml.XPath.XPathNavigator);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			ha=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		global::System.Xml.XPath.XPathNavigator
+			hb=default(global::System.Xml.XPath.XPathNavigator);
+		global::System.Xml.Xsl.Runtime.DescendantIterator
+			hc=default(global::System.Xml.Xsl.Runtime.DescendantIterator);
+		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
+		// The sequences and navigators are declared at the top of the method. Each one is still
+		// used for exactly one field, as in the other handlers.
+		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hd=s;@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			he=@do;gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(0),s.GetAtomizedName(1))){
+			he.AddClone(gw);
+he=@do;}
+		b(hd,@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hf=s;gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hg=gx;gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(21),s.GetAtomizedName(1))){
+			hg.AddClone(gy);
+hg=gx;}
+		// The third navigator rereads attribute 0 and compares its value with string.Equals, which
+		// is exact and case-sensitive. For example "1.1" passes, while "1.10", " 1.1" and "1.0"
+		// fail, and a missing attribute fails before the comparison runs.
+		b(hf,gx);gz=SyncToNavigator(gz,@as);if(gz.MoveToAttribute(s.GetAtomizedName(0),s.GetAtomizedName(1))&&string.Equals(gz.Value,"1.1"))
+{
+			// This block runs only when the check above passes. For example, when attribute 0 is
+			// "1.0", the block is skipped.
+			global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+				hh=s;ha=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(ha);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hi=ha;hb=SyncToNavigator(hb,@as);if(hb.MoveToAttribute(s.GetAtomizedName(275),s.GetAtomizedName(1))){
+			hi.AddClone(hb);
+hi=ha;}
+		// Unlike every other field in this file, b is not called at all when the check fails.
+		// Calling it with an empty sequence would differ from skipping it.
+		b(hh,ha);}
+		// The false argument leaves @as itself out of the walk. Matching descendants at every
+		// depth are visited in document order, not just direct children. The walk runs whether or
+		// not the version check passed, and a descendant that matches is visited even when it sits
+		// inside another match.
+		hc.Create(@as,s.GetNameFilter(0),false);
+		while(hc.MoveNext()){
+			gv(s,hc.Current);}
+	}
+	
+	static void cp(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	{
+		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
+		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hb=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hc=@do;
+		global::System.Xml.XPath.XPathNavigator
+			gw=default(global::System.Xml.XPath.XPathNavigator);
+		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(193),s.GetAtomizedName(1))){
+			hc.AddClone(gw);
+hc=@do;}
+		b(hb,@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hd=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			he=gx;
+		global::System.Xml.XPath.XPathNavigator
+			gy=default(global::System.Xml.XPath.XPathNavigator);
+		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(135),s.GetAtomizedName(1))){
+			he.AddClone(gy);
+he=gx;}
+		b(hd,gx);
+global::System.Xml.Xsl.Runtime.XmlQueryRuntime
+			hf=s;
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
+			hg=gz;
+		global::System.Xml.XPath.XPathNavigator
+			ha=default(global::System.Xml.XPath.XPathNavigator);
+		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(194),s.GetAtomizedName(1))){
+			hg.AddClone(ha);
+hg=gz;}
+		// Attribute 194 is the only one here passed to c. When it is absent, c still receives an
+		// empty sequence, just as b does for a missing 193 or 135.
+		c(hf,gz);
+	}
+}

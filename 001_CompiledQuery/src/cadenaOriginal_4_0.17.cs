@@ -1,0 +1,506 @@
+using System.Xml.Schema;
+using System.Xml.Xsl;
+using System.Xml.Xsl.Runtime;
+using System.Xml.XPath;
+
+
+public static partial class cadenaoriginal_4_0 {
+
+    /// <summary>
+    /// Each matched child element writes ten attribute values in a fixed order, the first seven
+    /// through c and the last three through b. The order is part of the canonical string, so
+    /// reordering or dropping a step changes the signed output.
+    /// </summary>
+    private static void go(XmlQueryRuntime runtime, XPathNavigator context){
+        XmlQueryOutput output = runtime.Output;
+        ElementContentIterator children = default(ElementContentIterator);
+        // Only child elements matching this name pair are visited, in document order. With no such
+        // child the loop body never runs and nothing is written.
+        children.Create(context,runtime.GetAtomizedName(246), runtime.GetAtomizedName(363));
+        // The sequences and navigators are declared outside the loop so each pass can reuse them
+        // through CreateOrReuse and SyncToNavigator instead of allocating new ones.
+        XmlQueryNodeSequence attributes1 = null;
+        XPathNavigator attribute1 = null;
+        XmlQueryNodeSequence attributes2 = null;
+        XPathNavigator attribute2 = null;
+        XmlQueryNodeSequence attributes3 = null;
+        XPathNavigator attribute3 = null;
+        XmlQueryNodeSequence attributes4 = null;
+        XPathNavigator attribute4 = null;
+        XmlQueryNodeSequence attributes5 = null;
+        XPathNavigator attribute5 = null;
+        XmlQueryNodeSequence attributes6 = null;
+        XPathNavigator attribute6 = null;
+        XmlQueryNodeSequence attributes7 = null;
+        XPathNavigator attribute7 = null;
+        XmlQueryNodeSequence attributes8 = null;
+        XPathNavigator attribute8 = null;
+        XmlQueryNodeSequence attributes9 = null;
+        XPathNavigator attribute9 = null;
+        XmlQueryNodeSequence attributes10 = null;
+        XPathNavigator attribute10 = null;
+        while(children.MoveNext()){
+            XmlQueryRuntime runtime1 = runtime;
+            // CreateOrReuse hands back an emptied sequence. Without it, a value left from the
+            // previous child could be written again for this one.
+            attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
+            XmlQueryNodeSequence result1 = attributes1;
+            // SyncToNavigator positions the reused navigator on the current child. MoveToAttribute
+            // then moves it, so it has to be synced again before every lookup.
+            attribute1 = SyncToNavigator(attribute1,children.Current);
+            // If the attribute is absent the sequence stays empty and c still runs. That call
+            // therefore has to cope with an empty sequence, and the field is never skipped from
+            // the sequence of calls.
+            if(attribute1.MoveToAttribute(runtime.GetAtomizedName(149), runtime.GetAtomizedName(1))){
+                // AddClone stores a copy because attribute1 is moved again on the next child.
+                // Keeping the navigator itself would let the stored value shift.
+                result1.AddClone(attribute1);
+                result1 = attributes1;
+            }
+            c(runtime1,attributes1);
+
+            XmlQueryRuntime runtime2 = runtime;
+            attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
+            XmlQueryNodeSequence result2 = attributes2;
+            attribute2 = SyncToNavigator(attribute2,children.Current);
+            if(attribute2.MoveToAttribute(runtime.GetAtomizedName(250), runtime.GetAtomizedName(1))){
+                result2.AddClone(attribute2);
+                result2 = attributes2;
+            }
+            c(runtime2,attributes2);
+
+            XmlQueryRuntime runtime3 = runtime;
+            attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
+            XmlQueryNodeSequence result3 = attributes3;
+            attribute3 = SyncToNavigator(attribute3,children.Current);
+            if(attribute3.MoveToAttribute(runtime.GetAtomizedName(251), runtime.GetAtomizedName(1))){
+                result3.AddClone(attribute3);
+                result3 = attributes3;
+            }
+            c(runtime3,attributes3);
+
+            XmlQueryRuntime runtime4 = runtime;
+            attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
+            XmlQueryNodeSequence result4 = attributes4;
+            attribute4 = SyncToNavigator(attribute4,children.Current);
+            if(attribute4.MoveToAttribute(runtime.GetAtomizedName(152), runtime.GetAtomizedName(1))){
+                result4.AddClone(attribute4);
+                result4 = attributes4;
+            }
+            c(runtime4,attributes4);
+
+            XmlQueryRuntime runtime5 = runtime;
+            attributes5 = XmlQueryNodeSequence.CreateOrReuse(attributes5);
+            XmlQueryNodeSequence result5 = attributes5;
+            attribute5 = SyncToNavigator(attribute5,children.Current);
+            if(attribute5.MoveToAttribute(runtime.GetAtomizedName(153), runtime.GetAtomizedName(1))){
+                result5.AddClone(attribute5);
+                result5 = attributes5;
+            }
+            c(runtime5,attributes5);
+
+            XmlQueryRuntime runtime6 = runtime;
+            attributes6 = XmlQueryNodeSequence.CreateOrReuse(attributes6);
+            XmlQueryNodeSequence result6 = attributes6;
+            attribute6 = SyncToNavigator(attribute6,children.Current);
+            if(attribute6.MoveToAttribute(runtime.GetAtomizedName(154), runtime.GetAtomizedName(1))){
+                result6.AddClone(attribute6);
+                result6 = attributes6;
+            }
+            c(runtime6,attributes6);
+
+            XmlQueryRuntime runtime7 = runtime;
+            attributes7 = XmlQueryNodeSequence.CreateOrReuse(attributes7);
+            XmlQueryNodeSequence result7 = attributes7;
+            attribute7 = SyncToNavigator(attribute7,children.Current);
+            if(attribute7.MoveToAttribute(runtime.GetAtomizedName(155), runtime.GetAtomizedName(1))){
+                result7.AddClone(attribute7);
+                result7 = attributes7;
+            }
+            c(runtime7,attributes7);
+
+            XmlQueryRuntime runtime8 = runtime;
+            attributes8 = XmlQueryNodeSequence.CreateOrReuse(attributes8);
+            XmlQueryNodeSequence result8 = attributes8;
+            attribute8 = SyncToNavigator(attribute8,children.Current);
+            if(attribute8.MoveToAttribute(runtime.GetAtomizedName(156), runtime.GetAtomizedName(1))){
+                result8.AddClone(attribute8);
+                result8 = attributes8;
+            }
+            // From here on the values go through b instead of c. The choice of b or c per
+            // attribute is fixed, so which routine writes which field must not be swapped.
+            b(runtime8,attributes8);
+
+            XmlQueryRuntime runtime9 = runtime;
+            attributes9 = XmlQueryNodeSequence.CreateOrReuse(attributes9);
+            XmlQueryNodeSequence result9 = attributes9;
+            attribute9 = SyncToNavigator(attribute9,children.Current);
+            if(attribute9.MoveToAttribute(runtime.GetAtomizedName(157), runtime.GetAtomizedName(1))){
+                result9.AddClone(attribute9);
+                result9 = attributes9;
+            }
+            b(runtime9,attributes9);
+
+            XmlQueryRuntime runtime10 = runtime;
+            attributes10 = XmlQueryNodeSequence.CreateOrReuse(attributes10);
+            XmlQueryNodeSequence result10 = attributes10;
+            attribute10 = SyncToNavigator(attribute10,children.Current);
+            if(attribute10.MoveToAttribute(runtime.GetAtomizedName(158), runtime.GetAtomizedName(1))){
+                result10.AddClone(attribute10);
+                result10 = attributes10;
+            }
+            b(runtime10,attributes10);
+        }
+    }
+
+
+    /// <summary>
+    /// This writes five attributes of the context element in the order c, b, b, c, c, then three
+    /// attributes for each matching child element.
+    /// </summary>
+    private static void gp(XmlQueryRuntime runtime, XPathNavigator context){
+        XmlQueryOutput output = runtime.Output;
+        XmlQueryRuntime runtime1 = runtime;
+        XmlQueryNodeSequence attributes1 = null;
+        // The sequence is fresh here, so CreateOrReuse receives null and creates a new one. Each
+        // attribute gets its own sequence and navigator.
+        attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
+        XmlQueryNodeSequence result1 =  attributes1;
+        XPathNavigator attribute1 = null;
+        attribute1 = SyncToNavigator(attribute1,context);
+        // A missing attribute leaves attributes1 empty, and c is still called with it.
+        if(attribute1.MoveToAttribute(runtime.GetAtomizedName(593), runtime.GetAtomizedName(1))){
+            result1.AddClone(attribute1);
+            result1 = attributes1;
+        }
+        c( runtime1, attributes1); 
+        XmlQueryRuntime runtime2 = runtime;
+        XmlQueryNodeSequence attributes2 = null;
+        attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
+        XmlQueryNodeSequence result2 =  attributes2;
+        XPathNavigator attribute2 = null;
+        attribute2 = SyncToNavigator(attribute2,context);
+        if(attribute2.MoveToAttribute(runtime.GetAtomizedName(594), runtime.GetAtomizedName(1))){
+            result2.AddClone(attribute2);
+            result2 = attributes2;
+        }
+        b( runtime2, attributes2); 
+        XmlQueryRuntime runtime3 = runtime;
+        XmlQueryNodeSequence attributes3 = null;
+        attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
+        XmlQueryNodeSequence result3 =  attributes3;
+        XPathNavigator attribute3 = null;
+        attribute3 = SyncToNavigator(attribute3,context);
+        if(attribute3.MoveToAttribute(runtime.GetAtomizedName(595), runtime.GetAtomizedName(1))){
+            result3.AddClone(attribute3);
+            result3 = attributes3;
+        }
+        b( runtime3, attributes3); 
+        XmlQueryRuntime runtime4 = runtime;
+        XmlQueryNodeSequence attributes4 = null;
+        attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
+        XmlQueryNodeSequence result4 =  attributes4;
+        XPathNavigator attribute4 = null;
+        attribute4 = SyncToNavigator(attribute4,context);
+        if(attribute4.MoveToAttribute(runtime.GetAtomizedName(596), runtime.GetAtomizedName(1))){
+            result4.AddClone(attribute4);
+            result4 = attributes4;
+        }
+        c( runtime4, attributes4); 
+        XmlQueryRuntime runtime5 = runtime;
+        XmlQueryNodeSequence attributes5 = null;
+        attributes5 = XmlQueryNodeSequence.CreateOrReuse(attributes5);
+        XmlQueryNodeSequence result5 =  attributes5;
+        XPathNavigator attribute5 = null;
+        attribute5 = SyncToNavigator(attribute5,context);
+        if(attribute5.MoveToAttribute(runtime.GetAtomizedName(597), runtime.GetAtomizedName(1))){
+            result5.AddClone(attribute5);
+            result5 = attributes5;
+        }
+        c( runtime5, attributes5); 
+        // The children are processed only after all five attributes of the context element, so the
+        // element's own values always come before any child values in the string.
+        ElementContentIterator children = default(ElementContentIterator);
+        children.Create(context,runtime.GetAtomizedName(459), runtime.GetAtomizedName(363));
+        XmlQueryNodeSequence attributes6 = null;
+        XPathNavigator attribute6 = null;
+        XmlQueryNodeSequence attributes7 = null;
+        XPathNavigator attribute7 = null;
+        XmlQueryNodeSequence attributes8 = null;
+        XPathNavigator attribute8 = null;
+        // Each child contributes three values in the order b, b, c. Zero children add nothing
+        // after the five leading values.
+        while(children.MoveNext()){
+            XmlQueryRuntime runtime6 = runtime;
+            // The sequence is emptied on every pass so that each child writes only its own value.
+            attributes6 = XmlQueryNodeSequence.CreateOrReuse(attributes6);
+            XmlQueryNodeSequence result6 = attributes6;
+            attribute6 = SyncToNavigator(attribute6,children.Current);
+            if(attribute6.MoveToAttribute(runtime.GetAtomizedName(599), runtime.GetAtomizedName(1))){
+                result6.AddClone(attribute6);
+                result6 = attributes6;
+            }
+            b(runtime6,attributes6);
+
+            XmlQueryRuntime runtime7 = runtime;
+            attributes7 = XmlQueryNodeSequence.CreateOrReuse(attributes7);
+            XmlQueryNodeSequence result7 = attributes7;
+            attribute7 = SyncToNavigator(attribute7,children.Current);
+            if(attribute7.MoveToAttribute(runtime.GetAtomizedName(460), runtime.GetAtomizedName(1))){
+                result7.AddClone(attribute7);
+                result7 = attributes7;
+            }
+            b(runtime7,attributes7);
+
+            XmlQueryRuntime runtime8 = runtime;
+            attributes8 = XmlQueryNodeSequence.CreateOrReuse(attributes8);
+            XmlQueryNodeSequence result8 = attributes8;
+            attribute8 = SyncToNavigator(attribute8,children.Current);
+            if(attribute8.MoveToAttribute(runtime.GetAtomizedName(600), runtime.GetAtomizedName(1))){
+                result8.AddClone(attribute8);
+                result8 = attributes8;
+            }
+            c(runtime8,attributes8);
+        }
+    }
+
+
+    /// <summary>
+    /// This runs four child groups one after another, each through gv. All children of the first
+    /// name come before any of the second, whatever their order in the document, so the output
+    /// order follows this list and not the XML.
+    /// </summary>
+    private static void gq(XmlQueryRuntime runtime, XPathNavigator context){
+        XmlQueryOutput output = runtime.Output;
+        ElementContentIterator children1 = default(ElementContentIterator);
+        // The name indexes are not in ascending order (626, then 623, 624, 625). Sorting these
+        // blocks would change the string.
+        children1.Create(context,runtime.GetAtomizedName(626), runtime.GetAtomizedName(363));
+        while(children1.MoveNext()){
+            // children1.Current is passed straight on. gv gets the navigator the iterator
+            // currently holds.
+            gv(runtime,children1.Current);
+        }
+
+        ElementContentIterator children2 = default(ElementContentIterator);
+        children2.Create(context,runtime.GetAtomizedName(623), runtime.GetAtomizedName(363));
+        while(children2.MoveNext()){
+            gv(runtime,children2.Current);
+        }
+
+        ElementContentIterator children3 = default(ElementContentIterator);
+        children3.Create(context,runtime.GetAtomizedName(624), runtime.GetAtomizedName(363));
+        while(children3.MoveNext()){
+            gv(runtime,children3.Current);
+        }
+
+        ElementContentIterator children4 = default(ElementContentIterator);
+        children4.Create(context,runtime.GetAtomizedName(625), runtime.GetAtomizedName(363));
+        while(children4.MoveNext()){
+            gv(runtime,children4.Current);
+        }
+    }
+
+
+    /// <summary>
+    /// The body matches go one to one: the same element name and the same ten attributes through
+    /// the same c/b pattern. A change to the field order in one has to be made in the other, or the
+    /// two strings will differ.
+    /// </summary>
+    private static void gr(XmlQueryRuntime runtime, XPathNavigator context){
+        XmlQueryOutput output = runtime.Output;
+        ElementContentIterator children = default(ElementContentIterator);
+        children.Create(context,runtime.GetAtomizedName(246), runtime.GetAtomizedName(363));
+        XmlQueryNodeSequence attributes1 = null;
+        XPathNavigator attribute1 = null;
+        XmlQueryNodeSequence attributes2 = null;
+        XPathNavigator attribute2 = null;
+        XmlQueryNodeSequence attributes3 = null;
+        XPathNavigator attribute3 = null;
+        XmlQueryNodeSequence attributes4 = null;
+        XPathNavigator attribute4 = null;
+        XmlQueryNodeSequence attributes5 = null;
+        XPathNavigator attribute5 = null;
+        XmlQueryNodeSequence attributes6 = null;
+        XPathNavigator attribute6 = null;
+        XmlQueryNodeSequence attributes7 = null;
+        XPathNavigator attribute7 = null;
+        XmlQueryNodeSequence attributes8 = null;
+        XPathNavigator attribute8 = null;
+        XmlQueryNodeSequence attributes9 = null;
+        XPathNavigator attribute9 = null;
+        XmlQueryNodeSequence attributes10 = null;
+        XPathNavigator attribute10 = null;
+        // Every matching child writes all ten values, including empty ones for missing attributes.
+        while(children.MoveNext()){
+            XmlQueryRuntime runtime1 = runtime;
+            attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
+            XmlQueryNodeSequence result1 = attributes1;
+            attribute1 = SyncToNavigator(attribute1,children.Current);
+            if(attribute1.MoveToAttribute(runtime.GetAtomizedName(149), runtime.GetAtomizedName(1))){
+                result1.AddClone(attribute1);
+                result1 = attributes1;
+            }
+            c(runtime1,attributes1);
+
+            XmlQueryRuntime runtime2 = runtime;
+            attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
+            XmlQueryNodeSequence result2 = attributes2;
+            attribute2 = SyncToNavigator(attribute2,children.Current);
+            if(attribute2.MoveToAttribute(runtime.GetAtomizedName(250), runtime.GetAtomizedName(1))){
+                result2.AddClone(attribute2);
+                result2 = attributes2;
+            }
+            c(runtime2,attributes2);
+
+            XmlQueryRuntime runtime3 = runtime;
+            attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
+            XmlQueryNodeSequence result3 = attributes3;
+            attribute3 = SyncToNavigator(attribute3,children.Current);
+            if(attribute3.MoveToAttribute(runtime.GetAtomizedName(251), runtime.GetAtomizedName(1))){
+                result3.AddClone(attribute3);
+                result3 = attributes3;
+            }
+            c(runtime3,attributes3);
+
+            XmlQueryRuntime runtime4 = runtime;
+            attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
+            XmlQueryNodeSequence result4 = attributes4;
+            attribute4 = SyncToNavigator(attribute4,children.Current);
+            if(attribute4.MoveToAttribute(runtime.GetAtomizedName(152), runtime.GetAtomizedName(1))){
+                result4.AddClone(attribute4);
+                result4 = attributes4;
+            }
+            c(runtime4,attributes4);
+
+            XmlQueryRuntime runtime5 = runtime;
+            attributes5 = XmlQueryNodeSequence.CreateOrReuse(attributes5);
+            XmlQueryNodeSequence result5 = attributes5;
+            attribute5 = SyncToNavigator(attribute5,children.Current);
+            if(attribute5.MoveToAttribute(runtime.GetAtomizedName(153), runtime.GetAtomizedName(1))){
+                result5.AddClone(attribute5);
+                result5 = attributes5;
+            }
+            c(runtime5,attributes5);
+
+            XmlQueryRuntime runtime6 = runtime;
+            attributes6 = XmlQueryNodeSequence.CreateOrReuse(attributes6);
+            XmlQueryNodeSequence result6 = attributes6;
+            attribute6 = SyncToNavigator(attribute6,children.Current);
+            if(attribute6.MoveToAttribute(runtime.GetAtomizedName(154), runtime.GetAtomizedName(1))){
+                result6.AddClone(attribute6);
+                result6 = attributes6;
+            }
+            c(runtime6,attributes6);
+
+            XmlQueryRuntime runtime7 = runtime;
+            attributes7 = XmlQueryNodeSequence.CreateOrReuse(attributes7);
+            XmlQueryNodeSequence result7 = attributes7;
+            attribute7 = SyncToNavigator(attribute7,children.Current);
+            if(attribute7.MoveToAttribute(runtime.GetAtomizedName(155), runtime.GetAtomizedName(1))){
+                result7.AddClone(attribute7);
+                result7 = attributes7;
+            }
+            c(runtime7,attributes7);
+
+            XmlQueryRuntime runtime8 = runtime;
+            attributes8 = XmlQueryNodeSequence.CreateOrReuse(attributes8);
+            XmlQueryNodeSequence result8 = attributes8;
+            attribute8 = SyncToNavigator(attribute8,children.Current);
+            if(attribute8.MoveToAttribute(runtime.GetAtomizedName(156), runtime.GetAtomizedName(1))){
+                result8.AddClone(attribute8);
+                result8 = attributes8;
+            }
+            b(runtime8,attributes8);
+
+            XmlQueryRuntime runtime9 = runtime;
+            attributes9 = XmlQueryNodeSequence.CreateOrReuse(attributes9);
+            XmlQueryNodeSequence result9 = attributes9;
+            attribute9 = SyncToNavigator(attribute9,children.Current);
+            if(attribute9.MoveToAttribute(runtime.GetAtomizedName(157), runtime.GetAtomizedName(1))){
+                result9.AddClone(attribute9);
+                result9 = attributes9;
+            }
+            b(runtime9,attributes9);
+
+            XmlQueryRuntime runtime10 = runtime;
+            attributes10 = XmlQueryNodeSequence.CreateOrReuse(attributes10);
+            XmlQueryNodeSequence result10 = attributes10;
+            attribute10 = SyncToNavigator(attribute10,children.Current);
+            if(attribute10.MoveToAttribute(runtime.GetAtomizedName(158), runtime.GetAtomizedName(1))){
+                result10.AddClone(attribute10);
+                result10 = attributes10;
+            }
+            b(runtime10,attributes10);
+        }
+    }
+
+
+    /// <summary>
+    /// Each child that matches this name pair goes through gv in document order. The namespace
+    /// index differs from the one used in go and gr, so elements with the same local name in
+    /// another namespace are not visited.
+    /// </summary>
+    private static void gs(XmlQueryRuntime runtime, XPathNavigator context){
+        XmlQueryOutput output = runtime.Output;
+        ElementContentIterator children = default(ElementContentIterator);
+        children.Create(context,runtime.GetAtomizedName(262), runtime.GetAtomizedName(243));
+        while(children.MoveNext()){
+            gv(runtime,children.Current);
+        }
+    }
+
+
+    /// <summary>
+    /// This writes two attributes of the context element, through c and then b, before any child
+    /// handled by gv. That keeps the element's own values ahead of its children's values.
+    /// </summary>
+    private static void gt(XmlQueryRuntime runtime, XPathNavigator context){
+        XmlQueryOutput output = runtime.Output;
+        XmlQueryRuntime runtime1 = runtime;
+        XmlQueryNodeSequence attributes1 = null;
+        attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
+        XmlQueryNodeSequence result1 =  attributes1;
+        XPathNavigator attribute1 = null;
+        attribute1 = SyncToNavigator(attribute1,context);
+        // If this attribute is missing, c still gets an empty sequence, so the later values stay
+        // in their positions.
+        if(attribute1.MoveToAttribute(runtime.GetAtomizedName(627), runtime.GetAtomizedName(1))){
+            result1.AddClone(attribute1);
+            result1 = attributes1;
+        }
+        c( runtime1, attributes1); 
+        XmlQueryRuntime runtime2 = runtime;
+        XmlQueryNodeSequence attributes2 = null;
+        attributes2 =  XmlQueryNodeSequence.CreateOrReuse(attributes2);
+        XmlQueryNodeSequence result2 =   attributes2;
+        XPathNavigator attribute2 = null;
+        attribute2 =  SyncToNavigator(attribute2,context);
+        if(attribute2.MoveToAttribute( runtime.GetAtomizedName(628), runtime.GetAtomizedName(1)))
+        {
+            result2.AddClone(attribute2);
+            result2 = attributes2;}
+        b( runtime2, attributes2); 
+        ElementContentIterator children = default(ElementContentIterator);
+        // The namespace index here differs from the one used in go, gp and gq. Only children in
+        // that namespace are passed to gv.
+        children.Create(context,runtime.GetAtomizedName(629), runtime.GetAtomizedName(44));
+        while(children.MoveNext()){
+            gv(runtime,children.Current);
+        }
+    }
+
+
+    /// <summary>
+    /// This only passes each matching child to gv in document order. It writes nothing itself, so
+    /// with no matches it adds nothing to the string.
+    /// </summary>
+    private static void gu(XmlQueryRuntime runtime, XPathNavigator context){
+        XmlQueryOutput output = runtime.Output;
+        ElementContentIterator children = default(ElementContentIterator);
+        children.Create(context,runtime.GetAtomizedName(630), runtime.GetAtomizedName(44));
+        while(children.MoveNext()){
+            gv(runtime,children.Current);
+        }
+    }
+}

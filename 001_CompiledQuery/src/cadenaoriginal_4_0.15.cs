@@ -1,0 +1,579 @@
+using System.Xml.Schema;
+using System.Xml.Xsl;
+using System.Xml.Xsl.Runtime;
+using System.Xml.XPath;
+
+public static partial class cadenaoriginal_4_0 {
+    /// <summary>
+    /// Writes selected attributes of the current element and its nested children in a fixed order.
+    /// Moving any call changes the emitted text, and so changes the string that gets signed.
+    /// </summary>
+    private static void ge(XmlQueryRuntime runtime, XPathNavigator current) {
+        ElementContentIterator outerIterator = default, innerIterator = default;
+        XmlQueryNodeSequence sequence1 = default;
+        XPathNavigator navigator1 = default;
+        XmlQueryNodeSequence sequence2 = default;
+        XPathNavigator navigator2 = default;
+        XmlQueryNodeSequence sequence3 = default;
+        XPathNavigator navigator3 = default;
+        ElementContentIterator outerIterator2 = default, innerIterator2 = default;
+        XmlQueryNodeSequence sequence4 = default;
+        XPathNavigator navigator4 = default;
+        XmlQueryNodeSequence sequence5 = default;
+        XPathNavigator navigator5 = default;
+        XmlQueryNodeSequence sequence6 = default;
+        XPathNavigator navigator6 = default;
+        XmlQueryNodeSequence sequence7 = default;
+        XPathNavigator navigator7 = default;
+        XmlQueryNodeSequence sequence8 = default;
+        XPathNavigator navigator8 = default;
+        XmlQueryNodeSequence sequence9 = default;
+        XPathNavigator navigator9 = default;
+        XmlQueryOutput output = runtime.Output;
+        // Two levels of child elements are walked, so every inner element under every outer
+        // element adds its two values in document order. If there are no such children, nothing is
+        // written for this part.
+        outerIterator.Create(current, runtime.GetAtomizedName(579), runtime.GetAtomizedName(548));
+        while (outerIterator.MoveNext()) {
+            innerIterator.Create(outerIterator.Current, runtime.GetAtomizedName(580), runtime.GetAtomizedName(548));
+            while (innerIterator.MoveNext()) {
+                XmlQueryRuntime runtime1 = runtime;
+                // CreateOrReuse lets one sequence serve every loop pass, so each pass starts from
+                // an empty sequence instead of allocating a new one.
+                sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
+                XmlQueryNodeSequence target1 = sequence1;
+                // SyncToNavigator reuses the same navigator and repositions it on the current
+                // inner element. This step must come before MoveToAttribute, because the previous
+                // pass left the navigator on an attribute.
+                navigator1 = SyncToNavigator(navigator1, innerIterator.Current);
+                // If the attribute is missing, the sequence stays empty and is still passed on.
+                // The helper therefore always runs once per attribute slot, whether or not the
+                // attribute exists.
+                if (navigator1.MoveToAttribute(runtime.GetAtomizedName(306), runtime.GetAtomizedName(1))) {
+                    target1.AddClone(navigator1);
+                    target1 = sequence1;
+                }
+                // The call order inside the loop fixes the field order for each inner element.
+                // This call must stay ahead of the next attribute's call.
+                b(runtime1, sequence1);
+                XmlQueryRuntime runtime2 = runtime;
+                sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
+                XmlQueryNodeSequence target2 = sequence2;
+                navigator2 = SyncToNavigator(navigator2, innerIterator.Current);
+                if (navigator2.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
+                    target2.AddClone(navigator2);
+                    target2 = sequence2;
+                }
+                b(runtime2, sequence2);
+            }
+        }
+        XmlQueryRuntime runtime3 = runtime;
+        sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
+        XmlQueryNodeSequence target3 = sequence3;
+        // This value is read from the current element itself, not from a child. It is written
+        // once, after all inner elements above and before the second nested group below.
+        navigator3 = SyncToNavigator(navigator3, current);
+        if (navigator3.MoveToAttribute(runtime.GetAtomizedName(101), runtime.GetAtomizedName(1))) {
+            target3.AddClone(navigator3);
+            target3 = sequence3;
+        }
+        // This goes to c, not b, like the other reads of the current element's own attributes. The
+        // choice of helper for each slot is part of the output format.
+        c(runtime3, sequence3);
+        // This is a second two-level walk over different element names. Each inner element adds
+        // five values, and the b/c pattern for them must keep this sequence.
+        outerIterator2.Create(current, runtime.GetAtomizedName(305), runtime.GetAtomizedName(548));
+        while (outerIterator2.MoveNext()) {
+            innerIterator2.Create(outerIterator2.Current, runtime.GetAtomizedName(295), runtime.GetAtomizedName(548));
+            while (innerIterator2.MoveNext()) {
+                XmlQueryRuntime runtime4 = runtime;
+                sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
+                XmlQueryNodeSequence target4 = sequence4;
+                navigator4 = SyncToNavigator(navigator4, innerIterator2.Current);
+                if (navigator4.MoveToAttribute(runtime.GetAtomizedName(571), runtime.GetAtomizedName(1))) {
+                    target4.AddClone(navigator4);
+                    target4 = sequence4;
+                }
+                b(runtime4, sequence4);
+                XmlQueryRuntime runtime5 = runtime;
+                sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
+                XmlQueryNodeSequence target5 = sequence5;
+                navigator5 = SyncToNavigator(navigator5, innerIterator2.Current);
+                if (navigator5.MoveToAttribute(runtime.GetAtomizedName(306), runtime.GetAtomizedName(1))) {
+                    target5.AddClone(navigator5);
+                    target5 = sequence5;
+                }
+                b(runtime5, sequence5);
+                XmlQueryRuntime runtime6 = runtime;
+                sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
+                XmlQueryNodeSequence target6 = sequence6;
+                navigator6 = SyncToNavigator(navigator6, innerIterator2.Current);
+                if (navigator6.MoveToAttribute(runtime.GetAtomizedName(572), runtime.GetAtomizedName(1))) {
+                    target6.AddClone(navigator6);
+                    target6 = sequence6;
+                }
+                b(runtime6, sequence6);
+                XmlQueryRuntime runtime7 = runtime;
+                sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
+                XmlQueryNodeSequence target7 = sequence7;
+                navigator7 = SyncToNavigator(navigator7, innerIterator2.Current);
+                if (navigator7.MoveToAttribute(runtime.GetAtomizedName(307), runtime.GetAtomizedName(1))) {
+                    target7.AddClone(navigator7);
+                    target7 = sequence7;
+                }
+                // The last two slots for each inner element go to c, while the first three go to
+                // b. Keep that split when reordering or adding attributes.
+                c(runtime7, sequence7);
+                XmlQueryRuntime runtime8 = runtime;
+                sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
+                XmlQueryNodeSequence target8 = sequence8;
+                navigator8 = SyncToNavigator(navigator8, innerIterator2.Current);
+                if (navigator8.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
+                    target8.AddClone(navigator8);
+                    target8 = sequence8;
+                }
+                c(runtime8, sequence8);
+            }
+        }
+        XmlQueryRuntime runtime9 = runtime;
+        sequence9 = XmlQueryNodeSequence.CreateOrReuse(sequence9);
+        XmlQueryNodeSequence target9 = sequence9;
+        // This final attribute of the current element is written after every nested group, so it
+        // always closes this element's portion of the text.
+        navigator9 = SyncToNavigator(navigator9, current);
+        if (navigator9.MoveToAttribute(runtime.GetAtomizedName(581), runtime.GetAtomizedName(1))) {
+            target9.AddClone(navigator9);
+            target9 = sequence9;
+        }
+        c(runtime9, sequence9);
+    }
+    /// <summary>
+    /// Writes attribute values from three levels of nested children, then hands several kinds of
+    /// child elements, and finally every matching descendant, to gv in that order.
+    /// </summary>
+    private static void gf(XmlQueryRuntime runtime, XPathNavigator current) {
+        ElementContentIterator outerIterator = default, middleIterator = default, innerIterator = default;
+        XmlQueryNodeSequence sequence1 = default;
+        XPathNavigator navigator1 = default;
+        XmlQueryNodeSequence sequence2 = default;
+        XPathNavigator navigator2 = default;
+        XmlQueryNodeSequence sequence3 = default;
+        XPathNavigator navigator3 = default;
+        XmlQueryNodeSequence sequence4 = default;
+        XPathNavigator navigator4 = default;
+        XmlQueryNodeSequence sequence5 = default;
+        XPathNavigator navigator5 = default;
+        ElementContentIterator firstIterator = default, secondIterator = default, thirdCheckIterator = default, thirdIterator = default, fourthCheckIterator = default, fourthIterator = default;
+        DescendantIterator descendantIterator = default;
+        XmlQueryOutput output = runtime.Output;
+        // A nested element adds its values only when the full outer, middle and inner chain is
+        // present. A missing level at any depth means nothing is written for that branch.
+        outerIterator.Create(current, runtime.GetAtomizedName(570), runtime.GetAtomizedName(548));
+        while (outerIterator.MoveNext()) {
+            middleIterator.Create(outerIterator.Current, runtime.GetAtomizedName(579), runtime.GetAtomizedName(548));
+            while (middleIterator.MoveNext()) {
+                innerIterator.Create(middleIterator.Current, runtime.GetAtomizedName(580), runtime.GetAtomizedName(548));
+                while (innerIterator.MoveNext()) {
+                    XmlQueryRuntime runtime1 = runtime;
+                    sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
+                    XmlQueryNodeSequence target1 = sequence1;
+                    navigator1 = SyncToNavigator(navigator1, innerIterator.Current);
+                    if (navigator1.MoveToAttribute(runtime.GetAtomizedName(571), runtime.GetAtomizedName(1))) {
+                        target1.AddClone(navigator1);
+                        target1 = sequence1;
+                    }
+                    b(runtime1, sequence1);
+                    XmlQueryRuntime runtime2 = runtime;
+                    sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
+                    XmlQueryNodeSequence target2 = sequence2;
+                    navigator2 = SyncToNavigator(navigator2, innerIterator.Current);
+                    if (navigator2.MoveToAttribute(runtime.GetAtomizedName(306), runtime.GetAtomizedName(1))) {
+                        target2.AddClone(navigator2);
+                        target2 = sequence2;
+                    }
+                    b(runtime2, sequence2);
+                    XmlQueryRuntime runtime3 = runtime;
+                    sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
+                    XmlQueryNodeSequence target3 = sequence3;
+                    navigator3 = SyncToNavigator(navigator3, innerIterator.Current);
+                    if (navigator3.MoveToAttribute(runtime.GetAtomizedName(572), runtime.GetAtomizedName(1))) {
+                        target3.AddClone(navigator3);
+                        target3 = sequence3;
+                    }
+                    b(runtime3, sequence3);
+                    XmlQueryRuntime runtime4 = runtime;
+                    sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
+                    XmlQueryNodeSequence target4 = sequence4;
+                    navigator4 = SyncToNavigator(navigator4, innerIterator.Current);
+                    if (navigator4.MoveToAttribute(runtime.GetAtomizedName(307), runtime.GetAtomizedName(1))) {
+                        target4.AddClone(navigator4);
+                        target4 = sequence4;
+                    }
+                    b(runtime4, sequence4);
+                    XmlQueryRuntime runtime5 = runtime;
+                    sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
+                    XmlQueryNodeSequence target5 = sequence5;
+                    navigator5 = SyncToNavigator(navigator5, innerIterator.Current);
+                    if (navigator5.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
+                        target5.AddClone(navigator5);
+                        target5 = sequence5;
+                    }
+                    b(runtime5, sequence5);
+                }
+            }
+        }
+        // Each matching child goes to gv in document order. Zero matches write nothing, and the
+        // next group still runs.
+        firstIterator.Create(current, runtime.GetAtomizedName(582), runtime.GetAtomizedName(548));
+        while (true) {
+            if (!firstIterator.MoveNext()) {
+                break;
+            }
+            gv(runtime, firstIterator.Current);
+        }
+        secondIterator.Create(current, runtime.GetAtomizedName(192), runtime.GetAtomizedName(548));
+        while (true) {
+            if (!secondIterator.MoveNext()) {
+                break;
+            }
+            gv(runtime, secondIterator.Current);
+        }
+        // The first MoveNext only tests that at least one match exists, and it consumes that
+        // match. That is why a fresh iterator is created for the real walk. Iterating the check
+        // iterator instead would skip the first element.
+        thirdCheckIterator.Create(current, runtime.GetAtomizedName(583), runtime.GetAtomizedName(548));
+        if (thirdCheckIterator.MoveNext()) {
+            thirdIterator.Create(current, runtime.GetAtomizedName(583), runtime.GetAtomizedName(548));
+            while (true) {
+                if (!thirdIterator.MoveNext()) {
+                    break;
+                }
+                gv(runtime, thirdIterator.Current);
+            }
+        }
+        // The check-then-recreate pattern is repeated here for the same reason: the probe has
+        // already advanced past the first match.
+        fourthCheckIterator.Create(current, runtime.GetAtomizedName(584), runtime.GetAtomizedName(548));
+        if (fourthCheckIterator.MoveNext()) {
+            fourthIterator.Create(current, runtime.GetAtomizedName(584), runtime.GetAtomizedName(548));
+            while (true) {
+                if (!fourthIterator.MoveNext()) {
+                    break;
+                }
+                gv(runtime, fourthIterator.Current);
+            }
+        }
+        // This walks descendants at any depth, not just direct children. Nodes are selected by
+        // name filter 2 and visited in document order. The false argument keeps the current
+        // element itself out of the walk.
+        descendantIterator.Create(current, runtime.GetNameFilter(2), false);
+        while (true) {
+            if (!descendantIterator.MoveNext()) {
+                break;
+            }
+            gv(runtime, descendantIterator.Current);
+        }
+    }
+    /// <summary>
+    /// Writes one attribute of the current element, then passes seven kinds of child elements to
+    /// gv. The groups run one after another, so all children of one name are written before any
+    /// child of the next name.
+    /// </summary>
+    private static void gg(XmlQueryRuntime runtime, XPathNavigator current) {
+        XmlQueryOutput output = runtime.Output;
+        XmlQueryRuntime runtime1 = runtime;
+        XmlQueryNodeSequence sequence1 = default;
+        // This sequence is created fresh, not reused across passes, because this method reads only
+        // one attribute, once.
+        sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
+        XmlQueryNodeSequence target1 = sequence1;
+        XPathNavigator navigator1 = default;
+        navigator1 = SyncToNavigator(navigator1, current);
+        // If the attribute is absent, c still receives an empty sequence. The child groups below
+        // run in every case.
+        if (navigator1.MoveToAttribute(runtime.GetAtomizedName(586), runtime.GetAtomizedName(1))) {
+            target1.AddClone(navigator1);
+            target1 = sequence1;
+        }
+        c(runtime1, sequence1);
+        ElementContentIterator iterator1 = default;
+        // Each of these loops is independent. A name with no children adds nothing and does not
+        // affect later groups. Their relative order is the emitted order.
+        iterator1.Create(current, runtime.GetAtomizedName(587), runtime.GetAtomizedName(548));
+        while (true) {
+            if (!iterator1.MoveNext()) {
+                break;
+            }
+            gv(runtime, iterator1.Current);
+        }
+        ElementContentIterator iterator2 = default;
+        iterator2.Create(current, runtime.GetAtomizedName(588), runtime.GetAtomizedName(548));
+        while (true) {
+            if (!iterator2.MoveNext()) {
+                break;
+            }
+            gv(runtime, iterator2.Current);
+        }
+        ElementContentIterator iterator3 = default;
+        iterator3.Create(current, runtime.GetAtomizedName(43), runtime.GetAtomizedName(548));
+        while (true) {
+            if (!iterator3.MoveNext()) {
+                break;
+            }
+            gv(runtime, iterator3.Current);
+        }
+        ElementContentIterator iterator4 = default;
+        iterator4.Create(current, runtime.GetAtomizedName(45), runtime.GetAtomizedName(548));
+        while (true) {
+            if (!iterator4.MoveNext()) {
+                break;
+            }
+            gv(runtime, iterator4.Current);
+        }
+        ElementContentIterator iterator5 = default;
+        iterator5.Create(current, runtime.GetAtomizedName(132), runtime.GetAtomizedName(548));
+        while (true) {
+            if (!iterator5.MoveNext()) {
+                break;
+            }
+            gv(runtime, iterator5.Current);
+        }
+        ElementContentIterator iterator6 = default;
+        iterator6.Create(current, runtime.GetAtomizedName(570), runtime.GetAtomizedName(548));
+        while (true) {
+            if (!iterator6.MoveNext()) {
+                break;
+            }
+            gv(runtime, iterator6.Current);
+        }
+        ElementContentIterator iterator7 = default;
+        iterator7.Create(current, runtime.GetAtomizedName(589), runtime.GetAtomizedName(548));
+        while (true) {
+            if (!iterator7.MoveNext()) {
+                break;
+            }
+            gv(runtime, iterator7.Current);
+        }
+    }
+    /// <summary>
+    /// Same three-level walk as in gf, but the elements are matched in namespace 494 rather than
+    /// 548. Elements with the right local name in another namespace are not visited.
+    /// </summary>
+    private static void gh(XmlQueryRuntime runtime, XPathNavigator current) {
+        ElementContentIterator outerIterator = default, middleIterator = default, innerIterator = default;
+        XmlQueryNodeSequence sequence1 = default;
+        XPathNavigator navigator1 = default;
+        XmlQueryNodeSequence sequence2 = default;
+        XPathNavigator navigator2 = default;
+        XmlQueryNodeSequence sequence3 = default;
+        XPathNavigator navigator3 = default;
+        XmlQueryNodeSequence sequence4 = default;
+        XPathNavigator navigator4 = default;
+        XmlQueryNodeSequence sequence5 = default;
+        XPathNavigator navigator5 = default;
+        XmlQueryOutput output = runtime.Output;
+        outerIterator.Create(current, runtime.GetAtomizedName(530), runtime.GetAtomizedName(494));
+        while (outerIterator.MoveNext()) {
+            middleIterator.Create(outerIterator.Current, runtime.GetAtomizedName(590), runtime.GetAtomizedName(494));
+            while (middleIterator.MoveNext()) {
+                innerIterator.Create(middleIterator.Current, runtime.GetAtomizedName(591), runtime.GetAtomizedName(494));
+                while (innerIterator.MoveNext()) {
+                    XmlQueryRuntime runtime1 = runtime;
+                    sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
+                    XmlQueryNodeSequence target1 = sequence1;
+                    navigator1 = SyncToNavigator(navigator1, innerIterator.Current);
+                    // Each innermost element adds five values: three through b, then two through
+                    // c. That split and order are part of the emitted format.
+                    if (navigator1.MoveToAttribute(runtime.GetAtomizedName(533), runtime.GetAtomizedName(1))) {
+                        target1.AddClone(navigator1);
+                        target1 = sequence1;
+                    }
+                    b(runtime1, sequence1);
+                    XmlQueryRuntime runtime2 = runtime;
+                    sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
+                    XmlQueryNodeSequence target2 = sequence2;
+                    navigator2 = SyncToNavigator(navigator2, innerIterator.Current);
+                    if (navigator2.MoveToAttribute(runtime.GetAtomizedName(534), runtime.GetAtomizedName(1))) {
+                        target2.AddClone(navigator2);
+                        target2 = sequence2;
+                    }
+                    b(runtime2, sequence2);
+                    XmlQueryRuntime runtime3 = runtime;
+                    sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
+                    XmlQueryNodeSequence target3 = sequence3;
+                    navigator3 = SyncToNavigator(navigator3, innerIterator.Current);
+                    if (navigator3.MoveToAttribute(runtime.GetAtomizedName(535), runtime.GetAtomizedName(1))) {
+                        target3.AddClone(navigator3);
+                        target3 = sequence3;
+                    }
+                    b(runtime3, sequence3);
+                    XmlQueryRuntime runtime4 = runtime;
+                    sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
+                    XmlQueryNodeSequence target4 = sequence4;
+                    navigator4 = SyncToNavigator(navigator4, innerIterator.Current);
+                    if (navigator4.MoveToAttribute(runtime.GetAtomizedName(536), runtime.GetAtomizedName(1))) {
+                        target4.AddClone(navigator4);
+                        target4 = sequence4;
+                    }
+                    c(runtime4, sequence4);
+                    XmlQueryRuntime runtime5 = runtime;
+                    sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
+                    XmlQueryNodeSequence target5 = sequence5;
+                    navigator5 = SyncToNavigator(navigator5, innerIterator.Current);
+                    if (navigator5.MoveToAttribute(runtime.GetAtomizedName(537), runtime.GetAtomizedName(1))) {
+                        target5.AddClone(navigator5);
+                        target5 = sequence5;
+                    }
+                    c(runtime5, sequence5);
+                }
+            }
+        }
+    }
+    /// <summary>
+    /// Passes every matching child in namespace 494 to gv in document order. If there are none,
+    /// this adds nothing to the output.
+    /// </summary>
+    private static void gi(XmlQueryRuntime runtime, XPathNavigator current) {
+        XmlQueryOutput output = runtime.Output;
+        ElementContentIterator iterator = default;
+        iterator.Create(current, runtime.GetAtomizedName(592), runtime.GetAtomizedName(494));
+        while (true) {
+            if (!iterator.MoveNext()) {
+                break;
+            }
+            gv(runtime, iterator.Current);
+        }
+    }
+    /// <summary>
+    /// Writes ten attributes for each matching child in namespace 477. The iterator is created
+    /// before the loop and advanced once per pass, so each child is handled exactly once, in
+    /// document order.
+    /// </summary>
+    private static void gj(XmlQueryRuntime runtime, XPathNavigator current) {
+        XmlQueryOutput output = runtime.Output;
+        ElementContentIterator iterator = default;
+        iterator.Create(current, runtime.GetAtomizedName(246), runtime.GetAtomizedName(477));
+        XmlQueryNodeSequence sequence1 = default;
+        XPathNavigator navigator1 = default;
+        XmlQueryNodeSequence sequence2 = default;
+        XPathNavigator navigator2 = default;
+        XmlQueryNodeSequence sequence3 = default;
+        XPathNavigator navigator3 = default;
+        XmlQueryNodeSequence sequence4 = default;
+        XPathNavigator navigator4 = default;
+        XmlQueryNodeSequence sequence5 = default;
+        XPathNavigator navigator5 = default;
+        XmlQueryNodeSequence sequence6 = default;
+        XPathNavigator navigator6 = default;
+        XmlQueryNodeSequence sequence7 = default;
+        XPathNavigator navigator7 = default;
+        XmlQueryNodeSequence sequence8 = default;
+        XPathNavigator navigator8 = default;
+        XmlQueryNodeSequence sequence9 = default;
+        XPathNavigator navigator9 = default;
+        XmlQueryNodeSequence sequence10 = default;
+        XPathNavigator navigator10 = default;
+        // The sequences and navigators declared above live outside the loop. Each pass reuses them
+        // through CreateOrReuse and SyncToNavigator, so values from one child never carry over to
+        // the next.
+        while (true) {
+            if (!iterator.MoveNext()) {
+                break;
+            }
+            XmlQueryRuntime runtime1 = runtime;
+            sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
+            XmlQueryNodeSequence target1 = sequence1;
+            navigator1 = SyncToNavigator(navigator1, iterator.Current);
+            if (navigator1.MoveToAttribute(runtime.GetAtomizedName(149), runtime.GetAtomizedName(1))) {
+                target1.AddClone(navigator1);
+                target1 = sequence1;
+            }
+            // The first seven slots go to c and the last three to b. Reordering these blocks
+            // changes the field order for every matching child.
+            c(runtime1, sequence1);
+            XmlQueryRuntime runtime2 = runtime;
+            sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
+            XmlQueryNodeSequence target2 = sequence2;
+            navigator2 = SyncToNavigator(navigator2, iterator.Current);
+            if (navigator2.MoveToAttribute(runtime.GetAtomizedName(250), runtime.GetAtomizedName(1))) {
+                target2.AddClone(navigator2);
+                target2 = sequence2;
+            }
+            c(runtime2, sequence2);
+            XmlQueryRuntime runtime3 = runtime;
+            sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
+            XmlQueryNodeSequence target3 = sequence3;
+            navigator3 = SyncToNavigator(navigator3, iterator.Current);
+            if (navigator3.MoveToAttribute(runtime.GetAtomizedName(251), runtime.GetAtomizedName(1))) {
+                target3.AddClone(navigator3);
+                target3 = sequence3;
+            }
+            c(runtime3, sequence3);
+            XmlQueryRuntime runtime4 = runtime;
+            sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
+            XmlQueryNodeSequence target4 = sequence4;
+            navigator4 = SyncToNavigator(navigator4, iterator.Current);
+            if (navigator4.MoveToAttribute(runtime.GetAtomizedName(152), runtime.GetAtomizedName(1))) {
+                target4.AddClone(navigator4);
+                target4 = sequence4;
+            }
+            c(runtime4, sequence4);
+            XmlQueryRuntime runtime5 = runtime;
+            sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
+            XmlQueryNodeSequence target5 = sequence5;
+            navigator5 = SyncToNavigator(navigator5, iterator.Current);
+            if (navigator5.MoveToAttribute(runtime.GetAtomizedName(153), runtime.GetAtomizedName(1))) {
+                target5.AddClone(navigator5);
+                target5 = sequence5;
+            }
+            c(runtime5, sequence5);
+            XmlQueryRuntime runtime6 = runtime;
+            sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
+            XmlQueryNodeSequence target6 = sequence6;
+            navigator6 = SyncToNavigator(navigator6, iterator.Current);
+            if (navigator6.MoveToAttribute(runtime.GetAtomizedName(154), runtime.GetAtomizedName(1))) {
+                target6.AddClone(navigator6);
+                target6 = sequence6;
+            }
+            c(runtime6, sequence6);
+            XmlQueryRuntime runtime7 = runtime;
+            sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
+            XmlQueryNodeSequence target7 = sequence7;
+            navigator7 = SyncToNavigator(navigator7, iterator.Current);
+            if (navigator7.MoveToAttribute(runtime.GetAtomizedName(155), runtime.GetAtomizedName(1))) {
+                target7.AddClone(navigator7);
+                target7 = sequence7;
+            }
+            c(runtime7, sequence7);
+            XmlQueryRuntime runtime8 = runtime;
+            sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
+            XmlQueryNodeSequence target8 = sequence8;
+            navigator8 = SyncToNavigator(navigator8, iterator.Current);
+            if (navigator8.MoveToAttribute(runtime.GetAtomizedName(156), runtime.GetAtomizedName(1))) {
+                target8.AddClone(navigator8);
+                target8 = sequence8;
+            }
+            // From here on the helper changes to b. Keep this boundary if attributes are added or
+            // removed.
+            b(runtime8, sequence8);
+            XmlQueryRuntime runtime9 = runtime;
+            sequence9 = XmlQueryNodeSequence.CreateOrReuse(sequence9);
+            XmlQueryNodeSequence target9 = sequence9;
+            navigator9 = SyncToNavigator(navigator9, iterator.Current);
+            if (navigator9.MoveToAttribute(runtime.GetAtomizedName(157), runtime.GetAtomizedName(1))) {
+                target9.AddClone(navigator9);
+                target9 = sequence9;
+            }
+            b(runtime9, sequence9);
+            XmlQueryRuntime runtime10 = runtime;
+            sequence10 = XmlQueryNodeSequence.CreateOrReuse(sequence10);
+            XmlQueryNodeSequence target10 = sequence10;
+            navigator10 = SyncToNavigator(navigator10, iterator.Current);
+            if (navigator10.MoveToAttribute(runtime.GetAtomizedName(158), runtime.GetAtomizedName(1))) {
+                target10.AddClone(navigator10);
+                target10 = sequence10;
+            }
+            b(runtime10, sequence10);
+        }
+    }
+}

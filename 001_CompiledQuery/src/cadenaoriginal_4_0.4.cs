@@ -1,0 +1,481 @@
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml.Xsl.XslCompiledTransform", "4.0.0.0")]
+public static partial class cadenaoriginal_4_0 {
+    
+    private static void ar(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n0_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n0_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n1_0 = n0_0;
+        System.Xml.XPath.XPathNavigator n1_1 = default(System.Xml.XPath.XPathNavigator);
+        n1_1 = SyncToNavigator(n1_1, a);
+        if (n1_1.MoveToAttribute(s.GetAtomizedName(159), s.GetAtomizedName(1))) {
+            n1_0.AddClone(n1_1);
+            n1_0 = n0_0;
+        }
+        b(runtime, n0_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime0 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n2_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n2_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n2_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n3_0 = n2_0;
+        System.Xml.XPath.XPathNavigator n3_1 = default(System.Xml.XPath.XPathNavigator);
+        n3_1 = SyncToNavigator(n3_1, a);
+        if (n3_1.MoveToAttribute(s.GetAtomizedName(160), s.GetAtomizedName(1))) {
+            n3_0.AddClone(n3_1);
+            n3_0 = n2_0;
+        }
+        b(runtime0, n2_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n4_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n4_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n4_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n5_0 = n4_0;
+        System.Xml.XPath.XPathNavigator n5_1 = default(System.Xml.XPath.XPathNavigator);
+        n5_1 = SyncToNavigator(n5_1, a);
+        if (n5_1.MoveToAttribute(s.GetAtomizedName(161), s.GetAtomizedName(1))) {
+            n5_0.AddClone(n5_1);
+            n5_0 = n4_0;
+        }
+        b(runtime1, n4_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n6_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n6_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n6_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n7_0 = n6_0;
+        System.Xml.XPath.XPathNavigator n7_1 = default(System.Xml.XPath.XPathNavigator);
+        n7_1 = SyncToNavigator(n7_1, a);
+        if (n7_1.MoveToAttribute(s.GetAtomizedName(162), s.GetAtomizedName(1))) {
+            n7_0.AddClone(n7_1);
+            n7_0 = n6_0;
+        }
+        b(runtime2, n6_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n8_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n8_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n8_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n9_0 = n8_0;
+        System.Xml.XPath.XPathNavigator n9_1 = default(System.Xml.XPath.XPathNavigator);
+        n9_1 = SyncToNavigator(n9_1, a);
+        if (n9_1.MoveToAttribute(s.GetAtomizedName(163), s.GetAtomizedName(1))) {
+            n9_0.AddClone(n9_1);
+            n9_0 = n8_0;
+        }
+        b(runtime3, n8_0);
+    }
+    
+    private static void at(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n0_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n0_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n1_0 = n0_0;
+        System.Xml.XPath.XPathNavigator n1_1 = default(System.Xml.XPath.XPathNavigator);
+        n1_1 = SyncToNavigator(n1_1, a);
+        if (n1_1.MoveToAttribute(s.GetAtomizedName(164), s.GetAtomizedName(1))) {
+            n1_0.AddClone(n1_1);
+            n1_0 = n0_0;
+        }
+        b(runtime, n0_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime0 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n2_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n2_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n2_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n3_0 = n2_0;
+        System.Xml.XPath.XPathNavigator n3_1 = default(System.Xml.XPath.XPathNavigator);
+        n3_1 = SyncToNavigator(n3_1, a);
+        if (n3_1.MoveToAttribute(s.GetAtomizedName(165), s.GetAtomizedName(1))) {
+            n3_0.AddClone(n3_1);
+            n3_0 = n2_0;
+        }
+        b(runtime0, n2_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n4_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n4_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n4_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n5_0 = n4_0;
+        System.Xml.XPath.XPathNavigator n5_1 = default(System.Xml.XPath.XPathNavigator);
+        n5_1 = SyncToNavigator(n5_1, a);
+        if (n5_1.MoveToAttribute(s.GetAtomizedName(166), s.GetAtomizedName(1))) {
+            n5_0.AddClone(n5_1);
+            n5_0 = n4_0;
+        }
+        b(runtime1, n4_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n6_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n6_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n6_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n7_0 = n6_0;
+        System.Xml.XPath.XPathNavigator n7_1 = default(System.Xml.XPath.XPathNavigator);
+        n7_1 = SyncToNavigator(n7_1, a);
+        if (n7_1.MoveToAttribute(s.GetAtomizedName(167), s.GetAtomizedName(1))) {
+            n7_0.AddClone(n7_1);
+            n7_0 = n6_0;
+        }
+        c(runtime2, n6_0);
+    }
+    
+    private static void au(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n6_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        System.Xml.XPath.XPathNavigator n6_1 = default(System.Xml.XPath.XPathNavigator);
+        System.Xml.Xsl.Runtime.ElementContentIterator probe0 = default(System.Xml.Xsl.Runtime.ElementContentIterator), items0 = default(System.Xml.Xsl.Runtime.ElementContentIterator), probe1 = default(System.Xml.Xsl.Runtime.ElementContentIterator), items1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+        System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
+        n6_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n6_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n7_0 = n6_0;
+        n6_1 = SyncToNavigator(n6_1, a);
+        if (n6_1.MoveToAttribute(s.GetAtomizedName(168), s.GetAtomizedName(1))) {
+            n7_0.AddClone(n6_1);
+            n7_0 = n6_0;
+        }
+        b(runtime, n6_0);
+        probe0.Create(a, s.GetAtomizedName(169), s.GetAtomizedName(142));
+        if (probe0.MoveNext()) {
+            items0.Create(a, s.GetAtomizedName(169), s.GetAtomizedName(142));
+            while (true) {
+                if (!items0.MoveNext()) {
+                    break;
+                }
+                gv(s, items0.Current);
+            }
+        }
+        probe1.Create(a, s.GetAtomizedName(170), s.GetAtomizedName(142));
+        if (probe1.MoveNext()) {
+            items1.Create(a, s.GetAtomizedName(170), s.GetAtomizedName(142));
+            while (true) {
+                if (!items1.MoveNext()) {
+                    break;
+                }
+                gv(s, items1.Current);
+            }
+        }
+    }
+    
+    private static void av(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n0_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n0_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n1_0 = n0_0;
+        System.Xml.XPath.XPathNavigator n1_1 = default(System.Xml.XPath.XPathNavigator);
+        n1_1 = SyncToNavigator(n1_1, a);
+        if (n1_1.MoveToAttribute(s.GetAtomizedName(171), s.GetAtomizedName(1))) {
+            n1_0.AddClone(n1_1);
+            n1_0 = n0_0;
+        }
+        b(runtime, n0_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime0 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n2_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n2_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n2_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n3_0 = n2_0;
+        System.Xml.XPath.XPathNavigator n3_1 = default(System.Xml.XPath.XPathNavigator);
+        n3_1 = SyncToNavigator(n3_1, a);
+        if (n3_1.MoveToAttribute(s.GetAtomizedName(172), s.GetAtomizedName(1))) {
+            n3_0.AddClone(n3_1);
+            n3_0 = n2_0;
+        }
+        b(runtime0, n2_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n4_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n4_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n4_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n5_0 = n4_0;
+        System.Xml.XPath.XPathNavigator n5_1 = default(System.Xml.XPath.XPathNavigator);
+        n5_1 = SyncToNavigator(n5_1, a);
+        if (n5_1.MoveToAttribute(s.GetAtomizedName(173), s.GetAtomizedName(1))) {
+            n5_0.AddClone(n5_1);
+            n5_0 = n4_0;
+        }
+        c(runtime1, n4_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n6_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n6_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n6_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n7_0 = n6_0;
+        System.Xml.XPath.XPathNavigator n7_1 = default(System.Xml.XPath.XPathNavigator);
+        n7_1 = SyncToNavigator(n7_1, a);
+        if (n7_1.MoveToAttribute(s.GetAtomizedName(174), s.GetAtomizedName(1))) {
+            n7_0.AddClone(n7_1);
+            n7_0 = n6_0;
+        }
+        b(runtime2, n6_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n8_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n8_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n8_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n9_0 = n8_0;
+        System.Xml.XPath.XPathNavigator n9_1 = default(System.Xml.XPath.XPathNavigator);
+        n9_1 = SyncToNavigator(n9_1, a);
+        if (n9_1.MoveToAttribute(s.GetAtomizedName(164), s.GetAtomizedName(1))) {
+            n9_0.AddClone(n9_1);
+            n9_0 = n8_0;
+        }
+        b(runtime3, n8_0);
+    }
+    
+    private static void aw(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
+        System.Xml.Xsl.Runtime.ElementContentIterator items = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+        items.Create(a, s.GetAtomizedName(175), s.GetAtomizedName(142));
+        while (true) {
+            if (!items.MoveNext()) {
+                break;
+            }
+            gv(s, items.Current);
+        }
+    }
+    
+    private static void ax(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n0_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n0_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n1_0 = n0_0;
+        System.Xml.XPath.XPathNavigator n1_1 = default(System.Xml.XPath.XPathNavigator);
+        n1_1 = SyncToNavigator(n1_1, a);
+        if (n1_1.MoveToAttribute(s.GetAtomizedName(171), s.GetAtomizedName(1))) {
+            n1_0.AddClone(n1_1);
+            n1_0 = n0_0;
+        }
+        b(runtime, n0_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime0 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n2_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n2_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n2_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n3_0 = n2_0;
+        System.Xml.XPath.XPathNavigator n3_1 = default(System.Xml.XPath.XPathNavigator);
+        n3_1 = SyncToNavigator(n3_1, a);
+        if (n3_1.MoveToAttribute(s.GetAtomizedName(172), s.GetAtomizedName(1))) {
+            n3_0.AddClone(n3_1);
+            n3_0 = n2_0;
+        }
+        c(runtime0, n2_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n4_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n4_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n4_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n5_0 = n4_0;
+        System.Xml.XPath.XPathNavigator n5_1 = default(System.Xml.XPath.XPathNavigator);
+        n5_1 = SyncToNavigator(n5_1, a);
+        if (n5_1.MoveToAttribute(s.GetAtomizedName(173), s.GetAtomizedName(1))) {
+            n5_0.AddClone(n5_1);
+            n5_0 = n4_0;
+        }
+        c(runtime1, n4_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n6_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n6_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n6_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n7_0 = n6_0;
+        System.Xml.XPath.XPathNavigator n7_1 = default(System.Xml.XPath.XPathNavigator);
+        n7_1 = SyncToNavigator(n7_1, a);
+        if (n7_1.MoveToAttribute(s.GetAtomizedName(174), s.GetAtomizedName(1))) {
+            n7_0.AddClone(n7_1);
+            n7_0 = n6_0;
+        }
+        b(runtime2, n6_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n8_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n8_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n8_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n9_0 = n8_0;
+        System.Xml.XPath.XPathNavigator n9_1 = default(System.Xml.XPath.XPathNavigator);
+        n9_1 = SyncToNavigator(n9_1, a);
+        if (n9_1.MoveToAttribute(s.GetAtomizedName(164), s.GetAtomizedName(1))) {
+            n9_0.AddClone(n9_1);
+            n9_0 = n8_0;
+        }
+        c(runtime3, n8_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n10_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n10_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n10_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n11_0 = n10_0;
+        System.Xml.XPath.XPathNavigator n11_1 = default(System.Xml.XPath.XPathNavigator);
+        n11_1 = SyncToNavigator(n11_1, a);
+        if (n11_1.MoveToAttribute(s.GetAtomizedName(176), s.GetAtomizedName(1))) {
+            n11_0.AddClone(n11_1);
+            n11_0 = n10_0;
+        }
+        b(runtime4, n10_0);
+    }
+    
+    private static void ay(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n12_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        System.Xml.XPath.XPathNavigator n12_1 = default(System.Xml.XPath.XPathNavigator);
+        System.Xml.Xsl.Runtime.ElementContentIterator probe0 = default(System.Xml.Xsl.Runtime.ElementContentIterator), items0 = default(System.Xml.Xsl.Runtime.ElementContentIterator), probe1 = default(System.Xml.Xsl.Runtime.ElementContentIterator), items1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+        System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
+        n12_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n12_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n13_0 = n12_0;
+        n12_1 = SyncToNavigator(n12_1, a);
+        if (n12_1.MoveToAttribute(s.GetAtomizedName(168), s.GetAtomizedName(1))) {
+            n13_0.AddClone(n12_1);
+            n13_0 = n12_0;
+        }
+        b(runtime, n12_0);
+        probe0.Create(a, s.GetAtomizedName(177), s.GetAtomizedName(142));
+        if (probe0.MoveNext()) {
+            items0.Create(a, s.GetAtomizedName(177), s.GetAtomizedName(142));
+            while (true) {
+                if (!items0.MoveNext()) {
+                    break;
+                }
+                gv(s, items0.Current);
+            }
+        }
+        probe1.Create(a, s.GetAtomizedName(178), s.GetAtomizedName(142));
+        if (probe1.MoveNext()) {
+            items1.Create(a, s.GetAtomizedName(178), s.GetAtomizedName(142));
+            while (true) {
+                if (!items1.MoveNext()) {
+                    break;
+                }
+                gv(s, items1.Current);
+            }
+        }
+    }
+    
+    private static void az(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n0_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n0_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n1_0 = n0_0;
+        System.Xml.XPath.XPathNavigator n1_1 = default(System.Xml.XPath.XPathNavigator);
+        n1_1 = SyncToNavigator(n1_1, a);
+        if (n1_1.MoveToAttribute(s.GetAtomizedName(171), s.GetAtomizedName(1))) {
+            n1_0.AddClone(n1_1);
+            n1_0 = n0_0;
+        }
+        b(runtime, n0_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime0 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n2_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n2_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n2_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n3_0 = n2_0;
+        System.Xml.XPath.XPathNavigator n3_1 = default(System.Xml.XPath.XPathNavigator);
+        n3_1 = SyncToNavigator(n3_1, a);
+        if (n3_1.MoveToAttribute(s.GetAtomizedName(172), s.GetAtomizedName(1))) {
+            n3_0.AddClone(n3_1);
+            n3_0 = n2_0;
+        }
+        c(runtime0, n2_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n4_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n4_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n4_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n5_0 = n4_0;
+        System.Xml.XPath.XPathNavigator n5_1 = default(System.Xml.XPath.XPathNavigator);
+        n5_1 = SyncToNavigator(n5_1, a);
+        if (n5_1.MoveToAttribute(s.GetAtomizedName(173), s.GetAtomizedName(1))) {
+            n5_0.AddClone(n5_1);
+            n5_0 = n4_0;
+        }
+        c(runtime1, n4_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n6_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n6_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n6_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n7_0 = n6_0;
+        System.Xml.XPath.XPathNavigator n7_1 = default(System.Xml.XPath.XPathNavigator);
+        n7_1 = SyncToNavigator(n7_1, a);
+        if (n7_1.MoveToAttribute(s.GetAtomizedName(174), s.GetAtomizedName(1))) {
+            n7_0.AddClone(n7_1);
+            n7_0 = n6_0;
+        }
+        b(runtime2, n6_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n8_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n8_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n8_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n9_0 = n8_0;
+        System.Xml.XPath.XPathNavigator n9_1 = default(System.Xml.XPath.XPathNavigator);
+        n9_1 = SyncToNavigator(n9_1, a);
+        if (n9_1.MoveToAttribute(s.GetAtomizedName(164), s.GetAtomizedName(1))) {
+            n9_0.AddClone(n9_1);
+            n9_0 = n8_0;
+        }
+        c(runtime3, n8_0);
+    }
+    
+    private static void ba(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
+        System.Xml.Xsl.Runtime.ElementContentIterator items = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+        items.Create(a, s.GetAtomizedName(179), s.GetAtomizedName(142));
+        while (true) {
+            if (!items.MoveNext()) {
+                break;
+            }
+            gv(s, items.Current);
+        }
+    }
+    
+    private static void bb(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n0_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n0_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n1_0 = n0_0;
+        System.Xml.XPath.XPathNavigator n1_1 = default(System.Xml.XPath.XPathNavigator);
+        n1_1 = SyncToNavigator(n1_1, a);
+        if (n1_1.MoveToAttribute(s.GetAtomizedName(171), s.GetAtomizedName(1))) {
+            n1_0.AddClone(n1_1);
+            n1_0 = n0_0;
+        }
+        b(runtime, n0_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime0 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n2_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n2_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n2_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n3_0 = n2_0;
+        System.Xml.XPath.XPathNavigator n3_1 = default(System.Xml.XPath.XPathNavigator);
+        n3_1 = SyncToNavigator(n3_1, a);
+        if (n3_1.MoveToAttribute(s.GetAtomizedName(172), s.GetAtomizedName(1))) {
+            n3_0.AddClone(n3_1);
+            n3_0 = n2_0;
+        }
+        c(runtime0, n2_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n4_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n4_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n4_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n5_0 = n4_0;
+        System.Xml.XPath.XPathNavigator n5_1 = default(System.Xml.XPath.XPathNavigator);
+        n5_1 = SyncToNavigator(n5_1, a);
+        if (n5_1.MoveToAttribute(s.GetAtomizedName(173), s.GetAtomizedName(1))) {
+            n5_0.AddClone(n5_1);
+            n5_0 = n4_0;
+        }
+        c(runtime1, n4_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n6_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n6_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n6_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n7_0 = n6_0;
+        System.Xml.XPath.XPathNavigator n7_1 = default(System.Xml.XPath.XPathNavigator);
+        n7_1 = SyncToNavigator(n7_1, a);
+        if (n7_1.MoveToAttribute(s.GetAtomizedName(174), s.GetAtomizedName(1))) {
+            n7_0.AddClone(n7_1);
+            n7_0 = n6_0;
+        }
+        b(runtime2, n6_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n8_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n8_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n8_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n9_0 = n8_0;
+        System.Xml.XPath.XPathNavigator n9_1 = default(System.Xml.XPath.XPathNavigator);
+        n9_1 = SyncToNavigator(n9_1, a);
+        if (n9_1.MoveToAttribute(s.GetAtomizedName(164), s.GetAtomizedName(1))) {
+            n9_0.AddClone(n9_1);
+            n9_0 = n8_0;
+        }
+        c(runtime3, n8_0);
+        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = s;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n10_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+        n10_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n10_0);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence n11_0 = n10_0;
+        System.Xml.XPath.XPathNavigator n11_1 = default(System.Xml.XPath.XPathNavigator);
+        n11_1 = SyncToNavigator(n11_1, a);
+        if (n11_1.MoveToAttribute(s.GetAtomizedName(176), s.GetAtomizedName(1))) {
+            n11_0.AddClone(n11_1);
+            n11_0 = n10_0;
+        }
+        b(runtime4, n10_0);
+    }
+    
+    private static void bc(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
+        o.WriteString("|");
+        System.Xml.Xsl.Runtime.ElementContentIterator items = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+        System.Xml.XPath.XPathNavigator n14_0 = default(System.Xml.XPath.XPathNavigator);
+        n14_0 = SyncToNavigator(n14_0, a);
+        n14_0.MoveToRoot();
+        items.Create(n14_0, s.GetAtomizedName(180), s.GetAtomizedName(181));
+        while (true) {
+            if (!items.MoveNext()) {
+                break;
+            }
+            gv(s, items.Current);
+        }
+        o.WriteString("||");
+    }
+}

@@ -1,0 +1,746 @@
+public static partial class cadenaoriginal_4_0 {
+    
+    /// <summary>
+    /// Writes ten attributes of the context element, always in this fixed order, handing each one
+    /// to either b or c. The order of these blocks is the order of the values in the resulting
+    /// string. Moving, adding or removing a block changes every string this method produces, even
+    /// when the input document is the same.
+    /// </summary>
+    private static void bx(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            // The argument is always null at this point, so CreateOrReuse returns a new sequence.
+            // Each block gets its own list, and no value from an earlier attribute can leak into
+            // this call.
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            // The navigator starts out null in every block and is set again from context. Each
+            // attribute lookup therefore begins at the element itself, never at an attribute that
+            // an earlier block moved to.
+            navigator=SyncToNavigator(navigator, context);
+            // When the attribute is missing, MoveToAttribute returns false and the sequence stays
+            // empty. The helper below is still called with the empty sequence, so the helper alone
+            // decides what an absent attribute produces. The lookup pairs the local name with
+            // atomized name 1 as the namespace, so only an attribute in that exact namespace is
+            // matched.
+            if (navigator.MoveToAttribute(s.GetAtomizedName(149), s.GetAtomizedName(1)))
+            {
+                // AddClone stores a copy of the navigator's position. The entry stays on this
+                // attribute even if navigator is moved afterwards.
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            b(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(250), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(251), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(152), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(153), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(154), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(155), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(156), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            b(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(157), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            b(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(158), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            b(runtime, sequence);
+        }
+        
+    }
+    
+    /// <summary>
+    /// Writes six attributes of the context element in a fixed order, then walks its child
+    /// elements. The children are visited only after every attribute has been handed off. Their
+    /// output therefore always follows this element's own values, whatever order the attributes and
+    /// children have in the document.
+    /// </summary>
+    private static void bz(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(252), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            b(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(253), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(254), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(255), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(256), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(257), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            b(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            // Matches children by atomized name 258 in the namespace given by atomized name 243.
+            // Every other child walk in this file uses atomized name 261 as the namespace, so the
+            // two are not interchangeable. A child with the same local name in another namespace
+            // is not visited here.
+            iterator.Create(context, s.GetAtomizedName(258), s.GetAtomizedName(243));
+            // Matching children go to gv one at a time in document order. With no match, the loop
+            // ends at once and this element adds nothing after its attributes.
+            while (true) {
+                if (!iterator.MoveNext()) { break; }
+                gv(s, iterator.Current);
+            }
+        }
+        
+    }
+    
+    /// <summary>
+    /// Writes four attributes of the context element in a fixed order. The first goes to b and the
+    /// other three go to c. This method never looks at child elements.
+    /// </summary>
+    private static void ca(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(208), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            b(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(210), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(259), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(260), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+    }
+    
+    /// <summary>
+    /// Writes ten attributes in a fixed order, then walks five kinds of child element. Attributes
+    /// 234, 235, 241 and 242 go to b; the rest go to c. That choice is made per attribute, so
+    /// reordering the blocks must keep each attribute paired with its own helper.
+    /// </summary>
+    private static void cb(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(34), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            b(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(232), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(234), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            b(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(235), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            b(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(236), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(237), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(238), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(240), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(241), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            b(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(242), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            b(runtime, sequence);
+        }
+        
+        {
+            // Each of the five walks that follow visits children of one name only. All children of
+            // the first name are written before any child of the second name, and so on. Children
+            // that are interleaved in the document therefore come out grouped by name in this
+            // fixed order, not in document order. Merging the walks into one loop would change the
+            // output whenever names are mixed.
+            System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            // Namespace 261 is shared by all five walks below. A child with the right local name
+            // in any other namespace is skipped without any output.
+            iterator.Create(context, s.GetAtomizedName(43), s.GetAtomizedName(261));
+            while (true) {
+                if (!iterator.MoveNext()) { break; }
+                gv(s, iterator.Current);
+            }
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            iterator.Create(context, s.GetAtomizedName(244), s.GetAtomizedName(261));
+            while (true) {
+                if (!iterator.MoveNext()) { break; }
+                gv(s, iterator.Current);
+            }
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            iterator.Create(context, s.GetAtomizedName(45), s.GetAtomizedName(261));
+            while (true) {
+                if (!iterator.MoveNext()) { break; }
+                gv(s, iterator.Current);
+            }
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            iterator.Create(context, s.GetAtomizedName(245), s.GetAtomizedName(261));
+            while (true) {
+                if (!iterator.MoveNext()) { break; }
+                gv(s, iterator.Current);
+            }
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            iterator.Create(context, s.GetAtomizedName(262), s.GetAtomizedName(261));
+            while (true) {
+                if (!iterator.MoveNext()) { break; }
+                gv(s, iterator.Current);
+            }
+        }
+        
+    }
+    
+    /// <summary>
+    /// Writes one attribute through c, then every child named by atomized name 246 through gv. This
+    /// is the same child walk that ce and cf end with.
+    /// </summary>
+    private static void cc(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            // The sequence holds at most one entry, since each block tries a single attribute
+            // name.
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(49), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+        {
+            // With no matching child, nothing is written after the attribute. With several, each
+            // is written in document order.
+            System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            iterator.Create(context, s.GetAtomizedName(246), s.GetAtomizedName(261));
+            while (true) {
+                if (!iterator.MoveNext()) { break; }
+                gv(s, iterator.Current);
+            }
+        }
+        
+    }
+    
+    /// <summary>
+    /// Writes two attributes through b and does not visit any child element.
+    /// </summary>
+    private static void cd(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            // Attribute 247 is also read by ce and cf, but there it goes to c instead of b. The
+            // three methods are therefore not interchangeable, even though they start with the
+            // same attribute.
+            if (navigator.MoveToAttribute(s.GetAtomizedName(247), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            b(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(248), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            b(runtime, sequence);
+        }
+        
+    }
+    
+    /// <summary>
+    /// Writes attribute 247 through c, then every child named by atomized name 246 through gv, in
+    /// document order.
+    /// </summary>
+    private static void ce(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(247), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            iterator.Create(context, s.GetAtomizedName(246), s.GetAtomizedName(261));
+            while (true) {
+                if (!iterator.MoveNext()) { break; }
+                gv(s, iterator.Current);
+            }
+        }
+        
+    }
+    
+    /// <summary>
+    /// Follows the same steps as ce, with one addition: attribute 171 is written after 247 and
+    /// before the children.
+    /// </summary>
+    private static void cf(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            if (navigator.MoveToAttribute(s.GetAtomizedName(247), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+            sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
+            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            navigator=SyncToNavigator(navigator, context);
+            // This block is the only difference from ce. Removing it would make the two methods
+            // produce identical output for the same element.
+            if (navigator.MoveToAttribute(s.GetAtomizedName(171), s.GetAtomizedName(1)))
+            {
+                tail.AddClone(navigator);
+                tail=sequence;
+            }
+            c(runtime, sequence);
+        }
+        
+        {
+            System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            iterator.Create(context, s.GetAtomizedName(246), s.GetAtomizedName(261));
+            while (true) {
+                if (!iterator.MoveNext()) { break; }
+                gv(s, iterator.Current);
+            }
+        }
+        
+    }
+    
+    /// <summary>
+    /// Has no attributes of its own to write. It only walks the children named by atomized name 249
+    /// in namespace 261 and hands each one to gv in document order. An element without such
+    /// children adds nothing to the string.
+    /// </summary>
+    private static void cg(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
+        {
+            System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            // The namespace must stay atomized name 261 to match the children visited by the other
+            // walks in this file.
+            iterator.Create(context, s.GetAtomizedName(249), s.GetAtomizedName(261));
+            while (true) {
+                if (!iterator.MoveNext()) { break; }
+                gv(s, iterator.Current);
+            }
+        }
+        
+    }
+}

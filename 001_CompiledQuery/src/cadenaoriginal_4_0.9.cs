@@ -1,0 +1,491 @@
+using System.Xml;
+using System.Xml.Xsl;
+using System.Xml.Xsl.Runtime;
+using System.Xml.XPath;
+
+public static partial class cadenaoriginal_4_0 {
+    
+    /// <summary>
+    /// Emits one value for each of six attributes of the current element, in a fixed order, then
+    /// walks two kinds of child content. The order of the calls below sets the order of the fields
+    /// in the result, so moving a call moves its field.
+    /// </summary>
+    static void eh(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+        XmlQueryRuntime runtime1 = runtime;
+        // Each attribute gets its own sequence. It holds one node when the attribute exists and
+        // none when it is absent, so the callee always receives a sequence and never null.
+        XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail1 = attributes1;
+        System.Xml.XPath.XPathNavigator attribute1 = null;
+        // With a null first argument, SyncToNavigator yields a separate navigator positioned like
+        // the input. MoveToAttribute can then move it without disturbing the navigator that later
+        // steps still read from.
+        attribute1 = XmlQueryRuntime.SyncToNavigator(attribute1, navigator);
+        // The second name is the namespace URI. Every attribute lookup here uses the same entry,
+        // so an attribute carrying a namespace prefix will not match and is treated as absent.
+        if (attribute1.MoveToAttribute(runtime.GetAtomizedName(464), runtime.GetAtomizedName(1))) {
+            tail1.AddClone(attribute1);
+            tail1 = attributes1;
+        }
+        // The first attribute goes to b, while the five after it go to c. Swapping which helper a
+        // value is passed to changes how an absent value is handled for that field.
+        b(runtime1, attributes1);
+        XmlQueryRuntime runtime2 = runtime;
+        XmlQueryNodeSequence attributes2 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail2 = attributes2;
+        System.Xml.XPath.XPathNavigator attribute2 = null;
+        attribute2 = XmlQueryRuntime.SyncToNavigator(attribute2, navigator);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(465), runtime.GetAtomizedName(1))) {
+            tail2.AddClone(attribute2);
+            tail2 = attributes2;
+        }
+        c(runtime2, attributes2);
+        XmlQueryRuntime runtime3 = runtime;
+        XmlQueryNodeSequence attributes3 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail3 = attributes3;
+        System.Xml.XPath.XPathNavigator attribute3 = null;
+        attribute3 = XmlQueryRuntime.SyncToNavigator(attribute3, navigator);
+        if (attribute3.MoveToAttribute(runtime.GetAtomizedName(466), runtime.GetAtomizedName(1))) {
+            tail3.AddClone(attribute3);
+            tail3 = attributes3;
+        }
+        c(runtime3, attributes3);
+        XmlQueryRuntime runtime4 = runtime;
+        XmlQueryNodeSequence attributes4 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail4 = attributes4;
+        System.Xml.XPath.XPathNavigator attribute4 = null;
+        attribute4 = XmlQueryRuntime.SyncToNavigator(attribute4, navigator);
+        if (attribute4.MoveToAttribute(runtime.GetAtomizedName(467), runtime.GetAtomizedName(1))) {
+            tail4.AddClone(attribute4);
+            tail4 = attributes4;
+        }
+        c(runtime4, attributes4);
+        XmlQueryRuntime runtime5 = runtime;
+        XmlQueryNodeSequence attributes5 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail5 = attributes5;
+        System.Xml.XPath.XPathNavigator attribute5 = null;
+        attribute5 = XmlQueryRuntime.SyncToNavigator(attribute5, navigator);
+        if (attribute5.MoveToAttribute(runtime.GetAtomizedName(468), runtime.GetAtomizedName(1))) {
+            tail5.AddClone(attribute5);
+            tail5 = attributes5;
+        }
+        c(runtime5, attributes5);
+        XmlQueryRuntime runtime6 = runtime;
+        XmlQueryNodeSequence attributes6 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail6 = attributes6;
+        System.Xml.XPath.XPathNavigator attribute6 = null;
+        attribute6 = XmlQueryRuntime.SyncToNavigator(attribute6, navigator);
+        if (attribute6.MoveToAttribute(runtime.GetAtomizedName(469), runtime.GetAtomizedName(1))) {
+            tail6.AddClone(attribute6);
+            tail6 = attributes6;
+        }
+        c(runtime6, attributes6);
+        // Child elements are matched by local name in the namespace given by the second name. This
+        // one differs from the namespace the other sections use for children, so the two must not
+        // be unified without checking the input schema.
+        ElementContentIterator children1 = new ElementContentIterator();
+        children1.Create(navigator, runtime.GetAtomizedName(470), runtime.GetAtomizedName(363));
+        // Every matching child is visited in document order, and each one adds its output. No
+        // match adds nothing.
+        while (children1.MoveNext()) {
+            gv(runtime, children1.Current);
+        }
+        // This runs after the attributes and the matching children, so its output follows theirs.
+        go(runtime, navigator);
+    }
+    
+    /// <summary>
+    /// Only one attribute is read here, and it is passed to b. No child elements are visited.
+    /// </summary>
+    static void ei(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+        XmlQueryRuntime runtime1 = runtime;
+        XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail1 = attributes1;
+        System.Xml.XPath.XPathNavigator attribute1 = null;
+        attribute1 = XmlQueryRuntime.SyncToNavigator(attribute1, navigator);
+        if (attribute1.MoveToAttribute(runtime.GetAtomizedName(471), runtime.GetAtomizedName(1))) {
+            tail1.AddClone(attribute1);
+            tail1 = attributes1;
+        }
+        b(runtime1, attributes1);
+    }
+    
+    /// <summary>
+    /// Eleven attributes are read in a fixed order. The first three go to b and the last eight go
+    /// to c. After that come three groups of child elements.
+    /// </summary>
+    static void ej(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+        XmlQueryRuntime runtime1 = runtime;
+        XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail1 = attributes1;
+        System.Xml.XPath.XPathNavigator attribute1 = null;
+        attribute1 = XmlQueryRuntime.SyncToNavigator(attribute1, navigator);
+        if (attribute1.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1))) {
+            tail1.AddClone(attribute1);
+            tail1 = attributes1;
+        }
+        b(runtime1, attributes1);
+        XmlQueryRuntime runtime2 = runtime;
+        XmlQueryNodeSequence attributes2 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail2 = attributes2;
+        System.Xml.XPath.XPathNavigator attribute2 = null;
+        attribute2 = XmlQueryRuntime.SyncToNavigator(attribute2, navigator);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(472), runtime.GetAtomizedName(1))) {
+            tail2.AddClone(attribute2);
+            tail2 = attributes2;
+        }
+        b(runtime2, attributes2);
+        XmlQueryRuntime runtime3 = runtime;
+        XmlQueryNodeSequence attributes3 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail3 = attributes3;
+        System.Xml.XPath.XPathNavigator attribute3 = null;
+        attribute3 = XmlQueryRuntime.SyncToNavigator(attribute3, navigator);
+        if (attribute3.MoveToAttribute(runtime.GetAtomizedName(357), runtime.GetAtomizedName(1))) {
+            tail3.AddClone(attribute3);
+            tail3 = attributes3;
+        }
+        b(runtime3, attributes3);
+        XmlQueryRuntime runtime4 = runtime;
+        XmlQueryNodeSequence attributes4 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail4 = attributes4;
+        System.Xml.XPath.XPathNavigator attribute4 = null;
+        attribute4 = XmlQueryRuntime.SyncToNavigator(attribute4, navigator);
+        if (attribute4.MoveToAttribute(runtime.GetAtomizedName(473), runtime.GetAtomizedName(1))) {
+            tail4.AddClone(attribute4);
+            tail4 = attributes4;
+        }
+        c(runtime4, attributes4);
+        XmlQueryRuntime runtime5 = runtime;
+        XmlQueryNodeSequence attributes5 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail5 = attributes5;
+        System.Xml.XPath.XPathNavigator attribute5 = null;
+        attribute5 = XmlQueryRuntime.SyncToNavigator(attribute5, navigator);
+        if (attribute5.MoveToAttribute(runtime.GetAtomizedName(358), runtime.GetAtomizedName(1))) {
+            tail5.AddClone(attribute5);
+            tail5 = attributes5;
+        }
+        c(runtime5, attributes5);
+        XmlQueryRuntime runtime6 = runtime;
+        XmlQueryNodeSequence attributes6 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail6 = attributes6;
+        System.Xml.XPath.XPathNavigator attribute6 = null;
+        attribute6 = XmlQueryRuntime.SyncToNavigator(attribute6, navigator);
+        if (attribute6.MoveToAttribute(runtime.GetAtomizedName(359), runtime.GetAtomizedName(1))) {
+            tail6.AddClone(attribute6);
+            tail6 = attributes6;
+        }
+        c(runtime6, attributes6);
+        XmlQueryRuntime runtime7 = runtime;
+        XmlQueryNodeSequence attributes7 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail7 = attributes7;
+        System.Xml.XPath.XPathNavigator attribute7 = null;
+        attribute7 = XmlQueryRuntime.SyncToNavigator(attribute7, navigator);
+        if (attribute7.MoveToAttribute(runtime.GetAtomizedName(360), runtime.GetAtomizedName(1))) {
+            tail7.AddClone(attribute7);
+            tail7 = attributes7;
+        }
+        c(runtime7, attributes7);
+        XmlQueryRuntime runtime8 = runtime;
+        XmlQueryNodeSequence attributes8 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail8 = attributes8;
+        System.Xml.XPath.XPathNavigator attribute8 = null;
+        attribute8 = XmlQueryRuntime.SyncToNavigator(attribute8, navigator);
+        if (attribute8.MoveToAttribute(runtime.GetAtomizedName(361), runtime.GetAtomizedName(1))) {
+            tail8.AddClone(attribute8);
+            tail8 = attributes8;
+        }
+        c(runtime8, attributes8);
+        XmlQueryRuntime runtime9 = runtime;
+        XmlQueryNodeSequence attributes9 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail9 = attributes9;
+        System.Xml.XPath.XPathNavigator attribute9 = null;
+        attribute9 = XmlQueryRuntime.SyncToNavigator(attribute9, navigator);
+        if (attribute9.MoveToAttribute(runtime.GetAtomizedName(474), runtime.GetAtomizedName(1))) {
+            tail9.AddClone(attribute9);
+            tail9 = attributes9;
+        }
+        c(runtime9, attributes9);
+        XmlQueryRuntime runtime10 = runtime;
+        XmlQueryNodeSequence attributes10 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail10 = attributes10;
+        System.Xml.XPath.XPathNavigator attribute10 = null;
+        attribute10 = XmlQueryRuntime.SyncToNavigator(attribute10, navigator);
+        if (attribute10.MoveToAttribute(runtime.GetAtomizedName(475), runtime.GetAtomizedName(1))) {
+            tail10.AddClone(attribute10);
+            tail10 = attributes10;
+        }
+        c(runtime10, attributes10);
+        XmlQueryRuntime runtime11 = runtime;
+        XmlQueryNodeSequence attributes11 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail11 = attributes11;
+        System.Xml.XPath.XPathNavigator attribute11 = null;
+        attribute11 = XmlQueryRuntime.SyncToNavigator(attribute11, navigator);
+        if (attribute11.MoveToAttribute(runtime.GetAtomizedName(476), runtime.GetAtomizedName(1))) {
+            tail11.AddClone(attribute11);
+            tail11 = attributes11;
+        }
+        c(runtime11, attributes11);
+        // The three child groups use the same namespace and are processed group by group, not in
+        // the order they appear in the document. All children of the first name are output before
+        // any child of the second name, even if the document interleaves them.
+        ElementContentIterator children1 = new ElementContentIterator();
+        children1.Create(navigator, runtime.GetAtomizedName(362), runtime.GetAtomizedName(477));
+        while (children1.MoveNext()) {
+            gv(runtime, children1.Current);
+        }
+        ElementContentIterator children2 = new ElementContentIterator();
+        children2.Create(navigator, runtime.GetAtomizedName(262), runtime.GetAtomizedName(477));
+        while (children2.MoveNext()) {
+            gv(runtime, children2.Current);
+        }
+        ElementContentIterator children3 = new ElementContentIterator();
+        children3.Create(navigator, runtime.GetAtomizedName(364), runtime.GetAtomizedName(477));
+        while (children3.MoveNext()) {
+            gv(runtime, children3.Current);
+        }
+    }
+    
+    /// <summary>
+    /// This section contributes no attributes of its own. Only its children with one name, in one
+    /// namespace, are output, in document order.
+    /// </summary>
+    static void ek(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+        ElementContentIterator children1 = new ElementContentIterator();
+        children1.Create(navigator, runtime.GetAtomizedName(365), runtime.GetAtomizedName(477));
+        while (children1.MoveNext()) {
+            gv(runtime, children1.Current);
+        }
+    }
+    
+    /// <summary>
+    /// Twelve attributes are read in a fixed order. Items 1, 3 and 10 go to b, and the rest go to
+    /// c. The section is then handed on to gn.
+    /// </summary>
+    static void el(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+        XmlQueryRuntime runtime1 = runtime;
+        XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail1 = attributes1;
+        System.Xml.XPath.XPathNavigator attribute1 = null;
+        attribute1 = XmlQueryRuntime.SyncToNavigator(attribute1, navigator);
+        if (attribute1.MoveToAttribute(runtime.GetAtomizedName(366), runtime.GetAtomizedName(1))) {
+            tail1.AddClone(attribute1);
+            tail1 = attributes1;
+        }
+        // The pattern of b and c calls is part of the format. Changing one call from c to b, or
+        // the reverse, changes how a missing attribute at that position is handled.
+        b(runtime1, attributes1);
+        XmlQueryRuntime runtime2 = runtime;
+        XmlQueryNodeSequence attributes2 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail2 = attributes2;
+        System.Xml.XPath.XPathNavigator attribute2 = null;
+        attribute2 = XmlQueryRuntime.SyncToNavigator(attribute2, navigator);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(367), runtime.GetAtomizedName(1))) {
+            tail2.AddClone(attribute2);
+            tail2 = attributes2;
+        }
+        c(runtime2, attributes2);
+        XmlQueryRuntime runtime3 = runtime;
+        XmlQueryNodeSequence attributes3 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail3 = attributes3;
+        System.Xml.XPath.XPathNavigator attribute3 = null;
+        attribute3 = XmlQueryRuntime.SyncToNavigator(attribute3, navigator);
+        if (attribute3.MoveToAttribute(runtime.GetAtomizedName(368), runtime.GetAtomizedName(1))) {
+            tail3.AddClone(attribute3);
+            tail3 = attributes3;
+        }
+        b(runtime3, attributes3);
+        XmlQueryRuntime runtime4 = runtime;
+        XmlQueryNodeSequence attributes4 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail4 = attributes4;
+        System.Xml.XPath.XPathNavigator attribute4 = null;
+        attribute4 = XmlQueryRuntime.SyncToNavigator(attribute4, navigator);
+        if (attribute4.MoveToAttribute(runtime.GetAtomizedName(369), runtime.GetAtomizedName(1))) {
+            tail4.AddClone(attribute4);
+            tail4 = attributes4;
+        }
+        c(runtime4, attributes4);
+        XmlQueryRuntime runtime5 = runtime;
+        XmlQueryNodeSequence attributes5 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail5 = attributes5;
+        System.Xml.XPath.XPathNavigator attribute5 = null;
+        attribute5 = XmlQueryRuntime.SyncToNavigator(attribute5, navigator);
+        if (attribute5.MoveToAttribute(runtime.GetAtomizedName(247), runtime.GetAtomizedName(1))) {
+            tail5.AddClone(attribute5);
+            tail5 = attributes5;
+        }
+        c(runtime5, attributes5);
+        XmlQueryRuntime runtime6 = runtime;
+        XmlQueryNodeSequence attributes6 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail6 = attributes6;
+        System.Xml.XPath.XPathNavigator attribute6 = null;
+        attribute6 = XmlQueryRuntime.SyncToNavigator(attribute6, navigator);
+        if (attribute6.MoveToAttribute(runtime.GetAtomizedName(248), runtime.GetAtomizedName(1))) {
+            tail6.AddClone(attribute6);
+            tail6 = attributes6;
+        }
+        c(runtime6, attributes6);
+        XmlQueryRuntime runtime7 = runtime;
+        XmlQueryNodeSequence attributes7 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail7 = attributes7;
+        System.Xml.XPath.XPathNavigator attribute7 = null;
+        attribute7 = XmlQueryRuntime.SyncToNavigator(attribute7, navigator);
+        if (attribute7.MoveToAttribute(runtime.GetAtomizedName(370), runtime.GetAtomizedName(1))) {
+            tail7.AddClone(attribute7);
+            tail7 = attributes7;
+        }
+        c(runtime7, attributes7);
+        XmlQueryRuntime runtime8 = runtime;
+        XmlQueryNodeSequence attributes8 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail8 = attributes8;
+        System.Xml.XPath.XPathNavigator attribute8 = null;
+        attribute8 = XmlQueryRuntime.SyncToNavigator(attribute8, navigator);
+        if (attribute8.MoveToAttribute(runtime.GetAtomizedName(371), runtime.GetAtomizedName(1))) {
+            tail8.AddClone(attribute8);
+            tail8 = attributes8;
+        }
+        c(runtime8, attributes8);
+        XmlQueryRuntime runtime9 = runtime;
+        XmlQueryNodeSequence attributes9 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail9 = attributes9;
+        System.Xml.XPath.XPathNavigator attribute9 = null;
+        attribute9 = XmlQueryRuntime.SyncToNavigator(attribute9, navigator);
+        if (attribute9.MoveToAttribute(runtime.GetAtomizedName(372), runtime.GetAtomizedName(1))) {
+            tail9.AddClone(attribute9);
+            tail9 = attributes9;
+        }
+        c(runtime9, attributes9);
+        XmlQueryRuntime runtime10 = runtime;
+        XmlQueryNodeSequence attributes10 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail10 = attributes10;
+        System.Xml.XPath.XPathNavigator attribute10 = null;
+        attribute10 = XmlQueryRuntime.SyncToNavigator(attribute10, navigator);
+        if (attribute10.MoveToAttribute(runtime.GetAtomizedName(373), runtime.GetAtomizedName(1))) {
+            tail10.AddClone(attribute10);
+            tail10 = attributes10;
+        }
+        b(runtime10, attributes10);
+        XmlQueryRuntime runtime11 = runtime;
+        XmlQueryNodeSequence attributes11 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail11 = attributes11;
+        System.Xml.XPath.XPathNavigator attribute11 = null;
+        attribute11 = XmlQueryRuntime.SyncToNavigator(attribute11, navigator);
+        if (attribute11.MoveToAttribute(runtime.GetAtomizedName(374), runtime.GetAtomizedName(1))) {
+            tail11.AddClone(attribute11);
+            tail11 = attributes11;
+        }
+        c(runtime11, attributes11);
+        XmlQueryRuntime runtime12 = runtime;
+        XmlQueryNodeSequence attributes12 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail12 = attributes12;
+        System.Xml.XPath.XPathNavigator attribute12 = null;
+        attribute12 = XmlQueryRuntime.SyncToNavigator(attribute12, navigator);
+        if (attribute12.MoveToAttribute(runtime.GetAtomizedName(375), runtime.GetAtomizedName(1))) {
+            tail12.AddClone(attribute12);
+            tail12 = attributes12;
+        }
+        c(runtime12, attributes12);
+        // This runs last, after all twelve attribute values, so whatever gn emits follows them.
+        gn(runtime, navigator);
+    }
+    
+    /// <summary>
+    /// Six attributes are read in a fixed order. Items 1, 2 and 4 go to b, and 3, 5 and 6 go to c.
+    /// Then five groups of child elements follow.
+    /// </summary>
+    static void em(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
+        XmlQueryRuntime runtime1 = runtime;
+        XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail1 = attributes1;
+        System.Xml.XPath.XPathNavigator attribute1 = null;
+        attribute1 = XmlQueryRuntime.SyncToNavigator(attribute1, navigator);
+        if (attribute1.MoveToAttribute(runtime.GetAtomizedName(376), runtime.GetAtomizedName(1))) {
+            tail1.AddClone(attribute1);
+            tail1 = attributes1;
+        }
+        b(runtime1, attributes1);
+        XmlQueryRuntime runtime2 = runtime;
+        XmlQueryNodeSequence attributes2 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail2 = attributes2;
+        System.Xml.XPath.XPathNavigator attribute2 = null;
+        attribute2 = XmlQueryRuntime.SyncToNavigator(attribute2, navigator);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(377), runtime.GetAtomizedName(1))) {
+            tail2.AddClone(attribute2);
+            tail2 = attributes2;
+        }
+        b(runtime2, attributes2);
+        XmlQueryRuntime runtime3 = runtime;
+        XmlQueryNodeSequence attributes3 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail3 = attributes3;
+        System.Xml.XPath.XPathNavigator attribute3 = null;
+        attribute3 = XmlQueryRuntime.SyncToNavigator(attribute3, navigator);
+        if (attribute3.MoveToAttribute(runtime.GetAtomizedName(378), runtime.GetAtomizedName(1))) {
+            tail3.AddClone(attribute3);
+            tail3 = attributes3;
+        }
+        c(runtime3, attributes3);
+        XmlQueryRuntime runtime4 = runtime;
+        XmlQueryNodeSequence attributes4 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail4 = attributes4;
+        System.Xml.XPath.XPathNavigator attribute4 = null;
+        attribute4 = XmlQueryRuntime.SyncToNavigator(attribute4, navigator);
+        if (attribute4.MoveToAttribute(runtime.GetAtomizedName(379), runtime.GetAtomizedName(1))) {
+            tail4.AddClone(attribute4);
+            tail4 = attributes4;
+        }
+        b(runtime4, attributes4);
+        XmlQueryRuntime runtime5 = runtime;
+        XmlQueryNodeSequence attributes5 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail5 = attributes5;
+        System.Xml.XPath.XPathNavigator attribute5 = null;
+        attribute5 = XmlQueryRuntime.SyncToNavigator(attribute5, navigator);
+        if (attribute5.MoveToAttribute(runtime.GetAtomizedName(380), runtime.GetAtomizedName(1))) {
+            tail5.AddClone(attribute5);
+            tail5 = attributes5;
+        }
+        c(runtime5, attributes5);
+        XmlQueryRuntime runtime6 = runtime;
+        XmlQueryNodeSequence attributes6 = XmlQueryNodeSequence.CreateOrReuse(null);
+        XmlQueryNodeSequence tail6 = attributes6;
+        System.Xml.XPath.XPathNavigator attribute6 = null;
+        attribute6 = XmlQueryRuntime.SyncToNavigator(attribute6, navigator);
+        if (attribute6.MoveToAttribute(runtime.GetAtomizedName(478), runtime.GetAtomizedName(1))) {
+            tail6.AddClone(attribute6);
+            tail6 = attributes6;
+        }
+        c(runtime6, attributes6);
+        // As in ej, each group is fully output before the next one begins. The order of these five
+        // blocks therefore sets the output order regardless of how the children are arranged in
+        // the document. An empty group adds nothing.
+        ElementContentIterator children1 = new ElementContentIterator();
+        children1.Create(navigator, runtime.GetAtomizedName(249), runtime.GetAtomizedName(477));
+        while (children1.MoveNext()) {
+            gv(runtime, children1.Current);
+        }
+        ElementContentIterator children2 = new ElementContentIterator();
+        children2.Create(navigator, runtime.GetAtomizedName(381), runtime.GetAtomizedName(477));
+        while (children2.MoveNext()) {
+            gv(runtime, children2.Current);
+        }
+        ElementContentIterator children3 = new ElementContentIterator();
+        children3.Create(navigator, runtime.GetAtomizedName(382), runtime.GetAtomizedName(477));
+        while (children3.MoveNext()) {
+            gv(runtime, children3.Current);
+        }
+        ElementContentIterator children4 = new ElementContentIterator();
+        children4.Create(navigator, runtime.GetAtomizedName(383), runtime.GetAtomizedName(477));
+        while (children4.MoveNext()) {
+            gv(runtime, children4.Current);
+        }
+        ElementContentIterator children5 = new ElementContentIterator();
+        children5.Create(navigator, runtime.GetAtomizedName(384), runtime.GetAtomizedName(477));
+        while (children5.MoveNext()) {
+            gv(runtime, children5.Current);
+        }
+    }
+}
