@@ -12,7 +12,7 @@ public static partial class cadenaoriginal_4_0
     /// fixed sequence. The signed original string depends on that order, so moving any block
     /// changes the output.
     /// </summary>
-    private static void ProcessNodeWithChildElement(XmlQueryRuntime s, XPathNavigator @as)
+    private static void dk(XmlQueryRuntime s, XPathNavigator @as)
     {
         XmlQueryOutput output = s.Output;
         {
@@ -21,7 +21,7 @@ public static partial class cadenaoriginal_4_0
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
             // With null as the first argument this returns a separate navigator positioned on @as.
             // Moving it onto an attribute leaves @as on the element for the blocks that follow.
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             // Every attribute lookup in this file passes name 1 as the namespace. An attribute is
             // found only when both its local name and that namespace match.
             if (navigator.MoveToAttribute(s.GetAtomizedName(34), s.GetAtomizedName(1)))
@@ -36,7 +36,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(321), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -45,7 +45,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(355), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -54,7 +54,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(176), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -78,12 +78,12 @@ public static partial class cadenaoriginal_4_0
     /// <summary>
     /// Writes only three attributes of the element, in this order, and visits no children.
     /// </summary>
-    private static void ProcessNodeAttributes(XmlQueryRuntime s, XPathNavigator @as)
+    private static void dl(XmlQueryRuntime s, XPathNavigator @as)
     {
         XmlQueryOutput output = s.Output;
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(331), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -92,7 +92,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(342), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -101,7 +101,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(343), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -114,13 +114,13 @@ public static partial class cadenaoriginal_4_0
     /// The first two attributes go to b and the next four to c. The choice is made per attribute,
     /// so an edit must keep each attribute with the same callee.
     /// </summary>
-    private static void ProcessNodeWithThreeChildElements(XmlQueryRuntime s, XPathNavigator @as)
+    private static void dm(XmlQueryRuntime s, XPathNavigator @as)
     {
         XmlQueryOutput output = s.Output;
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
-            // Name 34 is also the first attribute read in ProcessNodeWithChildElement, so both
+            XPathNavigator navigator = SyncToNavigator(null, @as);
+            // Name 34 is also the first attribute read in dk, so both
             // elements start with the same attribute.
             if (navigator.MoveToAttribute(s.GetAtomizedName(34), s.GetAtomizedName(1)))
             {
@@ -130,7 +130,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(357), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -139,7 +139,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(358), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -148,7 +148,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(359), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -157,7 +157,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(360), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -166,7 +166,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(361), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -206,7 +206,7 @@ public static partial class cadenaoriginal_4_0
     /// Writes no attributes of the element itself. Only its children named 365 in namespace 363 are
     /// passed to gv, in document order. With no such children, nothing is written.
     /// </summary>
-    private static void ProcessChildElement(XmlQueryRuntime s, XPathNavigator @as)
+    private static void dn(XmlQueryRuntime s, XPathNavigator @as)
     {
         XmlQueryOutput output = s.Output;
         ElementContentIterator children = default(ElementContentIterator);
@@ -221,12 +221,12 @@ public static partial class cadenaoriginal_4_0
     /// Twelve attributes in a fixed order, then gr on the same element. The attributes are split
     /// between b and c one by one, and that pairing must be kept.
     /// </summary>
-    private static void ProcessNodeWithNestedContent(XmlQueryRuntime s, XPathNavigator @as)
+    private static void dp(XmlQueryRuntime s, XPathNavigator @as)
     {
         XmlQueryOutput output = s.Output;
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(366), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -235,7 +235,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(367), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -244,7 +244,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(368), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -253,7 +253,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(369), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -262,7 +262,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(247), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -271,7 +271,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(248), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -280,7 +280,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(370), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -289,7 +289,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(371), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -298,7 +298,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(372), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -307,7 +307,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(373), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -316,7 +316,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(374), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -325,7 +325,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(375), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -341,12 +341,12 @@ public static partial class cadenaoriginal_4_0
     /// Five attributes first, then children of five names. Each name is fully handled before the
     /// next, so output is grouped by name.
     /// </summary>
-    private static void ProcessNodeWithFiveChildElements(XmlQueryRuntime s, XPathNavigator @as)
+    private static void dq(XmlQueryRuntime s, XPathNavigator @as)
     {
         XmlQueryOutput output = s.Output;
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(376), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -355,7 +355,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(377), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -364,7 +364,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(378), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -373,7 +373,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(379), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
@@ -382,7 +382,7 @@ public static partial class cadenaoriginal_4_0
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = XmlQueryRuntime.SyncToNavigator(null, @as);
+            XPathNavigator navigator = SyncToNavigator(null, @as);
             if (navigator.MoveToAttribute(s.GetAtomizedName(380), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);

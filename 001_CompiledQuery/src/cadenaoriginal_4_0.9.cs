@@ -21,7 +21,7 @@ public static partial class cadenaoriginal_4_0 {
         // With a null first argument, SyncToNavigator yields a separate navigator positioned like
         // the input. MoveToAttribute can then move it without disturbing the navigator that later
         // steps still read from.
-        attribute1 = XmlQueryRuntime.SyncToNavigator(attribute1, navigator);
+        attribute1 = SyncToNavigator(attribute1, navigator);
         // The second name is the namespace URI. Every attribute lookup here uses the same entry,
         // so an attribute carrying a namespace prefix will not match and is treated as absent.
         if (attribute1.MoveToAttribute(runtime.GetAtomizedName(464), runtime.GetAtomizedName(1))) {
@@ -35,7 +35,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes2 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail2 = attributes2;
         System.Xml.XPath.XPathNavigator attribute2 = null;
-        attribute2 = XmlQueryRuntime.SyncToNavigator(attribute2, navigator);
+        attribute2 = SyncToNavigator(attribute2, navigator);
         if (attribute2.MoveToAttribute(runtime.GetAtomizedName(465), runtime.GetAtomizedName(1))) {
             tail2.AddClone(attribute2);
             tail2 = attributes2;
@@ -45,7 +45,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes3 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail3 = attributes3;
         System.Xml.XPath.XPathNavigator attribute3 = null;
-        attribute3 = XmlQueryRuntime.SyncToNavigator(attribute3, navigator);
+        attribute3 = SyncToNavigator(attribute3, navigator);
         if (attribute3.MoveToAttribute(runtime.GetAtomizedName(466), runtime.GetAtomizedName(1))) {
             tail3.AddClone(attribute3);
             tail3 = attributes3;
@@ -55,7 +55,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes4 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail4 = attributes4;
         System.Xml.XPath.XPathNavigator attribute4 = null;
-        attribute4 = XmlQueryRuntime.SyncToNavigator(attribute4, navigator);
+        attribute4 = SyncToNavigator(attribute4, navigator);
         if (attribute4.MoveToAttribute(runtime.GetAtomizedName(467), runtime.GetAtomizedName(1))) {
             tail4.AddClone(attribute4);
             tail4 = attributes4;
@@ -65,7 +65,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes5 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail5 = attributes5;
         System.Xml.XPath.XPathNavigator attribute5 = null;
-        attribute5 = XmlQueryRuntime.SyncToNavigator(attribute5, navigator);
+        attribute5 = SyncToNavigator(attribute5, navigator);
         if (attribute5.MoveToAttribute(runtime.GetAtomizedName(468), runtime.GetAtomizedName(1))) {
             tail5.AddClone(attribute5);
             tail5 = attributes5;
@@ -75,7 +75,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes6 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail6 = attributes6;
         System.Xml.XPath.XPathNavigator attribute6 = null;
-        attribute6 = XmlQueryRuntime.SyncToNavigator(attribute6, navigator);
+        attribute6 = SyncToNavigator(attribute6, navigator);
         if (attribute6.MoveToAttribute(runtime.GetAtomizedName(469), runtime.GetAtomizedName(1))) {
             tail6.AddClone(attribute6);
             tail6 = attributes6;
@@ -104,7 +104,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail1 = attributes1;
         System.Xml.XPath.XPathNavigator attribute1 = null;
-        attribute1 = XmlQueryRuntime.SyncToNavigator(attribute1, navigator);
+        attribute1 = SyncToNavigator(attribute1, navigator);
         if (attribute1.MoveToAttribute(runtime.GetAtomizedName(471), runtime.GetAtomizedName(1))) {
             tail1.AddClone(attribute1);
             tail1 = attributes1;
@@ -122,7 +122,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail1 = attributes1;
         System.Xml.XPath.XPathNavigator attribute1 = null;
-        attribute1 = XmlQueryRuntime.SyncToNavigator(attribute1, navigator);
+        attribute1 = SyncToNavigator(attribute1, navigator);
         if (attribute1.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1))) {
             tail1.AddClone(attribute1);
             tail1 = attributes1;
@@ -132,7 +132,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes2 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail2 = attributes2;
         System.Xml.XPath.XPathNavigator attribute2 = null;
-        attribute2 = XmlQueryRuntime.SyncToNavigator(attribute2, navigator);
+        attribute2 = SyncToNavigator(attribute2, navigator);
         if (attribute2.MoveToAttribute(runtime.GetAtomizedName(472), runtime.GetAtomizedName(1))) {
             tail2.AddClone(attribute2);
             tail2 = attributes2;
@@ -142,7 +142,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes3 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail3 = attributes3;
         System.Xml.XPath.XPathNavigator attribute3 = null;
-        attribute3 = XmlQueryRuntime.SyncToNavigator(attribute3, navigator);
+        attribute3 = SyncToNavigator(attribute3, navigator);
         if (attribute3.MoveToAttribute(runtime.GetAtomizedName(357), runtime.GetAtomizedName(1))) {
             tail3.AddClone(attribute3);
             tail3 = attributes3;
@@ -152,7 +152,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes4 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail4 = attributes4;
         System.Xml.XPath.XPathNavigator attribute4 = null;
-        attribute4 = XmlQueryRuntime.SyncToNavigator(attribute4, navigator);
+        attribute4 = SyncToNavigator(attribute4, navigator);
         if (attribute4.MoveToAttribute(runtime.GetAtomizedName(473), runtime.GetAtomizedName(1))) {
             tail4.AddClone(attribute4);
             tail4 = attributes4;
@@ -162,7 +162,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes5 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail5 = attributes5;
         System.Xml.XPath.XPathNavigator attribute5 = null;
-        attribute5 = XmlQueryRuntime.SyncToNavigator(attribute5, navigator);
+        attribute5 = SyncToNavigator(attribute5, navigator);
         if (attribute5.MoveToAttribute(runtime.GetAtomizedName(358), runtime.GetAtomizedName(1))) {
             tail5.AddClone(attribute5);
             tail5 = attributes5;
@@ -172,7 +172,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes6 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail6 = attributes6;
         System.Xml.XPath.XPathNavigator attribute6 = null;
-        attribute6 = XmlQueryRuntime.SyncToNavigator(attribute6, navigator);
+        attribute6 = SyncToNavigator(attribute6, navigator);
         if (attribute6.MoveToAttribute(runtime.GetAtomizedName(359), runtime.GetAtomizedName(1))) {
             tail6.AddClone(attribute6);
             tail6 = attributes6;
@@ -182,7 +182,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes7 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail7 = attributes7;
         System.Xml.XPath.XPathNavigator attribute7 = null;
-        attribute7 = XmlQueryRuntime.SyncToNavigator(attribute7, navigator);
+        attribute7 = SyncToNavigator(attribute7, navigator);
         if (attribute7.MoveToAttribute(runtime.GetAtomizedName(360), runtime.GetAtomizedName(1))) {
             tail7.AddClone(attribute7);
             tail7 = attributes7;
@@ -192,7 +192,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes8 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail8 = attributes8;
         System.Xml.XPath.XPathNavigator attribute8 = null;
-        attribute8 = XmlQueryRuntime.SyncToNavigator(attribute8, navigator);
+        attribute8 = SyncToNavigator(attribute8, navigator);
         if (attribute8.MoveToAttribute(runtime.GetAtomizedName(361), runtime.GetAtomizedName(1))) {
             tail8.AddClone(attribute8);
             tail8 = attributes8;
@@ -202,7 +202,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes9 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail9 = attributes9;
         System.Xml.XPath.XPathNavigator attribute9 = null;
-        attribute9 = XmlQueryRuntime.SyncToNavigator(attribute9, navigator);
+        attribute9 = SyncToNavigator(attribute9, navigator);
         if (attribute9.MoveToAttribute(runtime.GetAtomizedName(474), runtime.GetAtomizedName(1))) {
             tail9.AddClone(attribute9);
             tail9 = attributes9;
@@ -212,7 +212,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes10 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail10 = attributes10;
         System.Xml.XPath.XPathNavigator attribute10 = null;
-        attribute10 = XmlQueryRuntime.SyncToNavigator(attribute10, navigator);
+        attribute10 = SyncToNavigator(attribute10, navigator);
         if (attribute10.MoveToAttribute(runtime.GetAtomizedName(475), runtime.GetAtomizedName(1))) {
             tail10.AddClone(attribute10);
             tail10 = attributes10;
@@ -222,7 +222,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes11 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail11 = attributes11;
         System.Xml.XPath.XPathNavigator attribute11 = null;
-        attribute11 = XmlQueryRuntime.SyncToNavigator(attribute11, navigator);
+        attribute11 = SyncToNavigator(attribute11, navigator);
         if (attribute11.MoveToAttribute(runtime.GetAtomizedName(476), runtime.GetAtomizedName(1))) {
             tail11.AddClone(attribute11);
             tail11 = attributes11;
@@ -271,7 +271,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail1 = attributes1;
         System.Xml.XPath.XPathNavigator attribute1 = null;
-        attribute1 = XmlQueryRuntime.SyncToNavigator(attribute1, navigator);
+        attribute1 = SyncToNavigator(attribute1, navigator);
         if (attribute1.MoveToAttribute(runtime.GetAtomizedName(366), runtime.GetAtomizedName(1))) {
             tail1.AddClone(attribute1);
             tail1 = attributes1;
@@ -283,7 +283,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes2 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail2 = attributes2;
         System.Xml.XPath.XPathNavigator attribute2 = null;
-        attribute2 = XmlQueryRuntime.SyncToNavigator(attribute2, navigator);
+        attribute2 = SyncToNavigator(attribute2, navigator);
         if (attribute2.MoveToAttribute(runtime.GetAtomizedName(367), runtime.GetAtomizedName(1))) {
             tail2.AddClone(attribute2);
             tail2 = attributes2;
@@ -293,7 +293,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes3 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail3 = attributes3;
         System.Xml.XPath.XPathNavigator attribute3 = null;
-        attribute3 = XmlQueryRuntime.SyncToNavigator(attribute3, navigator);
+        attribute3 = SyncToNavigator(attribute3, navigator);
         if (attribute3.MoveToAttribute(runtime.GetAtomizedName(368), runtime.GetAtomizedName(1))) {
             tail3.AddClone(attribute3);
             tail3 = attributes3;
@@ -303,7 +303,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes4 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail4 = attributes4;
         System.Xml.XPath.XPathNavigator attribute4 = null;
-        attribute4 = XmlQueryRuntime.SyncToNavigator(attribute4, navigator);
+        attribute4 = SyncToNavigator(attribute4, navigator);
         if (attribute4.MoveToAttribute(runtime.GetAtomizedName(369), runtime.GetAtomizedName(1))) {
             tail4.AddClone(attribute4);
             tail4 = attributes4;
@@ -313,7 +313,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes5 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail5 = attributes5;
         System.Xml.XPath.XPathNavigator attribute5 = null;
-        attribute5 = XmlQueryRuntime.SyncToNavigator(attribute5, navigator);
+        attribute5 = SyncToNavigator(attribute5, navigator);
         if (attribute5.MoveToAttribute(runtime.GetAtomizedName(247), runtime.GetAtomizedName(1))) {
             tail5.AddClone(attribute5);
             tail5 = attributes5;
@@ -323,7 +323,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes6 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail6 = attributes6;
         System.Xml.XPath.XPathNavigator attribute6 = null;
-        attribute6 = XmlQueryRuntime.SyncToNavigator(attribute6, navigator);
+        attribute6 = SyncToNavigator(attribute6, navigator);
         if (attribute6.MoveToAttribute(runtime.GetAtomizedName(248), runtime.GetAtomizedName(1))) {
             tail6.AddClone(attribute6);
             tail6 = attributes6;
@@ -333,7 +333,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes7 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail7 = attributes7;
         System.Xml.XPath.XPathNavigator attribute7 = null;
-        attribute7 = XmlQueryRuntime.SyncToNavigator(attribute7, navigator);
+        attribute7 = SyncToNavigator(attribute7, navigator);
         if (attribute7.MoveToAttribute(runtime.GetAtomizedName(370), runtime.GetAtomizedName(1))) {
             tail7.AddClone(attribute7);
             tail7 = attributes7;
@@ -343,7 +343,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes8 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail8 = attributes8;
         System.Xml.XPath.XPathNavigator attribute8 = null;
-        attribute8 = XmlQueryRuntime.SyncToNavigator(attribute8, navigator);
+        attribute8 = SyncToNavigator(attribute8, navigator);
         if (attribute8.MoveToAttribute(runtime.GetAtomizedName(371), runtime.GetAtomizedName(1))) {
             tail8.AddClone(attribute8);
             tail8 = attributes8;
@@ -353,7 +353,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes9 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail9 = attributes9;
         System.Xml.XPath.XPathNavigator attribute9 = null;
-        attribute9 = XmlQueryRuntime.SyncToNavigator(attribute9, navigator);
+        attribute9 = SyncToNavigator(attribute9, navigator);
         if (attribute9.MoveToAttribute(runtime.GetAtomizedName(372), runtime.GetAtomizedName(1))) {
             tail9.AddClone(attribute9);
             tail9 = attributes9;
@@ -363,7 +363,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes10 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail10 = attributes10;
         System.Xml.XPath.XPathNavigator attribute10 = null;
-        attribute10 = XmlQueryRuntime.SyncToNavigator(attribute10, navigator);
+        attribute10 = SyncToNavigator(attribute10, navigator);
         if (attribute10.MoveToAttribute(runtime.GetAtomizedName(373), runtime.GetAtomizedName(1))) {
             tail10.AddClone(attribute10);
             tail10 = attributes10;
@@ -373,7 +373,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes11 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail11 = attributes11;
         System.Xml.XPath.XPathNavigator attribute11 = null;
-        attribute11 = XmlQueryRuntime.SyncToNavigator(attribute11, navigator);
+        attribute11 = SyncToNavigator(attribute11, navigator);
         if (attribute11.MoveToAttribute(runtime.GetAtomizedName(374), runtime.GetAtomizedName(1))) {
             tail11.AddClone(attribute11);
             tail11 = attributes11;
@@ -383,7 +383,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes12 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail12 = attributes12;
         System.Xml.XPath.XPathNavigator attribute12 = null;
-        attribute12 = XmlQueryRuntime.SyncToNavigator(attribute12, navigator);
+        attribute12 = SyncToNavigator(attribute12, navigator);
         if (attribute12.MoveToAttribute(runtime.GetAtomizedName(375), runtime.GetAtomizedName(1))) {
             tail12.AddClone(attribute12);
             tail12 = attributes12;
@@ -403,7 +403,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail1 = attributes1;
         System.Xml.XPath.XPathNavigator attribute1 = null;
-        attribute1 = XmlQueryRuntime.SyncToNavigator(attribute1, navigator);
+        attribute1 = SyncToNavigator(attribute1, navigator);
         if (attribute1.MoveToAttribute(runtime.GetAtomizedName(376), runtime.GetAtomizedName(1))) {
             tail1.AddClone(attribute1);
             tail1 = attributes1;
@@ -413,7 +413,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes2 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail2 = attributes2;
         System.Xml.XPath.XPathNavigator attribute2 = null;
-        attribute2 = XmlQueryRuntime.SyncToNavigator(attribute2, navigator);
+        attribute2 = SyncToNavigator(attribute2, navigator);
         if (attribute2.MoveToAttribute(runtime.GetAtomizedName(377), runtime.GetAtomizedName(1))) {
             tail2.AddClone(attribute2);
             tail2 = attributes2;
@@ -423,7 +423,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes3 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail3 = attributes3;
         System.Xml.XPath.XPathNavigator attribute3 = null;
-        attribute3 = XmlQueryRuntime.SyncToNavigator(attribute3, navigator);
+        attribute3 = SyncToNavigator(attribute3, navigator);
         if (attribute3.MoveToAttribute(runtime.GetAtomizedName(378), runtime.GetAtomizedName(1))) {
             tail3.AddClone(attribute3);
             tail3 = attributes3;
@@ -433,7 +433,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes4 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail4 = attributes4;
         System.Xml.XPath.XPathNavigator attribute4 = null;
-        attribute4 = XmlQueryRuntime.SyncToNavigator(attribute4, navigator);
+        attribute4 = SyncToNavigator(attribute4, navigator);
         if (attribute4.MoveToAttribute(runtime.GetAtomizedName(379), runtime.GetAtomizedName(1))) {
             tail4.AddClone(attribute4);
             tail4 = attributes4;
@@ -443,7 +443,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes5 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail5 = attributes5;
         System.Xml.XPath.XPathNavigator attribute5 = null;
-        attribute5 = XmlQueryRuntime.SyncToNavigator(attribute5, navigator);
+        attribute5 = SyncToNavigator(attribute5, navigator);
         if (attribute5.MoveToAttribute(runtime.GetAtomizedName(380), runtime.GetAtomizedName(1))) {
             tail5.AddClone(attribute5);
             tail5 = attributes5;
@@ -453,7 +453,7 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes6 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail6 = attributes6;
         System.Xml.XPath.XPathNavigator attribute6 = null;
-        attribute6 = XmlQueryRuntime.SyncToNavigator(attribute6, navigator);
+        attribute6 = SyncToNavigator(attribute6, navigator);
         if (attribute6.MoveToAttribute(runtime.GetAtomizedName(478), runtime.GetAtomizedName(1))) {
             tail6.AddClone(attribute6);
             tail6 = attributes6;

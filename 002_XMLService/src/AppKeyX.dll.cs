@@ -762,3 +762,399 @@ public class AppKeyEntry117
 	[DllImport("AppKeyX.dll", EntryPoint="vvtcmzazb",CallingConvention = CallingConvention.StdCall)]
 	public static extern int Call(int x);
 }
+
+public class AppKeyEntry118
+{
+	[DllImport("AppKeyX.dll", EntryPoint="vaingpgzm",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x, int y);
+}
+
+public class AppKeyEntry119
+{
+	[DllImport("AppKeyX.dll", EntryPoint="bexhazcjh",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry120
+{
+	[DllImport("AppKeyX.dll", EntryPoint="lbshbnhuo",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x, int y);
+}
+
+public class AppKeyEntry121
+{
+	[DllImport("AppKeyX.dll", EntryPoint="ulihbavez",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry122
+{
+	[DllImport("AppKeyX.dll", EntryPoint="elwxpdkze",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry123
+{
+	[DllImport("AppKeyX.dll", EntryPoint="fhuzrdaxx",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x, int y);
+}
+
+public class AppKeyEntry124
+{
+	[DllImport("AppKeyX.dll", EntryPoint="bpnwdyjpj",CallingConvention = CallingConvention.StdCall)]
+	public static extern bool Call(int x, int y);
+}
+
+public class AppKeyEntry125
+{
+	[DllImport("AppKeyX.dll", EntryPoint="uirovmilb",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry126
+{
+	[DllImport("AppKeyX.dll", EntryPoint="wutaiopsh",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry127
+{
+	[DllImport("AppKeyX.dll", EntryPoint="deaucldry",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry128
+{
+	[DllImport("AppKeyX.dll", EntryPoint="oeafbifmq",CallingConvention = CallingConvention.StdCall)]
+	public static extern bool Call(int x, int y);
+}
+
+public class AppKeyEntry129
+{
+	[DllImport("AppKeyX.dll", EntryPoint="syjijgbhs",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x, int y);
+}
+
+public class AppKeyEntry130
+{
+	[DllImport("AppKeyX.dll", EntryPoint="xpmiqqtkw",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry131
+{
+	[DllImport("AppKeyX.dll", EntryPoint="wdmuacihd",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x, int y);
+}
+
+public class AppKeyEntry132
+{
+	[DllImport("AppKeyX.dll", EntryPoint="rfzwiumym",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry133
+{
+	[DllImport("AppKeyX.dll", EntryPoint="trjtmdzdl",CallingConvention = CallingConvention.StdCall)]
+	public static extern bool Call(int x, int y);
+}
+
+public class AppKeyEntry134
+{
+	[DllImport("AppKeyX.dll", EntryPoint="bjrwvwquk",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry135
+{
+	[DllImport("AppKeyX.dll", EntryPoint="ocfxspdbz",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry136
+{
+	[DllImport("AppKeyX.dll", EntryPoint="egwkxkhqh",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x, int y);
+}
+
+public class AppKeyEntry137
+{
+	[DllImport("AppKeyX.dll", EntryPoint="rzdlxnokn",CallingConvention = CallingConvention.StdCall)]
+	public static extern bool Call(int x, int y);
+}
+
+public class AppKeyEntry138
+{
+	[DllImport("AppKeyX.dll", EntryPoint="wwcxrviah",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry139
+{
+	[DllImport("AppKeyX.dll", EntryPoint="wmcfctpzc",CallingConvention = CallingConvention.StdCall)]
+	public static extern bool Call(int x, int y);
+}
+
+public class AppKeyEntry140
+{
+	[DllImport("AppKeyX.dll", EntryPoint="aysxhdxrt",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry141
+{
+	[DllImport("AppKeyX.dll", EntryPoint="wqeawviae",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry142
+{
+	[DllImport("AppKeyX.dll", EntryPoint="kbmvfdysg",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry143
+{
+	[DllImport("AppKeyX.dll", EntryPoint="nnnuluwvr",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry144
+{
+	[DllImport("AppKeyX.dll", EntryPoint="hpftnsmwm",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry145
+{
+	[DllImport("AppKeyX.dll", EntryPoint="kzbkicogf",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry146
+{
+	[DllImport("AppKeyX.dll", EntryPoint="ggeueaxrf",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry147
+{
+	[DllImport("AppKeyX.dll", EntryPoint="ftfwgcxdk",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry148
+{
+	[DllImport("AppKeyX.dll", EntryPoint="hfrhdpcnj",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry149
+{
+	[DllImport("AppKeyX.dll", EntryPoint="mquysorht",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry150
+{
+	[DllImport("AppKeyX.dll", EntryPoint="nfsldpeye",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry151
+{
+	[DllImport("AppKeyX.dll", EntryPoint="vivbivcuf",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry152
+{
+	[DllImport("AppKeyX.dll", EntryPoint="ufsijbety",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry153
+{
+	[DllImport("AppKeyX.dll", EntryPoint="kcujcruas",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry154
+{
+	[DllImport("AppKeyX.dll", EntryPoint="azncfocmn",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry155
+{
+	[DllImport("AppKeyX.dll", EntryPoint="xduvcsgqn",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry156
+{
+	[DllImport("AppKeyX.dll", EntryPoint="crbsajeah",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry157
+{
+	[DllImport("AppKeyX.dll", EntryPoint="wbbiqhfob",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry158
+{
+	[DllImport("AppKeyX.dll", EntryPoint="eqylgxjfy",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry159
+{
+	[DllImport("AppKeyX.dll", EntryPoint="fielypnqn",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry160
+{
+	[DllImport("AppKeyX.dll", EntryPoint="xpsvzfeng",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry161
+{
+	[DllImport("AppKeyX.dll", EntryPoint="yoalqjwep",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry162
+{
+	[DllImport("AppKeyX.dll", EntryPoint="mtpjuzpck",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry163
+{
+	[DllImport("AppKeyX.dll", EntryPoint="fbswqwork",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry164
+{
+	[DllImport("AppKeyX.dll", EntryPoint="lwqakojyc",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry165
+{
+	[DllImport("AppKeyX.dll", EntryPoint="ycevuwuzx",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry166
+{
+	[DllImport("AppKeyX.dll", EntryPoint="vubmqhvmw",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry167
+{
+	[DllImport("AppKeyX.dll", EntryPoint="evoggrnms",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry168
+{
+	[DllImport("AppKeyX.dll", EntryPoint="fjyofrazq",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry169
+{
+	[DllImport("AppKeyX.dll", EntryPoint="cpjmtnauj",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x, int y);
+}
+
+public class AppKeyEntry170
+{
+	[DllImport("AppKeyX.dll", EntryPoint="xjdslnili",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry171
+{
+	[DllImport("AppKeyX.dll", EntryPoint="soirotqrw",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry172
+{
+	[DllImport("AppKeyX.dll", EntryPoint="coetgspau",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry173
+{
+	[DllImport("AppKeyX.dll", EntryPoint="cayauceqa",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry174
+{
+	[DllImport("AppKeyX.dll", EntryPoint="jgahqudth",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry175
+{
+	[DllImport("AppKeyX.dll", EntryPoint="jjcwbejoz",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry176
+{
+	[DllImport("AppKeyX.dll", EntryPoint="iwhuxvmyb",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry177
+{
+	[DllImport("AppKeyX.dll", EntryPoint="unrwlsyza",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry178
+{
+	[DllImport("AppKeyX.dll", EntryPoint="vmvadbgzz",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry179
+{
+	[DllImport("AppKeyX.dll", EntryPoint="zenthesde",CallingConvention = CallingConvention.StdCall)]
+	public static extern void Call();
+}
+
+public class AppKeyEntry180
+{
+	[DllImport("AppKeyX.dll", EntryPoint="jfavazaqv",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry181
+{
+	[DllImport("AppKeyX.dll", EntryPoint="xemmqopiq",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry182
+{
+	[DllImport("AppKeyX.dll", EntryPoint="dadjpqgpa",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}
+
+public class AppKeyEntry183
+{
+	[DllImport("AppKeyX.dll", EntryPoint="zoqjpvjea",CallingConvention = CallingConvention.StdCall)]
+	public static extern int Call(int x);
+}

@@ -1,4 +1,3 @@
-namespace System.Xml.Xsl.CompiledQuery {
     using System.Xml;
     using System.Xml.XPath;
     using System.Xml.Schema;
@@ -516,4 +515,3 @@ namespace System.Xml.Xsl.CompiledQuery {
             }
         }
     }
-}
