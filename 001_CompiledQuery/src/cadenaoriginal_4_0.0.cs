@@ -200,8 +200,7 @@ public static partial class cadenaoriginal_4_0 {
 	/// <summary>
 	/// Lays out the static data as the runtime's reader expects it: format version 0, the output
 	/// settings, no whitespace rules, the names, no prefix mappings, the name filters (their indexes
-	/// 7-bit encoded), and no types,
-	/// collations, globals or early-bound types.
+	/// 7-bit encoded), and no types, collations, globals or early-bound types.
 	/// </summary>
 	private static byte[] SerializeStaticData() {
 		MemoryStream stream = new MemoryStream();
