@@ -7,7 +7,8 @@ namespace XMLOnline.XMLService
     /// <summary>
     /// Collects console output into lines and hands each completed line, with a newline appended,
     /// to the supplied action. All buffer access is under one lock so concurrent writers never
-    /// interleave characters within a line.
+    /// interleave characters within a line. Flush and Dispose hand on an unfinished line as it
+    /// stands.
     /// </summary>
     public class ConsoleRedirector : TextWriter
     {
@@ -47,6 +48,24 @@ namespace XMLOnline.XMLService
                 _buffer.Append(value);
                 FlushBuffer();
             }
+        }
+
+        public override void Flush()
+        {
+            lock (_lock)
+            {
+                if (_buffer.Length > 0)
+                {
+                    _writeAction(_buffer.ToString());
+                    _buffer.Clear();
+                }
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            Flush();
+            base.Dispose(disposing);
         }
 
         private void FlushBuffer()
