@@ -1,4 +1,5 @@
 using System;
+using System.CodeDom.Compiler;
 using System.IO;
 using System.Xml.XPath;
 using System.Xml.Xsl.Runtime;
@@ -8,6 +9,7 @@ using System.Xml.Xsl.Runtime;
 /// (output settings, the names table and the name filters), the early-bound types and Execute, and
 /// the shared members every rule calls.
 /// </summary>
+[GeneratedCodeAttribute("System.Xml.Xsl.XslCompiledTransform", "4.0.0.0")]
 public static partial class cadenaoriginal_4_0 {
 
 	/// <summary>

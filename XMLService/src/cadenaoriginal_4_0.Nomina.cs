@@ -1,11 +1,9 @@
-using System.CodeDom.Compiler;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Xsl.Runtime;
 
-[GeneratedCodeAttribute("System.Xml.Xsl.XslCompiledTransform", "4.0.0.0")]
 public static partial class cadenaoriginal_4_0
 {
     private static void m(XmlQueryRuntime runtime, XPathNavigator current)
