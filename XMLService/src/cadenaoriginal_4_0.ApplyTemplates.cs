@@ -14,7 +14,7 @@ public static partial class cadenaoriginal_4_0 {
     /// reached from an unmatched node comes back through here, so recursion depth follows the
     /// nesting depth of the input.
     /// </summary>
-    private static void gv(XmlQueryRuntime runtime, XPathNavigator node) {
+    private static void ApplyTemplates(XmlQueryRuntime runtime, XPathNavigator node) {
         // Only the default branch writes through this. Matched nodes leave all output to their own
         // rule.
         XmlQueryOutput output = runtime.Output;
@@ -575,542 +575,542 @@ public static partial class cadenaoriginal_4_0 {
         // above and this switch are two halves of one table, and they have to be kept aligned.
         switch (templateIndex) {
             case 0:
-                e(runtime, node);
+                Donatarias(runtime, node);
                 break;
             case 1:
-                f(runtime, node);
+                Divisas(runtime, node);
                 break;
             case 2:
-                g(runtime, node);
+                ImpuestosLocales(runtime, node);
                 break;
             case 3:
-                h(runtime, node);
+                LeyendasFiscales(runtime, node);
                 break;
             case 4:
-                i(runtime, node);
+                LeyendasFiscalesLeyenda(runtime, node);
                 break;
             case 5:
-                j(runtime, node);
+                PFintegranteCoordinado(runtime, node);
                 break;
             case 6:
-                k(runtime, node);
+                TuristaPasajeroExtranjero(runtime, node);
                 break;
             case 7:
-                l(runtime, node);
+                TuristaPasajeroExtranjeroDatosTransito(runtime, node);
                 break;
             case 8:
-                m(runtime, node);
+                Nomina(runtime, node);
                 break;
             case 9:
-                n(runtime, node);
+                NominaEmisor(runtime, node);
                 break;
             case 10:
-                o(runtime, node);
+                NominaEntidadSNCF(runtime, node);
                 break;
             case 11:
-                p(runtime, node);
+                NominaReceptor(runtime, node);
                 break;
             case 12:
-                q(runtime, node);
+                NominaSubContratacion(runtime, node);
                 break;
             case 13:
-                r(runtime, node);
+                NominaPercepciones(runtime, node);
                 break;
             case 14:
-                t(runtime, node);
+                NominaPercepcion(runtime, node);
                 break;
             case 15:
-                u(runtime, node);
+                NominaAccionesOTitulos(runtime, node);
                 break;
             case 16:
-                v(runtime, node);
+                NominaHorasExtra(runtime, node);
                 break;
             case 17:
-                w(runtime, node);
+                NominaJubilacionPensionRetiro(runtime, node);
                 break;
             case 18:
-                x(runtime, node);
+                NominaSeparacionIndemnizacion(runtime, node);
                 break;
             case 19:
-                y(runtime, node);
+                NominaDeducciones(runtime, node);
                 break;
             case 20:
-                z(runtime, node);
+                NominaDeduccion(runtime, node);
                 break;
             case 21:
-                aa(runtime, node);
+                NominaOtrosPagos(runtime, node);
                 break;
             case 22:
-                ab(runtime, node);
+                NominaOtroPago(runtime, node);
                 break;
             case 23:
-                ac(runtime, node);
+                NominaSubsidioAlEmpleo(runtime, node);
                 break;
             case 24:
-                ad(runtime, node);
+                NominaCompensacionSaldosAFavor(runtime, node);
                 break;
             case 25:
-                ae(runtime, node);
+                NominaIncapacidades(runtime, node);
                 break;
             case 26:
-                af(runtime, node);
+                NominaIncapacidad(runtime, node);
                 break;
             case 27:
-                ag(runtime, node);
+                CFDIRegistroFiscal(runtime, node);
                 break;
             case 28:
-                ah(runtime, node);
+                PagoEnEspecie(runtime, node);
                 break;
             case 29:
-                ai(runtime, node);
+                Aerolineas(runtime, node);
                 break;
             case 30:
-                aj(runtime, node);
+                AerolineasOtrosCargos(runtime, node);
                 break;
             case 31:
-                ak(runtime, node);
+                AerolineasCargo(runtime, node);
                 break;
             case 32:
-                al(runtime, node);
+                ValesDeDespensa(runtime, node);
                 break;
             case 33:
-                am(runtime, node);
+                ValesDeDespensaConceptos(runtime, node);
                 break;
             case 34:
-                an(runtime, node);
+                ValesDeDespensaConcepto(runtime, node);
                 break;
             case 35:
-                ao(runtime, node);
+                NotariosPublicos(runtime, node);
                 break;
             case 36:
-                ap(runtime, node);
+                NotariosPublicosDescInmuebles(runtime, node);
                 break;
             case 37:
-                aq(runtime, node);
+                NotariosPublicosDescInmueble(runtime, node);
                 break;
             case 38:
-                ar(runtime, node);
+                NotariosPublicosDatosOperacion(runtime, node);
                 break;
             case 39:
-                at(runtime, node);
+                NotariosPublicosDatosNotario(runtime, node);
                 break;
             case 40:
-                au(runtime, node);
+                NotariosPublicosDatosEnajenante(runtime, node);
                 break;
             case 41:
-                av(runtime, node);
+                NotariosPublicosDatosUnEnajenante(runtime, node);
                 break;
             case 42:
-                aw(runtime, node);
+                NotariosPublicosDatosEnajenantesCopSC(runtime, node);
                 break;
             case 43:
-                ax(runtime, node);
+                NotariosPublicosDatosEnajenanteCopSC(runtime, node);
                 break;
             case 44:
-                ay(runtime, node);
+                NotariosPublicosDatosAdquiriente(runtime, node);
                 break;
             case 45:
-                az(runtime, node);
+                NotariosPublicosDatosUnAdquiriente(runtime, node);
                 break;
             case 46:
-                ba(runtime, node);
+                NotariosPublicosDatosAdquirientesCopSC(runtime, node);
                 break;
             case 47:
-                bb(runtime, node);
+                NotariosPublicosDatosAdquirienteCopSC(runtime, node);
                 break;
             case 48:
-                bd(runtime, node);
+                VehiculoUsado(runtime, node);
                 break;
             case 49:
-                be(runtime, node);
+                VehiculoUsadoInformacionAduanera(runtime, node);
                 break;
             case 50:
-                bf(runtime, node);
+                ParcialesConstruccion(runtime, node);
                 break;
             case 51:
-                bg(runtime, node);
+                ParcialesConstruccionInmueble(runtime, node);
                 break;
             case 52:
-                bh(runtime, node);
+                RenovacionYSustitucionVehiculos(runtime, node);
                 break;
             case 53:
-                bi(runtime, node);
+                RenovacionYSustitucionDecretoRenovVehicular(runtime, node);
                 break;
             case 54:
-                bj(runtime, node);
+                RenovacionYSustitucionDecretoSustitVehicular(runtime, node);
                 break;
             case 55:
-                bk(runtime, node);
+                RenovacionYSustitucionVehiculosUsadosEnajenadoPermAlFab(runtime, node);
                 break;
             case 56:
-                bl(runtime, node);
+                RenovacionYSustitucionVehiculoNuvoSemEnajenadoFabAlPerm(runtime, node);
                 break;
             case 57:
-                bm(runtime, node);
+                RenovacionYSustitucionVehiculoUsadoEnajenadoPermAlFab(runtime, node);
                 break;
             case 58:
-                bn(runtime, node);
+                CertificadoDeDestruccion(runtime, node);
                 break;
             case 59:
-                bo(runtime, node);
+                CertificadoDeDestruccionVehiculoDestruido(runtime, node);
                 break;
             case 60:
-                bp(runtime, node);
+                CertificadoDeDestruccionInformacionAduanera(runtime, node);
                 break;
             case 61:
-                bq(runtime, node);
+                ObrasArteAntiguedades(runtime, node);
                 break;
             case 62:
-                br(runtime, node);
+                ComercioExterior11(runtime, node);
                 break;
             case 63:
-                bs(runtime, node);
+                ComercioExterior11Emisor(runtime, node);
                 break;
             case 64:
-                bt(runtime, node);
+                ComercioExterior11Propietario(runtime, node);
                 break;
             case 65:
-                bu(runtime, node);
+                ComercioExterior11Receptor(runtime, node);
                 break;
             case 66:
-                bv(runtime, node);
+                ComercioExterior11Destinatario(runtime, node);
                 break;
             case 67:
-                bw(runtime, node);
+                ComercioExterior11Mercancias(runtime, node);
                 break;
             case 68:
-                bx(runtime, node);
+                ComercioExterior11Domicilio(runtime, node);
                 break;
             case 69:
-                bz(runtime, node);
+                ComercioExterior11Mercancia(runtime, node);
                 break;
             case 70:
-                ca(runtime, node);
+                ComercioExterior11DescripcionesEspecificas(runtime, node);
                 break;
             case 71:
-                cb(runtime, node);
+                ComercioExterior20(runtime, node);
                 break;
             case 72:
-                cc(runtime, node);
+                ComercioExterior20Emisor(runtime, node);
                 break;
             case 73:
-                cd(runtime, node);
+                ComercioExterior20Propietario(runtime, node);
                 break;
             case 74:
-                ce(runtime, node);
+                ComercioExterior20Receptor(runtime, node);
                 break;
             case 75:
-                cf(runtime, node);
+                ComercioExterior20Destinatario(runtime, node);
                 break;
             case 76:
-                cg(runtime, node);
+                ComercioExterior20Mercancias(runtime, node);
                 break;
             case 77:
-                ch(runtime, node);
+                ComercioExterior20Domicilio(runtime, node);
                 break;
             case 78:
-                ci(runtime, node);
+                ComercioExterior20Mercancia(runtime, node);
                 break;
             case 79:
-                cj(runtime, node);
+                ComercioExterior20DescripcionesEspecificas(runtime, node);
                 break;
             case 80:
-                ck(runtime, node);
+                Ine(runtime, node);
                 break;
             case 81:
-                cl(runtime, node);
+                IneEntidad(runtime, node);
                 break;
             case 82:
-                cm(runtime, node);
+                IneContabilidad(runtime, node);
                 break;
             case 83:
-                cn(runtime, node);
+                InstEducativas(runtime, node);
                 break;
             case 84:
-                co(runtime, node);
+                VentaVehiculos(runtime, node);
                 break;
             case 85:
-                cp(runtime, node);
+                VentaVehiculosInformacionAduanera(runtime, node);
                 break;
             case 86:
-                cq(runtime, node);
+                Detallista(runtime, node);
                 break;
             case 87:
-                cr(runtime, node);
+                EstadoDeCuentaCombustible(runtime, node);
                 break;
             case 88:
-                cs(runtime, node);
+                EstadoDeCuentaCombustibleConceptos(runtime, node);
                 break;
             case 89:
-                ct(runtime, node);
+                EstadoDeCuentaCombustibleTraslados(runtime, node);
                 break;
             case 90:
-                cu(runtime, node);
+                ConceptoEstadoDeCuentaCombustible(runtime, node);
                 break;
             case 91:
-                cv(runtime, node);
+                EstadoDeCuentaCombustibleTraslado(runtime, node);
                 break;
             case 92:
-                cw(runtime, node);
+                ConsumoDeCombustibles(runtime, node);
                 break;
             case 93:
-                cx(runtime, node);
+                ConsumoDeCombustiblesConceptos(runtime, node);
                 break;
             case 94:
-                cy(runtime, node);
+                ConceptoConsumoDeCombustibles(runtime, node);
                 break;
             case 95:
-                cz(runtime, node);
+                ConsumoDeCombustiblesDeterminados(runtime, node);
                 break;
             case 96:
-                da(runtime, node);
+                ConsumoDeCombustiblesDeterminado(runtime, node);
                 break;
             case 97:
-                db(runtime, node);
+                GastosHidrocarburos(runtime, node);
                 break;
             case 98:
-                dc(runtime, node);
+                GastosHidrocarburosErogacion(runtime, node);
                 break;
             case 99:
-                dd(runtime, node);
+                GastosHidrocarburosDocumentoRelacionado(runtime, node);
                 break;
             case 100:
-                de(runtime, node);
+                GastosHidrocarburosActividades(runtime, node);
                 break;
             case 101:
-                df(runtime, node);
+                GastosHidrocarburosSubActividades(runtime, node);
                 break;
             case 102:
-                dg(runtime, node);
+                GastosHidrocarburosTareas(runtime, node);
                 break;
             case 103:
-                dh(runtime, node);
+                GastosHidrocarburosCentroCostos(runtime, node);
                 break;
             case 104:
-                di(runtime, node);
+                GastosHidrocarburosYacimientos(runtime, node);
                 break;
             case 105:
-                dj(runtime, node);
+                GastosHidrocarburosPozos(runtime, node);
                 break;
             case 106:
-                dk(runtime, node);
+                IngresosHidrocarburos(runtime, node);
                 break;
             case 107:
-                dl(runtime, node);
+                IngresosHidrocarburosDocumentoRelacionado(runtime, node);
                 break;
             case 108:
-                dm(runtime, node);
+                CartaPorte20(runtime, node);
                 break;
             case 109:
-                dn(runtime, node);
+                CartaPorte20Ubicaciones(runtime, node);
                 break;
             case 110:
-                dp(runtime, node);
+                CartaPorte20Ubicacion(runtime, node);
                 break;
             case 111:
-                dq(runtime, node);
+                CartaPorte20Mercancias(runtime, node);
                 break;
             case 112:
-                dr(runtime, node);
+                CartaPorte20Mercancia(runtime, node);
                 break;
             case 113:
-                ds(runtime, node);
+                CartaPorte20Pedimentos(runtime, node);
                 break;
             case 114:
-                dt(runtime, node);
+                CartaPorte20GuiasIdentificacion(runtime, node);
                 break;
             case 115:
-                du(runtime, node);
+                CartaPorte20CantidadTransporta(runtime, node);
                 break;
             case 116:
-                dv(runtime, node);
+                CartaPorte20DetalleMercancia(runtime, node);
                 break;
             case 117:
-                dw(runtime, node);
+                CartaPorte20Autotransporte(runtime, node);
                 break;
             case 118:
-                dx(runtime, node);
+                CartaPorte20IdentificacionVehicular(runtime, node);
                 break;
             case 119:
-                dy(runtime, node);
+                CartaPorte20Seguros(runtime, node);
                 break;
             case 120:
-                dz(runtime, node);
+                CartaPorte20Remolques(runtime, node);
                 break;
             case 121:
-                ea(runtime, node);
+                CartaPorte20Remolque(runtime, node);
                 break;
             case 122:
-                eb(runtime, node);
+                CartaPorte20TransporteMaritimo(runtime, node);
                 break;
             case 123:
-                ec(runtime, node);
+                CartaPorte20TransporteAereo(runtime, node);
                 break;
             case 124:
-                ed(runtime, node);
+                CartaPorte20TransporteFerroviario(runtime, node);
                 break;
             case 125:
-                ee(runtime, node);
+                CartaPorte20DerechosDePaso(runtime, node);
                 break;
             case 126:
-                ef(runtime, node);
+                CartaPorte20Carro(runtime, node);
                 break;
             case 127:
-                eg(runtime, node);
+                CartaPorte20FiguraTransporte(runtime, node);
                 break;
             case 128:
-                eh(runtime, node);
+                CartaPorte20TiposFigura(runtime, node);
                 break;
             case 129:
-                ei(runtime, node);
+                CartaPorte20PartesTransporte(runtime, node);
                 break;
             case 130:
-                ej(runtime, node);
+                CartaPorte30(runtime, node);
                 break;
             case 131:
-                ek(runtime, node);
+                CartaPorte30Ubicaciones(runtime, node);
                 break;
             case 132:
-                el(runtime, node);
+                CartaPorte30Ubicacion(runtime, node);
                 break;
             case 133:
-                em(runtime, node);
+                CartaPorte30Mercancias(runtime, node);
                 break;
             case 134:
-                en(runtime, node);
+                CartaPorte30Mercancia(runtime, node);
                 break;
             case 135:
-                eo(runtime, node);
+                CartaPorte30DocumentacionAduanera(runtime, node);
                 break;
             case 136:
-                ep(runtime, node);
+                CartaPorte30GuiasIdentificacion(runtime, node);
                 break;
             case 137:
-                eq(runtime, node);
+                CartaPorte30CantidadTransporta(runtime, node);
                 break;
             case 138:
-                er(runtime, node);
+                CartaPorte30DetalleMercancia(runtime, node);
                 break;
             case 139:
-                es(runtime, node);
+                CartaPorte30Autotransporte(runtime, node);
                 break;
             case 140:
-                et(runtime, node);
+                CartaPorte30IdentificacionVehicular(runtime, node);
                 break;
             case 141:
-                eu(runtime, node);
+                CartaPorte30Seguros(runtime, node);
                 break;
             case 142:
-                ev(runtime, node);
+                CartaPorte30Remolques(runtime, node);
                 break;
             case 143:
-                ew(runtime, node);
+                CartaPorte30Remolque(runtime, node);
                 break;
             case 144:
-                ex(runtime, node);
+                CartaPorte30TransporteMaritimo(runtime, node);
                 break;
             case 145:
-                ey(runtime, node);
+                CartaPorte30RemolquesCCP(runtime, node);
                 break;
             case 146:
-                ez(runtime, node);
+                CartaPorte30RemolqueCCP(runtime, node);
                 break;
             case 147:
-                fa(runtime, node);
+                CartaPorte30TransporteAereo(runtime, node);
                 break;
             case 148:
-                fb(runtime, node);
+                CartaPorte30TransporteFerroviario(runtime, node);
                 break;
             case 149:
-                fc(runtime, node);
+                CartaPorte30DerechosDePaso(runtime, node);
                 break;
             case 150:
-                fd(runtime, node);
+                CartaPorte30Carro(runtime, node);
                 break;
             case 151:
-                fe(runtime, node);
+                CartaPorte30FiguraTransporte(runtime, node);
                 break;
             case 152:
-                ff(runtime, node);
+                CartaPorte30TiposFigura(runtime, node);
                 break;
             case 153:
-                fg(runtime, node);
+                CartaPorte30PartesTransporte(runtime, node);
                 break;
             case 154:
-                fh(runtime, node);
+                Pagos(runtime, node);
                 break;
             case 155:
-                fi(runtime, node);
+                PagosTotales(runtime, node);
                 break;
             case 156:
-                fj(runtime, node);
+                PagosPago(runtime, node);
                 break;
             case 157:
-                fk(runtime, node);
+                PagosDoctoRelacionado(runtime, node);
                 break;
             case 158:
-                fl(runtime, node);
+                PagosImpuestosP(runtime, node);
                 break;
             case 159:
-                fm(runtime, node);
+                PagosRetencionesP(runtime, node);
                 break;
             case 160:
-                fn(runtime, node);
+                PagosTrasladosP(runtime, node);
                 break;
             case 161:
-                fo(runtime, node);
+                PagosRetencionP(runtime, node);
                 break;
             case 162:
-                fp(runtime, node);
+                PagosTrasladoP(runtime, node);
                 break;
             case 163:
-                fr(runtime, node);
+                Comprobante(runtime, node);
                 break;
             case 164:
-                fs(runtime, node);
+                CfdiInformacionGlobal(runtime, node);
                 break;
             case 165:
-                ft(runtime, node);
+                CfdiRelacionados(runtime, node);
                 break;
             case 166:
-                fu(runtime, node);
+                CfdiEmisor(runtime, node);
                 break;
             case 167:
-                fv(runtime, node);
+                CfdiReceptor(runtime, node);
                 break;
             case 168:
-                fw(runtime, node);
+                CfdiConceptos(runtime, node);
                 break;
             case 169:
-                fx(runtime, node);
+                CfdiConcepto(runtime, node);
                 break;
             case 170:
-                fy(runtime, node);
+                CfdiACuentaTerceros(runtime, node);
                 break;
             case 171:
-                fz(runtime, node);
+                CfdiInformacionAduanera(runtime, node);
                 break;
             case 172:
-                ga(runtime, node);
+                CfdiCuentaPredial(runtime, node);
                 break;
             case 173:
-                gb(runtime, node);
+                CfdiComplementoConcepto(runtime, node);
                 break;
             case 174:
-                gc(runtime, node);
+                CfdiParte(runtime, node);
                 break;
             case 175:
-                gd(runtime, node);
+                CfdiComplemento(runtime, node);
                 break;
             case 176:
-                ge(runtime, node);
+                CfdiImpuestos(runtime, node);
                 break;
             case 177:
-                bc(runtime, node);
+                VehiculoUsadoRoot(runtime, node);
                 break;
             // The root lands here from the non-element branch, not from any name test.
             case 178:
-                fq(runtime, node);
+                Root(runtime, node);
                 break;
             // Only nodes that got -1 reach this branch: unmatched elements and every non-root,
             // non-element node. The masks work on bits of XPathNodeType. Root=0 and Element=1 are
@@ -1129,7 +1129,7 @@ public static partial class cadenaoriginal_4_0 {
                     while (childIterator.MoveNext()) {
                         // Each child is dispatched again rather than copied. A recognised element
                         // nested inside an unrecognised one still gets its own rule.
-                        gv(runtime, childIterator.Current);
+                        ApplyTemplates(runtime, childIterator.Current);
                     }
                 }
                 else if ((1 << (int)node.NodeType & (1 << (int)XPathNodeType.Root | 1 << (int)XPathNodeType.Element | 1 << (int)XPathNodeType.Namespace | 1 << (int)XPathNodeType.ProcessingInstruction | 1 << (int)XPathNodeType.Comment)) == 0) {

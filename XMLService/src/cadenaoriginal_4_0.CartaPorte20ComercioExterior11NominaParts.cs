@@ -8,10 +8,10 @@ public static partial class cadenaoriginal_4_0 {
 
     /// <summary>
     /// Each matched child element writes ten attribute values in a fixed order, the first seven
-    /// through c and the last three through b. The order is part of the canonical string, so
-    /// reordering or dropping a step changes the signed output.
+    /// through WriteOptional and the last three through WriteRequired. The order is part of the
+    /// canonical string, so reordering or dropping a step changes the signed output.
     /// </summary>
-    private static void go(XmlQueryRuntime runtime, XPathNavigator context){
+    private static void CartaPorte20TiposFiguraContinued(XmlQueryRuntime runtime, XPathNavigator context){
         XmlQueryOutput output = runtime.Output;
         ElementContentIterator children = default(ElementContentIterator);
         // Only child elements matching this name pair are visited, in document order. With no such
@@ -48,16 +48,16 @@ public static partial class cadenaoriginal_4_0 {
             // SyncToNavigator positions the reused navigator on the current child. MoveToAttribute
             // then moves it, so it has to be synced again before every lookup.
             attribute1 = SyncToNavigator(attribute1,children.Current);
-            // If the attribute is absent the sequence stays empty and c still runs. That call
-            // therefore has to cope with an empty sequence, and the field is never skipped from
-            // the sequence of calls.
+            // If the attribute is absent the sequence stays empty and WriteOptional still runs.
+            // That call therefore has to cope with an empty sequence, and the field is never
+            // skipped from the sequence of calls.
             if(attribute1.MoveToAttribute(runtime.GetAtomizedName(149), runtime.GetAtomizedName(1))){
                 // AddClone stores a copy because attribute1 is moved again on the next child.
                 // Keeping the navigator itself would let the stored value shift.
                 result1.AddClone(attribute1);
                 result1 = attributes1;
             }
-            c(runtime1,attributes1);
+            WriteOptional(runtime1,attributes1);
 
             XmlQueryRuntime runtime2 = runtime;
             attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
@@ -67,7 +67,7 @@ public static partial class cadenaoriginal_4_0 {
                 result2.AddClone(attribute2);
                 result2 = attributes2;
             }
-            c(runtime2,attributes2);
+            WriteOptional(runtime2,attributes2);
 
             XmlQueryRuntime runtime3 = runtime;
             attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
@@ -77,7 +77,7 @@ public static partial class cadenaoriginal_4_0 {
                 result3.AddClone(attribute3);
                 result3 = attributes3;
             }
-            c(runtime3,attributes3);
+            WriteOptional(runtime3,attributes3);
 
             XmlQueryRuntime runtime4 = runtime;
             attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
@@ -87,7 +87,7 @@ public static partial class cadenaoriginal_4_0 {
                 result4.AddClone(attribute4);
                 result4 = attributes4;
             }
-            c(runtime4,attributes4);
+            WriteOptional(runtime4,attributes4);
 
             XmlQueryRuntime runtime5 = runtime;
             attributes5 = XmlQueryNodeSequence.CreateOrReuse(attributes5);
@@ -97,7 +97,7 @@ public static partial class cadenaoriginal_4_0 {
                 result5.AddClone(attribute5);
                 result5 = attributes5;
             }
-            c(runtime5,attributes5);
+            WriteOptional(runtime5,attributes5);
 
             XmlQueryRuntime runtime6 = runtime;
             attributes6 = XmlQueryNodeSequence.CreateOrReuse(attributes6);
@@ -107,7 +107,7 @@ public static partial class cadenaoriginal_4_0 {
                 result6.AddClone(attribute6);
                 result6 = attributes6;
             }
-            c(runtime6,attributes6);
+            WriteOptional(runtime6,attributes6);
 
             XmlQueryRuntime runtime7 = runtime;
             attributes7 = XmlQueryNodeSequence.CreateOrReuse(attributes7);
@@ -117,7 +117,7 @@ public static partial class cadenaoriginal_4_0 {
                 result7.AddClone(attribute7);
                 result7 = attributes7;
             }
-            c(runtime7,attributes7);
+            WriteOptional(runtime7,attributes7);
 
             XmlQueryRuntime runtime8 = runtime;
             attributes8 = XmlQueryNodeSequence.CreateOrReuse(attributes8);
@@ -127,9 +127,10 @@ public static partial class cadenaoriginal_4_0 {
                 result8.AddClone(attribute8);
                 result8 = attributes8;
             }
-            // From here on the values go through b instead of c. The choice of b or c per
-            // attribute is fixed, so which routine writes which field must not be swapped.
-            b(runtime8,attributes8);
+            // From here on the values go through WriteRequired instead of WriteOptional. The choice
+            // of WriteRequired or WriteOptional per attribute is fixed, so which routine writes
+            // which field must not be swapped.
+            WriteRequired(runtime8,attributes8);
 
             XmlQueryRuntime runtime9 = runtime;
             attributes9 = XmlQueryNodeSequence.CreateOrReuse(attributes9);
@@ -139,7 +140,7 @@ public static partial class cadenaoriginal_4_0 {
                 result9.AddClone(attribute9);
                 result9 = attributes9;
             }
-            b(runtime9,attributes9);
+            WriteRequired(runtime9,attributes9);
 
             XmlQueryRuntime runtime10 = runtime;
             attributes10 = XmlQueryNodeSequence.CreateOrReuse(attributes10);
@@ -149,16 +150,17 @@ public static partial class cadenaoriginal_4_0 {
                 result10.AddClone(attribute10);
                 result10 = attributes10;
             }
-            b(runtime10,attributes10);
+            WriteRequired(runtime10,attributes10);
         }
     }
 
 
     /// <summary>
-    /// This writes five attributes of the context element in the order c, b, b, c, c, then three
-    /// attributes for each matching child element.
+    /// This writes five attributes of the context element in the order WriteOptional,
+    /// WriteRequired, WriteRequired, WriteOptional, WriteOptional, then three attributes for each
+    /// matching child element.
     /// </summary>
-    private static void gp(XmlQueryRuntime runtime, XPathNavigator context){
+    private static void CartaPorte20TransporteMaritimoContinued(XmlQueryRuntime runtime, XPathNavigator context){
         XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtime1 = runtime;
         XmlQueryNodeSequence attributes1 = null;
@@ -168,12 +170,12 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence result1 =  attributes1;
         XPathNavigator attribute1 = null;
         attribute1 = SyncToNavigator(attribute1,context);
-        // A missing attribute leaves attributes1 empty, and c is still called with it.
+        // A missing attribute leaves attributes1 empty, and WriteOptional is still called with it.
         if(attribute1.MoveToAttribute(runtime.GetAtomizedName(593), runtime.GetAtomizedName(1))){
             result1.AddClone(attribute1);
             result1 = attributes1;
         }
-        c( runtime1, attributes1); 
+        WriteOptional( runtime1, attributes1); 
         XmlQueryRuntime runtime2 = runtime;
         XmlQueryNodeSequence attributes2 = null;
         attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
@@ -184,7 +186,7 @@ public static partial class cadenaoriginal_4_0 {
             result2.AddClone(attribute2);
             result2 = attributes2;
         }
-        b( runtime2, attributes2); 
+        WriteRequired( runtime2, attributes2); 
         XmlQueryRuntime runtime3 = runtime;
         XmlQueryNodeSequence attributes3 = null;
         attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
@@ -195,7 +197,7 @@ public static partial class cadenaoriginal_4_0 {
             result3.AddClone(attribute3);
             result3 = attributes3;
         }
-        b( runtime3, attributes3); 
+        WriteRequired( runtime3, attributes3); 
         XmlQueryRuntime runtime4 = runtime;
         XmlQueryNodeSequence attributes4 = null;
         attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
@@ -206,7 +208,7 @@ public static partial class cadenaoriginal_4_0 {
             result4.AddClone(attribute4);
             result4 = attributes4;
         }
-        c( runtime4, attributes4); 
+        WriteOptional( runtime4, attributes4); 
         XmlQueryRuntime runtime5 = runtime;
         XmlQueryNodeSequence attributes5 = null;
         attributes5 = XmlQueryNodeSequence.CreateOrReuse(attributes5);
@@ -217,7 +219,7 @@ public static partial class cadenaoriginal_4_0 {
             result5.AddClone(attribute5);
             result5 = attributes5;
         }
-        c( runtime5, attributes5); 
+        WriteOptional( runtime5, attributes5); 
         // The children are processed only after all five attributes of the context element, so the
         // element's own values always come before any child values in the string.
         ElementContentIterator children = default(ElementContentIterator);
@@ -228,8 +230,8 @@ public static partial class cadenaoriginal_4_0 {
         XPathNavigator attribute7 = null;
         XmlQueryNodeSequence attributes8 = null;
         XPathNavigator attribute8 = null;
-        // Each child contributes three values in the order b, b, c. Zero children add nothing
-        // after the five leading values.
+        // Each child contributes three values in the order WriteRequired, WriteRequired,
+        // WriteOptional. Zero children add nothing after the five leading values.
         while(children.MoveNext()){
             XmlQueryRuntime runtime6 = runtime;
             // The sequence is emptied on every pass so that each child writes only its own value.
@@ -240,7 +242,7 @@ public static partial class cadenaoriginal_4_0 {
                 result6.AddClone(attribute6);
                 result6 = attributes6;
             }
-            b(runtime6,attributes6);
+            WriteRequired(runtime6,attributes6);
 
             XmlQueryRuntime runtime7 = runtime;
             attributes7 = XmlQueryNodeSequence.CreateOrReuse(attributes7);
@@ -250,7 +252,7 @@ public static partial class cadenaoriginal_4_0 {
                 result7.AddClone(attribute7);
                 result7 = attributes7;
             }
-            b(runtime7,attributes7);
+            WriteRequired(runtime7,attributes7);
 
             XmlQueryRuntime runtime8 = runtime;
             attributes8 = XmlQueryNodeSequence.CreateOrReuse(attributes8);
@@ -260,54 +262,54 @@ public static partial class cadenaoriginal_4_0 {
                 result8.AddClone(attribute8);
                 result8 = attributes8;
             }
-            c(runtime8,attributes8);
+            WriteOptional(runtime8,attributes8);
         }
     }
 
 
     /// <summary>
-    /// This runs four child groups one after another, each through gv. All children of the first
-    /// name come before any of the second, whatever their order in the document, so the output
-    /// order follows this list and not the XML.
+    /// This runs four child groups one after another, each through ApplyTemplates. All children of
+    /// the first name come before any of the second, whatever their order in the document, so the
+    /// output order follows this list and not the XML.
     /// </summary>
-    private static void gq(XmlQueryRuntime runtime, XPathNavigator context){
+    private static void CartaPorte20MercanciaContinued(XmlQueryRuntime runtime, XPathNavigator context){
         XmlQueryOutput output = runtime.Output;
         ElementContentIterator children1 = default(ElementContentIterator);
         // The name indexes are not in ascending order (626, then 623, 624, 625). Sorting these
         // blocks would change the string.
         children1.Create(context,runtime.GetAtomizedName(626), runtime.GetAtomizedName(363));
         while(children1.MoveNext()){
-            // children1.Current is passed straight on. gv gets the navigator the iterator
-            // currently holds.
-            gv(runtime,children1.Current);
+            // children1.Current is passed straight on. ApplyTemplates gets the navigator the
+            // iterator currently holds.
+            ApplyTemplates(runtime,children1.Current);
         }
 
         ElementContentIterator children2 = default(ElementContentIterator);
         children2.Create(context,runtime.GetAtomizedName(623), runtime.GetAtomizedName(363));
         while(children2.MoveNext()){
-            gv(runtime,children2.Current);
+            ApplyTemplates(runtime,children2.Current);
         }
 
         ElementContentIterator children3 = default(ElementContentIterator);
         children3.Create(context,runtime.GetAtomizedName(624), runtime.GetAtomizedName(363));
         while(children3.MoveNext()){
-            gv(runtime,children3.Current);
+            ApplyTemplates(runtime,children3.Current);
         }
 
         ElementContentIterator children4 = default(ElementContentIterator);
         children4.Create(context,runtime.GetAtomizedName(625), runtime.GetAtomizedName(363));
         while(children4.MoveNext()){
-            gv(runtime,children4.Current);
+            ApplyTemplates(runtime,children4.Current);
         }
     }
 
 
     /// <summary>
-    /// The body matches go one to one: the same element name and the same ten attributes through
-    /// the same c/b pattern. A change to the field order in one has to be made in the other, or the
-    /// two strings will differ.
+    /// The body matches CartaPorte20TiposFiguraContinued one to one: the same element name and the
+    /// same ten attributes through the same WriteOptional/WriteRequired pattern. A change to the
+    /// field order in one has to be made in the other, or the two strings will differ.
     /// </summary>
-    private static void gr(XmlQueryRuntime runtime, XPathNavigator context){
+    private static void CartaPorte20UbicacionContinued(XmlQueryRuntime runtime, XPathNavigator context){
         XmlQueryOutput output = runtime.Output;
         ElementContentIterator children = default(ElementContentIterator);
         children.Create(context,runtime.GetAtomizedName(246), runtime.GetAtomizedName(363));
@@ -341,7 +343,7 @@ public static partial class cadenaoriginal_4_0 {
                 result1.AddClone(attribute1);
                 result1 = attributes1;
             }
-            c(runtime1,attributes1);
+            WriteOptional(runtime1,attributes1);
 
             XmlQueryRuntime runtime2 = runtime;
             attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
@@ -351,7 +353,7 @@ public static partial class cadenaoriginal_4_0 {
                 result2.AddClone(attribute2);
                 result2 = attributes2;
             }
-            c(runtime2,attributes2);
+            WriteOptional(runtime2,attributes2);
 
             XmlQueryRuntime runtime3 = runtime;
             attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
@@ -361,7 +363,7 @@ public static partial class cadenaoriginal_4_0 {
                 result3.AddClone(attribute3);
                 result3 = attributes3;
             }
-            c(runtime3,attributes3);
+            WriteOptional(runtime3,attributes3);
 
             XmlQueryRuntime runtime4 = runtime;
             attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
@@ -371,7 +373,7 @@ public static partial class cadenaoriginal_4_0 {
                 result4.AddClone(attribute4);
                 result4 = attributes4;
             }
-            c(runtime4,attributes4);
+            WriteOptional(runtime4,attributes4);
 
             XmlQueryRuntime runtime5 = runtime;
             attributes5 = XmlQueryNodeSequence.CreateOrReuse(attributes5);
@@ -381,7 +383,7 @@ public static partial class cadenaoriginal_4_0 {
                 result5.AddClone(attribute5);
                 result5 = attributes5;
             }
-            c(runtime5,attributes5);
+            WriteOptional(runtime5,attributes5);
 
             XmlQueryRuntime runtime6 = runtime;
             attributes6 = XmlQueryNodeSequence.CreateOrReuse(attributes6);
@@ -391,7 +393,7 @@ public static partial class cadenaoriginal_4_0 {
                 result6.AddClone(attribute6);
                 result6 = attributes6;
             }
-            c(runtime6,attributes6);
+            WriteOptional(runtime6,attributes6);
 
             XmlQueryRuntime runtime7 = runtime;
             attributes7 = XmlQueryNodeSequence.CreateOrReuse(attributes7);
@@ -401,7 +403,7 @@ public static partial class cadenaoriginal_4_0 {
                 result7.AddClone(attribute7);
                 result7 = attributes7;
             }
-            c(runtime7,attributes7);
+            WriteOptional(runtime7,attributes7);
 
             XmlQueryRuntime runtime8 = runtime;
             attributes8 = XmlQueryNodeSequence.CreateOrReuse(attributes8);
@@ -411,7 +413,7 @@ public static partial class cadenaoriginal_4_0 {
                 result8.AddClone(attribute8);
                 result8 = attributes8;
             }
-            b(runtime8,attributes8);
+            WriteRequired(runtime8,attributes8);
 
             XmlQueryRuntime runtime9 = runtime;
             attributes9 = XmlQueryNodeSequence.CreateOrReuse(attributes9);
@@ -421,7 +423,7 @@ public static partial class cadenaoriginal_4_0 {
                 result9.AddClone(attribute9);
                 result9 = attributes9;
             }
-            b(runtime9,attributes9);
+            WriteRequired(runtime9,attributes9);
 
             XmlQueryRuntime runtime10 = runtime;
             attributes10 = XmlQueryNodeSequence.CreateOrReuse(attributes10);
@@ -431,31 +433,33 @@ public static partial class cadenaoriginal_4_0 {
                 result10.AddClone(attribute10);
                 result10 = attributes10;
             }
-            b(runtime10,attributes10);
+            WriteRequired(runtime10,attributes10);
         }
     }
 
 
     /// <summary>
-    /// Each child that matches this name pair goes through gv in document order. The namespace
-    /// index differs from the one used in go and gr, so elements with the same local name in
-    /// another namespace are not visited.
+    /// Each child that matches this name pair goes through ApplyTemplates in document order. The
+    /// namespace index differs from the one used in CartaPorte20TiposFiguraContinued and
+    /// CartaPorte20UbicacionContinued, so elements with the same local name in another namespace
+    /// are not visited.
     /// </summary>
-    private static void gs(XmlQueryRuntime runtime, XPathNavigator context){
+    private static void ComercioExterior11Continued(XmlQueryRuntime runtime, XPathNavigator context){
         XmlQueryOutput output = runtime.Output;
         ElementContentIterator children = default(ElementContentIterator);
         children.Create(context,runtime.GetAtomizedName(262), runtime.GetAtomizedName(243));
         while(children.MoveNext()){
-            gv(runtime,children.Current);
+            ApplyTemplates(runtime,children.Current);
         }
     }
 
 
     /// <summary>
-    /// This writes two attributes of the context element, through c and then b, before any child
-    /// handled by gv. That keeps the element's own values ahead of its children's values.
+    /// This writes two attributes of the context element, through WriteOptional and then
+    /// WriteRequired, before any child handled by ApplyTemplates. That keeps the element's own
+    /// values ahead of its children's values.
     /// </summary>
-    private static void gt(XmlQueryRuntime runtime, XPathNavigator context){
+    private static void NominaReceptorContinued(XmlQueryRuntime runtime, XPathNavigator context){
         XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtime1 = runtime;
         XmlQueryNodeSequence attributes1 = null;
@@ -463,13 +467,13 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence result1 =  attributes1;
         XPathNavigator attribute1 = null;
         attribute1 = SyncToNavigator(attribute1,context);
-        // If this attribute is missing, c still gets an empty sequence, so the later values stay
-        // in their positions.
+        // If this attribute is missing, WriteOptional still gets an empty sequence, so the later
+        // values stay in their positions.
         if(attribute1.MoveToAttribute(runtime.GetAtomizedName(627), runtime.GetAtomizedName(1))){
             result1.AddClone(attribute1);
             result1 = attributes1;
         }
-        c( runtime1, attributes1); 
+        WriteOptional( runtime1, attributes1); 
         XmlQueryRuntime runtime2 = runtime;
         XmlQueryNodeSequence attributes2 = null;
         attributes2 =  XmlQueryNodeSequence.CreateOrReuse(attributes2);
@@ -480,27 +484,28 @@ public static partial class cadenaoriginal_4_0 {
         {
             result2.AddClone(attribute2);
             result2 = attributes2;}
-        b( runtime2, attributes2); 
+        WriteRequired( runtime2, attributes2); 
         ElementContentIterator children = default(ElementContentIterator);
-        // The namespace index here differs from the one used in go, gp and gq. Only children in
-        // that namespace are passed to gv.
+        // The namespace index here differs from the one used in CartaPorte20TiposFiguraContinued,
+        // CartaPorte20TransporteMaritimoContinued and CartaPorte20MercanciaContinued. Only children
+        // in that namespace are passed to ApplyTemplates.
         children.Create(context,runtime.GetAtomizedName(629), runtime.GetAtomizedName(44));
         while(children.MoveNext()){
-            gv(runtime,children.Current);
+            ApplyTemplates(runtime,children.Current);
         }
     }
 
 
     /// <summary>
-    /// This only passes each matching child to gv in document order. It writes nothing itself, so
-    /// with no matches it adds nothing to the string.
+    /// This only passes each matching child to ApplyTemplates in document order. It writes nothing
+    /// itself, so with no matches it adds nothing to the string.
     /// </summary>
-    private static void gu(XmlQueryRuntime runtime, XPathNavigator context){
+    private static void NominaContinued(XmlQueryRuntime runtime, XPathNavigator context){
         XmlQueryOutput output = runtime.Output;
         ElementContentIterator children = default(ElementContentIterator);
         children.Create(context,runtime.GetAtomizedName(630), runtime.GetAtomizedName(44));
         while(children.MoveNext()){
-            gv(runtime,children.Current);
+            ApplyTemplates(runtime,children.Current);
         }
     }
 }

@@ -10,7 +10,7 @@ public static partial class cadenaoriginal_4_0 {
     /// walks two kinds of child content. The order of the calls below sets the order of the fields
     /// in the result, so moving a call moves its field.
     /// </summary>
-    static void eh(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+    static void CartaPorte20TiposFigura(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtime1 = runtime;
         // Each attribute gets its own sequence. It holds one node when the attribute exists and
@@ -28,9 +28,10 @@ public static partial class cadenaoriginal_4_0 {
             tail1.AddClone(attribute1);
             tail1 = attributes1;
         }
-        // The first attribute goes to b, while the five after it go to c. Swapping which helper a
-        // value is passed to changes how an absent value is handled for that field.
-        b(runtime1, attributes1);
+        // The first attribute goes to WriteRequired, while the five after it go to WriteOptional.
+        // Swapping which helper a value is passed to changes how an absent value is handled for
+        // that field.
+        WriteRequired(runtime1, attributes1);
         XmlQueryRuntime runtime2 = runtime;
         XmlQueryNodeSequence attributes2 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail2 = attributes2;
@@ -40,7 +41,7 @@ public static partial class cadenaoriginal_4_0 {
             tail2.AddClone(attribute2);
             tail2 = attributes2;
         }
-        c(runtime2, attributes2);
+        WriteOptional(runtime2, attributes2);
         XmlQueryRuntime runtime3 = runtime;
         XmlQueryNodeSequence attributes3 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail3 = attributes3;
@@ -50,7 +51,7 @@ public static partial class cadenaoriginal_4_0 {
             tail3.AddClone(attribute3);
             tail3 = attributes3;
         }
-        c(runtime3, attributes3);
+        WriteOptional(runtime3, attributes3);
         XmlQueryRuntime runtime4 = runtime;
         XmlQueryNodeSequence attributes4 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail4 = attributes4;
@@ -60,7 +61,7 @@ public static partial class cadenaoriginal_4_0 {
             tail4.AddClone(attribute4);
             tail4 = attributes4;
         }
-        c(runtime4, attributes4);
+        WriteOptional(runtime4, attributes4);
         XmlQueryRuntime runtime5 = runtime;
         XmlQueryNodeSequence attributes5 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail5 = attributes5;
@@ -70,7 +71,7 @@ public static partial class cadenaoriginal_4_0 {
             tail5.AddClone(attribute5);
             tail5 = attributes5;
         }
-        c(runtime5, attributes5);
+        WriteOptional(runtime5, attributes5);
         XmlQueryRuntime runtime6 = runtime;
         XmlQueryNodeSequence attributes6 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail6 = attributes6;
@@ -80,7 +81,7 @@ public static partial class cadenaoriginal_4_0 {
             tail6.AddClone(attribute6);
             tail6 = attributes6;
         }
-        c(runtime6, attributes6);
+        WriteOptional(runtime6, attributes6);
         // Child elements are matched by local name in the namespace given by the second name. This
         // one differs from the namespace the other sections use for children, so the two must not
         // be unified without checking the input schema.
@@ -89,16 +90,17 @@ public static partial class cadenaoriginal_4_0 {
         // Every matching child is visited in document order, and each one adds its output. No
         // match adds nothing.
         while (children1.MoveNext()) {
-            gv(runtime, children1.Current);
+            ApplyTemplates(runtime, children1.Current);
         }
         // This runs after the attributes and the matching children, so its output follows theirs.
-        go(runtime, navigator);
+        CartaPorte20TiposFiguraContinued(runtime, navigator);
     }
     
     /// <summary>
-    /// Only one attribute is read here, and it is passed to b. No child elements are visited.
+    /// Only one attribute is read here, and it is passed to WriteRequired. No child elements are
+    /// visited.
     /// </summary>
-    static void ei(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+    static void CartaPorte20PartesTransporte(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtime1 = runtime;
         XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -109,14 +111,14 @@ public static partial class cadenaoriginal_4_0 {
             tail1.AddClone(attribute1);
             tail1 = attributes1;
         }
-        b(runtime1, attributes1);
+        WriteRequired(runtime1, attributes1);
     }
     
     /// <summary>
-    /// Eleven attributes are read in a fixed order. The first three go to b and the last eight go
-    /// to c. After that come three groups of child elements.
+    /// Eleven attributes are read in a fixed order. The first three go to WriteRequired and the
+    /// last eight go to WriteOptional. After that come three groups of child elements.
     /// </summary>
-    static void ej(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+    static void CartaPorte30(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtime1 = runtime;
         XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -127,7 +129,7 @@ public static partial class cadenaoriginal_4_0 {
             tail1.AddClone(attribute1);
             tail1 = attributes1;
         }
-        b(runtime1, attributes1);
+        WriteRequired(runtime1, attributes1);
         XmlQueryRuntime runtime2 = runtime;
         XmlQueryNodeSequence attributes2 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail2 = attributes2;
@@ -137,7 +139,7 @@ public static partial class cadenaoriginal_4_0 {
             tail2.AddClone(attribute2);
             tail2 = attributes2;
         }
-        b(runtime2, attributes2);
+        WriteRequired(runtime2, attributes2);
         XmlQueryRuntime runtime3 = runtime;
         XmlQueryNodeSequence attributes3 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail3 = attributes3;
@@ -147,7 +149,7 @@ public static partial class cadenaoriginal_4_0 {
             tail3.AddClone(attribute3);
             tail3 = attributes3;
         }
-        b(runtime3, attributes3);
+        WriteRequired(runtime3, attributes3);
         XmlQueryRuntime runtime4 = runtime;
         XmlQueryNodeSequence attributes4 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail4 = attributes4;
@@ -157,7 +159,7 @@ public static partial class cadenaoriginal_4_0 {
             tail4.AddClone(attribute4);
             tail4 = attributes4;
         }
-        c(runtime4, attributes4);
+        WriteOptional(runtime4, attributes4);
         XmlQueryRuntime runtime5 = runtime;
         XmlQueryNodeSequence attributes5 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail5 = attributes5;
@@ -167,7 +169,7 @@ public static partial class cadenaoriginal_4_0 {
             tail5.AddClone(attribute5);
             tail5 = attributes5;
         }
-        c(runtime5, attributes5);
+        WriteOptional(runtime5, attributes5);
         XmlQueryRuntime runtime6 = runtime;
         XmlQueryNodeSequence attributes6 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail6 = attributes6;
@@ -177,7 +179,7 @@ public static partial class cadenaoriginal_4_0 {
             tail6.AddClone(attribute6);
             tail6 = attributes6;
         }
-        c(runtime6, attributes6);
+        WriteOptional(runtime6, attributes6);
         XmlQueryRuntime runtime7 = runtime;
         XmlQueryNodeSequence attributes7 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail7 = attributes7;
@@ -187,7 +189,7 @@ public static partial class cadenaoriginal_4_0 {
             tail7.AddClone(attribute7);
             tail7 = attributes7;
         }
-        c(runtime7, attributes7);
+        WriteOptional(runtime7, attributes7);
         XmlQueryRuntime runtime8 = runtime;
         XmlQueryNodeSequence attributes8 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail8 = attributes8;
@@ -197,7 +199,7 @@ public static partial class cadenaoriginal_4_0 {
             tail8.AddClone(attribute8);
             tail8 = attributes8;
         }
-        c(runtime8, attributes8);
+        WriteOptional(runtime8, attributes8);
         XmlQueryRuntime runtime9 = runtime;
         XmlQueryNodeSequence attributes9 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail9 = attributes9;
@@ -207,7 +209,7 @@ public static partial class cadenaoriginal_4_0 {
             tail9.AddClone(attribute9);
             tail9 = attributes9;
         }
-        c(runtime9, attributes9);
+        WriteOptional(runtime9, attributes9);
         XmlQueryRuntime runtime10 = runtime;
         XmlQueryNodeSequence attributes10 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail10 = attributes10;
@@ -217,7 +219,7 @@ public static partial class cadenaoriginal_4_0 {
             tail10.AddClone(attribute10);
             tail10 = attributes10;
         }
-        c(runtime10, attributes10);
+        WriteOptional(runtime10, attributes10);
         XmlQueryRuntime runtime11 = runtime;
         XmlQueryNodeSequence attributes11 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail11 = attributes11;
@@ -227,24 +229,24 @@ public static partial class cadenaoriginal_4_0 {
             tail11.AddClone(attribute11);
             tail11 = attributes11;
         }
-        c(runtime11, attributes11);
+        WriteOptional(runtime11, attributes11);
         // The three child groups use the same namespace and are processed group by group, not in
         // the order they appear in the document. All children of the first name are output before
         // any child of the second name, even if the document interleaves them.
         ElementContentIterator children1 = new ElementContentIterator();
         children1.Create(navigator, runtime.GetAtomizedName(362), runtime.GetAtomizedName(477));
         while (children1.MoveNext()) {
-            gv(runtime, children1.Current);
+            ApplyTemplates(runtime, children1.Current);
         }
         ElementContentIterator children2 = new ElementContentIterator();
         children2.Create(navigator, runtime.GetAtomizedName(262), runtime.GetAtomizedName(477));
         while (children2.MoveNext()) {
-            gv(runtime, children2.Current);
+            ApplyTemplates(runtime, children2.Current);
         }
         ElementContentIterator children3 = new ElementContentIterator();
         children3.Create(navigator, runtime.GetAtomizedName(364), runtime.GetAtomizedName(477));
         while (children3.MoveNext()) {
-            gv(runtime, children3.Current);
+            ApplyTemplates(runtime, children3.Current);
         }
     }
     
@@ -252,20 +254,20 @@ public static partial class cadenaoriginal_4_0 {
     /// This section contributes no attributes of its own. Only its children with one name, in one
     /// namespace, are output, in document order.
     /// </summary>
-    static void ek(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+    static void CartaPorte30Ubicaciones(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         ElementContentIterator children1 = new ElementContentIterator();
         children1.Create(navigator, runtime.GetAtomizedName(365), runtime.GetAtomizedName(477));
         while (children1.MoveNext()) {
-            gv(runtime, children1.Current);
+            ApplyTemplates(runtime, children1.Current);
         }
     }
     
     /// <summary>
-    /// Twelve attributes are read in a fixed order. Items 1, 3 and 10 go to b, and the rest go to
-    /// c. The section is then handed on to gn.
+    /// Twelve attributes are read in a fixed order. Items 1, 3 and 10 go to WriteRequired, and the
+    /// rest go to WriteOptional. The section is then handed on to CartaPorte30UbicacionContinued.
     /// </summary>
-    static void el(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+    static void CartaPorte30Ubicacion(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtime1 = runtime;
         XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -276,9 +278,10 @@ public static partial class cadenaoriginal_4_0 {
             tail1.AddClone(attribute1);
             tail1 = attributes1;
         }
-        // The pattern of b and c calls is part of the format. Changing one call from c to b, or
-        // the reverse, changes how a missing attribute at that position is handled.
-        b(runtime1, attributes1);
+        // The pattern of WriteRequired and WriteOptional calls is part of the format. Changing one
+        // call from WriteOptional to WriteRequired, or the reverse, changes how a missing attribute
+        // at that position is handled.
+        WriteRequired(runtime1, attributes1);
         XmlQueryRuntime runtime2 = runtime;
         XmlQueryNodeSequence attributes2 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail2 = attributes2;
@@ -288,7 +291,7 @@ public static partial class cadenaoriginal_4_0 {
             tail2.AddClone(attribute2);
             tail2 = attributes2;
         }
-        c(runtime2, attributes2);
+        WriteOptional(runtime2, attributes2);
         XmlQueryRuntime runtime3 = runtime;
         XmlQueryNodeSequence attributes3 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail3 = attributes3;
@@ -298,7 +301,7 @@ public static partial class cadenaoriginal_4_0 {
             tail3.AddClone(attribute3);
             tail3 = attributes3;
         }
-        b(runtime3, attributes3);
+        WriteRequired(runtime3, attributes3);
         XmlQueryRuntime runtime4 = runtime;
         XmlQueryNodeSequence attributes4 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail4 = attributes4;
@@ -308,7 +311,7 @@ public static partial class cadenaoriginal_4_0 {
             tail4.AddClone(attribute4);
             tail4 = attributes4;
         }
-        c(runtime4, attributes4);
+        WriteOptional(runtime4, attributes4);
         XmlQueryRuntime runtime5 = runtime;
         XmlQueryNodeSequence attributes5 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail5 = attributes5;
@@ -318,7 +321,7 @@ public static partial class cadenaoriginal_4_0 {
             tail5.AddClone(attribute5);
             tail5 = attributes5;
         }
-        c(runtime5, attributes5);
+        WriteOptional(runtime5, attributes5);
         XmlQueryRuntime runtime6 = runtime;
         XmlQueryNodeSequence attributes6 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail6 = attributes6;
@@ -328,7 +331,7 @@ public static partial class cadenaoriginal_4_0 {
             tail6.AddClone(attribute6);
             tail6 = attributes6;
         }
-        c(runtime6, attributes6);
+        WriteOptional(runtime6, attributes6);
         XmlQueryRuntime runtime7 = runtime;
         XmlQueryNodeSequence attributes7 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail7 = attributes7;
@@ -338,7 +341,7 @@ public static partial class cadenaoriginal_4_0 {
             tail7.AddClone(attribute7);
             tail7 = attributes7;
         }
-        c(runtime7, attributes7);
+        WriteOptional(runtime7, attributes7);
         XmlQueryRuntime runtime8 = runtime;
         XmlQueryNodeSequence attributes8 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail8 = attributes8;
@@ -348,7 +351,7 @@ public static partial class cadenaoriginal_4_0 {
             tail8.AddClone(attribute8);
             tail8 = attributes8;
         }
-        c(runtime8, attributes8);
+        WriteOptional(runtime8, attributes8);
         XmlQueryRuntime runtime9 = runtime;
         XmlQueryNodeSequence attributes9 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail9 = attributes9;
@@ -358,7 +361,7 @@ public static partial class cadenaoriginal_4_0 {
             tail9.AddClone(attribute9);
             tail9 = attributes9;
         }
-        c(runtime9, attributes9);
+        WriteOptional(runtime9, attributes9);
         XmlQueryRuntime runtime10 = runtime;
         XmlQueryNodeSequence attributes10 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail10 = attributes10;
@@ -368,7 +371,7 @@ public static partial class cadenaoriginal_4_0 {
             tail10.AddClone(attribute10);
             tail10 = attributes10;
         }
-        b(runtime10, attributes10);
+        WriteRequired(runtime10, attributes10);
         XmlQueryRuntime runtime11 = runtime;
         XmlQueryNodeSequence attributes11 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail11 = attributes11;
@@ -378,7 +381,7 @@ public static partial class cadenaoriginal_4_0 {
             tail11.AddClone(attribute11);
             tail11 = attributes11;
         }
-        c(runtime11, attributes11);
+        WriteOptional(runtime11, attributes11);
         XmlQueryRuntime runtime12 = runtime;
         XmlQueryNodeSequence attributes12 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail12 = attributes12;
@@ -388,16 +391,17 @@ public static partial class cadenaoriginal_4_0 {
             tail12.AddClone(attribute12);
             tail12 = attributes12;
         }
-        c(runtime12, attributes12);
-        // This runs last, after all twelve attribute values, so whatever gn emits follows them.
-        gn(runtime, navigator);
+        WriteOptional(runtime12, attributes12);
+        // This runs last, after all twelve attribute values, so whatever
+        // CartaPorte30UbicacionContinued emits follows them.
+        CartaPorte30UbicacionContinued(runtime, navigator);
     }
     
     /// <summary>
-    /// Six attributes are read in a fixed order. Items 1, 2 and 4 go to b, and 3, 5 and 6 go to c.
-    /// Then five groups of child elements follow.
+    /// Six attributes are read in a fixed order. Items 1, 2 and 4 go to WriteRequired, and 3, 5 and
+    /// 6 go to WriteOptional. Then five groups of child elements follow.
     /// </summary>
-    static void em(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
+    static void CartaPorte30Mercancias(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtime1 = runtime;
         XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -408,7 +412,7 @@ public static partial class cadenaoriginal_4_0 {
             tail1.AddClone(attribute1);
             tail1 = attributes1;
         }
-        b(runtime1, attributes1);
+        WriteRequired(runtime1, attributes1);
         XmlQueryRuntime runtime2 = runtime;
         XmlQueryNodeSequence attributes2 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail2 = attributes2;
@@ -418,7 +422,7 @@ public static partial class cadenaoriginal_4_0 {
             tail2.AddClone(attribute2);
             tail2 = attributes2;
         }
-        b(runtime2, attributes2);
+        WriteRequired(runtime2, attributes2);
         XmlQueryRuntime runtime3 = runtime;
         XmlQueryNodeSequence attributes3 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail3 = attributes3;
@@ -428,7 +432,7 @@ public static partial class cadenaoriginal_4_0 {
             tail3.AddClone(attribute3);
             tail3 = attributes3;
         }
-        c(runtime3, attributes3);
+        WriteOptional(runtime3, attributes3);
         XmlQueryRuntime runtime4 = runtime;
         XmlQueryNodeSequence attributes4 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail4 = attributes4;
@@ -438,7 +442,7 @@ public static partial class cadenaoriginal_4_0 {
             tail4.AddClone(attribute4);
             tail4 = attributes4;
         }
-        b(runtime4, attributes4);
+        WriteRequired(runtime4, attributes4);
         XmlQueryRuntime runtime5 = runtime;
         XmlQueryNodeSequence attributes5 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail5 = attributes5;
@@ -448,7 +452,7 @@ public static partial class cadenaoriginal_4_0 {
             tail5.AddClone(attribute5);
             tail5 = attributes5;
         }
-        c(runtime5, attributes5);
+        WriteOptional(runtime5, attributes5);
         XmlQueryRuntime runtime6 = runtime;
         XmlQueryNodeSequence attributes6 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail6 = attributes6;
@@ -458,34 +462,34 @@ public static partial class cadenaoriginal_4_0 {
             tail6.AddClone(attribute6);
             tail6 = attributes6;
         }
-        c(runtime6, attributes6);
-        // As in ej, each group is fully output before the next one begins. The order of these five
-        // blocks therefore sets the output order regardless of how the children are arranged in
-        // the document. An empty group adds nothing.
+        WriteOptional(runtime6, attributes6);
+        // As in CartaPorte30, each group is fully output before the next one begins. The order of
+        // these five blocks therefore sets the output order regardless of how the children are
+        // arranged in the document. An empty group adds nothing.
         ElementContentIterator children1 = new ElementContentIterator();
         children1.Create(navigator, runtime.GetAtomizedName(249), runtime.GetAtomizedName(477));
         while (children1.MoveNext()) {
-            gv(runtime, children1.Current);
+            ApplyTemplates(runtime, children1.Current);
         }
         ElementContentIterator children2 = new ElementContentIterator();
         children2.Create(navigator, runtime.GetAtomizedName(381), runtime.GetAtomizedName(477));
         while (children2.MoveNext()) {
-            gv(runtime, children2.Current);
+            ApplyTemplates(runtime, children2.Current);
         }
         ElementContentIterator children3 = new ElementContentIterator();
         children3.Create(navigator, runtime.GetAtomizedName(382), runtime.GetAtomizedName(477));
         while (children3.MoveNext()) {
-            gv(runtime, children3.Current);
+            ApplyTemplates(runtime, children3.Current);
         }
         ElementContentIterator children4 = new ElementContentIterator();
         children4.Create(navigator, runtime.GetAtomizedName(383), runtime.GetAtomizedName(477));
         while (children4.MoveNext()) {
-            gv(runtime, children4.Current);
+            ApplyTemplates(runtime, children4.Current);
         }
         ElementContentIterator children5 = new ElementContentIterator();
         children5.Create(navigator, runtime.GetAtomizedName(384), runtime.GetAtomizedName(477));
         while (children5.MoveNext()) {
-            gv(runtime, children5.Current);
+            ApplyTemplates(runtime, children5.Current);
         }
     }
 }

@@ -2,12 +2,13 @@ public static partial class cadenaoriginal_4_0 {
     
     /// <summary>
     /// Writes one section of the string from the context element. Sixteen attributes are looked up
-    /// by name in a fixed order, and each is passed to b or c as a sequence of zero or one node. gp
-    /// then runs on the same element. The call order is the field order in the string. Which of b
-    /// or c takes each attribute is also part of the output, so reordering or swapping either
-    /// changes what the signature is checked against.
+    /// by name in a fixed order, and each is passed to WriteRequired or WriteOptional as a sequence
+    /// of zero or one node. CartaPorte20TransporteMaritimoContinued then runs on the same element.
+    /// The call order is the field order in the string. Which of WriteRequired or WriteOptional
+    /// takes each attribute is also part of the output, so reordering or swapping either changes
+    /// what the signature is checked against.
     /// </summary>
-    private static void eb(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+    private static void CartaPorte20TransporteMaritimo(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes1 = default;
         nodes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes1);
@@ -25,7 +26,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail1.AddClone(navigator1);
             nodesTail1 = nodes1;
         }
-        c(queryRuntime1, nodes1);
+        WriteOptional(queryRuntime1, nodes1);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime2 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes2 = default;
         nodes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes2);
@@ -36,7 +37,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail2.AddClone(navigator2);
             nodesTail2 = nodes2;
         }
-        c(queryRuntime2, nodes2);
+        WriteOptional(queryRuntime2, nodes2);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime3 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes3 = default;
         nodes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes3);
@@ -47,7 +48,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail3.AddClone(navigator3);
             nodesTail3 = nodes3;
         }
-        c(queryRuntime3, nodes3);
+        WriteOptional(queryRuntime3, nodes3);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime4 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes4 = default;
         nodes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes4);
@@ -58,7 +59,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail4.AddClone(navigator4);
             nodesTail4 = nodes4;
         }
-        c(queryRuntime4, nodes4);
+        WriteOptional(queryRuntime4, nodes4);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime5 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes5 = default;
         nodes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes5);
@@ -69,9 +70,10 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail5.AddClone(navigator5);
             nodesTail5 = nodes5;
         }
-        // From here the helper switches from c to b. Five attributes go to b and the rest to c,
-        // interleaved. Keep each pairing when adding or moving a field.
-        b(queryRuntime5, nodes5);
+        // From here the helper switches from WriteOptional to WriteRequired. Five attributes go to
+        // WriteRequired and the rest to WriteOptional, interleaved. Keep each pairing when adding
+        // or moving a field.
+        WriteRequired(queryRuntime5, nodes5);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime6 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes6 = default;
         nodes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes6);
@@ -82,7 +84,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail6.AddClone(navigator6);
             nodesTail6 = nodes6;
         }
-        b(queryRuntime6, nodes6);
+        WriteRequired(queryRuntime6, nodes6);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime7 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes7 = default;
         nodes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes7);
@@ -93,7 +95,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail7.AddClone(navigator7);
             nodesTail7 = nodes7;
         }
-        b(queryRuntime7, nodes7);
+        WriteRequired(queryRuntime7, nodes7);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime8 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes8 = default;
         nodes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes8);
@@ -104,7 +106,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail8.AddClone(navigator8);
             nodesTail8 = nodes8;
         }
-        c(queryRuntime8, nodes8);
+        WriteOptional(queryRuntime8, nodes8);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime9 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes9 = default;
         nodes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes9);
@@ -115,7 +117,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail9.AddClone(navigator9);
             nodesTail9 = nodes9;
         }
-        c(queryRuntime9, nodes9);
+        WriteOptional(queryRuntime9, nodes9);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime10 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes10 = default;
         nodes10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes10);
@@ -126,7 +128,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail10.AddClone(navigator10);
             nodesTail10 = nodes10;
         }
-        b(queryRuntime10, nodes10);
+        WriteRequired(queryRuntime10, nodes10);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime11 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes11 = default;
         nodes11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes11);
@@ -137,7 +139,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail11.AddClone(navigator11);
             nodesTail11 = nodes11;
         }
-        b(queryRuntime11, nodes11);
+        WriteRequired(queryRuntime11, nodes11);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime12 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes12 = default;
         nodes12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes12);
@@ -148,7 +150,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail12.AddClone(navigator12);
             nodesTail12 = nodes12;
         }
-        b(queryRuntime12, nodes12);
+        WriteRequired(queryRuntime12, nodes12);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime13 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes13 = default;
         nodes13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes13);
@@ -159,7 +161,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail13.AddClone(navigator13);
             nodesTail13 = nodes13;
         }
-        b(queryRuntime13, nodes13);
+        WriteRequired(queryRuntime13, nodes13);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime14 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes14 = default;
         nodes14 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes14);
@@ -170,7 +172,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail14.AddClone(navigator14);
             nodesTail14 = nodes14;
         }
-        c(queryRuntime14, nodes14);
+        WriteOptional(queryRuntime14, nodes14);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime15 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes15 = default;
         nodes15 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes15);
@@ -181,7 +183,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail15.AddClone(navigator15);
             nodesTail15 = nodes15;
         }
-        c(queryRuntime15, nodes15);
+        WriteOptional(queryRuntime15, nodes15);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime16 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes16 = default;
         nodes16 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes16);
@@ -192,17 +194,19 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail16.AddClone(navigator16);
             nodesTail16 = nodes16;
         }
-        c(queryRuntime16, nodes16);
-        // gp runs after all sixteen attribute values on the same context node. Its output
-        // therefore follows them in the string, and calling it earlier would reorder the fields.
-        gp(runtime, context);
+        WriteOptional(queryRuntime16, nodes16);
+        // CartaPorte20TransporteMaritimoContinued runs after all sixteen attribute values on the
+        // same context node. Its output therefore follows them in the string, and calling it
+        // earlier would reorder the fields.
+        CartaPorte20TransporteMaritimoContinued(runtime, context);
     }
     
     /// <summary>
-    /// Same lookup pattern as eb, for twelve attributes. Names 410, 411, 427 and 428 are also read
-    /// by eb, and 427 and 428 by ed.
+    /// Same lookup pattern as CartaPorte20TransporteMaritimo, for twelve attributes. Names 410,
+    /// 411, 427 and 428 are also read by CartaPorte20TransporteMaritimo, and 427 and 428 by
+    /// CartaPorte20TransporteFerroviario.
     /// </summary>
-    private static void ec(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+    private static void CartaPorte20TransporteAereo(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes1 = default;
         nodes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes1);
@@ -213,9 +217,10 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail1.AddClone(navigator1);
             nodesTail1 = nodes1;
         }
-        // Here 410 and 411 go to b, while eb sends the same names to c. Any code shared between
-        // the templates has to keep each template's own choice.
-        b(queryRuntime1, nodes1);
+        // Here 410 and 411 go to WriteRequired, while CartaPorte20TransporteMaritimo sends the same
+        // names to WriteOptional. Any code shared between the templates has to keep each template's
+        // own choice.
+        WriteRequired(queryRuntime1, nodes1);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime2 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes2 = default;
         nodes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes2);
@@ -226,7 +231,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail2.AddClone(navigator2);
             nodesTail2 = nodes2;
         }
-        b(queryRuntime2, nodes2);
+        WriteRequired(queryRuntime2, nodes2);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime3 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes3 = default;
         nodes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes3);
@@ -239,7 +244,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail3.AddClone(navigator3);
             nodesTail3 = nodes3;
         }
-        c(queryRuntime3, nodes3);
+        WriteOptional(queryRuntime3, nodes3);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime4 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes4 = default;
         nodes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes4);
@@ -250,7 +255,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail4.AddClone(navigator4);
             nodesTail4 = nodes4;
         }
-        c(queryRuntime4, nodes4);
+        WriteOptional(queryRuntime4, nodes4);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime5 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes5 = default;
         nodes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes5);
@@ -261,7 +266,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail5.AddClone(navigator5);
             nodesTail5 = nodes5;
         }
-        c(queryRuntime5, nodes5);
+        WriteOptional(queryRuntime5, nodes5);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime6 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes6 = default;
         nodes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes6);
@@ -272,7 +277,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail6.AddClone(navigator6);
             nodesTail6 = nodes6;
         }
-        b(queryRuntime6, nodes6);
+        WriteRequired(queryRuntime6, nodes6);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime7 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes7 = default;
         nodes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes7);
@@ -283,7 +288,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail7.AddClone(navigator7);
             nodesTail7 = nodes7;
         }
-        c(queryRuntime7, nodes7);
+        WriteOptional(queryRuntime7, nodes7);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime8 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes8 = default;
         nodes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes8);
@@ -294,7 +299,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail8.AddClone(navigator8);
             nodesTail8 = nodes8;
         }
-        b(queryRuntime8, nodes8);
+        WriteRequired(queryRuntime8, nodes8);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime9 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes9 = default;
         nodes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes9);
@@ -305,7 +310,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail9.AddClone(navigator9);
             nodesTail9 = nodes9;
         }
-        c(queryRuntime9, nodes9);
+        WriteOptional(queryRuntime9, nodes9);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime10 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes10 = default;
         nodes10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes10);
@@ -316,7 +321,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail10.AddClone(navigator10);
             nodesTail10 = nodes10;
         }
-        c(queryRuntime10, nodes10);
+        WriteOptional(queryRuntime10, nodes10);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime11 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes11 = default;
         nodes11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes11);
@@ -327,7 +332,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail11.AddClone(navigator11);
             nodesTail11 = nodes11;
         }
-        c(queryRuntime11, nodes11);
+        WriteOptional(queryRuntime11, nodes11);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime12 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes12 = default;
         nodes12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes12);
@@ -338,14 +343,14 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail12.AddClone(navigator12);
             nodesTail12 = nodes12;
         }
-        c(queryRuntime12, nodes12);
+        WriteOptional(queryRuntime12, nodes12);
     }
     
     /// <summary>
-    /// Writes four attributes of the context element, then hands its child elements to gv.
-    /// Attributes always come before any child output.
+    /// Writes four attributes of the context element, then hands its child elements to
+    /// ApplyTemplates. Attributes always come before any child output.
     /// </summary>
-    private static void ed(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+    private static void CartaPorte20TransporteFerroviario(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes1 = default;
         nodes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes1);
@@ -356,7 +361,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail1.AddClone(navigator1);
             nodesTail1 = nodes1;
         }
-        b(queryRuntime1, nodes1);
+        WriteRequired(queryRuntime1, nodes1);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime2 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes2 = default;
         nodes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes2);
@@ -367,20 +372,21 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail2.AddClone(navigator2);
             nodesTail2 = nodes2;
         }
-        b(queryRuntime2, nodes2);
+        WriteRequired(queryRuntime2, nodes2);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime3 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes3 = default;
         nodes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail3 = nodes3;
         System.Xml.XPath.XPathNavigator navigator3 = default;
         navigator3 = SyncToNavigator(navigator3, context);
-        // 427 and 428 go to c here as in eb and ec, while this template's own first two attributes
-        // go to b.
+        // 427 and 428 go to WriteOptional here as in CartaPorte20TransporteMaritimo and
+        // CartaPorte20TransporteAereo, while this template's own first two attributes go to
+        // WriteRequired.
         if (navigator3.MoveToAttribute(runtime.GetAtomizedName(427), runtime.GetAtomizedName(1))) {
             nodesTail3.AddClone(navigator3);
             nodesTail3 = nodes3;
         }
-        c(queryRuntime3, nodes3);
+        WriteOptional(queryRuntime3, nodes3);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime4 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes4 = default;
         nodes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes4);
@@ -391,10 +397,10 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail4.AddClone(navigator4);
             nodesTail4 = nodes4;
         }
-        c(queryRuntime4, nodes4);
-        // All children named 451 are handed to gv before any child named 452, however the two are
-        // interleaved in the document. The string follows this grouping, not the document's
-        // overall child order.
+        WriteOptional(queryRuntime4, nodes4);
+        // All children named 451 are handed to ApplyTemplates before any child named 452, however
+        // the two are interleaved in the document. The string follows this grouping, not the
+        // document's overall child order.
         System.Xml.Xsl.Runtime.ElementContentIterator firstChildren = default;
         firstChildren.Create(context, runtime.GetAtomizedName(451), runtime.GetAtomizedName(363));
         // With no matching child the loop ends at once and nothing is added for this group. The
@@ -403,7 +409,7 @@ public static partial class cadenaoriginal_4_0 {
             if (!firstChildren.MoveNext()) {
                 break;
             }
-            gv(runtime, firstChildren.Current);
+            ApplyTemplates(runtime, firstChildren.Current);
         }
         // A second iterator over the same context. The first one is exhausted by now and cannot be
         // reused for the other name.
@@ -413,15 +419,15 @@ public static partial class cadenaoriginal_4_0 {
             if (!secondChildren.MoveNext()) {
                 break;
             }
-            gv(runtime, secondChildren.Current);
+            ApplyTemplates(runtime, secondChildren.Current);
         }
     }
     
     /// <summary>
-    /// Writes two attributes of the context element, both through b, in the order 453 then 454.
-    /// Nothing from child elements is written here.
+    /// Writes two attributes of the context element, both through WriteRequired, in the order 453
+    /// then 454. Nothing from child elements is written here.
     /// </summary>
-    private static void ee(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+    private static void CartaPorte20DerechosDePaso(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes1 = default;
         nodes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes1);
@@ -432,7 +438,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail1.AddClone(navigator1);
             nodesTail1 = nodes1;
         }
-        b(queryRuntime1, nodes1);
+        WriteRequired(queryRuntime1, nodes1);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime2 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes2 = default;
         nodes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes2);
@@ -443,15 +449,15 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail2.AddClone(navigator2);
             nodesTail2 = nodes2;
         }
-        b(queryRuntime2, nodes2);
+        WriteRequired(queryRuntime2, nodes2);
     }
     
     /// <summary>
-    /// Writes four attributes of the context element, all through b. Then, for each child named 459
-    /// in document order, it writes that child's attributes 460, 461 and 462. For example, two such
-    /// children give 4 + 2 × 3 = 10 slots, with the parent's fields first.
+    /// Writes four attributes of the context element, all through WriteRequired. Then, for each
+    /// child named 459 in document order, it writes that child's attributes 460, 461 and 462. For
+    /// example, two such children give 4 + 2 × 3 = 10 slots, with the parent's fields first.
     /// </summary>
-    private static void ef(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+    private static void CartaPorte20Carro(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes1 = default;
         nodes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes1);
@@ -462,7 +468,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail1.AddClone(navigator1);
             nodesTail1 = nodes1;
         }
-        b(queryRuntime1, nodes1);
+        WriteRequired(queryRuntime1, nodes1);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime2 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes2 = default;
         nodes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes2);
@@ -473,7 +479,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail2.AddClone(navigator2);
             nodesTail2 = nodes2;
         }
-        b(queryRuntime2, nodes2);
+        WriteRequired(queryRuntime2, nodes2);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime3 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes3 = default;
         nodes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes3);
@@ -484,7 +490,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail3.AddClone(navigator3);
             nodesTail3 = nodes3;
         }
-        b(queryRuntime3, nodes3);
+        WriteRequired(queryRuntime3, nodes3);
         System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime4 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes4 = default;
         nodes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes4);
@@ -495,8 +501,9 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail4.AddClone(navigator4);
             nodesTail4 = nodes4;
         }
-        b(queryRuntime4, nodes4);
-        // Child elements are matched in namespace 363, the same one ed and eg use for their
+        WriteRequired(queryRuntime4, nodes4);
+        // Child elements are matched in namespace 363, the same one
+        // CartaPorte20TransporteFerroviario and CartaPorte20FiguraTransporte use for their
         // children.
         System.Xml.Xsl.Runtime.ElementContentIterator children = default;
         children.Create(context, runtime.GetAtomizedName(459), runtime.GetAtomizedName(363));
@@ -526,7 +533,7 @@ public static partial class cadenaoriginal_4_0 {
             }
             // Each child's three attributes are written together, in the order 460, 461, 462,
             // before moving to the next child. Fields of different children are never interleaved.
-            b(childRuntime1, childNodes1);
+            WriteRequired(childRuntime1, childNodes1);
             System.Xml.Xsl.Runtime.XmlQueryRuntime childRuntime2 = runtime;
             childNodes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(childNodes2);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence childTail2 = childNodes2;
@@ -535,7 +542,7 @@ public static partial class cadenaoriginal_4_0 {
                 childTail2.AddClone(childNavigator2);
                 childTail2 = childNodes2;
             }
-            b(childRuntime2, childNodes2);
+            WriteRequired(childRuntime2, childNodes2);
             System.Xml.Xsl.Runtime.XmlQueryRuntime childRuntime3 = runtime;
             childNodes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(childNodes3);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence childTail3 = childNodes3;
@@ -544,22 +551,22 @@ public static partial class cadenaoriginal_4_0 {
                 childTail3.AddClone(childNavigator3);
                 childTail3 = childNodes3;
             }
-            b(childRuntime3, childNodes3);
+            WriteRequired(childRuntime3, childNodes3);
         }
     }
     
     /// <summary>
-    /// Writes nothing of the context element itself. It only hands each child named 463 to gv, in
-    /// document order, and does nothing when there is none.
+    /// Writes nothing of the context element itself. It only hands each child named 463 to
+    /// ApplyTemplates, in document order, and does nothing when there is none.
     /// </summary>
-    private static void eg(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+    private static void CartaPorte20FiguraTransporte(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.ElementContentIterator children = default;
         children.Create(context, runtime.GetAtomizedName(463), runtime.GetAtomizedName(363));
         while (true) {
             if (!children.MoveNext()) {
                 break;
             }
-            gv(runtime, children.Current);
+            ApplyTemplates(runtime, children.Current);
         }
     }
 }

@@ -7,13 +7,13 @@ public static partial class cadenaoriginal_4_0
     /// Emits this section's two attributes in a fixed order. The call order here is the field order
     /// in the output string, so reordering these blocks changes the result that gets signed.
     /// </summary>
-    private static void fc(XmlQueryRuntime s, XPathNavigator a)
+    private static void CartaPorte30DerechosDePaso(XmlQueryRuntime s, XPathNavigator a)
     {
         System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
         XmlQueryRuntime word_iter = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         // Passing a default sequence makes CreateOrReuse allocate a new, empty one. If the
-        // attribute is missing, this empty sequence is what b receives.
+        // attribute is missing, this empty sequence is what WriteRequired receives.
         seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
         System.Xml.XPath.XPathNavigator nav_tmp = default;
@@ -28,9 +28,9 @@ public static partial class cadenaoriginal_4_0
             seq_iter = seq;
         }
 
-        // b is called even when the attribute is absent. Whatever b does with an empty sequence
-        // decides how a missing field shows up in the output.
-        b(word_iter, seq);
+        // WriteRequired is called even when the attribute is absent. Whatever WriteRequired does
+        // with an empty sequence decides how a missing field shows up in the output.
+        WriteRequired(word_iter, seq);
         XmlQueryRuntime word_iter_0 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_0 = default;
         seq_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_0);
@@ -43,14 +43,14 @@ public static partial class cadenaoriginal_4_0
             seq_iter_0 = seq_0;
         }
 
-        b(word_iter_0, seq_0);
+        WriteRequired(word_iter_0, seq_0);
     }
 
     /// <summary>
     /// Emits four attributes of the context element. It then emits three attributes for each
     /// matching child element, in document order.
     /// </summary>
-    private static void fd(XmlQueryRuntime s, XPathNavigator a)
+    private static void CartaPorte30Carro(XmlQueryRuntime s, XPathNavigator a)
     {
         System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
         XmlQueryRuntime word_iter = s;
@@ -65,7 +65,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter = seq;
         }
 
-        b(word_iter, seq);
+        WriteRequired(word_iter, seq);
         XmlQueryRuntime word_iter_0 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_0 = default;
         seq_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_0);
@@ -78,7 +78,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_0 = seq_0;
         }
 
-        b(word_iter_0, seq_0);
+        WriteRequired(word_iter_0, seq_0);
         XmlQueryRuntime word_iter_1 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_1 = default;
         seq_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_1);
@@ -91,7 +91,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_1 = seq_1;
         }
 
-        b(word_iter_1, seq_1);
+        WriteRequired(word_iter_1, seq_1);
         XmlQueryRuntime word_iter_2 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_2 = default;
         seq_2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_2);
@@ -104,7 +104,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_2 = seq_2;
         }
 
-        b(word_iter_2, seq_2);
+        WriteRequired(word_iter_2, seq_2);
         System.Xml.Xsl.Runtime.ElementContentIterator node_iter = default;
         // Child elements matched here use namespace atom 477, not the shared attribute namespace
         // (atom 1). Changing either atom alone makes the loop match nothing.
@@ -134,7 +134,7 @@ public static partial class cadenaoriginal_4_0
 
             // Per child, the output order is atom 460, then 461, then 462. For two children, that
             // gives six fields, with each child's three fields kept together.
-            b(word_iter_3, seq_3);
+            WriteRequired(word_iter_3, seq_3);
             XmlQueryRuntime word_iter_4 = s;
             seq_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_4);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_4 = seq_4;
@@ -145,7 +145,7 @@ public static partial class cadenaoriginal_4_0
                 seq_iter_4 = seq_4;
             }
 
-            b(word_iter_4, seq_4);
+            WriteRequired(word_iter_4, seq_4);
             XmlQueryRuntime word_iter_5 = s;
             seq_5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_5);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_5 = seq_5;
@@ -156,30 +156,30 @@ public static partial class cadenaoriginal_4_0
                 seq_iter_5 = seq_5;
             }
 
-            b(word_iter_5, seq_5);
+            WriteRequired(word_iter_5, seq_5);
         }
     }
 
     /// <summary>
-    /// Writes nothing of its own. Each matching child element is handed to gv in document order,
-    /// and no children means no output.
+    /// Writes nothing of its own. Each matching child element is handed to ApplyTemplates in
+    /// document order, and no children means no output.
     /// </summary>
-    private static void fe(XmlQueryRuntime s, XPathNavigator a)
+    private static void CartaPorte30FiguraTransporte(XmlQueryRuntime s, XPathNavigator a)
     {
         System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
         System.Xml.Xsl.Runtime.ElementContentIterator node_iter = default;
         node_iter.Create(a, s.GetAtomizedName(463), s.GetAtomizedName(477));
         while (node_iter.MoveNext())
         {
-            gv(s, node_iter.Current);
+            ApplyTemplates(s, node_iter.Current);
         }
     }
 
     /// <summary>
-    /// Emits five attributes, then the matching children through gv, and then whatever gj writes.
-    /// That order is fixed.
+    /// Emits five attributes, then the matching children through ApplyTemplates, and then whatever
+    /// CartaPorte30TiposFiguraContinued writes. That order is fixed.
     /// </summary>
-    private static void ff(XmlQueryRuntime s, XPathNavigator a)
+    private static void CartaPorte30TiposFigura(XmlQueryRuntime s, XPathNavigator a)
     {
         System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
         XmlQueryRuntime word_iter = s;
@@ -194,7 +194,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter = seq;
         }
 
-        b(word_iter, seq);
+        WriteRequired(word_iter, seq);
         XmlQueryRuntime word_iter_0 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_0 = default;
         seq_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_0);
@@ -207,9 +207,9 @@ public static partial class cadenaoriginal_4_0
             seq_iter_0 = seq_0;
         }
 
-        // This field goes through c, while its neighbours go through b. The b-or-c choice is made
-        // per attribute and has to stay matched to the field it belongs to.
-        c(word_iter_0, seq_0);
+        // This field goes through WriteOptional, while its neighbours go through WriteRequired. The
+        // b-or-c choice is made per attribute and has to stay matched to the field it belongs to.
+        WriteOptional(word_iter_0, seq_0);
         XmlQueryRuntime word_iter_1 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_1 = default;
         seq_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_1);
@@ -222,7 +222,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_1 = seq_1;
         }
 
-        c(word_iter_1, seq_1);
+        WriteOptional(word_iter_1, seq_1);
         XmlQueryRuntime word_iter_2 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_2 = default;
         seq_2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_2);
@@ -235,7 +235,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_2 = seq_2;
         }
 
-        b(word_iter_2, seq_2);
+        WriteRequired(word_iter_2, seq_2);
         XmlQueryRuntime word_iter_3 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_3 = default;
         seq_3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_3);
@@ -248,7 +248,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_3 = seq_3;
         }
 
-        c(word_iter_3, seq_3);
+        WriteOptional(word_iter_3, seq_3);
         XmlQueryRuntime word_iter_4 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_4 = default;
         seq_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_4);
@@ -261,25 +261,26 @@ public static partial class cadenaoriginal_4_0
             seq_iter_4 = seq_4;
         }
 
-        c(word_iter_4, seq_4);
+        WriteOptional(word_iter_4, seq_4);
         System.Xml.Xsl.Runtime.ElementContentIterator node_iter = default;
         // Runs after all five attributes have been written, so child output always follows the
         // parent's fields.
         node_iter.Create(a, s.GetAtomizedName(470), s.GetAtomizedName(477));
         while (node_iter.MoveNext())
         {
-            gv(s, node_iter.Current);
+            ApplyTemplates(s, node_iter.Current);
         }
 
-        // gj receives the section element itself, not a child. It runs once, after the child loop,
-        // even when there are no children.
-        gj(s, a);
+        // CartaPorte30TiposFiguraContinued receives the section element itself, not a child. It
+        // runs once, after the child loop, even when there are no children.
+        CartaPorte30TiposFiguraContinued(s, a);
     }
 
     /// <summary>
-    /// A single attribute passed to b. An absent attribute still reaches b as an empty sequence.
+    /// A single attribute passed to WriteRequired. An absent attribute still reaches WriteRequired
+    /// as an empty sequence.
     /// </summary>
-    private static void fg(XmlQueryRuntime s, XPathNavigator a)
+    private static void CartaPorte30PartesTransporte(XmlQueryRuntime s, XPathNavigator a)
     {
         System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
         XmlQueryRuntime word_iter = s;
@@ -294,14 +295,14 @@ public static partial class cadenaoriginal_4_0
             seq_iter = seq;
         }
 
-        b(word_iter, seq);
+        WriteRequired(word_iter, seq);
     }
 
     /// <summary>
     /// Emits one attribute, then two kinds of child elements. Every child of the first kind is
     /// written before any child of the second kind, whatever their order in the document.
     /// </summary>
-    private static void fh(XmlQueryRuntime s, XPathNavigator a)
+    private static void Pagos(XmlQueryRuntime s, XPathNavigator a)
     {
         System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
         XmlQueryRuntime word_iter = s;
@@ -316,13 +317,14 @@ public static partial class cadenaoriginal_4_0
             seq_iter = seq;
         }
 
-        b(word_iter, seq);
+        WriteRequired(word_iter, seq);
         System.Xml.Xsl.Runtime.ElementContentIterator node_iter = default;
-        // Both child loops use namespace atom 494, which differs from the 477 used in fd and ff.
+        // Both child loops use namespace atom 494, which differs from the 477 used in
+        // CartaPorte30Carro and CartaPorte30TiposFigura.
         node_iter.Create(a, s.GetAtomizedName(493), s.GetAtomizedName(494));
         while (node_iter.MoveNext())
         {
-            gv(s, node_iter.Current);
+            ApplyTemplates(s, node_iter.Current);
         }
 
         // The second child kind is handled in a separate pass. Mixing the two loops would
@@ -331,15 +333,15 @@ public static partial class cadenaoriginal_4_0
         node_iter_0.Create(a, s.GetAtomizedName(495), s.GetAtomizedName(494));
         while (node_iter_0.MoveNext())
         {
-            gv(s, node_iter_0.Current);
+            ApplyTemplates(s, node_iter_0.Current);
         }
     }
 
     /// <summary>
-    /// Ten attributes in a fixed order. The first nine go through c and only the last goes through
-    /// b.
+    /// Ten attributes in a fixed order. The first nine go through WriteOptional and only the last
+    /// goes through WriteRequired.
     /// </summary>
-    private static void fi(XmlQueryRuntime s, XPathNavigator a)
+    private static void PagosTotales(XmlQueryRuntime s, XPathNavigator a)
     {
         System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
         XmlQueryRuntime word_iter = s;
@@ -354,9 +356,9 @@ public static partial class cadenaoriginal_4_0
             seq_iter = seq;
         }
 
-        // Each missing attribute still sends an empty sequence to c. The number of c calls is
-        // therefore always nine, whatever the input contains.
-        c(word_iter, seq);
+        // Each missing attribute still sends an empty sequence to WriteOptional. The number of
+        // WriteOptional calls is therefore always nine, whatever the input contains.
+        WriteOptional(word_iter, seq);
         XmlQueryRuntime word_iter_0 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_0 = default;
         seq_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_0);
@@ -369,7 +371,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_0 = seq_0;
         }
 
-        c(word_iter_0, seq_0);
+        WriteOptional(word_iter_0, seq_0);
         XmlQueryRuntime word_iter_1 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_1 = default;
         seq_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_1);
@@ -382,7 +384,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_1 = seq_1;
         }
 
-        c(word_iter_1, seq_1);
+        WriteOptional(word_iter_1, seq_1);
         XmlQueryRuntime word_iter_2 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_2 = default;
         seq_2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_2);
@@ -395,7 +397,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_2 = seq_2;
         }
 
-        c(word_iter_2, seq_2);
+        WriteOptional(word_iter_2, seq_2);
         XmlQueryRuntime word_iter_3 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_3 = default;
         seq_3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_3);
@@ -408,7 +410,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_3 = seq_3;
         }
 
-        c(word_iter_3, seq_3);
+        WriteOptional(word_iter_3, seq_3);
         XmlQueryRuntime word_iter_4 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_4 = default;
         seq_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_4);
@@ -421,7 +423,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_4 = seq_4;
         }
 
-        c(word_iter_4, seq_4);
+        WriteOptional(word_iter_4, seq_4);
         XmlQueryRuntime word_iter_5 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_5 = default;
         seq_5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_5);
@@ -434,7 +436,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_5 = seq_5;
         }
 
-        c(word_iter_5, seq_5);
+        WriteOptional(word_iter_5, seq_5);
         XmlQueryRuntime word_iter_6 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_6 = default;
         seq_6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_6);
@@ -447,7 +449,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_6 = seq_6;
         }
 
-        c(word_iter_6, seq_6);
+        WriteOptional(word_iter_6, seq_6);
         XmlQueryRuntime word_iter_7 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_7 = default;
         seq_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_7);
@@ -460,7 +462,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_7 = seq_7;
         }
 
-        c(word_iter_7, seq_7);
+        WriteOptional(word_iter_7, seq_7);
         XmlQueryRuntime word_iter_8 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_8 = default;
         seq_8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_8);
@@ -473,7 +475,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_8 = seq_8;
         }
 
-        c(word_iter_8, seq_8);
+        WriteOptional(word_iter_8, seq_8);
         XmlQueryRuntime word_iter_9 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_9 = default;
         seq_9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_9);
@@ -486,17 +488,17 @@ public static partial class cadenaoriginal_4_0
             seq_iter_9 = seq_9;
         }
 
-        // The final field goes through b, unlike the nine before it. This must stay matched to
-        // that field if the order is edited.
-        b(word_iter_9, seq_9);
+        // The final field goes through WriteRequired, unlike the nine before it. This must stay
+        // matched to that field if the order is edited.
+        WriteRequired(word_iter_9, seq_9);
     }
 
     /// <summary>
     /// Fourteen attributes: the first, second, fourth and third-from-start fields (atoms 36, 507,
-    /// 508, 510) go through b. The rest go through c. After them come the matching children through
-    /// gv, then gi.
+    /// 508, 510) go through WriteRequired. The rest go through WriteOptional. After them come the
+    /// matching children through ApplyTemplates, then PagosPagoContinued.
     /// </summary>
-    private static void fj(XmlQueryRuntime s, XPathNavigator a)
+    private static void PagosPago(XmlQueryRuntime s, XPathNavigator a)
     {
         System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
         XmlQueryRuntime word_iter = s;
@@ -513,7 +515,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter = seq;
         }
 
-        b(word_iter, seq);
+        WriteRequired(word_iter, seq);
         XmlQueryRuntime word_iter_0 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_0 = default;
         seq_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_0);
@@ -526,7 +528,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_0 = seq_0;
         }
 
-        b(word_iter_0, seq_0);
+        WriteRequired(word_iter_0, seq_0);
         XmlQueryRuntime word_iter_1 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_1 = default;
         seq_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_1);
@@ -539,7 +541,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_1 = seq_1;
         }
 
-        b(word_iter_1, seq_1);
+        WriteRequired(word_iter_1, seq_1);
         XmlQueryRuntime word_iter_2 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_2 = default;
         seq_2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_2);
@@ -552,9 +554,9 @@ public static partial class cadenaoriginal_4_0
             seq_iter_2 = seq_2;
         }
 
-        // Atom 509 goes through c and sits between two b fields. Order and handler are
-        // interleaved, so move each block as a whole.
-        c(word_iter_2, seq_2);
+        // Atom 509 goes through WriteOptional and sits between two WriteRequired fields. Order and
+        // handler are interleaved, so move each block as a whole.
+        WriteOptional(word_iter_2, seq_2);
         XmlQueryRuntime word_iter_3 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_3 = default;
         seq_3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_3);
@@ -567,7 +569,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_3 = seq_3;
         }
 
-        b(word_iter_3, seq_3);
+        WriteRequired(word_iter_3, seq_3);
         XmlQueryRuntime word_iter_4 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_4 = default;
         seq_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_4);
@@ -580,7 +582,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_4 = seq_4;
         }
 
-        c(word_iter_4, seq_4);
+        WriteOptional(word_iter_4, seq_4);
         XmlQueryRuntime word_iter_5 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_5 = default;
         seq_5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_5);
@@ -593,7 +595,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_5 = seq_5;
         }
 
-        c(word_iter_5, seq_5);
+        WriteOptional(word_iter_5, seq_5);
         XmlQueryRuntime word_iter_6 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_6 = default;
         seq_6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_6);
@@ -606,7 +608,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_6 = seq_6;
         }
 
-        c(word_iter_6, seq_6);
+        WriteOptional(word_iter_6, seq_6);
         XmlQueryRuntime word_iter_7 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_7 = default;
         seq_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_7);
@@ -619,7 +621,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_7 = seq_7;
         }
 
-        c(word_iter_7, seq_7);
+        WriteOptional(word_iter_7, seq_7);
         XmlQueryRuntime word_iter_8 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_8 = default;
         seq_8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_8);
@@ -632,7 +634,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_8 = seq_8;
         }
 
-        c(word_iter_8, seq_8);
+        WriteOptional(word_iter_8, seq_8);
         XmlQueryRuntime word_iter_9 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_9 = default;
         seq_9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_9);
@@ -645,7 +647,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_9 = seq_9;
         }
 
-        c(word_iter_9, seq_9);
+        WriteOptional(word_iter_9, seq_9);
         XmlQueryRuntime word_iter_10 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_10 = default;
         seq_10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_10);
@@ -658,7 +660,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_10 = seq_10;
         }
 
-        c(word_iter_10, seq_10);
+        WriteOptional(word_iter_10, seq_10);
         XmlQueryRuntime word_iter_11 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_11 = default;
         seq_11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_11);
@@ -671,7 +673,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_11 = seq_11;
         }
 
-        c(word_iter_11, seq_11);
+        WriteOptional(word_iter_11, seq_11);
         XmlQueryRuntime word_iter_12 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_12 = default;
         seq_12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_12);
@@ -684,7 +686,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_12 = seq_12;
         }
 
-        c(word_iter_12, seq_12);
+        WriteOptional(word_iter_12, seq_12);
         XmlQueryRuntime word_iter_13 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_13 = default;
         seq_13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_13);
@@ -697,18 +699,18 @@ public static partial class cadenaoriginal_4_0
             seq_iter_13 = seq_13;
         }
 
-        c(word_iter_13, seq_13);
+        WriteOptional(word_iter_13, seq_13);
         System.Xml.Xsl.Runtime.ElementContentIterator node_iter = default;
-        // Matched with namespace atom 494, like the children in fh. These children are written
+        // Matched with namespace atom 494, like the children in Pagos. These children are written
         // only after all fourteen attributes.
         node_iter.Create(a, s.GetAtomizedName(521), s.GetAtomizedName(494));
         while (node_iter.MoveNext())
         {
-            gv(s, node_iter.Current);
+            ApplyTemplates(s, node_iter.Current);
         }
 
-        // gi is given the section element and runs once, after the child loop, even when there are
-        // no children.
-        gi(s, a);
+        // PagosPagoContinued is given the section element and runs once, after the child loop, even
+        // when there are no children.
+        PagosPagoContinued(s, a);
     }
 }

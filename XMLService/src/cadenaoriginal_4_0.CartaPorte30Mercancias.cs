@@ -8,10 +8,10 @@ public static partial class cadenaoriginal_4_0 {
 
 /// <summary>
 /// Writes this element's attributes to the output in a fixed order and then passes the same node to
-/// gl. The text built here is hashed and signed. Reordering, adding or dropping any lookup changes
-/// every signature computed over it.
+/// CartaPorte30MercanciaContinued. The text built here is hashed and signed. Reordering, adding or
+/// dropping any lookup changes every signature computed over it.
 /// </summary>
-private static void en(XmlQueryRuntime s, XPathNavigator n) {
+private static void CartaPorte30Mercancia(XmlQueryRuntime s, XPathNavigator n) {
  XmlQueryOutput q0=s.Output;
  XmlQueryRuntime i0_0=s;
  // A default (null) sequence makes CreateOrReuse return a fresh empty one, so no node from an
@@ -29,9 +29,9 @@ if (x0.MoveToAttribute(s.GetAtomizedName(385),s.GetAtomizedName(1))) {
  i0.AddClone(x0);
  i0=v0;
 }
-// This call is made even when the attribute is missing, and then the sequence is empty. How b
-// handles an empty sequence decides what a missing attribute leaves in the text.
-b(i0_0,v0);
+// This call is made even when the attribute is missing, and then the sequence is empty. How
+// WriteRequired handles an empty sequence decides what a missing attribute leaves in the text.
+WriteRequired(i0_0,v0);
 XmlQueryRuntime i0_1=s;
 XmlQueryNodeSequence v1 = default(XmlQueryNodeSequence);
    v1 = XmlQueryNodeSequence.CreateOrReuse(v1);
@@ -42,7 +42,7 @@ if (x1.MoveToAttribute(s.GetAtomizedName(386),s.GetAtomizedName(1))) {
  i1.AddClone(x1);
  i1=v1;
 }
-c(i0_1,v1);
+WriteOptional(i0_1,v1);
 XmlQueryRuntime i0_2=s;
 XmlQueryNodeSequence v2 = default(XmlQueryNodeSequence);
    v2 = XmlQueryNodeSequence.CreateOrReuse(v2);
@@ -53,20 +53,20 @@ if (x2.MoveToAttribute(s.GetAtomizedName(387),s.GetAtomizedName(1))) {
  i2.AddClone(x2);
  i2=v2;
 }
-b(i0_2,v2);
+WriteRequired(i0_2,v2);
 XmlQueryRuntime i0_3=s;
 XmlQueryNodeSequence v3 = default(XmlQueryNodeSequence);
    v3 = XmlQueryNodeSequence.CreateOrReuse(v3);
 XmlQueryNodeSequence i3 = v3;
 XPathNavigator x3 = null;
 x3=SyncToNavigator(x3,n);
-// Index 299 is also the first attribute read in eq, so the same attribute name appears in both
-// layouts.
+// Index 299 is also the first attribute read in CartaPorte30CantidadTransporta, so the same
+// attribute name appears in both layouts.
 if (x3.MoveToAttribute(s.GetAtomizedName(299),s.GetAtomizedName(1))) {
  i3.AddClone(x3);
  i3=v3;
 }
-b(i0_3,v3);
+WriteRequired(i0_3,v3);
 XmlQueryRuntime i0_4=s;
 XmlQueryNodeSequence v4 = default(XmlQueryNodeSequence);
    v4 = XmlQueryNodeSequence.CreateOrReuse(v4);
@@ -77,7 +77,7 @@ if (x4.MoveToAttribute(s.GetAtomizedName(388),s.GetAtomizedName(1))) {
  i4.AddClone(x4);
  i4=v4;
 }
-b(i0_4,v4);
+WriteRequired(i0_4,v4);
 XmlQueryRuntime i0_5=s;
 XmlQueryNodeSequence v5 = default(XmlQueryNodeSequence);
    v5 = XmlQueryNodeSequence.CreateOrReuse(v5);
@@ -88,7 +88,7 @@ if (x5.MoveToAttribute(s.GetAtomizedName(301),s.GetAtomizedName(1))) {
  i5.AddClone(x5);
  i5=v5;
 }
-c(i0_5,v5);
+WriteOptional(i0_5,v5);
 XmlQueryRuntime i0_6=s;
 XmlQueryNodeSequence v6 = default(XmlQueryNodeSequence);
    v6 = XmlQueryNodeSequence.CreateOrReuse(v6);
@@ -99,7 +99,7 @@ if (x6.MoveToAttribute(s.GetAtomizedName(389),s.GetAtomizedName(1))) {
  i6.AddClone(x6);
  i6=v6;
 }
-c(i0_6,v6);
+WriteOptional(i0_6,v6);
 XmlQueryRuntime i0_7=s;
 XmlQueryNodeSequence v7 = default(XmlQueryNodeSequence);
    v7 = XmlQueryNodeSequence.CreateOrReuse(v7);
@@ -110,7 +110,7 @@ if (x7.MoveToAttribute(s.GetAtomizedName(390),s.GetAtomizedName(1))) {
  i7.AddClone(x7);
  i7=v7;
 }
-c(i0_7,v7);
+WriteOptional(i0_7,v7);
 XmlQueryRuntime i0_8=s;
 XmlQueryNodeSequence v8 = default(XmlQueryNodeSequence);
    v8 = XmlQueryNodeSequence.CreateOrReuse(v8);
@@ -121,7 +121,7 @@ if (x8.MoveToAttribute(s.GetAtomizedName(391),s.GetAtomizedName(1))) {
  i8.AddClone(x8);
  i8=v8;
 }
-c(i0_8,v8);
+WriteOptional(i0_8,v8);
 XmlQueryRuntime i0_9=s;
 XmlQueryNodeSequence v9 = default(XmlQueryNodeSequence);
    v9 = XmlQueryNodeSequence.CreateOrReuse(v9);
@@ -132,7 +132,7 @@ if (x9.MoveToAttribute(s.GetAtomizedName(392),s.GetAtomizedName(1))) {
  i9.AddClone(x9);
  i9=v9;
 }
-c(i0_9,v9);
+WriteOptional(i0_9,v9);
 XmlQueryRuntime i0_10=s;
 XmlQueryNodeSequence v10 = default(XmlQueryNodeSequence);
    v10 = XmlQueryNodeSequence.CreateOrReuse(v10);
@@ -143,7 +143,7 @@ if (x10.MoveToAttribute(s.GetAtomizedName(393),s.GetAtomizedName(1))) {
  i10.AddClone(x10);
  i10=v10;
 }
-c(i0_10,v10);
+WriteOptional(i0_10,v10);
 XmlQueryRuntime i0_11=s;
 XmlQueryNodeSequence v11 = default(XmlQueryNodeSequence);
    v11 = XmlQueryNodeSequence.CreateOrReuse(v11);
@@ -154,7 +154,7 @@ if (x11.MoveToAttribute(s.GetAtomizedName(479),s.GetAtomizedName(1))) {
  i11.AddClone(x11);
  i11=v11;
 }
-c(i0_11,v11);
+WriteOptional(i0_11,v11);
 XmlQueryRuntime i0_12=s;
 XmlQueryNodeSequence v12 = default(XmlQueryNodeSequence);
    v12 = XmlQueryNodeSequence.CreateOrReuse(v12);
@@ -165,7 +165,7 @@ if (x12.MoveToAttribute(s.GetAtomizedName(480),s.GetAtomizedName(1))) {
  i12.AddClone(x12);
  i12=v12;
 }
-c(i0_12,v12);
+WriteOptional(i0_12,v12);
 XmlQueryRuntime i0_13=s;
 XmlQueryNodeSequence v13 = default(XmlQueryNodeSequence);
    v13 = XmlQueryNodeSequence.CreateOrReuse(v13);
@@ -176,7 +176,7 @@ if (x13.MoveToAttribute(s.GetAtomizedName(481),s.GetAtomizedName(1))) {
  i13.AddClone(x13);
  i13=v13;
 }
-c(i0_13,v13);
+WriteOptional(i0_13,v13);
 XmlQueryRuntime i0_14=s;
 XmlQueryNodeSequence v14 = default(XmlQueryNodeSequence);
    v14 = XmlQueryNodeSequence.CreateOrReuse(v14);
@@ -187,7 +187,7 @@ if (x14.MoveToAttribute(s.GetAtomizedName(482),s.GetAtomizedName(1))) {
  i14.AddClone(x14);
  i14=v14;
 }
-c(i0_14,v14);
+WriteOptional(i0_14,v14);
 XmlQueryRuntime i0_15=s;
 XmlQueryNodeSequence v15 = default(XmlQueryNodeSequence);
    v15 = XmlQueryNodeSequence.CreateOrReuse(v15);
@@ -198,15 +198,17 @@ if (x15.MoveToAttribute(s.GetAtomizedName(483),s.GetAtomizedName(1))) {
  i15.AddClone(x15);
  i15=v15;
 }
-c(i0_15,v15);
-// This runs after all sixteen attribute blocks, so anything gl writes comes after them.
-gl(s,n);
+WriteOptional(i0_15,v15);
+// This runs after all sixteen attribute blocks, so anything CartaPorte30MercanciaContinued writes
+// comes after them.
+CartaPorte30MercanciaContinued(s,n);
 }
 /// <summary>
-/// Uses the same per-attribute pattern as en, for four attributes. The first goes to b and the
-/// other three go to c. Nothing here visits child elements.
+/// Uses the same per-attribute pattern as CartaPorte30Mercancia, for four attributes. The first
+/// goes to WriteRequired and the other three go to WriteOptional. Nothing here visits child
+/// elements.
 /// </summary>
-private static void eo(XmlQueryRuntime s, XPathNavigator n) {
+private static void CartaPorte30DocumentacionAduanera(XmlQueryRuntime s, XPathNavigator n) {
  XmlQueryOutput q0=s.Output;
  XmlQueryRuntime i0_0=s;
  XmlQueryNodeSequence v0 = default(XmlQueryNodeSequence);
@@ -218,7 +220,7 @@ if (x0.MoveToAttribute(s.GetAtomizedName(484),s.GetAtomizedName(1))) {
  i0.AddClone(x0);
  i0=v0;
 }
-b(i0_0,v0);
+WriteRequired(i0_0,v0);
 XmlQueryRuntime i0_1=s;
 XmlQueryNodeSequence v1 = default(XmlQueryNodeSequence);
    v1 = XmlQueryNodeSequence.CreateOrReuse(v1);
@@ -229,7 +231,7 @@ if (x1.MoveToAttribute(s.GetAtomizedName(485),s.GetAtomizedName(1))) {
  i1.AddClone(x1);
  i1=v1;
 }
-c(i0_1,v1);
+WriteOptional(i0_1,v1);
 XmlQueryRuntime i0_2=s;
 XmlQueryNodeSequence v2 = default(XmlQueryNodeSequence);
    v2 = XmlQueryNodeSequence.CreateOrReuse(v2);
@@ -240,7 +242,7 @@ if (x2.MoveToAttribute(s.GetAtomizedName(486),s.GetAtomizedName(1))) {
  i2.AddClone(x2);
  i2=v2;
 }
-c(i0_2,v2);
+WriteOptional(i0_2,v2);
 XmlQueryRuntime i0_3=s;
 XmlQueryNodeSequence v3 = default(XmlQueryNodeSequence);
    v3 = XmlQueryNodeSequence.CreateOrReuse(v3);
@@ -251,12 +253,12 @@ if (x3.MoveToAttribute(s.GetAtomizedName(487),s.GetAtomizedName(1))) {
  i3.AddClone(x3);
  i3=v3;
 }
-c(i0_3,v3);
+WriteOptional(i0_3,v3);
 }
 /// <summary>
-/// Handles three attributes, each passed to b in this order.
+/// Handles three attributes, each passed to WriteRequired in this order.
 /// </summary>
-private static void ep(XmlQueryRuntime s, XPathNavigator n) {
+private static void CartaPorte30GuiasIdentificacion(XmlQueryRuntime s, XPathNavigator n) {
  XmlQueryOutput q0=s.Output;
  XmlQueryRuntime i0_0=s;
  XmlQueryNodeSequence v0 = default(XmlQueryNodeSequence);
@@ -268,7 +270,7 @@ if (x0.MoveToAttribute(s.GetAtomizedName(399),s.GetAtomizedName(1))) {
  i0.AddClone(x0);
  i0=v0;
 }
-b(i0_0,v0);
+WriteRequired(i0_0,v0);
 XmlQueryRuntime i0_1=s;
 XmlQueryNodeSequence v1 = default(XmlQueryNodeSequence);
    v1 = XmlQueryNodeSequence.CreateOrReuse(v1);
@@ -279,7 +281,7 @@ if (x1.MoveToAttribute(s.GetAtomizedName(400),s.GetAtomizedName(1))) {
  i1.AddClone(x1);
  i1=v1;
 }
-b(i0_1,v1);
+WriteRequired(i0_1,v1);
 XmlQueryRuntime i0_2=s;
 XmlQueryNodeSequence v2 = default(XmlQueryNodeSequence);
    v2 = XmlQueryNodeSequence.CreateOrReuse(v2);
@@ -290,12 +292,12 @@ if (x2.MoveToAttribute(s.GetAtomizedName(401),s.GetAtomizedName(1))) {
  i2.AddClone(x2);
  i2=v2;
 }
-b(i0_2,v2);
+WriteRequired(i0_2,v2);
 }
 /// <summary>
-/// Handles four attributes. The first three go to b and the last goes to c.
+/// Handles four attributes. The first three go to WriteRequired and the last goes to WriteOptional.
 /// </summary>
-private static void eq(XmlQueryRuntime s, XPathNavigator n) {
+private static void CartaPorte30CantidadTransporta(XmlQueryRuntime s, XPathNavigator n) {
  XmlQueryOutput q0=s.Output;
  XmlQueryRuntime i0_0=s;
  XmlQueryNodeSequence v0 = default(XmlQueryNodeSequence);
@@ -307,7 +309,7 @@ if (x0.MoveToAttribute(s.GetAtomizedName(299),s.GetAtomizedName(1))) {
  i0.AddClone(x0);
  i0=v0;
 }
-b(i0_0,v0);
+WriteRequired(i0_0,v0);
 XmlQueryRuntime i0_1=s;
 XmlQueryNodeSequence v1 = default(XmlQueryNodeSequence);
    v1 = XmlQueryNodeSequence.CreateOrReuse(v1);
@@ -318,7 +320,7 @@ if (x1.MoveToAttribute(s.GetAtomizedName(402),s.GetAtomizedName(1))) {
  i1.AddClone(x1);
  i1=v1;
 }
-b(i0_1,v1);
+WriteRequired(i0_1,v1);
 XmlQueryRuntime i0_2=s;
 XmlQueryNodeSequence v2 = default(XmlQueryNodeSequence);
    v2 = XmlQueryNodeSequence.CreateOrReuse(v2);
@@ -329,7 +331,7 @@ if (x2.MoveToAttribute(s.GetAtomizedName(403),s.GetAtomizedName(1))) {
  i2.AddClone(x2);
  i2=v2;
 }
-b(i0_2,v2);
+WriteRequired(i0_2,v2);
 XmlQueryRuntime i0_3=s;
 XmlQueryNodeSequence v3 = default(XmlQueryNodeSequence);
    v3 = XmlQueryNodeSequence.CreateOrReuse(v3);
@@ -340,12 +342,12 @@ if (x3.MoveToAttribute(s.GetAtomizedName(404),s.GetAtomizedName(1))) {
  i3.AddClone(x3);
  i3=v3;
 }
-c(i0_3,v3);
+WriteOptional(i0_3,v3);
 }
 /// <summary>
-/// Handles five attributes. The first four go to b and the last goes to c.
+/// Handles five attributes. The first four go to WriteRequired and the last goes to WriteOptional.
 /// </summary>
-private static void er(XmlQueryRuntime s, XPathNavigator n) {
+private static void CartaPorte30DetalleMercancia(XmlQueryRuntime s, XPathNavigator n) {
  XmlQueryOutput q0=s.Output;
  XmlQueryRuntime i0_0=s;
  XmlQueryNodeSequence v0 = default(XmlQueryNodeSequence);
@@ -357,7 +359,7 @@ if (x0.MoveToAttribute(s.GetAtomizedName(405),s.GetAtomizedName(1))) {
  i0.AddClone(x0);
  i0=v0;
 }
-b(i0_0,v0);
+WriteRequired(i0_0,v0);
 XmlQueryRuntime i0_1=s;
 XmlQueryNodeSequence v1 = default(XmlQueryNodeSequence);
    v1 = XmlQueryNodeSequence.CreateOrReuse(v1);
@@ -368,7 +370,7 @@ if (x1.MoveToAttribute(s.GetAtomizedName(406),s.GetAtomizedName(1))) {
  i1.AddClone(x1);
  i1=v1;
 }
-b(i0_1,v1);
+WriteRequired(i0_1,v1);
 XmlQueryRuntime i0_2=s;
 XmlQueryNodeSequence v2 = default(XmlQueryNodeSequence);
    v2 = XmlQueryNodeSequence.CreateOrReuse(v2);
@@ -379,7 +381,7 @@ if (x2.MoveToAttribute(s.GetAtomizedName(407),s.GetAtomizedName(1))) {
  i2.AddClone(x2);
  i2=v2;
 }
-b(i0_2,v2);
+WriteRequired(i0_2,v2);
 XmlQueryRuntime i0_3=s;
 XmlQueryNodeSequence v3 = default(XmlQueryNodeSequence);
    v3 = XmlQueryNodeSequence.CreateOrReuse(v3);
@@ -390,7 +392,7 @@ if (x3.MoveToAttribute(s.GetAtomizedName(408),s.GetAtomizedName(1))) {
  i3.AddClone(x3);
  i3=v3;
 }
-b(i0_3,v3);
+WriteRequired(i0_3,v3);
 XmlQueryRuntime i0_4=s;
 XmlQueryNodeSequence v4 = default(XmlQueryNodeSequence);
    v4 = XmlQueryNodeSequence.CreateOrReuse(v4);
@@ -401,13 +403,13 @@ if (x4.MoveToAttribute(s.GetAtomizedName(409),s.GetAtomizedName(1))) {
  i4.AddClone(x4);
  i4=v4;
 }
-c(i0_4,v4);
+WriteOptional(i0_4,v4);
 }
 /// <summary>
 /// Handles two attributes and then child elements of three names, all in the namespace at index
 /// 477.
 /// </summary>
-private static void es(XmlQueryRuntime s, XPathNavigator n) {
+private static void CartaPorte30Autotransporte(XmlQueryRuntime s, XPathNavigator n) {
  XmlQueryOutput q0=s.Output;
  XmlQueryRuntime i0_0=s;
  XmlQueryNodeSequence v0 = default(XmlQueryNodeSequence);
@@ -419,7 +421,7 @@ if (x0.MoveToAttribute(s.GetAtomizedName(410),s.GetAtomizedName(1))) {
  i0.AddClone(x0);
  i0=v0;
 }
-b(i0_0,v0);
+WriteRequired(i0_0,v0);
 XmlQueryRuntime i0_1=s;
 XmlQueryNodeSequence v1 = default(XmlQueryNodeSequence);
    v1 = XmlQueryNodeSequence.CreateOrReuse(v1);
@@ -430,32 +432,32 @@ if (x1.MoveToAttribute(s.GetAtomizedName(411),s.GetAtomizedName(1))) {
  i1.AddClone(x1);
  i1=v1;
 }
-b(i0_1,v1);
+WriteRequired(i0_1,v1);
 // Each name gets its own pass over n's children. So every child named by 412 is written before any
 // named by 413, and those come before 414, whatever their order in the document. A name with no
 // matching children writes nothing.
 ElementContentIterator e0 = default(ElementContentIterator);
 e0.Create(n,s.GetAtomizedName(412),s.GetAtomizedName(477));
 while(e0.MoveNext()) {
- // gv receives one matching child at a time, in document order within this name.
- gv(s,e0.Current);
+ // ApplyTemplates receives one matching child at a time, in document order within this name.
+ ApplyTemplates(s,e0.Current);
 }
 ElementContentIterator e1 = default(ElementContentIterator);
 e1.Create(n,s.GetAtomizedName(413),s.GetAtomizedName(477));
 while(e1.MoveNext()) {
- gv(s,e1.Current);
+ ApplyTemplates(s,e1.Current);
 }
 ElementContentIterator e2 = default(ElementContentIterator);
 e2.Create(n,s.GetAtomizedName(414),s.GetAtomizedName(477));
 while(e2.MoveNext()) {
- gv(s,e2.Current);
+ ApplyTemplates(s,e2.Current);
 }
 }
 /// <summary>
-/// Handles four attributes, all passed to b in this order. Index 488 comes between 415 and 416, so
-/// the written order does not follow the index order.
+/// Handles four attributes, all passed to WriteRequired in this order. Index 488 comes between 415
+/// and 416, so the written order does not follow the index order.
 /// </summary>
-private static void et(XmlQueryRuntime s, XPathNavigator n) {
+private static void CartaPorte30IdentificacionVehicular(XmlQueryRuntime s, XPathNavigator n) {
  XmlQueryOutput q0=s.Output;
  XmlQueryRuntime i0_0=s;
  XmlQueryNodeSequence v0 = default(XmlQueryNodeSequence);
@@ -467,7 +469,7 @@ if (x0.MoveToAttribute(s.GetAtomizedName(415),s.GetAtomizedName(1))) {
  i0.AddClone(x0);
  i0=v0;
 }
-b(i0_0,v0);
+WriteRequired(i0_0,v0);
 XmlQueryRuntime i0_1=s;
 XmlQueryNodeSequence v1 = default(XmlQueryNodeSequence);
    v1 = XmlQueryNodeSequence.CreateOrReuse(v1);
@@ -478,7 +480,7 @@ if (x1.MoveToAttribute(s.GetAtomizedName(488),s.GetAtomizedName(1))) {
  i1.AddClone(x1);
  i1=v1;
 }
-b(i0_1,v1);
+WriteRequired(i0_1,v1);
 XmlQueryRuntime i0_2=s;
 XmlQueryNodeSequence v2 = default(XmlQueryNodeSequence);
    v2 = XmlQueryNodeSequence.CreateOrReuse(v2);
@@ -489,7 +491,7 @@ if (x2.MoveToAttribute(s.GetAtomizedName(416),s.GetAtomizedName(1))) {
  i2.AddClone(x2);
  i2=v2;
 }
-b(i0_2,v2);
+WriteRequired(i0_2,v2);
 XmlQueryRuntime i0_3=s;
 XmlQueryNodeSequence v3 = default(XmlQueryNodeSequence);
    v3 = XmlQueryNodeSequence.CreateOrReuse(v3);
@@ -500,6 +502,6 @@ if (x3.MoveToAttribute(s.GetAtomizedName(417),s.GetAtomizedName(1))) {
  i3.AddClone(x3);
  i3=v3;
 }
-b(i0_3,v3);
+WriteRequired(i0_3,v3);
 }
 }

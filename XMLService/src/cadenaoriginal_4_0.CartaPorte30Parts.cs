@@ -7,7 +7,7 @@ public static partial class cadenaoriginal_4_0
     /// lookup is relative to the context node, so the caller must position it on the element whose
     /// attributes belong here.
     /// </summary>
-    private static void gk(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, global::System.Xml.XPath.XPathNavigator context)
+    private static void CartaPorte30TransporteMaritimoContinued(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, global::System.Xml.XPath.XPathNavigator context)
     {
         global::System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
@@ -32,7 +32,7 @@ public static partial class cadenaoriginal_4_0
         // This call always runs, even when the attribute was missing. In that case it receives an
         // empty sequence, so whatever it does with an empty input decides the output for a missing
         // attribute.
-        c(runtime1, attributes1);
+        WriteOptional(runtime1, attributes1);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes2 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
@@ -44,10 +44,10 @@ public static partial class cadenaoriginal_4_0
             builder2.AddClone(navigator2);
             builder2 = attributes2;
         }
-        // This step passes its sequence to b rather than c, unlike the steps around it. Changing
-        // which helper receives a given attribute changes how that attribute is handled when it is
-        // missing.
-        b(runtime2, attributes2);
+        // This step passes its sequence to WriteRequired rather than WriteOptional, unlike the
+        // steps around it. Changing which helper receives a given attribute changes how that
+        // attribute is handled when it is missing.
+        WriteRequired(runtime2, attributes2);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes3 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
@@ -59,7 +59,7 @@ public static partial class cadenaoriginal_4_0
             builder3.AddClone(navigator3);
             builder3 = attributes3;
         }
-        b(runtime3, attributes3);
+        WriteRequired(runtime3, attributes3);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes4 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
@@ -71,7 +71,7 @@ public static partial class cadenaoriginal_4_0
             builder4.AddClone(navigator4);
             builder4 = attributes4;
         }
-        c(runtime4, attributes4);
+        WriteOptional(runtime4, attributes4);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes5 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
@@ -83,7 +83,7 @@ public static partial class cadenaoriginal_4_0
             builder5.AddClone(navigator5);
             builder5 = attributes5;
         }
-        c(runtime5, attributes5);
+        WriteOptional(runtime5, attributes5);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes6 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
@@ -95,7 +95,7 @@ public static partial class cadenaoriginal_4_0
             builder6.AddClone(navigator6);
             builder6 = attributes6;
         }
-        c(runtime6, attributes6);
+        WriteOptional(runtime6, attributes6);
         // Child elements of the context with the given name and namespace are visited in document
         // order. If there are none, the loop body never runs and nothing from it is written.
         global::System.Xml.Xsl.Runtime.ElementContentIterator elements1 = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
@@ -138,7 +138,7 @@ public static partial class cadenaoriginal_4_0
             }
             // For each child, the attribute steps run in this order before the next child starts.
             // The output keeps each child's fields together.
-            b(runtime7, attributes7);
+            WriteRequired(runtime7, attributes7);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime8 = runtime;
             attributes8 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder8 = attributes8;
@@ -150,7 +150,7 @@ public static partial class cadenaoriginal_4_0
             }
             // Uses the same reused-buffer pattern as above. An absent attribute yields an empty
             // sequence.
-            c(runtime8, attributes8);
+            WriteOptional(runtime8, attributes8);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime9 = runtime;
             attributes9 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder9 = attributes9;
@@ -160,7 +160,7 @@ public static partial class cadenaoriginal_4_0
                 builder9.AddClone(navigator9);
                 builder9 = attributes9;
             }
-            c(runtime9, attributes9);
+            WriteOptional(runtime9, attributes9);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10 = runtime;
             attributes10 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes10);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder10 = attributes10;
@@ -170,7 +170,7 @@ public static partial class cadenaoriginal_4_0
                 builder10.AddClone(navigator10);
                 builder10 = attributes10;
             }
-            c(runtime10, attributes10);
+            WriteOptional(runtime10, attributes10);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime11 = runtime;
             attributes11 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes11);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder11 = attributes11;
@@ -180,7 +180,7 @@ public static partial class cadenaoriginal_4_0
                 builder11.AddClone(navigator11);
                 builder11 = attributes11;
             }
-            c(runtime11, attributes11);
+            WriteOptional(runtime11, attributes11);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime12 = runtime;
             attributes12 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes12);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder12 = attributes12;
@@ -190,7 +190,7 @@ public static partial class cadenaoriginal_4_0
                 builder12.AddClone(navigator12);
                 builder12 = attributes12;
             }
-            c(runtime12, attributes12);
+            WriteOptional(runtime12, attributes12);
         }
         // This second group of children is processed only after every child in the first group is
         // finished. Their output therefore always follows the first group's fields in the string.
@@ -202,17 +202,19 @@ public static partial class cadenaoriginal_4_0
             {
                 break;
             }
-            // Each matching child is handed to gv with the child itself as the new context. That
-            // child's attributes are resolved relative to it, not to this method's context.
-            gv(runtime, elements2.Current);
+            // Each matching child is handed to ApplyTemplates with the child itself as the new
+            // context. That child's attributes are resolved relative to it, not to this method's
+            // context.
+            ApplyTemplates(runtime, elements2.Current);
         }
     }
 
     /// <summary>
     /// This method writes a fixed series of attribute values from the context element and then
-    /// delegates to gm. gm's output always comes after the sixteen steps here.
+    /// delegates to CartaPorte30MercanciaConcluded. gm's output always comes after the sixteen
+    /// steps here.
     /// </summary>
-    private static void gl(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, global::System.Xml.XPath.XPathNavigator context)
+    private static void CartaPorte30MercanciaContinued(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, global::System.Xml.XPath.XPathNavigator context)
     {
         global::System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
@@ -229,7 +231,7 @@ public static partial class cadenaoriginal_4_0
             builder1.AddClone(navigator1);
             builder1 = attributes1;
         }
-        c(runtime1, attributes1);
+        WriteOptional(runtime1, attributes1);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes2 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
@@ -241,7 +243,7 @@ public static partial class cadenaoriginal_4_0
             builder2.AddClone(navigator2);
             builder2 = attributes2;
         }
-        c(runtime2, attributes2);
+        WriteOptional(runtime2, attributes2);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes3 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
@@ -253,7 +255,7 @@ public static partial class cadenaoriginal_4_0
             builder3.AddClone(navigator3);
             builder3 = attributes3;
         }
-        c(runtime3, attributes3);
+        WriteOptional(runtime3, attributes3);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes4 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
@@ -265,7 +267,7 @@ public static partial class cadenaoriginal_4_0
             builder4.AddClone(navigator4);
             builder4 = attributes4;
         }
-        c(runtime4, attributes4);
+        WriteOptional(runtime4, attributes4);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes5 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
@@ -277,7 +279,7 @@ public static partial class cadenaoriginal_4_0
             builder5.AddClone(navigator5);
             builder5 = attributes5;
         }
-        c(runtime5, attributes5);
+        WriteOptional(runtime5, attributes5);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes6 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
@@ -289,7 +291,7 @@ public static partial class cadenaoriginal_4_0
             builder6.AddClone(navigator6);
             builder6 = attributes6;
         }
-        c(runtime6, attributes6);
+        WriteOptional(runtime6, attributes6);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime7 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes7 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes7 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes7);
@@ -301,7 +303,7 @@ public static partial class cadenaoriginal_4_0
             builder7.AddClone(navigator7);
             builder7 = attributes7;
         }
-        c(runtime7, attributes7);
+        WriteOptional(runtime7, attributes7);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime8 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes8 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes8 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
@@ -313,7 +315,7 @@ public static partial class cadenaoriginal_4_0
             builder8.AddClone(navigator8);
             builder8 = attributes8;
         }
-        c(runtime8, attributes8);
+        WriteOptional(runtime8, attributes8);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime9 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes9 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes9 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
@@ -325,7 +327,7 @@ public static partial class cadenaoriginal_4_0
             builder9.AddClone(navigator9);
             builder9 = attributes9;
         }
-        c(runtime9, attributes9);
+        WriteOptional(runtime9, attributes9);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes10 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes10 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes10);
@@ -337,7 +339,7 @@ public static partial class cadenaoriginal_4_0
             builder10.AddClone(navigator10);
             builder10 = attributes10;
         }
-        c(runtime10, attributes10);
+        WriteOptional(runtime10, attributes10);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime11 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes11 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes11 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes11);
@@ -349,7 +351,7 @@ public static partial class cadenaoriginal_4_0
             builder11.AddClone(navigator11);
             builder11 = attributes11;
         }
-        c(runtime11, attributes11);
+        WriteOptional(runtime11, attributes11);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime12 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes12 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes12 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes12);
@@ -361,7 +363,7 @@ public static partial class cadenaoriginal_4_0
             builder12.AddClone(navigator12);
             builder12 = attributes12;
         }
-        c(runtime12, attributes12);
+        WriteOptional(runtime12, attributes12);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime13 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes13 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes13 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes13);
@@ -373,7 +375,7 @@ public static partial class cadenaoriginal_4_0
             builder13.AddClone(navigator13);
             builder13 = attributes13;
         }
-        c(runtime13, attributes13);
+        WriteOptional(runtime13, attributes13);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime14 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes14 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes14 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes14);
@@ -385,7 +387,7 @@ public static partial class cadenaoriginal_4_0
             builder14.AddClone(navigator14);
             builder14 = attributes14;
         }
-        c(runtime14, attributes14);
+        WriteOptional(runtime14, attributes14);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime15 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes15 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes15 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes15);
@@ -397,31 +399,31 @@ public static partial class cadenaoriginal_4_0
             builder15.AddClone(navigator15);
             builder15 = attributes15;
         }
-        c(runtime15, attributes15);
+        WriteOptional(runtime15, attributes15);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime16 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes16 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes16 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes16);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder16 = attributes16;
         global::System.Xml.XPath.XPathNavigator navigator16 = default(global::System.Xml.XPath.XPathNavigator);
         navigator16 = SyncToNavigator(navigator16, context);
-        // Only this last step uses b, and every earlier step in this method uses c. Keep that
-        // pairing if the steps are reordered.
+        // Only this last step uses WriteRequired, and every earlier step in this method uses
+        // WriteOptional. Keep that pairing if the steps are reordered.
         if (navigator16.MoveToAttribute(runtime.GetAtomizedName(394), runtime.GetAtomizedName(1)))
         {
             builder16.AddClone(navigator16);
             builder16 = attributes16;
         }
-        b(runtime16, attributes16);
-        // gm continues on the same context element. It must run after the attribute steps above so
-        // that its fields follow them.
-        gm(runtime, context);
+        WriteRequired(runtime16, attributes16);
+        // CartaPorte30MercanciaConcluded continues on the same context element. It must run after
+        // the attribute steps above so that its fields follow them.
+        CartaPorte30MercanciaConcluded(runtime, context);
     }
 
     /// <summary>
     /// This method writes six attribute values of the context element. After that, it processes
     /// four named groups of child elements, each group completed before the next begins.
     /// </summary>
-    private static void gm(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, global::System.Xml.XPath.XPathNavigator context)
+    private static void CartaPorte30MercanciaConcluded(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, global::System.Xml.XPath.XPathNavigator context)
     {
         global::System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
@@ -435,7 +437,7 @@ public static partial class cadenaoriginal_4_0
             builder1.AddClone(navigator1);
             builder1 = attributes1;
         }
-        c(runtime1, attributes1);
+        WriteOptional(runtime1, attributes1);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes2 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
@@ -447,7 +449,7 @@ public static partial class cadenaoriginal_4_0
             builder2.AddClone(navigator2);
             builder2 = attributes2;
         }
-        c(runtime2, attributes2);
+        WriteOptional(runtime2, attributes2);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes3 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
@@ -461,7 +463,7 @@ public static partial class cadenaoriginal_4_0
             builder3.AddClone(navigator3);
             builder3 = attributes3;
         }
-        c(runtime3, attributes3);
+        WriteOptional(runtime3, attributes3);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes4 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
@@ -473,7 +475,7 @@ public static partial class cadenaoriginal_4_0
             builder4.AddClone(navigator4);
             builder4 = attributes4;
         }
-        c(runtime4, attributes4);
+        WriteOptional(runtime4, attributes4);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes5 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
@@ -485,7 +487,7 @@ public static partial class cadenaoriginal_4_0
             builder5.AddClone(navigator5);
             builder5 = attributes5;
         }
-        c(runtime5, attributes5);
+        WriteOptional(runtime5, attributes5);
         global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes6 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
@@ -497,7 +499,7 @@ public static partial class cadenaoriginal_4_0
             builder6.AddClone(navigator6);
             builder6 = attributes6;
         }
-        c(runtime6, attributes6);
+        WriteOptional(runtime6, attributes6);
         // Each of these four child groups is iterated separately and in the order shown. Children
         // of the second name are written only after all children of the first name, even if they
         // are interleaved in the document.
@@ -509,8 +511,8 @@ public static partial class cadenaoriginal_4_0
             {
                 break;
             }
-            // Each matching child becomes the context for gv.
-            gv(runtime, elements1.Current);
+            // Each matching child becomes the context for ApplyTemplates.
+            ApplyTemplates(runtime, elements1.Current);
         }
         // The iterator is recreated from the same context, so it starts again at the first child
         // element. It does not continue from where the previous loop stopped.
@@ -522,7 +524,7 @@ public static partial class cadenaoriginal_4_0
             {
                 break;
             }
-            gv(runtime, elements2.Current);
+            ApplyTemplates(runtime, elements2.Current);
         }
         global::System.Xml.Xsl.Runtime.ElementContentIterator elements3 = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
         elements3.Create(context, runtime.GetAtomizedName(624), runtime.GetAtomizedName(477));
@@ -532,7 +534,7 @@ public static partial class cadenaoriginal_4_0
             {
                 break;
             }
-            gv(runtime, elements3.Current);
+            ApplyTemplates(runtime, elements3.Current);
         }
         global::System.Xml.Xsl.Runtime.ElementContentIterator elements4 = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
         elements4.Create(context, runtime.GetAtomizedName(625), runtime.GetAtomizedName(477));
@@ -542,16 +544,16 @@ public static partial class cadenaoriginal_4_0
             {
                 break;
             }
-            gv(runtime, elements4.Current);
+            ApplyTemplates(runtime, elements4.Current);
         }
     }
 
     /// <summary>
     /// For each matching child of the context, in document order, this method writes ten attribute
-    /// values: seven through c and then three through b. With no matching children, it writes
-    /// nothing.
+    /// values: seven through WriteOptional and then three through WriteRequired. With no matching
+    /// children, it writes nothing.
     /// </summary>
-    private static void gn(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, global::System.Xml.XPath.XPathNavigator context)
+    private static void CartaPorte30UbicacionContinued(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, global::System.Xml.XPath.XPathNavigator context)
     {
         global::System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         global::System.Xml.Xsl.Runtime.ElementContentIterator elements1 = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
@@ -598,7 +600,7 @@ public static partial class cadenaoriginal_4_0
                 builder1.AddClone(navigator1);
                 builder1 = attributes1;
             }
-            c(runtime1, attributes1);
+            WriteOptional(runtime1, attributes1);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
             attributes2 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder2 = attributes2;
@@ -608,7 +610,7 @@ public static partial class cadenaoriginal_4_0
                 builder2.AddClone(navigator2);
                 builder2 = attributes2;
             }
-            c(runtime2, attributes2);
+            WriteOptional(runtime2, attributes2);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
             attributes3 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder3 = attributes3;
@@ -618,7 +620,7 @@ public static partial class cadenaoriginal_4_0
                 builder3.AddClone(navigator3);
                 builder3 = attributes3;
             }
-            c(runtime3, attributes3);
+            WriteOptional(runtime3, attributes3);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
             attributes4 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder4 = attributes4;
@@ -628,7 +630,7 @@ public static partial class cadenaoriginal_4_0
                 builder4.AddClone(navigator4);
                 builder4 = attributes4;
             }
-            c(runtime4, attributes4);
+            WriteOptional(runtime4, attributes4);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
             attributes5 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder5 = attributes5;
@@ -638,7 +640,7 @@ public static partial class cadenaoriginal_4_0
                 builder5.AddClone(navigator5);
                 builder5 = attributes5;
             }
-            c(runtime5, attributes5);
+            WriteOptional(runtime5, attributes5);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
             attributes6 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder6 = attributes6;
@@ -648,7 +650,7 @@ public static partial class cadenaoriginal_4_0
                 builder6.AddClone(navigator6);
                 builder6 = attributes6;
             }
-            c(runtime6, attributes6);
+            WriteOptional(runtime6, attributes6);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime7 = runtime;
             attributes7 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes7);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder7 = attributes7;
@@ -658,7 +660,7 @@ public static partial class cadenaoriginal_4_0
                 builder7.AddClone(navigator7);
                 builder7 = attributes7;
             }
-            c(runtime7, attributes7);
+            WriteOptional(runtime7, attributes7);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime8 = runtime;
             attributes8 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder8 = attributes8;
@@ -668,9 +670,10 @@ public static partial class cadenaoriginal_4_0
                 builder8.AddClone(navigator8);
                 builder8 = attributes8;
             }
-            // From this step on, the remaining three attributes of each child go through b instead
-            // of c. Keep that split if fields are added or reordered.
-            b(runtime8, attributes8);
+            // From this step on, the remaining three attributes of each child go through
+            // WriteRequired instead of WriteOptional. Keep that split if fields are added or
+            // reordered.
+            WriteRequired(runtime8, attributes8);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime9 = runtime;
             attributes9 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder9 = attributes9;
@@ -680,7 +683,7 @@ public static partial class cadenaoriginal_4_0
                 builder9.AddClone(navigator9);
                 builder9 = attributes9;
             }
-            b(runtime9, attributes9);
+            WriteRequired(runtime9, attributes9);
             global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10 = runtime;
             attributes10 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes10);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder10 = attributes10;
@@ -692,7 +695,7 @@ public static partial class cadenaoriginal_4_0
             }
             // This is the last field for the current child. The next child's fields follow
             // directly after it in the output.
-            b(runtime10, attributes10);
+            WriteRequired(runtime10, attributes10);
         }
     }
 }

@@ -7,11 +7,12 @@ using System.Diagnostics.CodeAnalysis;
 public static partial class cadenaoriginal_4_0
 {
 	/// <summary>
-	/// Reads seven attributes of contextNode in a fixed order and passes each one to b or c. The
-	/// first two go to b and the last five go to c. Each attribute gets its own sequence and its
-	/// own call, so a missing attribute never shifts the calls made for the attributes after it.
+	/// Reads seven attributes of contextNode in a fixed order and passes each one to WriteRequired
+	/// or WriteOptional. The first two go to WriteRequired and the last five go to WriteOptional.
+	/// Each attribute gets its own sequence and its own call, so a missing attribute never shifts
+	/// the calls made for the attributes after it.
 	/// </summary>
-	private static void eu(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
+	private static void CartaPorte30Seguros(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
 		XmlQueryOutput output = queryRuntime.Output;
 		XmlQueryRuntime runtime = queryRuntime;
@@ -25,7 +26,7 @@ public static partial class cadenaoriginal_4_0
 		// The lookup moves a navigator obtained from contextNode, not contextNode itself.
 		// MoveToAttribute repositions the navigator it is called on, and every later block starts
 		// again from contextNode.
-		attribute = cadenaoriginal_4_0.SyncToNavigator(attribute, contextNode);
+		attribute = SyncToNavigator(attribute, contextNode);
 		// Every attribute lookup in this part passes GetAtomizedName(1) as the namespace. An
 		// attribute with the same local name in any other namespace is not matched.
 		if (attribute.MoveToAttribute(queryRuntime.GetAtomizedName(418), queryRuntime.GetAtomizedName(1)))
@@ -35,117 +36,119 @@ public static partial class cadenaoriginal_4_0
 			builder.AddClone(attribute);
 			builder = sequence;
 		}
-		// b is called whether or not the attribute was found; if it was absent, b receives an
-		// empty sequence. Because of this, b and c are called exactly once per listed attribute,
-		// in the listed order, for every context node.
-		cadenaoriginal_4_0.b(runtime, sequence);
+		// WriteRequired is called whether or not the attribute was found; if it was absent,
+		// WriteRequired receives an empty sequence. Because of this, WriteRequired and
+		// WriteOptional are called exactly once per listed attribute, in the listed order, for
+		// every context node.
+		WriteRequired(runtime, sequence);
 		XmlQueryRuntime runtime2 = queryRuntime;
 		XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
 		sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
 		
 		XmlQueryNodeSequence builder2 = sequence2;
 		XPathNavigator attribute2 = default(XPathNavigator);
-		attribute2 = cadenaoriginal_4_0.SyncToNavigator(attribute2, contextNode);
+		attribute2 = SyncToNavigator(attribute2, contextNode);
 		if (attribute2.MoveToAttribute(queryRuntime.GetAtomizedName(419), queryRuntime.GetAtomizedName(1)))
 		{
 			builder2.AddClone(attribute2);
 			builder2 = sequence2;
 		}
-		cadenaoriginal_4_0.b(runtime2, sequence2);
+		WriteRequired(runtime2, sequence2);
 		XmlQueryRuntime runtime3 = queryRuntime;
 		XmlQueryNodeSequence sequence3 = default(XmlQueryNodeSequence);
 		sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
 		
 		XmlQueryNodeSequence builder3 = sequence3;
 		XPathNavigator attribute3 = default(XPathNavigator);
-		attribute3 = cadenaoriginal_4_0.SyncToNavigator(attribute3, contextNode);
+		attribute3 = SyncToNavigator(attribute3, contextNode);
 		if (attribute3.MoveToAttribute(queryRuntime.GetAtomizedName(420), queryRuntime.GetAtomizedName(1)))
 		{
 			builder3.AddClone(attribute3);
 			builder3 = sequence3;
 		}
-		// From here on, the attributes go to c instead of b. The b/c choice is made separately for
-		// each attribute, so moving a block across this boundary changes which routine handles it.
-		cadenaoriginal_4_0.c(runtime3, sequence3);
+		// From here on, the attributes go to WriteOptional instead of WriteRequired. The
+		// WriteRequired/WriteOptional choice is made separately for each attribute, so moving a
+		// block across this boundary changes which routine handles it.
+		WriteOptional(runtime3, sequence3);
 		XmlQueryRuntime runtime4 = queryRuntime;
 		XmlQueryNodeSequence sequence4 = default(XmlQueryNodeSequence);
 		sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
 		
 		XmlQueryNodeSequence builder4 = sequence4;
 		XPathNavigator attribute4 = default(XPathNavigator);
-		attribute4 = cadenaoriginal_4_0.SyncToNavigator(attribute4, contextNode);
+		attribute4 = SyncToNavigator(attribute4, contextNode);
 		if (attribute4.MoveToAttribute(queryRuntime.GetAtomizedName(421), queryRuntime.GetAtomizedName(1)))
 		{
 			builder4.AddClone(attribute4);
 			builder4 = sequence4;
 		}
-		cadenaoriginal_4_0.c(runtime4, sequence4);
+		WriteOptional(runtime4, sequence4);
 		XmlQueryRuntime runtime5 = queryRuntime;
 		XmlQueryNodeSequence sequence5 = default(XmlQueryNodeSequence);
 		sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
 		
 		XmlQueryNodeSequence builder5 = sequence5;
 		XPathNavigator attribute5 = default(XPathNavigator);
-		attribute5 = cadenaoriginal_4_0.SyncToNavigator(attribute5, contextNode);
+		attribute5 = SyncToNavigator(attribute5, contextNode);
 		if (attribute5.MoveToAttribute(queryRuntime.GetAtomizedName(422), queryRuntime.GetAtomizedName(1)))
 		{
 			builder5.AddClone(attribute5);
 			builder5 = sequence5;
 		}
-		cadenaoriginal_4_0.c(runtime5, sequence5);
+		WriteOptional(runtime5, sequence5);
 		XmlQueryRuntime runtime6 = queryRuntime;
 		XmlQueryNodeSequence sequence6 = default(XmlQueryNodeSequence);
 		sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
 		
 		XmlQueryNodeSequence builder6 = sequence6;
 		XPathNavigator attribute6 = default(XPathNavigator);
-		attribute6 = cadenaoriginal_4_0.SyncToNavigator(attribute6, contextNode);
+		attribute6 = SyncToNavigator(attribute6, contextNode);
 		if (attribute6.MoveToAttribute(queryRuntime.GetAtomizedName(423), queryRuntime.GetAtomizedName(1)))
 		{
 			builder6.AddClone(attribute6);
 			builder6 = sequence6;
 		}
-		cadenaoriginal_4_0.c(runtime6, sequence6);
+		WriteOptional(runtime6, sequence6);
 		XmlQueryRuntime runtime7 = queryRuntime;
 		XmlQueryNodeSequence sequence7 = default(XmlQueryNodeSequence);
 		sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
 		
 		XmlQueryNodeSequence builder7 = sequence7;
 		XPathNavigator attribute7 = default(XPathNavigator);
-		attribute7 = cadenaoriginal_4_0.SyncToNavigator(attribute7, contextNode);
+		attribute7 = SyncToNavigator(attribute7, contextNode);
 		if (attribute7.MoveToAttribute(queryRuntime.GetAtomizedName(424), queryRuntime.GetAtomizedName(1)))
 		{
 			builder7.AddClone(attribute7);
 			builder7 = sequence7;
 		}
-		cadenaoriginal_4_0.c(runtime7, sequence7);
+		WriteOptional(runtime7, sequence7);
 	}
 
 	/// <summary>
-	/// Calls gv once for each child element of contextNode whose local name is GetAtomizedName(425)
-	/// and whose namespace is GetAtomizedName(477), in document order. If there is no such child,
-	/// gv is never called and nothing else happens. Child elements are matched in namespace 477,
-	/// while attributes are looked up in namespace 1.
+	/// Calls ApplyTemplates once for each child element of contextNode whose local name is
+	/// GetAtomizedName(425) and whose namespace is GetAtomizedName(477), in document order. If
+	/// there is no such child, ApplyTemplates is never called and nothing else happens. Child
+	/// elements are matched in namespace 477, while attributes are looked up in namespace 1.
 	/// </summary>
-	private static void ev(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
+	private static void CartaPorte30Remolques(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
 		XmlQueryOutput output = queryRuntime.Output;
 		ElementContentIterator within_current = default(ElementContentIterator);
 		// ElementContentIterator visits only direct children of contextNode, so matching elements
-		// nested deeper are not passed to gv here.
+		// nested deeper are not passed to ApplyTemplates here.
 		within_current.Create(contextNode, queryRuntime.GetAtomizedName(425), queryRuntime.GetAtomizedName(477));
 		
 		while (within_current.MoveNext())
 		{
-			cadenaoriginal_4_0.gv(queryRuntime, within_current.Current);
+			ApplyTemplates(queryRuntime, within_current.Current);
 		}
 	}
 
 	/// <summary>
-	/// Reads two attributes of contextNode in a fixed order and passes both to b. Each one is
-	/// called once even if the attribute is absent.
+	/// Reads two attributes of contextNode in a fixed order and passes both to WriteRequired. Each
+	/// one is called once even if the attribute is absent.
 	/// </summary>
-	private static void ew(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
+	private static void CartaPorte30Remolque(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
 		XmlQueryOutput output = queryRuntime.Output;
 		XmlQueryRuntime runtime = queryRuntime;
@@ -154,34 +157,36 @@ public static partial class cadenaoriginal_4_0
 		
 		XmlQueryNodeSequence builder = sequence;
 		XPathNavigator attribute = default(XPathNavigator);
-		attribute = cadenaoriginal_4_0.SyncToNavigator(attribute, contextNode);
+		attribute = SyncToNavigator(attribute, contextNode);
 		if (attribute.MoveToAttribute(queryRuntime.GetAtomizedName(426), queryRuntime.GetAtomizedName(1)))
 		{
 			builder.AddClone(attribute);
 			builder = sequence;
 		}
-		cadenaoriginal_4_0.b(runtime, sequence);
+		WriteRequired(runtime, sequence);
 		XmlQueryRuntime runtime2 = queryRuntime;
 		XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
 		sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
 		
 		XmlQueryNodeSequence builder2 = sequence2;
 		XPathNavigator attribute2 = default(XPathNavigator);
-		attribute2 = cadenaoriginal_4_0.SyncToNavigator(attribute2, contextNode);
+		attribute2 = SyncToNavigator(attribute2, contextNode);
 		if (attribute2.MoveToAttribute(queryRuntime.GetAtomizedName(22), queryRuntime.GetAtomizedName(1)))
 		{
 			builder2.AddClone(attribute2);
 			builder2 = sequence2;
 		}
-		cadenaoriginal_4_0.b(runtime2, sequence2);
+		WriteRequired(runtime2, sequence2);
 	}
 
 	/// <summary>
-	/// Reads sixteen attributes of contextNode in a fixed order and then calls gk on the same node.
-	/// gk runs only after every attribute call has returned. The routing in the order listed is
-	/// c,c,c,c,b,b,b,c,c,b,b,b,c,c,c,c.
+	/// Reads sixteen attributes of contextNode in a fixed order and then calls
+	/// CartaPorte30TransporteMaritimoContinued on the same node.
+	/// CartaPorte30TransporteMaritimoContinued runs only after every attribute call has returned.
+	/// The routing in the order listed is four to WriteOptional, three to WriteRequired, two to
+	/// WriteOptional, three to WriteRequired and four to WriteOptional.
 	/// </summary>
-	private static void ex(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
+	private static void CartaPorte30TransporteMaritimo(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
 		XmlQueryOutput output = queryRuntime.Output;
 		XmlQueryRuntime runtime = queryRuntime;
@@ -190,222 +195,225 @@ public static partial class cadenaoriginal_4_0
 		
 		XmlQueryNodeSequence builder = sequence;
 		XPathNavigator attribute = default(XPathNavigator);
-		attribute = cadenaoriginal_4_0.SyncToNavigator(attribute, contextNode);
-		// Names 410 and 411 go to c here but to b in fa, while 427 and 428 go to c in ex, fa and
-		// fb. Routing is decided per method, not per attribute name, so the same name cannot be
-		// assumed to take the same path everywhere.
+		attribute = SyncToNavigator(attribute, contextNode);
+		// Names 410 and 411 go to WriteOptional here but to WriteRequired in
+		// CartaPorte30TransporteAereo, while 427 and 428 go to WriteOptional in
+		// CartaPorte30TransporteMaritimo, CartaPorte30TransporteAereo and
+		// CartaPorte30TransporteFerroviario. Routing is decided per method, not per attribute name,
+		// so the same name cannot be assumed to take the same path everywhere.
 		if (attribute.MoveToAttribute(queryRuntime.GetAtomizedName(410), queryRuntime.GetAtomizedName(1)))
 		{
 			builder.AddClone(attribute);
 			builder = sequence;
 		}
-		cadenaoriginal_4_0.c(runtime, sequence);
+		WriteOptional(runtime, sequence);
 		XmlQueryRuntime runtime2 = queryRuntime;
 		XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
 		sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
 		
 		XmlQueryNodeSequence builder2 = sequence2;
 		XPathNavigator attribute2 = default(XPathNavigator);
-		attribute2 = cadenaoriginal_4_0.SyncToNavigator(attribute2, contextNode);
+		attribute2 = SyncToNavigator(attribute2, contextNode);
 		if (attribute2.MoveToAttribute(queryRuntime.GetAtomizedName(411), queryRuntime.GetAtomizedName(1)))
 		{
 			builder2.AddClone(attribute2);
 			builder2 = sequence2;
 		}
-		cadenaoriginal_4_0.c(runtime2, sequence2);
+		WriteOptional(runtime2, sequence2);
 		XmlQueryRuntime runtime3 = queryRuntime;
 		XmlQueryNodeSequence sequence3 = default(XmlQueryNodeSequence);
 		sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
 		
 		XmlQueryNodeSequence builder3 = sequence3;
 		XPathNavigator attribute3 = default(XPathNavigator);
-		attribute3 = cadenaoriginal_4_0.SyncToNavigator(attribute3, contextNode);
+		attribute3 = SyncToNavigator(attribute3, contextNode);
 		if (attribute3.MoveToAttribute(queryRuntime.GetAtomizedName(427), queryRuntime.GetAtomizedName(1)))
 		{
 			builder3.AddClone(attribute3);
 			builder3 = sequence3;
 		}
-		cadenaoriginal_4_0.c(runtime3, sequence3);
+		WriteOptional(runtime3, sequence3);
 		XmlQueryRuntime runtime4 = queryRuntime;
 		XmlQueryNodeSequence sequence4 = default(XmlQueryNodeSequence);
 		sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
 		
 		XmlQueryNodeSequence builder4 = sequence4;
 		XPathNavigator attribute4 = default(XPathNavigator);
-		attribute4 = cadenaoriginal_4_0.SyncToNavigator(attribute4, contextNode);
+		attribute4 = SyncToNavigator(attribute4, contextNode);
 		if (attribute4.MoveToAttribute(queryRuntime.GetAtomizedName(428), queryRuntime.GetAtomizedName(1)))
 		{
 			builder4.AddClone(attribute4);
 			builder4 = sequence4;
 		}
-		cadenaoriginal_4_0.c(runtime4, sequence4);
+		WriteOptional(runtime4, sequence4);
 		XmlQueryRuntime runtime5 = queryRuntime;
 		XmlQueryNodeSequence sequence5 = default(XmlQueryNodeSequence);
 		sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
 		
 		XmlQueryNodeSequence builder5 = sequence5;
 		XPathNavigator attribute5 = default(XPathNavigator);
-		attribute5 = cadenaoriginal_4_0.SyncToNavigator(attribute5, contextNode);
+		attribute5 = SyncToNavigator(attribute5, contextNode);
 		if (attribute5.MoveToAttribute(queryRuntime.GetAtomizedName(429), queryRuntime.GetAtomizedName(1)))
 		{
 			builder5.AddClone(attribute5);
 			builder5 = sequence5;
 		}
-		cadenaoriginal_4_0.b(runtime5, sequence5);
+		WriteRequired(runtime5, sequence5);
 		XmlQueryRuntime runtime6 = queryRuntime;
 		XmlQueryNodeSequence sequence6 = default(XmlQueryNodeSequence);
 		sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
 		
 		XmlQueryNodeSequence builder6 = sequence6;
 		XPathNavigator attribute6 = default(XPathNavigator);
-		attribute6 = cadenaoriginal_4_0.SyncToNavigator(attribute6, contextNode);
+		attribute6 = SyncToNavigator(attribute6, contextNode);
 		if (attribute6.MoveToAttribute(queryRuntime.GetAtomizedName(430), queryRuntime.GetAtomizedName(1)))
 		{
 			builder6.AddClone(attribute6);
 			builder6 = sequence6;
 		}
-		cadenaoriginal_4_0.b(runtime6, sequence6);
+		WriteRequired(runtime6, sequence6);
 		XmlQueryRuntime runtime7 = queryRuntime;
 		XmlQueryNodeSequence sequence7 = default(XmlQueryNodeSequence);
 		sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
 		
 		XmlQueryNodeSequence builder7 = sequence7;
 		XPathNavigator attribute7 = default(XPathNavigator);
-		attribute7 = cadenaoriginal_4_0.SyncToNavigator(attribute7, contextNode);
+		attribute7 = SyncToNavigator(attribute7, contextNode);
 		if (attribute7.MoveToAttribute(queryRuntime.GetAtomizedName(431), queryRuntime.GetAtomizedName(1)))
 		{
 			builder7.AddClone(attribute7);
 			builder7 = sequence7;
 		}
-		cadenaoriginal_4_0.b(runtime7, sequence7);
+		WriteRequired(runtime7, sequence7);
 		XmlQueryRuntime runtime8 = queryRuntime;
 		XmlQueryNodeSequence sequence8 = default(XmlQueryNodeSequence);
 		sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
 		
 		XmlQueryNodeSequence builder8 = sequence8;
 		XPathNavigator attribute8 = default(XPathNavigator);
-		attribute8 = cadenaoriginal_4_0.SyncToNavigator(attribute8, contextNode);
+		attribute8 = SyncToNavigator(attribute8, contextNode);
 		if (attribute8.MoveToAttribute(queryRuntime.GetAtomizedName(432), queryRuntime.GetAtomizedName(1)))
 		{
 			builder8.AddClone(attribute8);
 			builder8 = sequence8;
 		}
-		cadenaoriginal_4_0.c(runtime8, sequence8);
+		WriteOptional(runtime8, sequence8);
 		XmlQueryRuntime runtime9 = queryRuntime;
 		XmlQueryNodeSequence sequence9 = default(XmlQueryNodeSequence);
 		sequence9 = XmlQueryNodeSequence.CreateOrReuse(sequence9);
 		
 		XmlQueryNodeSequence builder9 = sequence9;
 		XPathNavigator attribute9 = default(XPathNavigator);
-		attribute9 = cadenaoriginal_4_0.SyncToNavigator(attribute9, contextNode);
+		attribute9 = SyncToNavigator(attribute9, contextNode);
 		if (attribute9.MoveToAttribute(queryRuntime.GetAtomizedName(433), queryRuntime.GetAtomizedName(1)))
 		{
 			builder9.AddClone(attribute9);
 			builder9 = sequence9;
 		}
-		cadenaoriginal_4_0.c(runtime9, sequence9);
+		WriteOptional(runtime9, sequence9);
 		XmlQueryRuntime runtime10 = queryRuntime;
 		XmlQueryNodeSequence sequence10 = default(XmlQueryNodeSequence);
 		sequence10 = XmlQueryNodeSequence.CreateOrReuse(sequence10);
 		
 		XmlQueryNodeSequence builder10 = sequence10;
 		XPathNavigator attribute10 = default(XPathNavigator);
-		attribute10 = cadenaoriginal_4_0.SyncToNavigator(attribute10, contextNode);
+		attribute10 = SyncToNavigator(attribute10, contextNode);
 		if (attribute10.MoveToAttribute(queryRuntime.GetAtomizedName(434), queryRuntime.GetAtomizedName(1)))
 		{
 			builder10.AddClone(attribute10);
 			builder10 = sequence10;
 		}
-		cadenaoriginal_4_0.b(runtime10, sequence10);
+		WriteRequired(runtime10, sequence10);
 		XmlQueryRuntime runtime11 = queryRuntime;
 		XmlQueryNodeSequence sequence11 = default(XmlQueryNodeSequence);
 		sequence11 = XmlQueryNodeSequence.CreateOrReuse(sequence11);
 		
 		XmlQueryNodeSequence builder11 = sequence11;
 		XPathNavigator attribute11 = default(XPathNavigator);
-		attribute11 = cadenaoriginal_4_0.SyncToNavigator(attribute11, contextNode);
+		attribute11 = SyncToNavigator(attribute11, contextNode);
 		if (attribute11.MoveToAttribute(queryRuntime.GetAtomizedName(435), queryRuntime.GetAtomizedName(1)))
 		{
 			builder11.AddClone(attribute11);
 			builder11 = sequence11;
 		}
-		cadenaoriginal_4_0.b(runtime11, sequence11);
+		WriteRequired(runtime11, sequence11);
 		XmlQueryRuntime runtime12 = queryRuntime;
 		XmlQueryNodeSequence sequence12 = default(XmlQueryNodeSequence);
 		sequence12 = XmlQueryNodeSequence.CreateOrReuse(sequence12);
 		
 		XmlQueryNodeSequence builder12 = sequence12;
 		XPathNavigator attribute12 = default(XPathNavigator);
-		attribute12 = cadenaoriginal_4_0.SyncToNavigator(attribute12, contextNode);
+		attribute12 = SyncToNavigator(attribute12, contextNode);
 		if (attribute12.MoveToAttribute(queryRuntime.GetAtomizedName(436), queryRuntime.GetAtomizedName(1)))
 		{
 			builder12.AddClone(attribute12);
 			builder12 = sequence12;
 		}
-		cadenaoriginal_4_0.b(runtime12, sequence12);
+		WriteRequired(runtime12, sequence12);
 		XmlQueryRuntime runtime13 = queryRuntime;
 		XmlQueryNodeSequence sequence13 = default(XmlQueryNodeSequence);
 		sequence13 = XmlQueryNodeSequence.CreateOrReuse(sequence13);
 		
 		XmlQueryNodeSequence builder13 = sequence13;
 		XPathNavigator attribute13 = default(XPathNavigator);
-		attribute13 = cadenaoriginal_4_0.SyncToNavigator(attribute13, contextNode);
+		attribute13 = SyncToNavigator(attribute13, contextNode);
 		if (attribute13.MoveToAttribute(queryRuntime.GetAtomizedName(438), queryRuntime.GetAtomizedName(1)))
 		{
 			builder13.AddClone(attribute13);
 			builder13 = sequence13;
 		}
-		cadenaoriginal_4_0.c(runtime13, sequence13);
+		WriteOptional(runtime13, sequence13);
 		XmlQueryRuntime runtime14 = queryRuntime;
 		XmlQueryNodeSequence sequence14 = default(XmlQueryNodeSequence);
 		sequence14 = XmlQueryNodeSequence.CreateOrReuse(sequence14);
 		
 		XmlQueryNodeSequence builder14 = sequence14;
 		XPathNavigator attribute14 = default(XPathNavigator);
-		attribute14 = cadenaoriginal_4_0.SyncToNavigator(attribute14, contextNode);
+		attribute14 = SyncToNavigator(attribute14, contextNode);
 		if (attribute14.MoveToAttribute(queryRuntime.GetAtomizedName(439), queryRuntime.GetAtomizedName(1)))
 		{
 			builder14.AddClone(attribute14);
 			builder14 = sequence14;
 		}
-		cadenaoriginal_4_0.c(runtime14, sequence14);
+		WriteOptional(runtime14, sequence14);
 		XmlQueryRuntime runtime15 = queryRuntime;
 		XmlQueryNodeSequence sequence15 = default(XmlQueryNodeSequence);
 		sequence15 = XmlQueryNodeSequence.CreateOrReuse(sequence15);
 		
 		XmlQueryNodeSequence builder15 = sequence15;
 		XPathNavigator attribute15 = default(XPathNavigator);
-		attribute15 = cadenaoriginal_4_0.SyncToNavigator(attribute15, contextNode);
+		attribute15 = SyncToNavigator(attribute15, contextNode);
 		if (attribute15.MoveToAttribute(queryRuntime.GetAtomizedName(440), queryRuntime.GetAtomizedName(1)))
 		{
 			builder15.AddClone(attribute15);
 			builder15 = sequence15;
 		}
-		cadenaoriginal_4_0.c(runtime15, sequence15);
+		WriteOptional(runtime15, sequence15);
 		XmlQueryRuntime runtime16 = queryRuntime;
 		XmlQueryNodeSequence sequence16 = default(XmlQueryNodeSequence);
 		sequence16 = XmlQueryNodeSequence.CreateOrReuse(sequence16);
 		
 		XmlQueryNodeSequence builder16 = sequence16;
 		XPathNavigator attribute16 = default(XPathNavigator);
-		attribute16 = cadenaoriginal_4_0.SyncToNavigator(attribute16, contextNode);
+		attribute16 = SyncToNavigator(attribute16, contextNode);
 		if (attribute16.MoveToAttribute(queryRuntime.GetAtomizedName(489), queryRuntime.GetAtomizedName(1)))
 		{
 			builder16.AddClone(attribute16);
 			builder16 = sequence16;
 		}
-		cadenaoriginal_4_0.c(runtime16, sequence16);
-		// gk receives contextNode itself. None of the lookups above called MoveToAttribute on
-		// contextNode, so gk starts from the same position this method was given.
-		cadenaoriginal_4_0.gk(queryRuntime, contextNode);
+		WriteOptional(runtime16, sequence16);
+		// CartaPorte30TransporteMaritimoContinued receives contextNode itself. None of the lookups
+		// above called MoveToAttribute on contextNode, so CartaPorte30TransporteMaritimoContinued
+		// starts from the same position this method was given.
+		CartaPorte30TransporteMaritimoContinued(queryRuntime, contextNode);
 	}
 
 	/// <summary>
-	/// Calls gv once for each direct child element of contextNode named GetAtomizedName(490) in
-	/// namespace GetAtomizedName(477), in document order. If there are no such children, the method
-	/// has no effect.
+	/// Calls ApplyTemplates once for each direct child element of contextNode named
+	/// GetAtomizedName(490) in namespace GetAtomizedName(477), in document order. If there are no
+	/// such children, the method has no effect.
 	/// </summary>
-	private static void ey(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
+	private static void CartaPorte30RemolquesCCP(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
 		XmlQueryOutput output = queryRuntime.Output;
 		ElementContentIterator within_current = default(ElementContentIterator);
@@ -413,15 +421,15 @@ public static partial class cadenaoriginal_4_0
 		
 		while (within_current.MoveNext())
 		{
-			cadenaoriginal_4_0.gv(queryRuntime, within_current.Current);
+			ApplyTemplates(queryRuntime, within_current.Current);
 		}
 	}
 
 	/// <summary>
-	/// Reads two attributes of contextNode in a fixed order and passes both to b. As elsewhere, b
-	/// is called even when an attribute is absent.
+	/// Reads two attributes of contextNode in a fixed order and passes both to WriteRequired. As
+	/// elsewhere, WriteRequired is called even when an attribute is absent.
 	/// </summary>
-	private static void ez(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
+	private static void CartaPorte30RemolqueCCP(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
 		XmlQueryOutput output = queryRuntime.Output;
 		XmlQueryRuntime runtime = queryRuntime;
@@ -430,34 +438,37 @@ public static partial class cadenaoriginal_4_0
 		
 		XmlQueryNodeSequence builder = sequence;
 		XPathNavigator attribute = default(XPathNavigator);
-		attribute = cadenaoriginal_4_0.SyncToNavigator(attribute, contextNode);
+		attribute = SyncToNavigator(attribute, contextNode);
 		if (attribute.MoveToAttribute(queryRuntime.GetAtomizedName(491), queryRuntime.GetAtomizedName(1)))
 		{
 			builder.AddClone(attribute);
 			builder = sequence;
 		}
-		cadenaoriginal_4_0.b(runtime, sequence);
+		WriteRequired(runtime, sequence);
 		XmlQueryRuntime runtime2 = queryRuntime;
 		XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
 		sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
 		
 		XmlQueryNodeSequence builder2 = sequence2;
 		XPathNavigator attribute2 = default(XPathNavigator);
-		attribute2 = cadenaoriginal_4_0.SyncToNavigator(attribute2, contextNode);
+		attribute2 = SyncToNavigator(attribute2, contextNode);
 		if (attribute2.MoveToAttribute(queryRuntime.GetAtomizedName(492), queryRuntime.GetAtomizedName(1)))
 		{
 			builder2.AddClone(attribute2);
 			builder2 = sequence2;
 		}
-		cadenaoriginal_4_0.b(runtime2, sequence2);
+		WriteRequired(runtime2, sequence2);
 	}
 
 	/// <summary>
-	/// Reads twelve attributes of contextNode in a fixed order. The routing is
-	/// b,b,c,c,c,b,c,b,c,c,c,c. The first four names match the first, second, fourth and fifth
-	/// lookups of ex, but the first two are sent to b here, whereas ex sends them to c.
+	/// Reads twelve attributes of contextNode in a fixed order. The routing is two to
+	/// WriteRequired, three to WriteOptional, one to WriteRequired, one to WriteOptional, one to
+	/// WriteRequired and four to WriteOptional.
+	/// The first four names match the first, second, fourth and fifth lookups of
+	/// CartaPorte30TransporteMaritimo, but the first two are sent to WriteRequired here, whereas
+	/// CartaPorte30TransporteMaritimo sends them to WriteOptional.
 	/// </summary>
-	private static void fa(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
+	private static void CartaPorte30TransporteAereo(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
 		XmlQueryOutput output = queryRuntime.Output;
 		XmlQueryRuntime runtime = queryRuntime;
@@ -466,164 +477,166 @@ public static partial class cadenaoriginal_4_0
 		
 		XmlQueryNodeSequence builder = sequence;
 		XPathNavigator attribute = default(XPathNavigator);
-		attribute = cadenaoriginal_4_0.SyncToNavigator(attribute, contextNode);
+		attribute = SyncToNavigator(attribute, contextNode);
 		if (attribute.MoveToAttribute(queryRuntime.GetAtomizedName(410), queryRuntime.GetAtomizedName(1)))
 		{
 			builder.AddClone(attribute);
 			builder = sequence;
 		}
-		// Here name 410 goes to b, while ex sends the same name to c.
-		cadenaoriginal_4_0.b(runtime, sequence);
+		// Here name 410 goes to WriteRequired, while CartaPorte30TransporteMaritimo sends the same
+		// name to WriteOptional.
+		WriteRequired(runtime, sequence);
 		XmlQueryRuntime runtime2 = queryRuntime;
 		XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
 		sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
 		
 		XmlQueryNodeSequence builder2 = sequence2;
 		XPathNavigator attribute2 = default(XPathNavigator);
-		attribute2 = cadenaoriginal_4_0.SyncToNavigator(attribute2, contextNode);
+		attribute2 = SyncToNavigator(attribute2, contextNode);
 		if (attribute2.MoveToAttribute(queryRuntime.GetAtomizedName(411), queryRuntime.GetAtomizedName(1)))
 		{
 			builder2.AddClone(attribute2);
 			builder2 = sequence2;
 		}
-		cadenaoriginal_4_0.b(runtime2, sequence2);
+		WriteRequired(runtime2, sequence2);
 		XmlQueryRuntime runtime3 = queryRuntime;
 		XmlQueryNodeSequence sequence3 = default(XmlQueryNodeSequence);
 		sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
 		
 		XmlQueryNodeSequence builder3 = sequence3;
 		XPathNavigator attribute3 = default(XPathNavigator);
-		attribute3 = cadenaoriginal_4_0.SyncToNavigator(attribute3, contextNode);
+		attribute3 = SyncToNavigator(attribute3, contextNode);
 		if (attribute3.MoveToAttribute(queryRuntime.GetAtomizedName(441), queryRuntime.GetAtomizedName(1)))
 		{
 			builder3.AddClone(attribute3);
 			builder3 = sequence3;
 		}
-		cadenaoriginal_4_0.c(runtime3, sequence3);
+		WriteOptional(runtime3, sequence3);
 		XmlQueryRuntime runtime4 = queryRuntime;
 		XmlQueryNodeSequence sequence4 = default(XmlQueryNodeSequence);
 		sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
 		
 		XmlQueryNodeSequence builder4 = sequence4;
 		XPathNavigator attribute4 = default(XPathNavigator);
-		attribute4 = cadenaoriginal_4_0.SyncToNavigator(attribute4, contextNode);
+		attribute4 = SyncToNavigator(attribute4, contextNode);
 		if (attribute4.MoveToAttribute(queryRuntime.GetAtomizedName(427), queryRuntime.GetAtomizedName(1)))
 		{
 			builder4.AddClone(attribute4);
 			builder4 = sequence4;
 		}
-		cadenaoriginal_4_0.c(runtime4, sequence4);
+		WriteOptional(runtime4, sequence4);
 		XmlQueryRuntime runtime5 = queryRuntime;
 		XmlQueryNodeSequence sequence5 = default(XmlQueryNodeSequence);
 		sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
 		
 		XmlQueryNodeSequence builder5 = sequence5;
 		XPathNavigator attribute5 = default(XPathNavigator);
-		attribute5 = cadenaoriginal_4_0.SyncToNavigator(attribute5, contextNode);
+		attribute5 = SyncToNavigator(attribute5, contextNode);
 		if (attribute5.MoveToAttribute(queryRuntime.GetAtomizedName(428), queryRuntime.GetAtomizedName(1)))
 		{
 			builder5.AddClone(attribute5);
 			builder5 = sequence5;
 		}
-		cadenaoriginal_4_0.c(runtime5, sequence5);
+		WriteOptional(runtime5, sequence5);
 		XmlQueryRuntime runtime6 = queryRuntime;
 		XmlQueryNodeSequence sequence6 = default(XmlQueryNodeSequence);
 		sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
 		
 		XmlQueryNodeSequence builder6 = sequence6;
 		XPathNavigator attribute6 = default(XPathNavigator);
-		attribute6 = cadenaoriginal_4_0.SyncToNavigator(attribute6, contextNode);
+		attribute6 = SyncToNavigator(attribute6, contextNode);
 		if (attribute6.MoveToAttribute(queryRuntime.GetAtomizedName(442), queryRuntime.GetAtomizedName(1)))
 		{
 			builder6.AddClone(attribute6);
 			builder6 = sequence6;
 		}
-		cadenaoriginal_4_0.b(runtime6, sequence6);
+		WriteRequired(runtime6, sequence6);
 		XmlQueryRuntime runtime7 = queryRuntime;
 		XmlQueryNodeSequence sequence7 = default(XmlQueryNodeSequence);
 		sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
 		
 		XmlQueryNodeSequence builder7 = sequence7;
 		XPathNavigator attribute7 = default(XPathNavigator);
-		attribute7 = cadenaoriginal_4_0.SyncToNavigator(attribute7, contextNode);
+		attribute7 = SyncToNavigator(attribute7, contextNode);
 		if (attribute7.MoveToAttribute(queryRuntime.GetAtomizedName(443), queryRuntime.GetAtomizedName(1)))
 		{
 			builder7.AddClone(attribute7);
 			builder7 = sequence7;
 		}
-		cadenaoriginal_4_0.c(runtime7, sequence7);
+		WriteOptional(runtime7, sequence7);
 		XmlQueryRuntime runtime8 = queryRuntime;
 		XmlQueryNodeSequence sequence8 = default(XmlQueryNodeSequence);
 		sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
 		
 		XmlQueryNodeSequence builder8 = sequence8;
 		XPathNavigator attribute8 = default(XPathNavigator);
-		attribute8 = cadenaoriginal_4_0.SyncToNavigator(attribute8, contextNode);
+		attribute8 = SyncToNavigator(attribute8, contextNode);
 		if (attribute8.MoveToAttribute(queryRuntime.GetAtomizedName(444), queryRuntime.GetAtomizedName(1)))
 		{
 			builder8.AddClone(attribute8);
 			builder8 = sequence8;
 		}
-		cadenaoriginal_4_0.b(runtime8, sequence8);
+		WriteRequired(runtime8, sequence8);
 		XmlQueryRuntime runtime9 = queryRuntime;
 		XmlQueryNodeSequence sequence9 = default(XmlQueryNodeSequence);
 		sequence9 = XmlQueryNodeSequence.CreateOrReuse(sequence9);
 		
 		XmlQueryNodeSequence builder9 = sequence9;
 		XPathNavigator attribute9 = default(XPathNavigator);
-		attribute9 = cadenaoriginal_4_0.SyncToNavigator(attribute9, contextNode);
+		attribute9 = SyncToNavigator(attribute9, contextNode);
 		if (attribute9.MoveToAttribute(queryRuntime.GetAtomizedName(445), queryRuntime.GetAtomizedName(1)))
 		{
 			builder9.AddClone(attribute9);
 			builder9 = sequence9;
 		}
-		cadenaoriginal_4_0.c(runtime9, sequence9);
+		WriteOptional(runtime9, sequence9);
 		XmlQueryRuntime runtime10 = queryRuntime;
 		XmlQueryNodeSequence sequence10 = default(XmlQueryNodeSequence);
 		sequence10 = XmlQueryNodeSequence.CreateOrReuse(sequence10);
 		
 		XmlQueryNodeSequence builder10 = sequence10;
 		XPathNavigator attribute10 = default(XPathNavigator);
-		attribute10 = cadenaoriginal_4_0.SyncToNavigator(attribute10, contextNode);
+		attribute10 = SyncToNavigator(attribute10, contextNode);
 		if (attribute10.MoveToAttribute(queryRuntime.GetAtomizedName(446), queryRuntime.GetAtomizedName(1)))
 		{
 			builder10.AddClone(attribute10);
 			builder10 = sequence10;
 		}
-		cadenaoriginal_4_0.c(runtime10, sequence10);
+		WriteOptional(runtime10, sequence10);
 		XmlQueryRuntime runtime11 = queryRuntime;
 		XmlQueryNodeSequence sequence11 = default(XmlQueryNodeSequence);
 		sequence11 = XmlQueryNodeSequence.CreateOrReuse(sequence11);
 		
 		XmlQueryNodeSequence builder11 = sequence11;
 		XPathNavigator attribute11 = default(XPathNavigator);
-		attribute11 = cadenaoriginal_4_0.SyncToNavigator(attribute11, contextNode);
+		attribute11 = SyncToNavigator(attribute11, contextNode);
 		if (attribute11.MoveToAttribute(queryRuntime.GetAtomizedName(447), queryRuntime.GetAtomizedName(1)))
 		{
 			builder11.AddClone(attribute11);
 			builder11 = sequence11;
 		}
-		cadenaoriginal_4_0.c(runtime11, sequence11);
+		WriteOptional(runtime11, sequence11);
 		XmlQueryRuntime runtime12 = queryRuntime;
 		XmlQueryNodeSequence sequence12 = default(XmlQueryNodeSequence);
 		sequence12 = XmlQueryNodeSequence.CreateOrReuse(sequence12);
 		
 		XmlQueryNodeSequence builder12 = sequence12;
 		XPathNavigator attribute12 = default(XPathNavigator);
-		attribute12 = cadenaoriginal_4_0.SyncToNavigator(attribute12, contextNode);
+		attribute12 = SyncToNavigator(attribute12, contextNode);
 		if (attribute12.MoveToAttribute(queryRuntime.GetAtomizedName(448), queryRuntime.GetAtomizedName(1)))
 		{
 			builder12.AddClone(attribute12);
 			builder12 = sequence12;
 		}
-		cadenaoriginal_4_0.c(runtime12, sequence12);
+		WriteOptional(runtime12, sequence12);
 	}
 
 	/// <summary>
-	/// Reads four attributes of contextNode (two to b, then two to c), and then walks two groups of
-	/// child elements with gv. All attribute calls finish before any child is visited.
+	/// Reads four attributes of contextNode (two to WriteRequired, then two to WriteOptional), and
+	/// then walks two groups of child elements with ApplyTemplates. All attribute calls finish
+	/// before any child is visited.
 	/// </summary>
-	private static void fb(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
+	private static void CartaPorte30TransporteFerroviario(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
 		XmlQueryOutput output = queryRuntime.Output;
 		XmlQueryRuntime runtime = queryRuntime;
@@ -632,7 +645,7 @@ public static partial class cadenaoriginal_4_0
 		
 		XmlQueryNodeSequence builder = sequence;
 		XPathNavigator attribute = default(XPathNavigator);
-		attribute = cadenaoriginal_4_0.SyncToNavigator(attribute, contextNode);
+		attribute = SyncToNavigator(attribute, contextNode);
 		if (attribute.MoveToAttribute(queryRuntime.GetAtomizedName(449), queryRuntime.GetAtomizedName(1)))
 		{
 			builder.AddClone(attribute);
@@ -641,56 +654,56 @@ public static partial class cadenaoriginal_4_0
 		// Each attribute is looked up independently, so it does not matter where an attribute
 		// appears among the element's attributes. Only the order of these blocks decides the order
 		// of the calls.
-		cadenaoriginal_4_0.b(runtime, sequence);
+		WriteRequired(runtime, sequence);
 		XmlQueryRuntime runtime2 = queryRuntime;
 		XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
 		sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
 		
 		XmlQueryNodeSequence builder2 = sequence2;
 		XPathNavigator attribute2 = default(XPathNavigator);
-		attribute2 = cadenaoriginal_4_0.SyncToNavigator(attribute2, contextNode);
+		attribute2 = SyncToNavigator(attribute2, contextNode);
 		if (attribute2.MoveToAttribute(queryRuntime.GetAtomizedName(450), queryRuntime.GetAtomizedName(1)))
 		{
 			builder2.AddClone(attribute2);
 			builder2 = sequence2;
 		}
-		cadenaoriginal_4_0.b(runtime2, sequence2);
+		WriteRequired(runtime2, sequence2);
 		XmlQueryRuntime runtime3 = queryRuntime;
 		XmlQueryNodeSequence sequence3 = default(XmlQueryNodeSequence);
 		sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
 		
 		XmlQueryNodeSequence builder3 = sequence3;
 		XPathNavigator attribute3 = default(XPathNavigator);
-		attribute3 = cadenaoriginal_4_0.SyncToNavigator(attribute3, contextNode);
+		attribute3 = SyncToNavigator(attribute3, contextNode);
 		if (attribute3.MoveToAttribute(queryRuntime.GetAtomizedName(427), queryRuntime.GetAtomizedName(1)))
 		{
 			builder3.AddClone(attribute3);
 			builder3 = sequence3;
 		}
-		cadenaoriginal_4_0.c(runtime3, sequence3);
+		WriteOptional(runtime3, sequence3);
 		XmlQueryRuntime runtime4 = queryRuntime;
 		XmlQueryNodeSequence sequence4 = default(XmlQueryNodeSequence);
 		sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
 		
 		XmlQueryNodeSequence builder4 = sequence4;
 		XPathNavigator attribute4 = default(XPathNavigator);
-		attribute4 = cadenaoriginal_4_0.SyncToNavigator(attribute4, contextNode);
+		attribute4 = SyncToNavigator(attribute4, contextNode);
 		if (attribute4.MoveToAttribute(queryRuntime.GetAtomizedName(428), queryRuntime.GetAtomizedName(1)))
 		{
 			builder4.AddClone(attribute4);
 			builder4 = sequence4;
 		}
-		cadenaoriginal_4_0.c(runtime4, sequence4);
+		WriteOptional(runtime4, sequence4);
 		// Every child named GetAtomizedName(451) is handled before any child named
 		// GetAtomizedName(452), even when the two kinds alternate in the document. The resulting
 		// order is grouped by name first and by document order second. Example: with children A1,
-		// B1, A2 (A = name 451, B = name 452), gv runs on A1, A2, then B1.
+		// B1, A2 (A = name 451, B = name 452), ApplyTemplates runs on A1, A2, then B1.
 		ElementContentIterator within_current = default(ElementContentIterator);
 		within_current.Create(contextNode, queryRuntime.GetAtomizedName(451), queryRuntime.GetAtomizedName(477));
 		
 		while (within_current.MoveNext())
 		{
-			cadenaoriginal_4_0.gv(queryRuntime, within_current.Current);
+			ApplyTemplates(queryRuntime, within_current.Current);
 		}
 		ElementContentIterator within_current2 = default(ElementContentIterator);
 		// This is a second, independent pass over the children of contextNode. It starts from
@@ -700,7 +713,7 @@ public static partial class cadenaoriginal_4_0
 		
 		while (within_current2.MoveNext())
 		{
-			cadenaoriginal_4_0.gv(queryRuntime, within_current2.Current);
+			ApplyTemplates(queryRuntime, within_current2.Current);
 		}
 	}
 }

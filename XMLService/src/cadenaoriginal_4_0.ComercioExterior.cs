@@ -2,11 +2,11 @@ public static partial class cadenaoriginal_4_0 {
     
     /// <summary>
     /// Writes ten attributes of the context element, always in this fixed order, handing each one
-    /// to either b or c. The order of these blocks is the order of the values in the resulting
-    /// string. Moving, adding or removing a block changes every string this method produces, even
-    /// when the input document is the same.
+    /// to either WriteRequired or WriteOptional. The order of these blocks is the order of the
+    /// values in the resulting string. Moving, adding or removing a block changes every string this
+    /// method produces, even when the input document is the same.
     /// </summary>
-    private static void bx(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+    private static void ComercioExterior11Domicilio(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
@@ -33,7 +33,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            b(runtime, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -48,7 +48,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -63,7 +63,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -78,7 +78,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -93,7 +93,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -108,7 +108,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -123,7 +123,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -138,7 +138,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            b(runtime, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -153,7 +153,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            b(runtime, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -168,7 +168,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            b(runtime, sequence);
+            WriteRequired(runtime, sequence);
         }
         
     }
@@ -179,7 +179,7 @@ public static partial class cadenaoriginal_4_0 {
     /// output therefore always follows this element's own values, whatever order the attributes and
     /// children have in the document.
     /// </summary>
-    private static void bz(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+    private static void ComercioExterior11Mercancia(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
@@ -193,7 +193,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            b(runtime, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -208,7 +208,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -223,7 +223,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -238,7 +238,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -253,7 +253,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -268,7 +268,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            b(runtime, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -278,21 +278,22 @@ public static partial class cadenaoriginal_4_0 {
             // two are not interchangeable. A child with the same local name in another namespace
             // is not visited here.
             iterator.Create(context, s.GetAtomizedName(258), s.GetAtomizedName(243));
-            // Matching children go to gv one at a time in document order. With no match, the loop
-            // ends at once and this element adds nothing after its attributes.
+            // Matching children go to ApplyTemplates one at a time in document order. With no
+            // match, the loop ends at once and this element adds nothing after its attributes.
             while (true) {
                 if (!iterator.MoveNext()) { break; }
-                gv(s, iterator.Current);
+                ApplyTemplates(s, iterator.Current);
             }
         }
         
     }
     
     /// <summary>
-    /// Writes four attributes of the context element in a fixed order. The first goes to b and the
-    /// other three go to c. This method never looks at child elements.
+    /// Writes four attributes of the context element in a fixed order. The first goes to
+    /// WriteRequired and the other three go to WriteOptional. This method never looks at child
+    /// elements.
     /// </summary>
-    private static void ca(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+    private static void ComercioExterior11DescripcionesEspecificas(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
@@ -306,7 +307,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            b(runtime, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -321,7 +322,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -336,7 +337,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -351,17 +352,17 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
     }
     
     /// <summary>
     /// Writes ten attributes in a fixed order, then walks five kinds of child element. Attributes
-    /// 234, 235, 241 and 242 go to b; the rest go to c. That choice is made per attribute, so
-    /// reordering the blocks must keep each attribute paired with its own helper.
+    /// 234, 235, 241 and 242 go to WriteRequired; the rest go to WriteOptional. That choice is made
+    /// per attribute, so reordering the blocks must keep each attribute paired with its own helper.
     /// </summary>
-    private static void cb(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+    private static void ComercioExterior20(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
@@ -375,7 +376,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            b(runtime, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -390,7 +391,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -405,7 +406,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            b(runtime, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -420,7 +421,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            b(runtime, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -435,7 +436,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -450,7 +451,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -465,7 +466,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -480,7 +481,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -495,7 +496,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            b(runtime, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -510,7 +511,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            b(runtime, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -525,7 +526,7 @@ public static partial class cadenaoriginal_4_0 {
             iterator.Create(context, s.GetAtomizedName(43), s.GetAtomizedName(261));
             while (true) {
                 if (!iterator.MoveNext()) { break; }
-                gv(s, iterator.Current);
+                ApplyTemplates(s, iterator.Current);
             }
         }
         
@@ -534,7 +535,7 @@ public static partial class cadenaoriginal_4_0 {
             iterator.Create(context, s.GetAtomizedName(244), s.GetAtomizedName(261));
             while (true) {
                 if (!iterator.MoveNext()) { break; }
-                gv(s, iterator.Current);
+                ApplyTemplates(s, iterator.Current);
             }
         }
         
@@ -543,7 +544,7 @@ public static partial class cadenaoriginal_4_0 {
             iterator.Create(context, s.GetAtomizedName(45), s.GetAtomizedName(261));
             while (true) {
                 if (!iterator.MoveNext()) { break; }
-                gv(s, iterator.Current);
+                ApplyTemplates(s, iterator.Current);
             }
         }
         
@@ -552,7 +553,7 @@ public static partial class cadenaoriginal_4_0 {
             iterator.Create(context, s.GetAtomizedName(245), s.GetAtomizedName(261));
             while (true) {
                 if (!iterator.MoveNext()) { break; }
-                gv(s, iterator.Current);
+                ApplyTemplates(s, iterator.Current);
             }
         }
         
@@ -561,17 +562,18 @@ public static partial class cadenaoriginal_4_0 {
             iterator.Create(context, s.GetAtomizedName(262), s.GetAtomizedName(261));
             while (true) {
                 if (!iterator.MoveNext()) { break; }
-                gv(s, iterator.Current);
+                ApplyTemplates(s, iterator.Current);
             }
         }
         
     }
     
     /// <summary>
-    /// Writes one attribute through c, then every child named by atomized name 246 through gv. This
-    /// is the same child walk that ce and cf end with.
+    /// Writes one attribute through WriteOptional, then every child named by atomized name 246
+    /// through ApplyTemplates. This is the same child walk that ComercioExterior20Receptor and
+    /// ComercioExterior20Destinatario end with.
     /// </summary>
-    private static void cc(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+    private static void ComercioExterior20Emisor(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
@@ -587,7 +589,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -597,16 +599,16 @@ public static partial class cadenaoriginal_4_0 {
             iterator.Create(context, s.GetAtomizedName(246), s.GetAtomizedName(261));
             while (true) {
                 if (!iterator.MoveNext()) { break; }
-                gv(s, iterator.Current);
+                ApplyTemplates(s, iterator.Current);
             }
         }
         
     }
     
     /// <summary>
-    /// Writes two attributes through b and does not visit any child element.
+    /// Writes two attributes through WriteRequired and does not visit any child element.
     /// </summary>
-    private static void cd(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+    private static void ComercioExterior20Propietario(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
@@ -615,15 +617,16 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            // Attribute 247 is also read by ce and cf, but there it goes to c instead of b. The
-            // three methods are therefore not interchangeable, even though they start with the
-            // same attribute.
+            // Attribute 247 is also read by ComercioExterior20Receptor and
+            // ComercioExterior20Destinatario, but there it goes to WriteOptional instead of
+            // WriteRequired. The three methods are therefore not interchangeable, even though they
+            // start with the same attribute.
             if (navigator.MoveToAttribute(s.GetAtomizedName(247), s.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            b(runtime, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -638,16 +641,16 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            b(runtime, sequence);
+            WriteRequired(runtime, sequence);
         }
         
     }
     
     /// <summary>
-    /// Writes attribute 247 through c, then every child named by atomized name 246 through gv, in
-    /// document order.
+    /// Writes attribute 247 through WriteOptional, then every child named by atomized name 246
+    /// through ApplyTemplates, in document order.
     /// </summary>
-    private static void ce(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+    private static void ComercioExterior20Receptor(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
@@ -661,7 +664,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -669,17 +672,17 @@ public static partial class cadenaoriginal_4_0 {
             iterator.Create(context, s.GetAtomizedName(246), s.GetAtomizedName(261));
             while (true) {
                 if (!iterator.MoveNext()) { break; }
-                gv(s, iterator.Current);
+                ApplyTemplates(s, iterator.Current);
             }
         }
         
     }
     
     /// <summary>
-    /// Follows the same steps as ce, with one addition: attribute 171 is written after 247 and
-    /// before the children.
+    /// Follows the same steps as ComercioExterior20Receptor, with one addition: attribute 171 is
+    /// written after 247 and before the children.
     /// </summary>
-    private static void cf(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+    private static void ComercioExterior20Destinatario(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
@@ -693,7 +696,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -703,14 +706,14 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            // This block is the only difference from ce. Removing it would make the two methods
-            // produce identical output for the same element.
+            // This block is the only difference from ComercioExterior20Receptor. Removing it would
+            // make the two methods produce identical output for the same element.
             if (navigator.MoveToAttribute(s.GetAtomizedName(171), s.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            c(runtime, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -718,7 +721,7 @@ public static partial class cadenaoriginal_4_0 {
             iterator.Create(context, s.GetAtomizedName(246), s.GetAtomizedName(261));
             while (true) {
                 if (!iterator.MoveNext()) { break; }
-                gv(s, iterator.Current);
+                ApplyTemplates(s, iterator.Current);
             }
         }
         
@@ -726,10 +729,10 @@ public static partial class cadenaoriginal_4_0 {
     
     /// <summary>
     /// Has no attributes of its own to write. It only walks the children named by atomized name 249
-    /// in namespace 261 and hands each one to gv in document order. An element without such
-    /// children adds nothing to the string.
+    /// in namespace 261 and hands each one to ApplyTemplates in document order. An element without
+    /// such children adds nothing to the string.
     /// </summary>
-    private static void cg(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+    private static void ComercioExterior20Mercancias(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
             System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
@@ -738,7 +741,7 @@ public static partial class cadenaoriginal_4_0 {
             iterator.Create(context, s.GetAtomizedName(249), s.GetAtomizedName(261));
             while (true) {
                 if (!iterator.MoveNext()) { break; }
-                gv(s, iterator.Current);
+                ApplyTemplates(s, iterator.Current);
             }
         }
         

@@ -4,7 +4,7 @@ using System.Xml.Schema;
 using System.Xml;
 public static partial class cadenaoriginal_4_0
 {
-	static void ch(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	static void ComercioExterior20Domicilio(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
 		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
@@ -27,8 +27,9 @@ public static partial class cadenaoriginal_4_0
 			hq.AddClone(gw);
 hq=@do;}
 		// This call runs even when the attribute is missing, and then receives an empty sequence.
-		// Reordering these calls changes the order in which b and c see the fields.
-		b(hp,@do);
+		// Reordering these calls changes the order in which WriteRequired and WriteOptional see the
+		// fields.
+		WriteRequired(hp,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hr=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -41,7 +42,7 @@ hq=@do;}
 		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(250),s.GetAtomizedName(1))){
 			hs.AddClone(gy);
 hs=gx;}
-		c(hr,gx);
+		WriteOptional(hr,gx);
 global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			ht=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -54,7 +55,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(251),s.GetAtomizedName(1))){
 			hu.AddClone(ha);
 hu=gz;}
-		c(ht,gz);
+		WriteOptional(ht,gz);
 global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hv=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -67,7 +68,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		hc=SyncToNavigator(hc,@as);if(hc.MoveToAttribute(s.GetAtomizedName(152),s.GetAtomizedName(1))){
 			hw.AddClone(hc);
 hw=hb;}
-		c(hv,hb);
+		WriteOptional(hv,hb);
 global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hx=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -80,7 +81,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		he=SyncToNavigator(he,@as);if(he.MoveToAttribute(s.GetAtomizedName(153),s.GetAtomizedName(1))){
 			hy.AddClone(he);
 hy=hd;}
-		c(hx,hd);
+		WriteOptional(hx,hd);
 global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hz=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -93,7 +94,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		hg=SyncToNavigator(hg,@as);if(hg.MoveToAttribute(s.GetAtomizedName(154),s.GetAtomizedName(1))){
 			ia.AddClone(hg);
 ia=hf;}
-		c(hz,hf);
+		WriteOptional(hz,hf);
 global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			ib=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -106,7 +107,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		hi=SyncToNavigator(hi,@as);if(hi.MoveToAttribute(s.GetAtomizedName(155),s.GetAtomizedName(1))){
 			ic.AddClone(hi);
 ic=hh;}
-		c(ib,hh);
+		WriteOptional(ib,hh);
 global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			id=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -119,7 +120,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		hk=SyncToNavigator(hk,@as);if(hk.MoveToAttribute(s.GetAtomizedName(156),s.GetAtomizedName(1))){
 			ie.AddClone(hk);
 ie=hj;}
-		b(id,hj);
+		WriteRequired(id,hj);
 global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			@if=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -132,7 +133,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		hm=SyncToNavigator(hm,@as);if(hm.MoveToAttribute(s.GetAtomizedName(157),s.GetAtomizedName(1))){
 			ig.AddClone(hm);
 ig=hl;}
-		b(@if,hl);
+		WriteRequired(@if,hl);
 global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			ih=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -145,10 +146,10 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		ho=SyncToNavigator(ho,@as);if(ho.MoveToAttribute(s.GetAtomizedName(158),s.GetAtomizedName(1))){
 			ii.AddClone(ho);
 ii=hn;}
-		b(ih,hn);
+		WriteRequired(ih,hn);
 	}
 	
-	static void ci(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	static void ComercioExterior20Mercancia(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
 		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
@@ -162,7 +163,7 @@ ii=hn;}
 		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(252),s.GetAtomizedName(1))){
 			hj.AddClone(gw);
 hj=@do;}
-		b(hi,@do);
+		WriteRequired(hi,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hk=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -175,7 +176,7 @@ hj=@do;}
 		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(253),s.GetAtomizedName(1))){
 			hl.AddClone(gy);
 hl=gx;}
-		c(hk,gx);
+		WriteOptional(hk,gx);
 global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hm=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -188,7 +189,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(254),s.GetAtomizedName(1))){
 			hn.AddClone(ha);
 hn=gz;}
-		c(hm,gz);
+		WriteOptional(hm,gz);
 global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			ho=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -201,7 +202,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		hc=SyncToNavigator(hc,@as);if(hc.MoveToAttribute(s.GetAtomizedName(255),s.GetAtomizedName(1))){
 			hp.AddClone(hc);
 hp=hb;}
-		c(ho,hb);
+		WriteOptional(ho,hb);
 global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hq=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -214,7 +215,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		he=SyncToNavigator(he,@as);if(he.MoveToAttribute(s.GetAtomizedName(256),s.GetAtomizedName(1))){
 			hr.AddClone(he);
 hr=hd;}
-		c(hq,hd);
+		WriteOptional(hq,hd);
 global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hs=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -229,7 +230,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 ht=hf;}
 		// The attribute fields are all handed over before any child is visited. Moving the child
 		// loop above this call would change the output order.
-		b(hs,hf);
+		WriteRequired(hs,hf);
 		global::System.Xml.Xsl.Runtime.ElementContentIterator
 			hh=default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
 		// Walks only direct child elements with local name 258 in namespace 261, in document
@@ -237,10 +238,10 @@ ht=hf;}
 		// loop body never runs.
 		hh.Create(@as,s.GetAtomizedName(258),s.GetAtomizedName(261));
 		while(hh.MoveNext()){
-			gv(s,hh.Current);}
+			ApplyTemplates(s,hh.Current);}
 	}
 	
-	static void cj(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	static void ComercioExterior20DescripcionesEspecificas(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
 		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
@@ -254,7 +255,7 @@ ht=hf;}
 		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(208),s.GetAtomizedName(1))){
 			he.AddClone(gw);
 he=@do;}
-		b(hd,@do);
+		WriteRequired(hd,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hf=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -267,7 +268,7 @@ he=@do;}
 		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(210),s.GetAtomizedName(1))){
 			hg.AddClone(gy);
 hg=gx;}
-		c(hf,gx);
+		WriteOptional(hf,gx);
 global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hh=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -280,7 +281,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(259),s.GetAtomizedName(1))){
 			hi.AddClone(ha);
 hi=gz;}
-		c(hh,gz);
+		WriteOptional(hh,gz);
 global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hj=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -293,10 +294,10 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		hc=SyncToNavigator(hc,@as);if(hc.MoveToAttribute(s.GetAtomizedName(260),s.GetAtomizedName(1))){
 			hk.AddClone(hc);
 hk=hb;}
-		c(hj,hb);
+		WriteOptional(hj,hb);
 	}
 	
-	static void ck(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	static void Ine(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
 		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
@@ -310,7 +311,7 @@ hk=hb;}
 		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(34),s.GetAtomizedName(1))){
 			hf.AddClone(gw);
 hf=@do;}
-		b(he,@do);
+		WriteRequired(he,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hg=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -323,7 +324,7 @@ hf=@do;}
 		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(263),s.GetAtomizedName(1))){
 			hh.AddClone(gy);
 hh=gx;}
-		b(hg,gx);
+		WriteRequired(hg,gx);
 global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hi=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -336,7 +337,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(264),s.GetAtomizedName(1))){
 			hj.AddClone(ha);
 hj=gz;}
-		c(hi,gz);
+		WriteOptional(hi,gz);
 global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hk=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -349,17 +350,17 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		hc=SyncToNavigator(hc,@as);if(hc.MoveToAttribute(s.GetAtomizedName(265),s.GetAtomizedName(1))){
 			hl.AddClone(hc);
 hl=hb;}
-		c(hk,hb);
+		WriteOptional(hk,hb);
 		global::System.Xml.Xsl.Runtime.ElementContentIterator
 			hd=default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
 		// Only direct children with local name 266 in namespace 267 are visited, in document
-		// order, and each is passed to gv. This runs after all four attribute fields.
+		// order, and each is passed to ApplyTemplates. This runs after all four attribute fields.
 		hd.Create(@as,s.GetAtomizedName(266),s.GetAtomizedName(267));
 		while(hd.MoveNext()){
-			gv(s,hd.Current);}
+			ApplyTemplates(s,hd.Current);}
 	}
 	
-	static void cl(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	static void IneEntidad(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
 		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
@@ -373,7 +374,7 @@ hl=hb;}
 		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(268),s.GetAtomizedName(1))){
 			hb.AddClone(gw);
 hb=@do;}
-		b(ha,@do);
+		WriteRequired(ha,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hc=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -386,21 +387,21 @@ hb=@do;}
 		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(269),s.GetAtomizedName(1))){
 			hd.AddClone(gy);
 hd=gx;}
-		c(hc,gx);
+		WriteOptional(hc,gx);
 		global::System.Xml.Xsl.Runtime.ElementContentIterator
 			gz=default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
-		// Uses the same namespace index (267) as the child loop in ck, but a different local name
+		// Uses the same namespace index (267) as the child loop in Ine, but a different local name
 		// (270). Only direct children are matched.
 		gz.Create(@as,s.GetAtomizedName(270),s.GetAtomizedName(267));
 		while(gz.MoveNext()){
-			gv(s,gz.Current);}
+			ApplyTemplates(s,gz.Current);}
 	}
 	
 	/// <summary>
-	/// Reads the single attribute 265 and passes it to b, even when it is absent. ck also reads
-	/// 265, but hands it to c.
+	/// Reads the single attribute 265 and passes it to WriteRequired, even when it is absent. Ine
+	/// also reads 265, but hands it to WriteOptional.
 	/// </summary>
-	static void cm(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	static void IneContabilidad(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
 		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
@@ -414,10 +415,10 @@ hd=gx;}
 		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(265),s.GetAtomizedName(1))){
 			gy.AddClone(gw);
 gy=@do;}
-		b(gx,@do);
+		WriteRequired(gx,@do);
 	}
 	
-	static void cn(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	static void InstEducativas(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
 		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
@@ -431,7 +432,7 @@ gy=@do;}
 		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(0),s.GetAtomizedName(1))){
 			hi.AddClone(gw);
 hi=@do;}
-		b(hh,@do);
+		WriteRequired(hh,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hj=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -444,7 +445,7 @@ hi=@do;}
 		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(271),s.GetAtomizedName(1))){
 			hk.AddClone(gy);
 hk=gx;}
-		b(hj,gx);
+		WriteRequired(hj,gx);
 global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hl=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -457,7 +458,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(164),s.GetAtomizedName(1))){
 			hm.AddClone(ha);
 hm=gz;}
-		b(hl,gz);
+		WriteRequired(hl,gz);
 global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hn=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -470,7 +471,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		hc=SyncToNavigator(hc,@as);if(hc.MoveToAttribute(s.GetAtomizedName(272),s.GetAtomizedName(1))){
 			ho.AddClone(hc);
 ho=hb;}
-		b(hn,hb);
+		WriteRequired(hn,hb);
 global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hp=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -483,7 +484,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		he=SyncToNavigator(he,@as);if(he.MoveToAttribute(s.GetAtomizedName(273),s.GetAtomizedName(1))){
 			hq.AddClone(he);
 hq=hd;}
-		b(hp,hd);
+		WriteRequired(hp,hd);
 		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hr=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -496,10 +497,10 @@ hq=hd;}
 		hg=SyncToNavigator(hg,@as);if(hg.MoveToAttribute(s.GetAtomizedName(274),s.GetAtomizedName(1))){
 			hs.AddClone(hg);
 hs=hf;}
-		c(hr,hf);
+		WriteOptional(hr,hf);
 	}
 	
-	static void co(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	static void VentaVehiculos(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		global::System.Xml.XPath.XPathNavigator
@@ -523,7 +524,7 @@ hs=hf;}
 			he=@do;gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(0),s.GetAtomizedName(1))){
 			he.AddClone(gw);
 he=@do;}
-		b(hd,@do);
+		WriteRequired(hd,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hf=s;gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -533,7 +534,7 @@ hg=gx;}
 		// The third navigator rereads attribute 0 and compares its value with string.Equals, which
 		// is exact and case-sensitive. For example "1.1" passes, while "1.10", " 1.1" and "1.0"
 		// fail, and a missing attribute fails before the comparison runs.
-		b(hf,gx);gz=SyncToNavigator(gz,@as);if(gz.MoveToAttribute(s.GetAtomizedName(0),s.GetAtomizedName(1))&&string.Equals(gz.Value,"1.1"))
+		WriteRequired(hf,gx);gz=SyncToNavigator(gz,@as);if(gz.MoveToAttribute(s.GetAtomizedName(0),s.GetAtomizedName(1))&&string.Equals(gz.Value,"1.1"))
 {
 			// This block runs only when the check above passes. For example, when attribute 0 is
 			// "1.0", the block is skipped.
@@ -543,19 +544,19 @@ hg=gx;}
 			hi=ha;hb=SyncToNavigator(hb,@as);if(hb.MoveToAttribute(s.GetAtomizedName(275),s.GetAtomizedName(1))){
 			hi.AddClone(hb);
 hi=ha;}
-		// Unlike every other field in this file, b is not called at all when the check fails.
-		// Calling it with an empty sequence would differ from skipping it.
-		b(hh,ha);}
+		// Unlike every other field in this file, WriteRequired is not called at all when the check
+		// fails. Calling it with an empty sequence would differ from skipping it.
+		WriteRequired(hh,ha);}
 		// The false argument leaves @as itself out of the walk. Matching descendants at every
 		// depth are visited in document order, not just direct children. The walk runs whether or
 		// not the version check passed, and a descendant that matches is visited even when it sits
 		// inside another match.
 		hc.Create(@as,s.GetNameFilter(0),false);
 		while(hc.MoveNext()){
-			gv(s,hc.Current);}
+			ApplyTemplates(s,hc.Current);}
 	}
 	
-	static void cp(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	static void VentaVehiculosInformacionAduanera(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
 		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
@@ -569,7 +570,7 @@ hi=ha;}
 		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(193),s.GetAtomizedName(1))){
 			hc.AddClone(gw);
 hc=@do;}
-		b(hb,@do);
+		WriteRequired(hb,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hd=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -582,7 +583,7 @@ hc=@do;}
 		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(135),s.GetAtomizedName(1))){
 			he.AddClone(gy);
 he=gx;}
-		b(hd,gx);
+		WriteRequired(hd,gx);
 global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			hf=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -595,8 +596,9 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(194),s.GetAtomizedName(1))){
 			hg.AddClone(ha);
 hg=gz;}
-		// Attribute 194 is the only one here passed to c. When it is absent, c still receives an
-		// empty sequence, just as b does for a missing 193 or 135.
-		c(hf,gz);
+		// Attribute 194 is the only one here passed to WriteOptional. When it is absent,
+		// WriteOptional still receives an empty sequence, just as WriteRequired does for a missing
+		// 193 or 135.
+		WriteOptional(hf,gz);
 	}
 }

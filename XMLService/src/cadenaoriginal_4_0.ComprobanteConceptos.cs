@@ -3,10 +3,10 @@
 public static partial class cadenaoriginal_4_0 {
     /// <summary>
     /// Runs against one context element. It reads one attribute of that element, then one attribute
-    /// from each child element with a given name. The order of the calls to b fixes the order in
-    /// which these values reach the output. Keep that order.
+    /// from each child element with a given name. The order of the calls to WriteRequired fixes the
+    /// order in which these values reach the output. Keep that order.
     /// </summary>
-    private static void ft(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
+    private static void CfdiRelacionados(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_0 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -19,9 +19,9 @@ public static partial class cadenaoriginal_4_0 {
         // lookup below must start from the element, not from wherever an earlier lookup left the
         // navigator.
         __expr_2 = SyncToNavigator(__expr_2, container);
-        // When the attribute is absent, MoveToAttribute returns false and nothing is added. b is
-        // then still called, but with an empty sequence. Any handling of a missing attribute
-        // therefore rests on b, not on this method.
+        // When the attribute is absent, MoveToAttribute returns false and nothing is added.
+        // WriteRequired is then still called, but with an empty sequence. Any handling of a missing
+        // attribute therefore rests on WriteRequired, not on this method.
         if (__expr_2.MoveToAttribute(runtime.GetAtomizedName(560), runtime.GetAtomizedName(1))) {
             // AddClone stores a copy of the navigator. Because of this, the later reuse of
             // __expr_2 does not move the node that was collected.
@@ -30,7 +30,7 @@ public static partial class cadenaoriginal_4_0 {
         }
         // This must run before the child loop so that the element's own attribute comes ahead of
         // every child's value.
-        b(__runtime_0, __treat_1);
+        WriteRequired(__runtime_0, __treat_1);
         System.Xml.Xsl.Runtime.ElementContentIterator __local_4 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
         // The iterator yields only direct child elements with this name, in document order. With
         // no such children the loop body never runs and nothing more is passed on.
@@ -52,15 +52,15 @@ public static partial class cadenaoriginal_4_0 {
             }
             // One call is made per matching child, in document order, even for a child that lacks
             // the attribute.
-            b(__runtime_7, __treat_5);
+            WriteRequired(__runtime_7, __treat_5);
         }
     }
     /// <summary>
     /// Reads four attributes of the context element, each at most once, in a fixed sequence. The
-    /// first three go to b and the last goes to c. Changing the order or the callee changes the
-    /// output sequence.
+    /// first three go to WriteRequired and the last goes to WriteOptional. Changing the order or
+    /// the callee changes the output sequence.
     /// </summary>
-    private static void fu(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
+    private static void CfdiEmisor(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_0 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -70,12 +70,12 @@ public static partial class cadenaoriginal_4_0 {
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0000 = __treat_1;
         System.Xml.XPath.XPathNavigator __expr_2 = default(System.Xml.XPath.XPathNavigator);
         __expr_2 = SyncToNavigator(__expr_2, container);
-        // A missing attribute leaves the sequence empty, and b is still called.
+        // A missing attribute leaves the sequence empty, and WriteRequired is still called.
         if (__expr_2.MoveToAttribute(runtime.GetAtomizedName(297), runtime.GetAtomizedName(1))) {
             arg0000.AddClone(__expr_2);
             arg0000 = __treat_1;
         }
-        b(__runtime_0, __treat_1);
+        WriteRequired(__runtime_0, __treat_1);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_3 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_4);
@@ -86,7 +86,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0001.AddClone(__expr_5);
             arg0001 = __treat_4;
         }
-        b(__runtime_3, __treat_4);
+        WriteRequired(__runtime_3, __treat_4);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_6 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_7);
@@ -97,27 +97,28 @@ public static partial class cadenaoriginal_4_0 {
             arg0002.AddClone(__expr_8);
             arg0002 = __treat_7;
         }
-        b(__runtime_6, __treat_7);
+        WriteRequired(__runtime_6, __treat_7);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_9 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_10 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0003 = __treat_10;
         System.Xml.XPath.XPathNavigator __expr_11 = default(System.Xml.XPath.XPathNavigator);
         __expr_11 = SyncToNavigator(__expr_11, container);
-        // The last attribute here goes to c rather than b. Swapping the callee changes how this
-        // value is treated downstream.
+        // The last attribute here goes to WriteOptional rather than WriteRequired. Swapping the
+        // callee changes how this value is treated downstream.
         if (__expr_11.MoveToAttribute(runtime.GetAtomizedName(564), runtime.GetAtomizedName(1))) {
             arg0003.AddClone(__expr_11);
             arg0003 = __treat_10;
         }
-        c(__runtime_9, __treat_10);
+        WriteOptional(__runtime_9, __treat_10);
     }
     /// <summary>
-    /// Seven attributes of the context element are read in a fixed order: b, b, b, c, c, b, b. The
-    /// first two names match the first two in fu. The order of the later names must stay as
-    /// written.
+    /// Seven attributes of the context element are read in a fixed order: WriteRequired,
+    /// WriteRequired, WriteRequired, WriteOptional, WriteOptional, WriteRequired, WriteRequired.
+    /// The first two names match the first two in CfdiEmisor. The order of the later names must
+    /// stay as written.
     /// </summary>
-    private static void fv(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
+    private static void CfdiReceptor(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_0 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -129,7 +130,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0000.AddClone(__expr_2);
             arg0000 = __treat_1;
         }
-        b(__runtime_0, __treat_1);
+        WriteRequired(__runtime_0, __treat_1);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_3 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_4);
@@ -140,7 +141,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0001.AddClone(__expr_5);
             arg0001 = __treat_4;
         }
-        b(__runtime_3, __treat_4);
+        WriteRequired(__runtime_3, __treat_4);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_6 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_7);
@@ -151,20 +152,20 @@ public static partial class cadenaoriginal_4_0 {
             arg0002.AddClone(__expr_8);
             arg0002 = __treat_7;
         }
-        b(__runtime_6, __treat_7);
+        WriteRequired(__runtime_6, __treat_7);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_9 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_10 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0003 = __treat_10;
         System.Xml.XPath.XPathNavigator __expr_11 = default(System.Xml.XPath.XPathNavigator);
         __expr_11 = SyncToNavigator(__expr_11, container);
-        // From here two attributes in a row go to c. Each is looked up separately, so one may be
-        // present while the other is absent.
+        // From here two attributes in a row go to WriteOptional. Each is looked up separately, so
+        // one may be present while the other is absent.
         if (__expr_11.MoveToAttribute(runtime.GetAtomizedName(248), runtime.GetAtomizedName(1))) {
             arg0003.AddClone(__expr_11);
             arg0003 = __treat_10;
         }
-        c(__runtime_9, __treat_10);
+        WriteOptional(__runtime_9, __treat_10);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_12 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_13 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_13);
@@ -175,19 +176,20 @@ public static partial class cadenaoriginal_4_0 {
             arg0004.AddClone(__expr_14);
             arg0004 = __treat_13;
         }
-        c(__runtime_12, __treat_13);
+        WriteOptional(__runtime_12, __treat_13);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_15 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_16 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_16 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_16);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0005 = __treat_16;
         System.Xml.XPath.XPathNavigator __expr_17 = default(System.Xml.XPath.XPathNavigator);
         __expr_17 = SyncToNavigator(__expr_17, container);
-        // After the two c calls, processing returns to b for the final two attributes.
+        // After the two WriteOptional calls, processing returns to WriteRequired for the final two
+        // attributes.
         if (__expr_17.MoveToAttribute(runtime.GetAtomizedName(566), runtime.GetAtomizedName(1))) {
             arg0005.AddClone(__expr_17);
             arg0005 = __treat_16;
         }
-        b(__runtime_15, __treat_16);
+        WriteRequired(__runtime_15, __treat_16);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_18 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_19 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_19 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_19);
@@ -198,25 +200,25 @@ public static partial class cadenaoriginal_4_0 {
             arg0006.AddClone(__expr_20);
             arg0006 = __treat_19;
         }
-        b(__runtime_18, __treat_19);
+        WriteRequired(__runtime_18, __treat_19);
     }
     /// <summary>
-    /// Hands every direct child element with this name to gv, in document order. If there are no
-    /// such children, nothing is done.
+    /// Hands every direct child element with this name to ApplyTemplates, in document order. If
+    /// there are no such children, nothing is done.
     /// </summary>
-    private static void fw(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
+    private static void CfdiConceptos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.ElementContentIterator __local_0 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
         __local_0.Create(container, runtime.GetAtomizedName(82), runtime.GetAtomizedName(548));
         while (__local_0.MoveNext()) {
-            gv(runtime, __local_0.Current);
+            ApplyTemplates(runtime, __local_0.Current);
         }
     }
     /// <summary>
     /// All sequences and navigators are declared up front. This lets the triple-nested loop below
     /// reuse them across passes instead of making new ones per node.
     /// </summary>
-    private static void fx(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
+    private static void CfdiConcepto(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         System.Xml.XPath.XPathNavigator __expr_1 = default(System.Xml.XPath.XPathNavigator);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_2 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -251,8 +253,9 @@ public static partial class cadenaoriginal_4_0 {
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_31 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         System.Xml.XPath.XPathNavigator __expr_32 = default(System.Xml.XPath.XPathNavigator);
         // Ten attributes of the context element are handled in a fixed order. Which attribute goes
-        // to b and which to c is set per attribute and must be kept. The first seven names also
-        // open gc, with the same b/c pattern for the first four.
+        // to WriteRequired and which to WriteOptional is set per attribute and must be kept. The
+        // first seven names also open CfdiParte, with the same WriteRequired/WriteOptional pattern
+        // for the first four.
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_33 = runtime;
         // Every sequence below is reset with CreateOrReuse right before it is filled. Since they
@@ -265,7 +268,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0000.AddClone(__expr_1);
             arg0000 = __treat_0;
         }
-        b(__runtime_33, __treat_0);
+        WriteRequired(__runtime_33, __treat_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_34 = runtime;
         __treat_2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0001 = __treat_2;
@@ -274,7 +277,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0001.AddClone(__expr_3);
             arg0001 = __treat_2;
         }
-        c(__runtime_34, __treat_2);
+        WriteOptional(__runtime_34, __treat_2);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_35 = runtime;
         __treat_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0002 = __treat_4;
@@ -283,7 +286,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0002.AddClone(__expr_5);
             arg0002 = __treat_4;
         }
-        b(__runtime_35, __treat_4);
+        WriteRequired(__runtime_35, __treat_4);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_36 = runtime;
         __treat_6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_6);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0003 = __treat_6;
@@ -292,7 +295,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0003.AddClone(__expr_7);
             arg0003 = __treat_6;
         }
-        b(__runtime_36, __treat_6);
+        WriteRequired(__runtime_36, __treat_6);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_37 = runtime;
         __treat_8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0004 = __treat_8;
@@ -301,7 +304,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0004.AddClone(__expr_9);
             arg0004 = __treat_8;
         }
-        c(__runtime_37, __treat_8);
+        WriteOptional(__runtime_37, __treat_8);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_38 = runtime;
         __treat_10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0005 = __treat_10;
@@ -310,7 +313,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0005.AddClone(__expr_11);
             arg0005 = __treat_10;
         }
-        b(__runtime_38, __treat_10);
+        WriteRequired(__runtime_38, __treat_10);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_39 = runtime;
         __treat_12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_12);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0006 = __treat_12;
@@ -319,18 +322,18 @@ public static partial class cadenaoriginal_4_0 {
             arg0006.AddClone(__expr_13);
             arg0006 = __treat_12;
         }
-        b(__runtime_39, __treat_12);
+        WriteRequired(__runtime_39, __treat_12);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_40 = runtime;
         __treat_14 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_14);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0007 = __treat_14;
         __expr_15 = SyncToNavigator(__expr_15, container);
-        // This attribute name also appears at the end of gc and on the innermost elements below,
-        // each time read from a different node.
+        // This attribute name also appears at the end of CfdiParte and on the innermost elements
+        // below, each time read from a different node.
         if (__expr_15.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
             arg0007.AddClone(__expr_15);
             arg0007 = __treat_14;
         }
-        b(__runtime_40, __treat_14);
+        WriteRequired(__runtime_40, __treat_14);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_41 = runtime;
         __treat_16 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_16);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0008 = __treat_16;
@@ -339,7 +342,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0008.AddClone(__expr_17);
             arg0008 = __treat_16;
         }
-        c(__runtime_41, __treat_16);
+        WriteOptional(__runtime_41, __treat_16);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_42 = runtime;
         __treat_18 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_18);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0009 = __treat_18;
@@ -348,7 +351,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0009.AddClone(__expr_19);
             arg0009 = __treat_18;
         }
-        b(__runtime_42, __treat_18);
+        WriteRequired(__runtime_42, __treat_18);
         // This walks three levels of named child elements: children of the context, their
         // children, then theirs. Only elements reached through all three names are visited. Any
         // level with no match ends that branch silently.
@@ -362,9 +365,9 @@ public static partial class cadenaoriginal_4_0 {
                 __local_22.Create(__local_21.Current, runtime.GetAtomizedName(295), runtime.GetAtomizedName(548));
                 while (__local_22.MoveNext()) {
                     System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_43 = runtime;
-                    // For each innermost element, five attributes are read in a fixed order: b, b,
-                    // b, c, c. The output for one element is complete before the next element
-                    // starts.
+                    // For each innermost element, five attributes are read in a fixed order:
+                    // WriteRequired, WriteRequired, WriteRequired, WriteOptional, WriteOptional.
+                    // The output for one element is complete before the next element starts.
                     __treat_23 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_23);
                     System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0010 = __treat_23;
                     // The navigator is synced to the current innermost element for every
@@ -375,7 +378,7 @@ public static partial class cadenaoriginal_4_0 {
                         arg0010.AddClone(__expr_24);
                         arg0010 = __treat_23;
                     }
-                    b(__runtime_43, __treat_23);
+                    WriteRequired(__runtime_43, __treat_23);
                     System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_44 = runtime;
                     __treat_25 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_25);
                     System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0011 = __treat_25;
@@ -384,7 +387,7 @@ public static partial class cadenaoriginal_4_0 {
                         arg0011.AddClone(__expr_26);
                         arg0011 = __treat_25;
                     }
-                    b(__runtime_44, __treat_25);
+                    WriteRequired(__runtime_44, __treat_25);
                     System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_45 = runtime;
                     __treat_27 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_27);
                     System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0012 = __treat_27;
@@ -393,17 +396,17 @@ public static partial class cadenaoriginal_4_0 {
                         arg0012.AddClone(__expr_28);
                         arg0012 = __treat_27;
                     }
-                    b(__runtime_45, __treat_27);
+                    WriteRequired(__runtime_45, __treat_27);
                     System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_46 = runtime;
                     __treat_29 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_29);
                     System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0013 = __treat_29;
                     __expr_30 = SyncToNavigator(__expr_30, __local_22.Current);
-                    // The last two attributes of each innermost element go to c.
+                    // The last two attributes of each innermost element go to WriteOptional.
                     if (__expr_30.MoveToAttribute(runtime.GetAtomizedName(307), runtime.GetAtomizedName(1))) {
                         arg0013.AddClone(__expr_30);
                         arg0013 = __treat_29;
                     }
-                    c(__runtime_46, __treat_29);
+                    WriteOptional(__runtime_46, __treat_29);
                     System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_47 = runtime;
                     __treat_31 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_31);
                     System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0014 = __treat_31;
@@ -412,19 +415,19 @@ public static partial class cadenaoriginal_4_0 {
                         arg0014.AddClone(__expr_32);
                         arg0014 = __treat_31;
                     }
-                    c(__runtime_47, __treat_31);
+                    WriteOptional(__runtime_47, __treat_31);
                 }
             }
         }
-        // gf runs only after every nested element has been handled. Its output therefore always
-        // follows the whole attribute list above.
-        gf(runtime, container);
+        // CfdiConceptoContinued runs only after every nested element has been handled. Its output
+        // therefore always follows the whole attribute list above.
+        CfdiConceptoContinued(runtime, container);
     }
     /// <summary>
-    /// Four attributes of the context element are sent to b in a fixed order. Each lookup is
-    /// independent, so a missing one leaves only its own call empty.
+    /// Four attributes of the context element are sent to WriteRequired in a fixed order. Each
+    /// lookup is independent, so a missing one leaves only its own call empty.
     /// </summary>
-    private static void fy(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
+    private static void CfdiACuentaTerceros(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_0 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -436,7 +439,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0000.AddClone(__expr_2);
             arg0000 = __treat_1;
         }
-        b(__runtime_0, __treat_1);
+        WriteRequired(__runtime_0, __treat_1);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_3 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_4);
@@ -447,7 +450,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0001.AddClone(__expr_5);
             arg0001 = __treat_4;
         }
-        b(__runtime_3, __treat_4);
+        WriteRequired(__runtime_3, __treat_4);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_6 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_7);
@@ -458,7 +461,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0002.AddClone(__expr_8);
             arg0002 = __treat_7;
         }
-        b(__runtime_6, __treat_7);
+        WriteRequired(__runtime_6, __treat_7);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_9 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_10 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_10);
@@ -469,13 +472,13 @@ public static partial class cadenaoriginal_4_0 {
             arg0003.AddClone(__expr_11);
             arg0003 = __treat_10;
         }
-        b(__runtime_9, __treat_10);
+        WriteRequired(__runtime_9, __treat_10);
     }
     /// <summary>
-    /// A single attribute of the context element is passed to b. If it is missing, the sequence is
-    /// empty.
+    /// A single attribute of the context element is passed to WriteRequired. If it is missing, the
+    /// sequence is empty.
     /// </summary>
-    private static void fz(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
+    private static void CfdiInformacionAduanera(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_0 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -487,12 +490,12 @@ public static partial class cadenaoriginal_4_0 {
             arg0000.AddClone(__expr_2);
             arg0000 = __treat_1;
         }
-        b(__runtime_0, __treat_1);
+        WriteRequired(__runtime_0, __treat_1);
     }
     /// <summary>
-    /// This has the same shape as fz, but reads a different attribute name.
+    /// This has the same shape as CfdiInformacionAduanera, but reads a different attribute name.
     /// </summary>
-    private static void ga(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
+    private static void CfdiCuentaPredial(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_0 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -504,26 +507,27 @@ public static partial class cadenaoriginal_4_0 {
             arg0000.AddClone(__expr_2);
             arg0000 = __treat_1;
         }
-        b(__runtime_0, __treat_1);
+        WriteRequired(__runtime_0, __treat_1);
     }
     /// <summary>
-    /// Every direct child element is handed to gv in document order, whatever its name or
-    /// namespace. Text, comments and attributes are not visited.
+    /// Every direct child element is handed to ApplyTemplates in document order, whatever its name
+    /// or namespace. Text, comments and attributes are not visited.
     /// </summary>
-    private static void gb(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
+    private static void CfdiComplementoConcepto(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.NodeKindContentIterator __local_0 = default(System.Xml.Xsl.Runtime.NodeKindContentIterator);
         __local_0.Create(container, System.Xml.XPath.XPathNodeType.Element);
         while (__local_0.MoveNext()) {
-            gv(runtime, __local_0.Current);
+            ApplyTemplates(runtime, __local_0.Current);
         }
     }
     /// <summary>
-    /// Six attributes are handled in a fixed order: b, c, b, c, b, c. After that come the
-    /// descendant elements. The first four names and their callees match the opening of fx, but
-    /// from the fifth attribute on the callees differ.
+    /// Six attributes are handled in a fixed order: WriteRequired, WriteOptional, WriteRequired,
+    /// WriteOptional, WriteRequired, WriteOptional. After that come the descendant elements. The
+    /// first four names and their callees match the opening of CfdiConcepto, but from the fifth
+    /// attribute on the callees differ.
     /// </summary>
-    private static void gc(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
+    private static void CfdiParte(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_0 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -535,7 +539,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0000.AddClone(__expr_2);
             arg0000 = __treat_1;
         }
-        b(__runtime_0, __treat_1);
+        WriteRequired(__runtime_0, __treat_1);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_3 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_4);
@@ -546,7 +550,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0001.AddClone(__expr_5);
             arg0001 = __treat_4;
         }
-        c(__runtime_3, __treat_4);
+        WriteOptional(__runtime_3, __treat_4);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_6 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_7);
@@ -557,7 +561,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0002.AddClone(__expr_8);
             arg0002 = __treat_7;
         }
-        b(__runtime_6, __treat_7);
+        WriteRequired(__runtime_6, __treat_7);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_9 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_10 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_10);
@@ -568,20 +572,21 @@ public static partial class cadenaoriginal_4_0 {
             arg0003.AddClone(__expr_11);
             arg0003 = __treat_10;
         }
-        c(__runtime_9, __treat_10);
+        WriteOptional(__runtime_9, __treat_10);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_12 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_13 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_13);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0004 = __treat_13;
         System.Xml.XPath.XPathNavigator __expr_14 = default(System.Xml.XPath.XPathNavigator);
         __expr_14 = SyncToNavigator(__expr_14, container);
-        // This name goes to b in both gc and fx. The following attribute goes to c here but to b
-        // in fx, so the two methods are not interchangeable.
+        // This name goes to WriteRequired in both CfdiParte and CfdiConcepto. The following
+        // attribute goes to WriteOptional here but to WriteRequired in CfdiConcepto, so the two
+        // methods are not interchangeable.
         if (__expr_14.MoveToAttribute(runtime.GetAtomizedName(387), runtime.GetAtomizedName(1))) {
             arg0004.AddClone(__expr_14);
             arg0004 = __treat_13;
         }
-        b(__runtime_12, __treat_13);
+        WriteRequired(__runtime_12, __treat_13);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_15 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_16 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_16 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_16);
@@ -592,38 +597,39 @@ public static partial class cadenaoriginal_4_0 {
             arg0005.AddClone(__expr_17);
             arg0005 = __treat_16;
         }
-        c(__runtime_15, __treat_16);
+        WriteOptional(__runtime_15, __treat_16);
         System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_18 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_19 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_19 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_19);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0006 = __treat_19;
         System.Xml.XPath.XPathNavigator __expr_20 = default(System.Xml.XPath.XPathNavigator);
         __expr_20 = SyncToNavigator(__expr_20, container);
-        // The last attribute goes to c, before any descendant is visited.
+        // The last attribute goes to WriteOptional, before any descendant is visited.
         if (__expr_20.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
             arg0006.AddClone(__expr_20);
             arg0006 = __treat_19;
         }
-        c(__runtime_18, __treat_19);
+        WriteOptional(__runtime_18, __treat_19);
         // DescendantIterator covers all levels below the context element, in document order, and
         // excludes the context element itself. The name filter is taken from the runtime by index.
         System.Xml.Xsl.Runtime.DescendantIterator __local_21 = default(System.Xml.Xsl.Runtime.DescendantIterator);
         __local_21.Create(container, runtime.GetNameFilter(1), false);
-        // Every matching descendant, at any depth, is handed to gv after the context element's own
-        // attributes.
+        // Every matching descendant, at any depth, is handed to ApplyTemplates after the context
+        // element's own attributes.
         while (__local_21.MoveNext()) {
-            gv(runtime, __local_21.Current);
+            ApplyTemplates(runtime, __local_21.Current);
         }
     }
     /// <summary>
-    /// This has the same shape as gb. Each direct child element goes to gv in document order.
+    /// This has the same shape as CfdiComplementoConcepto. Each direct child element goes to
+    /// ApplyTemplates in document order.
     /// </summary>
-    private static void gd(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
+    private static void CfdiComplemento(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.NodeKindContentIterator __local_0 = default(System.Xml.Xsl.Runtime.NodeKindContentIterator);
         __local_0.Create(container, System.Xml.XPath.XPathNodeType.Element);
         while (__local_0.MoveNext()) {
-            gv(runtime, __local_0.Current);
+            ApplyTemplates(runtime, __local_0.Current);
         }
     }
 }

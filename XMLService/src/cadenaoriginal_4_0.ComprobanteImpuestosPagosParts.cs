@@ -8,7 +8,7 @@ public static partial class cadenaoriginal_4_0 {
     /// Writes selected attributes of the current element and its nested children in a fixed order.
     /// Moving any call changes the emitted text, and so changes the string that gets signed.
     /// </summary>
-    private static void ge(XmlQueryRuntime runtime, XPathNavigator current) {
+    private static void CfdiImpuestos(XmlQueryRuntime runtime, XPathNavigator current) {
         ElementContentIterator outerIterator = default, innerIterator = default;
         XmlQueryNodeSequence sequence1 = default;
         XPathNavigator navigator1 = default;
@@ -55,7 +55,7 @@ public static partial class cadenaoriginal_4_0 {
                 }
                 // The call order inside the loop fixes the field order for each inner element.
                 // This call must stay ahead of the next attribute's call.
-                b(runtime1, sequence1);
+                WriteRequired(runtime1, sequence1);
                 XmlQueryRuntime runtime2 = runtime;
                 sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
                 XmlQueryNodeSequence target2 = sequence2;
@@ -64,7 +64,7 @@ public static partial class cadenaoriginal_4_0 {
                     target2.AddClone(navigator2);
                     target2 = sequence2;
                 }
-                b(runtime2, sequence2);
+                WriteRequired(runtime2, sequence2);
             }
         }
         XmlQueryRuntime runtime3 = runtime;
@@ -77,11 +77,13 @@ public static partial class cadenaoriginal_4_0 {
             target3.AddClone(navigator3);
             target3 = sequence3;
         }
-        // This goes to c, not b, like the other reads of the current element's own attributes. The
-        // choice of helper for each slot is part of the output format.
-        c(runtime3, sequence3);
+        // This goes to WriteOptional, not WriteRequired, like the other reads of the current
+        // element's own attributes. The choice of helper for each slot is part of the output
+        // format.
+        WriteOptional(runtime3, sequence3);
         // This is a second two-level walk over different element names. Each inner element adds
-        // five values, and the b/c pattern for them must keep this sequence.
+        // five values, and the WriteRequired/WriteOptional pattern for them must keep this
+        // sequence.
         outerIterator2.Create(current, runtime.GetAtomizedName(305), runtime.GetAtomizedName(548));
         while (outerIterator2.MoveNext()) {
             innerIterator2.Create(outerIterator2.Current, runtime.GetAtomizedName(295), runtime.GetAtomizedName(548));
@@ -94,7 +96,7 @@ public static partial class cadenaoriginal_4_0 {
                     target4.AddClone(navigator4);
                     target4 = sequence4;
                 }
-                b(runtime4, sequence4);
+                WriteRequired(runtime4, sequence4);
                 XmlQueryRuntime runtime5 = runtime;
                 sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
                 XmlQueryNodeSequence target5 = sequence5;
@@ -103,7 +105,7 @@ public static partial class cadenaoriginal_4_0 {
                     target5.AddClone(navigator5);
                     target5 = sequence5;
                 }
-                b(runtime5, sequence5);
+                WriteRequired(runtime5, sequence5);
                 XmlQueryRuntime runtime6 = runtime;
                 sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
                 XmlQueryNodeSequence target6 = sequence6;
@@ -112,7 +114,7 @@ public static partial class cadenaoriginal_4_0 {
                     target6.AddClone(navigator6);
                     target6 = sequence6;
                 }
-                b(runtime6, sequence6);
+                WriteRequired(runtime6, sequence6);
                 XmlQueryRuntime runtime7 = runtime;
                 sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
                 XmlQueryNodeSequence target7 = sequence7;
@@ -121,9 +123,9 @@ public static partial class cadenaoriginal_4_0 {
                     target7.AddClone(navigator7);
                     target7 = sequence7;
                 }
-                // The last two slots for each inner element go to c, while the first three go to
-                // b. Keep that split when reordering or adding attributes.
-                c(runtime7, sequence7);
+                // The last two slots for each inner element go to WriteOptional, while the first
+                // three go to WriteRequired. Keep that split when reordering or adding attributes.
+                WriteOptional(runtime7, sequence7);
                 XmlQueryRuntime runtime8 = runtime;
                 sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
                 XmlQueryNodeSequence target8 = sequence8;
@@ -132,7 +134,7 @@ public static partial class cadenaoriginal_4_0 {
                     target8.AddClone(navigator8);
                     target8 = sequence8;
                 }
-                c(runtime8, sequence8);
+                WriteOptional(runtime8, sequence8);
             }
         }
         XmlQueryRuntime runtime9 = runtime;
@@ -145,13 +147,13 @@ public static partial class cadenaoriginal_4_0 {
             target9.AddClone(navigator9);
             target9 = sequence9;
         }
-        c(runtime9, sequence9);
+        WriteOptional(runtime9, sequence9);
     }
     /// <summary>
     /// Writes attribute values from three levels of nested children, then hands several kinds of
-    /// child elements, and finally every matching descendant, to gv in that order.
+    /// child elements, and finally every matching descendant, to ApplyTemplates in that order.
     /// </summary>
-    private static void gf(XmlQueryRuntime runtime, XPathNavigator current) {
+    private static void CfdiConceptoContinued(XmlQueryRuntime runtime, XPathNavigator current) {
         ElementContentIterator outerIterator = default, middleIterator = default, innerIterator = default;
         XmlQueryNodeSequence sequence1 = default;
         XPathNavigator navigator1 = default;
@@ -182,7 +184,7 @@ public static partial class cadenaoriginal_4_0 {
                         target1.AddClone(navigator1);
                         target1 = sequence1;
                     }
-                    b(runtime1, sequence1);
+                    WriteRequired(runtime1, sequence1);
                     XmlQueryRuntime runtime2 = runtime;
                     sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
                     XmlQueryNodeSequence target2 = sequence2;
@@ -191,7 +193,7 @@ public static partial class cadenaoriginal_4_0 {
                         target2.AddClone(navigator2);
                         target2 = sequence2;
                     }
-                    b(runtime2, sequence2);
+                    WriteRequired(runtime2, sequence2);
                     XmlQueryRuntime runtime3 = runtime;
                     sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
                     XmlQueryNodeSequence target3 = sequence3;
@@ -200,7 +202,7 @@ public static partial class cadenaoriginal_4_0 {
                         target3.AddClone(navigator3);
                         target3 = sequence3;
                     }
-                    b(runtime3, sequence3);
+                    WriteRequired(runtime3, sequence3);
                     XmlQueryRuntime runtime4 = runtime;
                     sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
                     XmlQueryNodeSequence target4 = sequence4;
@@ -209,7 +211,7 @@ public static partial class cadenaoriginal_4_0 {
                         target4.AddClone(navigator4);
                         target4 = sequence4;
                     }
-                    b(runtime4, sequence4);
+                    WriteRequired(runtime4, sequence4);
                     XmlQueryRuntime runtime5 = runtime;
                     sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
                     XmlQueryNodeSequence target5 = sequence5;
@@ -218,25 +220,25 @@ public static partial class cadenaoriginal_4_0 {
                         target5.AddClone(navigator5);
                         target5 = sequence5;
                     }
-                    b(runtime5, sequence5);
+                    WriteRequired(runtime5, sequence5);
                 }
             }
         }
-        // Each matching child goes to gv in document order. Zero matches write nothing, and the
-        // next group still runs.
+        // Each matching child goes to ApplyTemplates in document order. Zero matches write nothing,
+        // and the next group still runs.
         firstIterator.Create(current, runtime.GetAtomizedName(582), runtime.GetAtomizedName(548));
         while (true) {
             if (!firstIterator.MoveNext()) {
                 break;
             }
-            gv(runtime, firstIterator.Current);
+            ApplyTemplates(runtime, firstIterator.Current);
         }
         secondIterator.Create(current, runtime.GetAtomizedName(192), runtime.GetAtomizedName(548));
         while (true) {
             if (!secondIterator.MoveNext()) {
                 break;
             }
-            gv(runtime, secondIterator.Current);
+            ApplyTemplates(runtime, secondIterator.Current);
         }
         // The first MoveNext only tests that at least one match exists, and it consumes that
         // match. That is why a fresh iterator is created for the real walk. Iterating the check
@@ -248,7 +250,7 @@ public static partial class cadenaoriginal_4_0 {
                 if (!thirdIterator.MoveNext()) {
                     break;
                 }
-                gv(runtime, thirdIterator.Current);
+                ApplyTemplates(runtime, thirdIterator.Current);
             }
         }
         // The check-then-recreate pattern is repeated here for the same reason: the probe has
@@ -260,7 +262,7 @@ public static partial class cadenaoriginal_4_0 {
                 if (!fourthIterator.MoveNext()) {
                     break;
                 }
-                gv(runtime, fourthIterator.Current);
+                ApplyTemplates(runtime, fourthIterator.Current);
             }
         }
         // This walks descendants at any depth, not just direct children. Nodes are selected by
@@ -271,15 +273,15 @@ public static partial class cadenaoriginal_4_0 {
             if (!descendantIterator.MoveNext()) {
                 break;
             }
-            gv(runtime, descendantIterator.Current);
+            ApplyTemplates(runtime, descendantIterator.Current);
         }
     }
     /// <summary>
     /// Writes one attribute of the current element, then passes seven kinds of child elements to
-    /// gv. The groups run one after another, so all children of one name are written before any
-    /// child of the next name.
+    /// ApplyTemplates. The groups run one after another, so all children of one name are written
+    /// before any child of the next name.
     /// </summary>
-    private static void gg(XmlQueryRuntime runtime, XPathNavigator current) {
+    private static void ComprobanteContinued(XmlQueryRuntime runtime, XPathNavigator current) {
         XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtime1 = runtime;
         XmlQueryNodeSequence sequence1 = default;
@@ -289,13 +291,13 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence target1 = sequence1;
         XPathNavigator navigator1 = default;
         navigator1 = SyncToNavigator(navigator1, current);
-        // If the attribute is absent, c still receives an empty sequence. The child groups below
-        // run in every case.
+        // If the attribute is absent, WriteOptional still receives an empty sequence. The child
+        // groups below run in every case.
         if (navigator1.MoveToAttribute(runtime.GetAtomizedName(586), runtime.GetAtomizedName(1))) {
             target1.AddClone(navigator1);
             target1 = sequence1;
         }
-        c(runtime1, sequence1);
+        WriteOptional(runtime1, sequence1);
         ElementContentIterator iterator1 = default;
         // Each of these loops is independent. A name with no children adds nothing and does not
         // affect later groups. Their relative order is the emitted order.
@@ -304,7 +306,7 @@ public static partial class cadenaoriginal_4_0 {
             if (!iterator1.MoveNext()) {
                 break;
             }
-            gv(runtime, iterator1.Current);
+            ApplyTemplates(runtime, iterator1.Current);
         }
         ElementContentIterator iterator2 = default;
         iterator2.Create(current, runtime.GetAtomizedName(588), runtime.GetAtomizedName(548));
@@ -312,7 +314,7 @@ public static partial class cadenaoriginal_4_0 {
             if (!iterator2.MoveNext()) {
                 break;
             }
-            gv(runtime, iterator2.Current);
+            ApplyTemplates(runtime, iterator2.Current);
         }
         ElementContentIterator iterator3 = default;
         iterator3.Create(current, runtime.GetAtomizedName(43), runtime.GetAtomizedName(548));
@@ -320,7 +322,7 @@ public static partial class cadenaoriginal_4_0 {
             if (!iterator3.MoveNext()) {
                 break;
             }
-            gv(runtime, iterator3.Current);
+            ApplyTemplates(runtime, iterator3.Current);
         }
         ElementContentIterator iterator4 = default;
         iterator4.Create(current, runtime.GetAtomizedName(45), runtime.GetAtomizedName(548));
@@ -328,7 +330,7 @@ public static partial class cadenaoriginal_4_0 {
             if (!iterator4.MoveNext()) {
                 break;
             }
-            gv(runtime, iterator4.Current);
+            ApplyTemplates(runtime, iterator4.Current);
         }
         ElementContentIterator iterator5 = default;
         iterator5.Create(current, runtime.GetAtomizedName(132), runtime.GetAtomizedName(548));
@@ -336,7 +338,7 @@ public static partial class cadenaoriginal_4_0 {
             if (!iterator5.MoveNext()) {
                 break;
             }
-            gv(runtime, iterator5.Current);
+            ApplyTemplates(runtime, iterator5.Current);
         }
         ElementContentIterator iterator6 = default;
         iterator6.Create(current, runtime.GetAtomizedName(570), runtime.GetAtomizedName(548));
@@ -344,7 +346,7 @@ public static partial class cadenaoriginal_4_0 {
             if (!iterator6.MoveNext()) {
                 break;
             }
-            gv(runtime, iterator6.Current);
+            ApplyTemplates(runtime, iterator6.Current);
         }
         ElementContentIterator iterator7 = default;
         iterator7.Create(current, runtime.GetAtomizedName(589), runtime.GetAtomizedName(548));
@@ -352,14 +354,15 @@ public static partial class cadenaoriginal_4_0 {
             if (!iterator7.MoveNext()) {
                 break;
             }
-            gv(runtime, iterator7.Current);
+            ApplyTemplates(runtime, iterator7.Current);
         }
     }
     /// <summary>
-    /// Same three-level walk as in gf, but the elements are matched in namespace 494 rather than
-    /// 548. Elements with the right local name in another namespace are not visited.
+    /// Same three-level walk as in CfdiConceptoContinued, but the elements are matched in namespace
+    /// 494 rather than 548. Elements with the right local name in another namespace are not
+    /// visited.
     /// </summary>
-    private static void gh(XmlQueryRuntime runtime, XPathNavigator current) {
+    private static void PagosDoctoRelacionadoContinued(XmlQueryRuntime runtime, XPathNavigator current) {
         ElementContentIterator outerIterator = default, middleIterator = default, innerIterator = default;
         XmlQueryNodeSequence sequence1 = default;
         XPathNavigator navigator1 = default;
@@ -382,13 +385,14 @@ public static partial class cadenaoriginal_4_0 {
                     sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
                     XmlQueryNodeSequence target1 = sequence1;
                     navigator1 = SyncToNavigator(navigator1, innerIterator.Current);
-                    // Each innermost element adds five values: three through b, then two through
-                    // c. That split and order are part of the emitted format.
+                    // Each innermost element adds five values: three through WriteRequired, then
+                    // two through WriteOptional. That split and order are part of the emitted
+                    // format.
                     if (navigator1.MoveToAttribute(runtime.GetAtomizedName(533), runtime.GetAtomizedName(1))) {
                         target1.AddClone(navigator1);
                         target1 = sequence1;
                     }
-                    b(runtime1, sequence1);
+                    WriteRequired(runtime1, sequence1);
                     XmlQueryRuntime runtime2 = runtime;
                     sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
                     XmlQueryNodeSequence target2 = sequence2;
@@ -397,7 +401,7 @@ public static partial class cadenaoriginal_4_0 {
                         target2.AddClone(navigator2);
                         target2 = sequence2;
                     }
-                    b(runtime2, sequence2);
+                    WriteRequired(runtime2, sequence2);
                     XmlQueryRuntime runtime3 = runtime;
                     sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
                     XmlQueryNodeSequence target3 = sequence3;
@@ -406,7 +410,7 @@ public static partial class cadenaoriginal_4_0 {
                         target3.AddClone(navigator3);
                         target3 = sequence3;
                     }
-                    b(runtime3, sequence3);
+                    WriteRequired(runtime3, sequence3);
                     XmlQueryRuntime runtime4 = runtime;
                     sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
                     XmlQueryNodeSequence target4 = sequence4;
@@ -415,7 +419,7 @@ public static partial class cadenaoriginal_4_0 {
                         target4.AddClone(navigator4);
                         target4 = sequence4;
                     }
-                    c(runtime4, sequence4);
+                    WriteOptional(runtime4, sequence4);
                     XmlQueryRuntime runtime5 = runtime;
                     sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
                     XmlQueryNodeSequence target5 = sequence5;
@@ -424,16 +428,16 @@ public static partial class cadenaoriginal_4_0 {
                         target5.AddClone(navigator5);
                         target5 = sequence5;
                     }
-                    c(runtime5, sequence5);
+                    WriteOptional(runtime5, sequence5);
                 }
             }
         }
     }
     /// <summary>
-    /// Passes every matching child in namespace 494 to gv in document order. If there are none,
-    /// this adds nothing to the output.
+    /// Passes every matching child in namespace 494 to ApplyTemplates in document order. If there
+    /// are none, this adds nothing to the output.
     /// </summary>
-    private static void gi(XmlQueryRuntime runtime, XPathNavigator current) {
+    private static void PagosPagoContinued(XmlQueryRuntime runtime, XPathNavigator current) {
         XmlQueryOutput output = runtime.Output;
         ElementContentIterator iterator = default;
         iterator.Create(current, runtime.GetAtomizedName(592), runtime.GetAtomizedName(494));
@@ -441,7 +445,7 @@ public static partial class cadenaoriginal_4_0 {
             if (!iterator.MoveNext()) {
                 break;
             }
-            gv(runtime, iterator.Current);
+            ApplyTemplates(runtime, iterator.Current);
         }
     }
     /// <summary>
@@ -449,7 +453,7 @@ public static partial class cadenaoriginal_4_0 {
     /// before the loop and advanced once per pass, so each child is handled exactly once, in
     /// document order.
     /// </summary>
-    private static void gj(XmlQueryRuntime runtime, XPathNavigator current) {
+    private static void CartaPorte30TiposFiguraContinued(XmlQueryRuntime runtime, XPathNavigator current) {
         XmlQueryOutput output = runtime.Output;
         ElementContentIterator iterator = default;
         iterator.Create(current, runtime.GetAtomizedName(246), runtime.GetAtomizedName(477));
@@ -488,9 +492,9 @@ public static partial class cadenaoriginal_4_0 {
                 target1.AddClone(navigator1);
                 target1 = sequence1;
             }
-            // The first seven slots go to c and the last three to b. Reordering these blocks
-            // changes the field order for every matching child.
-            c(runtime1, sequence1);
+            // The first seven slots go to WriteOptional and the last three to WriteRequired.
+            // Reordering these blocks changes the field order for every matching child.
+            WriteOptional(runtime1, sequence1);
             XmlQueryRuntime runtime2 = runtime;
             sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
             XmlQueryNodeSequence target2 = sequence2;
@@ -499,7 +503,7 @@ public static partial class cadenaoriginal_4_0 {
                 target2.AddClone(navigator2);
                 target2 = sequence2;
             }
-            c(runtime2, sequence2);
+            WriteOptional(runtime2, sequence2);
             XmlQueryRuntime runtime3 = runtime;
             sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
             XmlQueryNodeSequence target3 = sequence3;
@@ -508,7 +512,7 @@ public static partial class cadenaoriginal_4_0 {
                 target3.AddClone(navigator3);
                 target3 = sequence3;
             }
-            c(runtime3, sequence3);
+            WriteOptional(runtime3, sequence3);
             XmlQueryRuntime runtime4 = runtime;
             sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
             XmlQueryNodeSequence target4 = sequence4;
@@ -517,7 +521,7 @@ public static partial class cadenaoriginal_4_0 {
                 target4.AddClone(navigator4);
                 target4 = sequence4;
             }
-            c(runtime4, sequence4);
+            WriteOptional(runtime4, sequence4);
             XmlQueryRuntime runtime5 = runtime;
             sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
             XmlQueryNodeSequence target5 = sequence5;
@@ -526,7 +530,7 @@ public static partial class cadenaoriginal_4_0 {
                 target5.AddClone(navigator5);
                 target5 = sequence5;
             }
-            c(runtime5, sequence5);
+            WriteOptional(runtime5, sequence5);
             XmlQueryRuntime runtime6 = runtime;
             sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
             XmlQueryNodeSequence target6 = sequence6;
@@ -535,7 +539,7 @@ public static partial class cadenaoriginal_4_0 {
                 target6.AddClone(navigator6);
                 target6 = sequence6;
             }
-            c(runtime6, sequence6);
+            WriteOptional(runtime6, sequence6);
             XmlQueryRuntime runtime7 = runtime;
             sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
             XmlQueryNodeSequence target7 = sequence7;
@@ -544,7 +548,7 @@ public static partial class cadenaoriginal_4_0 {
                 target7.AddClone(navigator7);
                 target7 = sequence7;
             }
-            c(runtime7, sequence7);
+            WriteOptional(runtime7, sequence7);
             XmlQueryRuntime runtime8 = runtime;
             sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
             XmlQueryNodeSequence target8 = sequence8;
@@ -553,9 +557,9 @@ public static partial class cadenaoriginal_4_0 {
                 target8.AddClone(navigator8);
                 target8 = sequence8;
             }
-            // From here on the helper changes to b. Keep this boundary if attributes are added or
-            // removed.
-            b(runtime8, sequence8);
+            // From here on the helper changes to WriteRequired. Keep this boundary if attributes
+            // are added or removed.
+            WriteRequired(runtime8, sequence8);
             XmlQueryRuntime runtime9 = runtime;
             sequence9 = XmlQueryNodeSequence.CreateOrReuse(sequence9);
             XmlQueryNodeSequence target9 = sequence9;
@@ -564,7 +568,7 @@ public static partial class cadenaoriginal_4_0 {
                 target9.AddClone(navigator9);
                 target9 = sequence9;
             }
-            b(runtime9, sequence9);
+            WriteRequired(runtime9, sequence9);
             XmlQueryRuntime runtime10 = runtime;
             sequence10 = XmlQueryNodeSequence.CreateOrReuse(sequence10);
             XmlQueryNodeSequence target10 = sequence10;
@@ -573,7 +577,7 @@ public static partial class cadenaoriginal_4_0 {
                 target10.AddClone(navigator10);
                 target10 = sequence10;
             }
-            b(runtime10, sequence10);
+            WriteRequired(runtime10, sequence10);
         }
     }
 }

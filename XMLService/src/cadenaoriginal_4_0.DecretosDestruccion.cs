@@ -9,11 +9,12 @@
         
         /// <summary>
         /// Reads fifteen attributes of the element at current, always in this order, and passes
-        /// each one to b or c as a sequence of zero or one node. Because the calls run in a fixed
-        /// order, whatever they write appears in that order. Swapping two blocks, or moving an
-        /// attribute from b to c, changes the produced text.
+        /// each one to WriteRequired or WriteOptional as a sequence of zero or one node. Because
+        /// the calls run in a fixed order, whatever they write appears in that order. Swapping two
+        /// blocks, or moving an attribute from WriteRequired to WriteOptional, changes the produced
+        /// text.
         /// </summary>
-        private static void bk(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+        private static void RenovacionYSustitucionVehiculosUsadosEnajenadoPermAlFab(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
             System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = null;
@@ -28,8 +29,8 @@
             navigator1 = SyncToNavigator(navigator1, current);
             // The namespace argument is atomized name 1 for every attribute in these routines, so
             // only the local-name index tells one lookup from another. MoveToAttribute also
-            // succeeds for an attribute whose value is empty, so present-but-empty reaches b as
-            // one node, while absent reaches it as an empty sequence.
+            // succeeds for an attribute whose value is empty, so present-but-empty reaches
+            // WriteRequired as one node, while absent reaches it as an empty sequence.
             if (navigator1.MoveToAttribute(runtime.GetAtomizedName(206), runtime.GetAtomizedName(1))) {
                 // AddClone stores a copy of the navigator, so the stored node stays on the
                 // attribute even if navigator1 is moved later. An element holds at most one
@@ -37,9 +38,9 @@
                 target1.AddClone(navigator1);
                 target1 = attributes1;
             }
-            // b is called even when the attribute is absent, so the empty-sequence case is decided
-            // inside b, not here.
-            b(runtime1, attributes1);
+            // WriteRequired is called even when the attribute is absent, so the empty-sequence case
+            // is decided inside WriteRequired, not here.
+            WriteRequired(runtime1, attributes1);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = null;
             attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
@@ -50,7 +51,7 @@
                 target2.AddClone(navigator2);
                 target2 = attributes2;
             }
-            b(runtime2, attributes2);
+            WriteRequired(runtime2, attributes2);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = null;
             attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
@@ -61,7 +62,7 @@
                 target3.AddClone(navigator3);
                 target3 = attributes3;
             }
-            b(runtime3, attributes3);
+            WriteRequired(runtime3, attributes3);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = null;
             attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
@@ -72,7 +73,7 @@
                 target4.AddClone(navigator4);
                 target4 = attributes4;
             }
-            b(runtime4, attributes4);
+            WriteRequired(runtime4, attributes4);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = null;
             attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
@@ -83,7 +84,7 @@
                 target5.AddClone(navigator5);
                 target5 = attributes5;
             }
-            b(runtime5, attributes5);
+            WriteRequired(runtime5, attributes5);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = null;
             attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
@@ -94,10 +95,11 @@
                 target6.AddClone(navigator6);
                 target6 = attributes6;
             }
-            // From here the calls alternate between c and b. The choice is made per position in
-            // this routine, not per attribute name: bm sends 215, 216 and 217 to b, while this
-            // routine sends them to c.
-            c(runtime6, attributes6);
+            // From here the calls alternate between WriteOptional and WriteRequired. The choice is
+            // made per position in this routine, not per attribute name:
+            // RenovacionYSustitucionVehiculoUsadoEnajenadoPermAlFab sends 215, 216 and 217 to
+            // WriteRequired, while this routine sends them to WriteOptional.
+            WriteOptional(runtime6, attributes6);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime7 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes7 = null;
             attributes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes7);
@@ -108,7 +110,7 @@
                 target7.AddClone(navigator7);
                 target7 = attributes7;
             }
-            c(runtime7, attributes7);
+            WriteOptional(runtime7, attributes7);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime8 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes8 = null;
             attributes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
@@ -119,7 +121,7 @@
                 target8.AddClone(navigator8);
                 target8 = attributes8;
             }
-            c(runtime8, attributes8);
+            WriteOptional(runtime8, attributes8);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime9 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes9 = null;
             attributes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
@@ -130,9 +132,12 @@
                 target9.AddClone(navigator9);
                 target9 = attributes9;
             }
-            // Name 212 goes to b in bk, bl and bm alike. Keep those three consistent if one of
-            // them changes.
-            b(runtime9, attributes9);
+            // Name 212 goes to WriteRequired in
+            // RenovacionYSustitucionVehiculosUsadosEnajenadoPermAlFab,
+            // RenovacionYSustitucionVehiculoNuvoSemEnajenadoFabAlPerm and
+            // RenovacionYSustitucionVehiculoUsadoEnajenadoPermAlFab alike. Keep those three
+            // consistent if one of them changes.
+            WriteRequired(runtime9, attributes9);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes10 = null;
             attributes10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes10);
@@ -143,7 +148,7 @@
                 target10.AddClone(navigator10);
                 target10 = attributes10;
             }
-            c(runtime10, attributes10);
+            WriteOptional(runtime10, attributes10);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime11 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes11 = null;
             attributes11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes11);
@@ -154,7 +159,7 @@
                 target11.AddClone(navigator11);
                 target11 = attributes11;
             }
-            b(runtime11, attributes11);
+            WriteRequired(runtime11, attributes11);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime12 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes12 = null;
             attributes12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes12);
@@ -165,7 +170,7 @@
                 target12.AddClone(navigator12);
                 target12 = attributes12;
             }
-            c(runtime12, attributes12);
+            WriteOptional(runtime12, attributes12);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime13 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes13 = null;
             attributes13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes13);
@@ -176,7 +181,7 @@
                 target13.AddClone(navigator13);
                 target13 = attributes13;
             }
-            c(runtime13, attributes13);
+            WriteOptional(runtime13, attributes13);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime14 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes14 = null;
             attributes14 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes14);
@@ -187,7 +192,7 @@
                 target14.AddClone(navigator14);
                 target14 = attributes14;
             }
-            c(runtime14, attributes14);
+            WriteOptional(runtime14, attributes14);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime15 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes15 = null;
             attributes15 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes15);
@@ -198,16 +203,20 @@
                 target15.AddClone(navigator15);
                 target15 = attributes15;
             }
-            // Name 218 is the last attribute both here and in bm, and both routines send it to b.
-            b(runtime15, attributes15);
+            // Name 218 is the last attribute both here and in
+            // RenovacionYSustitucionVehiculoUsadoEnajenadoPermAlFab, and both routines send it to
+            // WriteRequired.
+            WriteRequired(runtime15, attributes15);
         }
         
         /// <summary>
         /// Reads four attributes of the element at current, in this order, with the same lookup
-        /// pattern as bk. The names 110, 210 and 212 keep the relative order and the b/c split they
-        /// have in bk. Name 174 comes last and goes to c.
+        /// pattern as RenovacionYSustitucionVehiculosUsadosEnajenadoPermAlFab. The names 110, 210
+        /// and 212 keep the relative order and the WriteRequired/WriteOptional split they have in
+        /// RenovacionYSustitucionVehiculosUsadosEnajenadoPermAlFab. Name 174 comes last and goes to
+        /// WriteOptional.
         /// </summary>
-        private static void bl(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+        private static void RenovacionYSustitucionVehiculoNuvoSemEnajenadoFabAlPerm(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
             System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = null;
@@ -220,7 +229,7 @@
                 target1 = attributes1;
             }
             // An absent attribute still produces a call, with an empty sequence.
-            b(runtime1, attributes1);
+            WriteRequired(runtime1, attributes1);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = null;
             attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
@@ -231,7 +240,7 @@
                 target2.AddClone(navigator2);
                 target2 = attributes2;
             }
-            c(runtime2, attributes2);
+            WriteOptional(runtime2, attributes2);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = null;
             attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
@@ -242,7 +251,7 @@
                 target3.AddClone(navigator3);
                 target3 = attributes3;
             }
-            b(runtime3, attributes3);
+            WriteRequired(runtime3, attributes3);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = null;
             attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
@@ -253,20 +262,22 @@
                 target4.AddClone(navigator4);
                 target4 = attributes4;
             }
-            // 174 appears only in this routine among the four shown, and it goes to c.
-            c(runtime4, attributes4);
+            // 174 appears only in this routine among the four shown, and it goes to WriteOptional.
+            WriteOptional(runtime4, attributes4);
         }
         
         /// <summary>
         /// Reads sixteen attributes of the element at current. The first eleven, from 206 to 214,
-        /// match bk name for name and b/c for b/c. After that the list differs: 219 is inserted,
-        /// and 215, 216, 217 and 218 all go to b.
+        /// match RenovacionYSustitucionVehiculosUsadosEnajenadoPermAlFab name for name and
+        /// WriteRequired/WriteOptional for WriteRequired/WriteOptional. After that the list
+        /// differs: 219 is inserted, and 215, 216, 217 and 218 all go to WriteRequired.
         /// </summary>
-        private static void bm(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+        private static void RenovacionYSustitucionVehiculoUsadoEnajenadoPermAlFab(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
             System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-            // Same per-attribute pattern as bk. Each block builds a fresh sequence, looks the
-            // attribute up from current, and always calls b or c, so absence never skips a
-            // position.
+            // Same per-attribute pattern as
+            // RenovacionYSustitucionVehiculosUsadosEnajenadoPermAlFab. Each block builds a fresh
+            // sequence, looks the attribute up from current, and always calls WriteRequired or
+            // WriteOptional, so absence never skips a position.
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = null;
             attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
@@ -277,7 +288,7 @@
                 target1.AddClone(navigator1);
                 target1 = attributes1;
             }
-            b(runtime1, attributes1);
+            WriteRequired(runtime1, attributes1);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = null;
             attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
@@ -288,7 +299,7 @@
                 target2.AddClone(navigator2);
                 target2 = attributes2;
             }
-            b(runtime2, attributes2);
+            WriteRequired(runtime2, attributes2);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = null;
             attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
@@ -299,7 +310,7 @@
                 target3.AddClone(navigator3);
                 target3 = attributes3;
             }
-            b(runtime3, attributes3);
+            WriteRequired(runtime3, attributes3);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = null;
             attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
@@ -310,7 +321,7 @@
                 target4.AddClone(navigator4);
                 target4 = attributes4;
             }
-            b(runtime4, attributes4);
+            WriteRequired(runtime4, attributes4);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = null;
             attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
@@ -321,7 +332,7 @@
                 target5.AddClone(navigator5);
                 target5 = attributes5;
             }
-            b(runtime5, attributes5);
+            WriteRequired(runtime5, attributes5);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = null;
             attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
@@ -332,7 +343,7 @@
                 target6.AddClone(navigator6);
                 target6 = attributes6;
             }
-            c(runtime6, attributes6);
+            WriteOptional(runtime6, attributes6);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime7 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes7 = null;
             attributes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes7);
@@ -343,7 +354,7 @@
                 target7.AddClone(navigator7);
                 target7 = attributes7;
             }
-            c(runtime7, attributes7);
+            WriteOptional(runtime7, attributes7);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime8 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes8 = null;
             attributes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
@@ -354,7 +365,7 @@
                 target8.AddClone(navigator8);
                 target8 = attributes8;
             }
-            c(runtime8, attributes8);
+            WriteOptional(runtime8, attributes8);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime9 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes9 = null;
             attributes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
@@ -365,7 +376,7 @@
                 target9.AddClone(navigator9);
                 target9 = attributes9;
             }
-            b(runtime9, attributes9);
+            WriteRequired(runtime9, attributes9);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes10 = null;
             attributes10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes10);
@@ -376,7 +387,7 @@
                 target10.AddClone(navigator10);
                 target10 = attributes10;
             }
-            c(runtime10, attributes10);
+            WriteOptional(runtime10, attributes10);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime11 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes11 = null;
             attributes11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes11);
@@ -387,7 +398,7 @@
                 target11.AddClone(navigator11);
                 target11 = attributes11;
             }
-            b(runtime11, attributes11);
+            WriteRequired(runtime11, attributes11);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime12 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes12 = null;
             attributes12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes12);
@@ -400,20 +411,21 @@
                 target12.AddClone(navigator12);
                 target12 = attributes12;
             }
-            b(runtime12, attributes12);
+            WriteRequired(runtime12, attributes12);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime13 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes13 = null;
             attributes13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes13);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target13 = attributes13;
             System.Xml.XPath.XPathNavigator navigator13 = null;
             navigator13 = SyncToNavigator(navigator13, current);
-            // Here 215 goes to b, where bk sends the same name to c. The two routines are not
-            // interchangeable.
+            // Here 215 goes to WriteRequired, where
+            // RenovacionYSustitucionVehiculosUsadosEnajenadoPermAlFab sends the same name to
+            // WriteOptional. The two routines are not interchangeable.
             if (navigator13.MoveToAttribute(runtime.GetAtomizedName(215), runtime.GetAtomizedName(1))) {
                 target13.AddClone(navigator13);
                 target13 = attributes13;
             }
-            b(runtime13, attributes13);
+            WriteRequired(runtime13, attributes13);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime14 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes14 = null;
             attributes14 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes14);
@@ -424,7 +436,7 @@
                 target14.AddClone(navigator14);
                 target14 = attributes14;
             }
-            b(runtime14, attributes14);
+            WriteRequired(runtime14, attributes14);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime15 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes15 = null;
             attributes15 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes15);
@@ -435,8 +447,9 @@
                 target15.AddClone(navigator15);
                 target15 = attributes15;
             }
-            // 217 also goes to b here, unlike in bk.
-            b(runtime15, attributes15);
+            // 217 also goes to WriteRequired here, unlike in
+            // RenovacionYSustitucionVehiculosUsadosEnajenadoPermAlFab.
+            WriteRequired(runtime15, attributes15);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime16 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes16 = null;
             attributes16 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes16);
@@ -447,14 +460,15 @@
                 target16.AddClone(navigator16);
                 target16 = attributes16;
             }
-            b(runtime16, attributes16);
+            WriteRequired(runtime16, attributes16);
         }
         
         /// <summary>
-        /// Handles three attributes in the usual fixed order, all through b. It then walks two
-        /// kinds of child element, both with namespace name 223, and passes each child to gv.
+        /// Handles three attributes in the usual fixed order, all through WriteRequired. It then
+        /// walks two kinds of child element, both with namespace name 223, and passes each child to
+        /// ApplyTemplates.
         /// </summary>
-        private static void bn(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
+        private static void CertificadoDeDestruccion(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
             System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = null;
@@ -468,7 +482,7 @@
                 target1.AddClone(navigator1);
                 target1 = attributes1;
             }
-            b(runtime1, attributes1);
+            WriteRequired(runtime1, attributes1);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = null;
             attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
@@ -479,7 +493,7 @@
                 target2.AddClone(navigator2);
                 target2 = attributes2;
             }
-            b(runtime2, attributes2);
+            WriteRequired(runtime2, attributes2);
             System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = null;
             attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
@@ -490,28 +504,28 @@
                 target3.AddClone(navigator3);
                 target3 = attributes3;
             }
-            b(runtime3, attributes3);
+            WriteRequired(runtime3, attributes3);
             // The iterator is a struct. default(...) followed by Create resets it in place, and no
             // extra object is allocated.
             System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             // Only child elements whose local name is 222 and whose namespace is 223 are visited,
             // in document order. Any other child is skipped by this loop.
             children1.Create(current, runtime.GetAtomizedName(222), runtime.GetAtomizedName(223));
-            // With no matching child, the body never runs and gv is never called. No placeholder
-            // is produced for the missing child.
+            // With no matching child, the body never runs and ApplyTemplates is never called. No
+            // placeholder is produced for the missing child.
             while (children1.MoveNext()) {
-                gv(runtime, children1.Current);
+                ApplyTemplates(runtime, children1.Current);
             }
             // This second pass starts only after all 222 children are done. Children are grouped
             // by name rather than kept in document order. Example: children 192, 222, 192, 222
-            // reach gv as 222, 222, 192, 192.
+            // reach ApplyTemplates as 222, 222, 192, 192.
             System.Xml.Xsl.Runtime.ElementContentIterator children2 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             // Same namespace, 223, as the first pass. Only the local name, 192, differs.
             children2.Create(current, runtime.GetAtomizedName(192), runtime.GetAtomizedName(223));
             while (children2.MoveNext()) {
-                // gv receives each child navigator in turn. Its result follows everything written
-                // for the three attributes above.
-                gv(runtime, children2.Current);
+                // ApplyTemplates receives each child navigator in turn. Its result follows
+                // everything written for the three attributes above.
+                ApplyTemplates(runtime, children2.Current);
             }
         }
     }

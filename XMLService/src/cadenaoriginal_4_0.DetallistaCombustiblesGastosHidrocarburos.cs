@@ -1,4 +1,4 @@
-// Rules of the compiled stylesheet: one method per template, dispatched by gv.
+// Rules of the compiled stylesheet: one method per template, dispatched by ApplyTemplates.
 using System.Xml.XPath;
 using System.Xml.Xsl.Runtime;
 
@@ -9,13 +9,13 @@ public static partial class cadenaoriginal_4_0 {
 	/// special instructions with their texts, and the references of orderIdentification,
 	/// AdditionalInformation (with its type) and DeliveryNote, with their dates when present.
 	/// </summary>
-	private static void cq(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void Detallista(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(277), runtime.GetAtomizedName(1))) {
 			seq1.AddClone(nav1);
 		}
-		b(runtime, seq1);
+		WriteRequired(runtime, seq1);
 		ElementContentIterator iter1 = default(ElementContentIterator);
 		iter1.Create(context, runtime.GetAtomizedName(278), runtime.GetAtomizedName(279));
 		while (iter1.MoveNext()) {
@@ -25,7 +25,7 @@ public static partial class cadenaoriginal_4_0 {
 			while (iter2.MoveNext()) {
 				seq2.AddClone(iter2.Current);
 			}
-			b(runtime, seq2);
+			WriteRequired(runtime, seq2);
 		}
 		ElementContentIterator iter3 = default(ElementContentIterator);
 		iter3.Create(context, runtime.GetAtomizedName(281), runtime.GetAtomizedName(279));
@@ -35,13 +35,13 @@ public static partial class cadenaoriginal_4_0 {
 			if (nav3.MoveToAttribute(runtime.GetAtomizedName(282), runtime.GetAtomizedName(1))) {
 				seq3.AddClone(nav3);
 			}
-			b(runtime, seq3);
+			WriteRequired(runtime, seq3);
 			ElementContentIterator iter4 = default(ElementContentIterator);
 			iter4.Create(iter3.Current, runtime.GetAtomizedName(283), runtime.GetAtomizedName(279));
 			while (iter4.MoveNext()) {
 				XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
 				seq4.AddClone(iter4.Current);
-				b(runtime, seq4);
+				WriteRequired(runtime, seq4);
 			}
 		}
 		ElementContentIterator iter5 = default(ElementContentIterator);
@@ -52,7 +52,7 @@ public static partial class cadenaoriginal_4_0 {
 			while (iter6.MoveNext()) {
 				XmlQueryNodeSequence seq5 = new XmlQueryNodeSequence();
 				seq5.AddClone(iter6.Current);
-				b(runtime, seq5);
+				WriteRequired(runtime, seq5);
 			}
 			XmlQueryNodeSequence seq6 = new XmlQueryNodeSequence();
 			ElementContentIterator iter7 = default(ElementContentIterator);
@@ -60,7 +60,7 @@ public static partial class cadenaoriginal_4_0 {
 			while (iter7.MoveNext()) {
 				seq6.AddClone(iter7.Current);
 			}
-			c(runtime, seq6);
+			WriteOptional(runtime, seq6);
 		}
 		ElementContentIterator iter8 = default(ElementContentIterator);
 		iter8.Create(context, runtime.GetAtomizedName(287), runtime.GetAtomizedName(279));
@@ -70,13 +70,13 @@ public static partial class cadenaoriginal_4_0 {
 			while (iter9.MoveNext()) {
 				XmlQueryNodeSequence seq7 = new XmlQueryNodeSequence();
 				seq7.AddClone(iter9.Current);
-				b(runtime, seq7);
+				WriteRequired(runtime, seq7);
 				XmlQueryNodeSequence seq8 = new XmlQueryNodeSequence();
 				XPathNavigator nav8 = SyncToNavigator(null, iter9.Current);
 				if (nav8.MoveToAttribute(runtime.GetAtomizedName(288), runtime.GetAtomizedName(1))) {
 					seq8.AddClone(nav8);
 				}
-				b(runtime, seq8);
+				WriteRequired(runtime, seq8);
 			}
 		}
 		ElementContentIterator iter10 = default(ElementContentIterator);
@@ -87,7 +87,7 @@ public static partial class cadenaoriginal_4_0 {
 			while (iter11.MoveNext()) {
 				XmlQueryNodeSequence seq9 = new XmlQueryNodeSequence();
 				seq9.AddClone(iter11.Current);
-				b(runtime, seq9);
+				WriteRequired(runtime, seq9);
 			}
 			XmlQueryNodeSequence seq10 = new XmlQueryNodeSequence();
 			ElementContentIterator iter12 = default(ElementContentIterator);
@@ -95,403 +95,404 @@ public static partial class cadenaoriginal_4_0 {
 			while (iter12.MoveNext()) {
 				seq10.AddClone(iter12.Current);
 			}
-			c(runtime, seq10);
+			WriteOptional(runtime, seq10);
 		}
 	}
 	
 	/// <summary>
-	/// ecc12:EstadoDeCuentaCombustible: Version, TipoOperacion, NumeroDeCuenta, SubTotal, Total, then
-	/// the Conceptos through gv.
+	/// ecc12:EstadoDeCuentaCombustible: Version, TipoOperacion, NumeroDeCuenta, SubTotal, Total,
+	/// then the Conceptos through ApplyTemplates.
 	/// </summary>
-	private static void cr(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void EstadoDeCuentaCombustible(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1))) {
 			seq1.AddClone(nav1);
 		}
-		b(runtime, seq1);
+		WriteRequired(runtime, seq1);
 		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
 		XPathNavigator nav2 = SyncToNavigator(null, context);
 		if (nav2.MoveToAttribute(runtime.GetAtomizedName(233), runtime.GetAtomizedName(1))) {
 			seq2.AddClone(nav2);
 		}
-		b(runtime, seq2);
+		WriteRequired(runtime, seq2);
 		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
 		XPathNavigator nav3 = SyncToNavigator(null, context);
 		if (nav3.MoveToAttribute(runtime.GetAtomizedName(290), runtime.GetAtomizedName(1))) {
 			seq3.AddClone(nav3);
 		}
-		b(runtime, seq3);
+		WriteRequired(runtime, seq3);
 		XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
 		XPathNavigator nav4 = SyncToNavigator(null, context);
 		if (nav4.MoveToAttribute(runtime.GetAtomizedName(291), runtime.GetAtomizedName(1))) {
 			seq4.AddClone(nav4);
 		}
-		b(runtime, seq4);
+		WriteRequired(runtime, seq4);
 		XmlQueryNodeSequence seq5 = new XmlQueryNodeSequence();
 		XPathNavigator nav5 = SyncToNavigator(null, context);
 		if (nav5.MoveToAttribute(runtime.GetAtomizedName(292), runtime.GetAtomizedName(1))) {
 			seq5.AddClone(nav5);
 		}
-		b(runtime, seq5);
+		WriteRequired(runtime, seq5);
 		ElementContentIterator iter1 = default(ElementContentIterator);
 		iter1.Create(context, runtime.GetAtomizedName(132), runtime.GetAtomizedName(293));
 		while (iter1.MoveNext()) {
-			gv(runtime, iter1.Current);
+			ApplyTemplates(runtime, iter1.Current);
 		}
 	}
 	
 	/// <summary>
-	/// ecc12:Conceptos: each ConceptoEstadoDeCuentaCombustible through gv.
+	/// ecc12:Conceptos: each ConceptoEstadoDeCuentaCombustible through ApplyTemplates.
 	/// </summary>
-	private static void cs(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void EstadoDeCuentaCombustibleConceptos(XmlQueryRuntime runtime, XPathNavigator context) {
 		ElementContentIterator iter1 = default(ElementContentIterator);
 		iter1.Create(context, runtime.GetAtomizedName(294), runtime.GetAtomizedName(293));
 		while (iter1.MoveNext()) {
-			gv(runtime, iter1.Current);
+			ApplyTemplates(runtime, iter1.Current);
 		}
 	}
 	
 	/// <summary>
-	/// ecc12:Traslados: each Traslado through gv.
+	/// ecc12:Traslados: each Traslado through ApplyTemplates.
 	/// </summary>
-	private static void ct(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void EstadoDeCuentaCombustibleTraslados(XmlQueryRuntime runtime, XPathNavigator context) {
 		ElementContentIterator iter1 = default(ElementContentIterator);
 		iter1.Create(context, runtime.GetAtomizedName(295), runtime.GetAtomizedName(293));
 		while (iter1.MoveNext()) {
-			gv(runtime, iter1.Current);
+			ApplyTemplates(runtime, iter1.Current);
 		}
 	}
 	
 	/// <summary>
-	/// ecc12:ConceptoEstadoDeCuentaCombustible: the fields of the charge (Unidad only when present),
-	/// then its Traslados through gv.
+	/// ecc12:ConceptoEstadoDeCuentaCombustible: the fields of the charge (Unidad only when
+	/// present), then its Traslados through ApplyTemplates.
 	/// </summary>
-	private static void cu(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void ConceptoEstadoDeCuentaCombustible(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(296), runtime.GetAtomizedName(1))) {
 			seq1.AddClone(nav1);
 		}
-		b(runtime, seq1);
+		WriteRequired(runtime, seq1);
 		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
 		XPathNavigator nav2 = SyncToNavigator(null, context);
 		if (nav2.MoveToAttribute(runtime.GetAtomizedName(225), runtime.GetAtomizedName(1))) {
 			seq2.AddClone(nav2);
 		}
-		b(runtime, seq2);
+		WriteRequired(runtime, seq2);
 		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
 		XPathNavigator nav3 = SyncToNavigator(null, context);
 		if (nav3.MoveToAttribute(runtime.GetAtomizedName(297), runtime.GetAtomizedName(1))) {
 			seq3.AddClone(nav3);
 		}
-		b(runtime, seq3);
+		WriteRequired(runtime, seq3);
 		XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
 		XPathNavigator nav4 = SyncToNavigator(null, context);
 		if (nav4.MoveToAttribute(runtime.GetAtomizedName(298), runtime.GetAtomizedName(1))) {
 			seq4.AddClone(nav4);
 		}
-		b(runtime, seq4);
+		WriteRequired(runtime, seq4);
 		XmlQueryNodeSequence seq5 = new XmlQueryNodeSequence();
 		XPathNavigator nav5 = SyncToNavigator(null, context);
 		if (nav5.MoveToAttribute(runtime.GetAtomizedName(299), runtime.GetAtomizedName(1))) {
 			seq5.AddClone(nav5);
 		}
-		b(runtime, seq5);
+		WriteRequired(runtime, seq5);
 		XmlQueryNodeSequence seq6 = new XmlQueryNodeSequence();
 		XPathNavigator nav6 = SyncToNavigator(null, context);
 		if (nav6.MoveToAttribute(runtime.GetAtomizedName(300), runtime.GetAtomizedName(1))) {
 			seq6.AddClone(nav6);
 		}
-		b(runtime, seq6);
+		WriteRequired(runtime, seq6);
 		XmlQueryNodeSequence seq7 = new XmlQueryNodeSequence();
 		XPathNavigator nav7 = SyncToNavigator(null, context);
 		if (nav7.MoveToAttribute(runtime.GetAtomizedName(301), runtime.GetAtomizedName(1))) {
 			seq7.AddClone(nav7);
 		}
-		c(runtime, seq7);
+		WriteOptional(runtime, seq7);
 		XmlQueryNodeSequence seq8 = new XmlQueryNodeSequence();
 		XPathNavigator nav8 = SyncToNavigator(null, context);
 		if (nav8.MoveToAttribute(runtime.GetAtomizedName(302), runtime.GetAtomizedName(1))) {
 			seq8.AddClone(nav8);
 		}
-		b(runtime, seq8);
+		WriteRequired(runtime, seq8);
 		XmlQueryNodeSequence seq9 = new XmlQueryNodeSequence();
 		XPathNavigator nav9 = SyncToNavigator(null, context);
 		if (nav9.MoveToAttribute(runtime.GetAtomizedName(303), runtime.GetAtomizedName(1))) {
 			seq9.AddClone(nav9);
 		}
-		b(runtime, seq9);
+		WriteRequired(runtime, seq9);
 		XmlQueryNodeSequence seq10 = new XmlQueryNodeSequence();
 		XPathNavigator nav10 = SyncToNavigator(null, context);
 		if (nav10.MoveToAttribute(runtime.GetAtomizedName(304), runtime.GetAtomizedName(1))) {
 			seq10.AddClone(nav10);
 		}
-		b(runtime, seq10);
+		WriteRequired(runtime, seq10);
 		XmlQueryNodeSequence seq11 = new XmlQueryNodeSequence();
 		XPathNavigator nav11 = SyncToNavigator(null, context);
 		if (nav11.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
 			seq11.AddClone(nav11);
 		}
-		b(runtime, seq11);
+		WriteRequired(runtime, seq11);
 		ElementContentIterator iter1 = default(ElementContentIterator);
 		iter1.Create(context, runtime.GetAtomizedName(305), runtime.GetAtomizedName(293));
 		while (iter1.MoveNext()) {
-			gv(runtime, iter1.Current);
+			ApplyTemplates(runtime, iter1.Current);
 		}
 	}
 	
 	/// <summary>
 	/// ecc12:Traslado: Impuesto, TasaOCuota and Importe.
 	/// </summary>
-	private static void cv(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void EstadoDeCuentaCombustibleTraslado(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(306), runtime.GetAtomizedName(1))) {
 			seq1.AddClone(nav1);
 		}
-		b(runtime, seq1);
+		WriteRequired(runtime, seq1);
 		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
 		XPathNavigator nav2 = SyncToNavigator(null, context);
 		if (nav2.MoveToAttribute(runtime.GetAtomizedName(307), runtime.GetAtomizedName(1))) {
 			seq2.AddClone(nav2);
 		}
-		b(runtime, seq2);
+		WriteRequired(runtime, seq2);
 		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
 		XPathNavigator nav3 = SyncToNavigator(null, context);
 		if (nav3.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
 			seq3.AddClone(nav3);
 		}
-		b(runtime, seq3);
+		WriteRequired(runtime, seq3);
 	}
 	
 	/// <summary>
-	/// consumodecombustibles11:ConsumoDeCombustibles: version, tipoOperacion, numeroDeCuenta, subTotal
-	/// when present, total, then the Conceptos through gv.
+	/// consumodecombustibles11:ConsumoDeCombustibles: version, tipoOperacion, numeroDeCuenta,
+	/// subTotal when present, total, then the Conceptos through ApplyTemplates.
 	/// </summary>
-	private static void cw(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void ConsumoDeCombustibles(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
 			seq1.AddClone(nav1);
 		}
-		b(runtime, seq1);
+		WriteRequired(runtime, seq1);
 		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
 		XPathNavigator nav2 = SyncToNavigator(null, context);
 		if (nav2.MoveToAttribute(runtime.GetAtomizedName(5), runtime.GetAtomizedName(1))) {
 			seq2.AddClone(nav2);
 		}
-		b(runtime, seq2);
+		WriteRequired(runtime, seq2);
 		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
 		XPathNavigator nav3 = SyncToNavigator(null, context);
 		if (nav3.MoveToAttribute(runtime.GetAtomizedName(130), runtime.GetAtomizedName(1))) {
 			seq3.AddClone(nav3);
 		}
-		b(runtime, seq3);
+		WriteRequired(runtime, seq3);
 		XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
 		XPathNavigator nav4 = SyncToNavigator(null, context);
 		if (nav4.MoveToAttribute(runtime.GetAtomizedName(308), runtime.GetAtomizedName(1))) {
 			seq4.AddClone(nav4);
 		}
-		c(runtime, seq4);
+		WriteOptional(runtime, seq4);
 		XmlQueryNodeSequence seq5 = new XmlQueryNodeSequence();
 		XPathNavigator nav5 = SyncToNavigator(null, context);
 		if (nav5.MoveToAttribute(runtime.GetAtomizedName(131), runtime.GetAtomizedName(1))) {
 			seq5.AddClone(nav5);
 		}
-		b(runtime, seq5);
+		WriteRequired(runtime, seq5);
 		ElementContentIterator iter1 = default(ElementContentIterator);
 		iter1.Create(context, runtime.GetAtomizedName(132), runtime.GetAtomizedName(309));
 		while (iter1.MoveNext()) {
-			gv(runtime, iter1.Current);
+			ApplyTemplates(runtime, iter1.Current);
 		}
 	}
 	
 	/// <summary>
-	/// consumodecombustibles11:Conceptos: each ConceptoConsumoDeCombustibles through gv.
+	/// consumodecombustibles11:Conceptos: each ConceptoConsumoDeCombustibles through
+	/// ApplyTemplates.
 	/// </summary>
-	private static void cx(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void ConsumoDeCombustiblesConceptos(XmlQueryRuntime runtime, XPathNavigator context) {
 		ElementContentIterator iter1 = default(ElementContentIterator);
 		iter1.Create(context, runtime.GetAtomizedName(310), runtime.GetAtomizedName(309));
 		while (iter1.MoveNext()) {
-			gv(runtime, iter1.Current);
+			ApplyTemplates(runtime, iter1.Current);
 		}
 	}
 	
 	/// <summary>
 	/// consumodecombustibles11:ConceptoConsumoDeCombustibles: the fields of the charge, then its
-	/// Determinados through gv.
+	/// Determinados through ApplyTemplates.
 	/// </summary>
-	private static void cy(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void ConceptoConsumoDeCombustibles(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(134), runtime.GetAtomizedName(1))) {
 			seq1.AddClone(nav1);
 		}
-		b(runtime, seq1);
+		WriteRequired(runtime, seq1);
 		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
 		XPathNavigator nav2 = SyncToNavigator(null, context);
 		if (nav2.MoveToAttribute(runtime.GetAtomizedName(135), runtime.GetAtomizedName(1))) {
 			seq2.AddClone(nav2);
 		}
-		b(runtime, seq2);
+		WriteRequired(runtime, seq2);
 		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
 		XPathNavigator nav3 = SyncToNavigator(null, context);
 		if (nav3.MoveToAttribute(runtime.GetAtomizedName(136), runtime.GetAtomizedName(1))) {
 			seq3.AddClone(nav3);
 		}
-		b(runtime, seq3);
+		WriteRequired(runtime, seq3);
 		XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
 		XPathNavigator nav4 = SyncToNavigator(null, context);
 		if (nav4.MoveToAttribute(runtime.GetAtomizedName(311), runtime.GetAtomizedName(1))) {
 			seq4.AddClone(nav4);
 		}
-		b(runtime, seq4);
+		WriteRequired(runtime, seq4);
 		XmlQueryNodeSequence seq5 = new XmlQueryNodeSequence();
 		XPathNavigator nav5 = SyncToNavigator(null, context);
 		if (nav5.MoveToAttribute(runtime.GetAtomizedName(312), runtime.GetAtomizedName(1))) {
 			seq5.AddClone(nav5);
 		}
-		b(runtime, seq5);
+		WriteRequired(runtime, seq5);
 		XmlQueryNodeSequence seq6 = new XmlQueryNodeSequence();
 		XPathNavigator nav6 = SyncToNavigator(null, context);
 		if (nav6.MoveToAttribute(runtime.GetAtomizedName(313), runtime.GetAtomizedName(1))) {
 			seq6.AddClone(nav6);
 		}
-		b(runtime, seq6);
+		WriteRequired(runtime, seq6);
 		XmlQueryNodeSequence seq7 = new XmlQueryNodeSequence();
 		XPathNavigator nav7 = SyncToNavigator(null, context);
 		if (nav7.MoveToAttribute(runtime.GetAtomizedName(314), runtime.GetAtomizedName(1))) {
 			seq7.AddClone(nav7);
 		}
-		b(runtime, seq7);
+		WriteRequired(runtime, seq7);
 		XmlQueryNodeSequence seq8 = new XmlQueryNodeSequence();
 		XPathNavigator nav8 = SyncToNavigator(null, context);
 		if (nav8.MoveToAttribute(runtime.GetAtomizedName(315), runtime.GetAtomizedName(1))) {
 			seq8.AddClone(nav8);
 		}
-		b(runtime, seq8);
+		WriteRequired(runtime, seq8);
 		XmlQueryNodeSequence seq9 = new XmlQueryNodeSequence();
 		XPathNavigator nav9 = SyncToNavigator(null, context);
 		if (nav9.MoveToAttribute(runtime.GetAtomizedName(316), runtime.GetAtomizedName(1))) {
 			seq9.AddClone(nav9);
 		}
-		b(runtime, seq9);
+		WriteRequired(runtime, seq9);
 		XmlQueryNodeSequence seq10 = new XmlQueryNodeSequence();
 		XPathNavigator nav10 = SyncToNavigator(null, context);
 		if (nav10.MoveToAttribute(runtime.GetAtomizedName(140), runtime.GetAtomizedName(1))) {
 			seq10.AddClone(nav10);
 		}
-		b(runtime, seq10);
+		WriteRequired(runtime, seq10);
 		ElementContentIterator iter1 = default(ElementContentIterator);
 		iter1.Create(context, runtime.GetAtomizedName(317), runtime.GetAtomizedName(309));
 		while (iter1.MoveNext()) {
-			gv(runtime, iter1.Current);
+			ApplyTemplates(runtime, iter1.Current);
 		}
 	}
 	
 	/// <summary>
-	/// consumodecombustibles11:Determinados: each Determinado through gv.
+	/// consumodecombustibles11:Determinados: each Determinado through ApplyTemplates.
 	/// </summary>
-	private static void cz(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void ConsumoDeCombustiblesDeterminados(XmlQueryRuntime runtime, XPathNavigator context) {
 		ElementContentIterator iter1 = default(ElementContentIterator);
 		iter1.Create(context, runtime.GetAtomizedName(318), runtime.GetAtomizedName(309));
 		while (iter1.MoveNext()) {
-			gv(runtime, iter1.Current);
+			ApplyTemplates(runtime, iter1.Current);
 		}
 	}
 	
 	/// <summary>
 	/// consumodecombustibles11:Determinado: impuesto, tasaOCuota and importe.
 	/// </summary>
-	private static void da(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void ConsumoDeCombustiblesDeterminado(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(319), runtime.GetAtomizedName(1))) {
 			seq1.AddClone(nav1);
 		}
-		b(runtime, seq1);
+		WriteRequired(runtime, seq1);
 		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
 		XPathNavigator nav2 = SyncToNavigator(null, context);
 		if (nav2.MoveToAttribute(runtime.GetAtomizedName(320), runtime.GetAtomizedName(1))) {
 			seq2.AddClone(nav2);
 		}
-		b(runtime, seq2);
+		WriteRequired(runtime, seq2);
 		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
 		XPathNavigator nav3 = SyncToNavigator(null, context);
 		if (nav3.MoveToAttribute(runtime.GetAtomizedName(140), runtime.GetAtomizedName(1))) {
 			seq3.AddClone(nav3);
 		}
-		b(runtime, seq3);
+		WriteRequired(runtime, seq3);
 	}
 	
 	/// <summary>
 	/// gceh:GastosHidrocarburos: Version, NumeroContrato, AreaContractual when present, then each
-	/// Erogacion through gv.
+	/// Erogacion through ApplyTemplates.
 	/// </summary>
-	private static void db(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void GastosHidrocarburos(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1))) {
 			seq1.AddClone(nav1);
 		}
-		b(runtime, seq1);
+		WriteRequired(runtime, seq1);
 		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
 		XPathNavigator nav2 = SyncToNavigator(null, context);
 		if (nav2.MoveToAttribute(runtime.GetAtomizedName(321), runtime.GetAtomizedName(1))) {
 			seq2.AddClone(nav2);
 		}
-		b(runtime, seq2);
+		WriteRequired(runtime, seq2);
 		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
 		XPathNavigator nav3 = SyncToNavigator(null, context);
 		if (nav3.MoveToAttribute(runtime.GetAtomizedName(322), runtime.GetAtomizedName(1))) {
 			seq3.AddClone(nav3);
 		}
-		c(runtime, seq3);
+		WriteOptional(runtime, seq3);
 		ElementContentIterator iter1 = default(ElementContentIterator);
 		iter1.Create(context, runtime.GetAtomizedName(323), runtime.GetAtomizedName(324));
 		while (iter1.MoveNext()) {
-			gv(runtime, iter1.Current);
+			ApplyTemplates(runtime, iter1.Current);
 		}
 	}
 	
 	/// <summary>
 	/// gceh:Erogacion: TipoErogacion, MontocuErogacion, Porcentaje, then its DocumentoRelacionado,
-	/// Actividades and CentroCostos through gv.
+	/// Actividades and CentroCostos through ApplyTemplates.
 	/// </summary>
-	private static void dc(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void GastosHidrocarburosErogacion(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(325), runtime.GetAtomizedName(1))) {
 			seq1.AddClone(nav1);
 		}
-		b(runtime, seq1);
+		WriteRequired(runtime, seq1);
 		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
 		XPathNavigator nav2 = SyncToNavigator(null, context);
 		if (nav2.MoveToAttribute(runtime.GetAtomizedName(326), runtime.GetAtomizedName(1))) {
 			seq2.AddClone(nav2);
 		}
-		b(runtime, seq2);
+		WriteRequired(runtime, seq2);
 		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
 		XPathNavigator nav3 = SyncToNavigator(null, context);
 		if (nav3.MoveToAttribute(runtime.GetAtomizedName(176), runtime.GetAtomizedName(1))) {
 			seq3.AddClone(nav3);
 		}
-		b(runtime, seq3);
+		WriteRequired(runtime, seq3);
 		ElementContentIterator iter1 = default(ElementContentIterator);
 		iter1.Create(context, runtime.GetAtomizedName(327), runtime.GetAtomizedName(324));
 		while (iter1.MoveNext()) {
-			gv(runtime, iter1.Current);
+			ApplyTemplates(runtime, iter1.Current);
 		}
 		ElementContentIterator iter2 = default(ElementContentIterator);
 		iter2.Create(context, runtime.GetAtomizedName(328), runtime.GetAtomizedName(324));
 		while (iter2.MoveNext()) {
-			gv(runtime, iter2.Current);
+			ApplyTemplates(runtime, iter2.Current);
 		}
 		ElementContentIterator iter3 = default(ElementContentIterator);
 		iter3.Create(context, runtime.GetAtomizedName(329), runtime.GetAtomizedName(324));
 		while (iter3.MoveNext()) {
-			gv(runtime, iter3.Current);
+			ApplyTemplates(runtime, iter3.Current);
 		}
 	}
 	
@@ -499,188 +500,190 @@ public static partial class cadenaoriginal_4_0 {
 	/// gceh:DocumentoRelacionado: OrigenErogacion, the optional fields of the document, Mes and
 	/// MontoTotalErogaciones.
 	/// </summary>
-	private static void dd(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void GastosHidrocarburosDocumentoRelacionado(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(330), runtime.GetAtomizedName(1))) {
 			seq1.AddClone(nav1);
 		}
-		b(runtime, seq1);
+		WriteRequired(runtime, seq1);
 		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
 		XPathNavigator nav2 = SyncToNavigator(null, context);
 		if (nav2.MoveToAttribute(runtime.GetAtomizedName(331), runtime.GetAtomizedName(1))) {
 			seq2.AddClone(nav2);
 		}
-		c(runtime, seq2);
+		WriteOptional(runtime, seq2);
 		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
 		XPathNavigator nav3 = SyncToNavigator(null, context);
 		if (nav3.MoveToAttribute(runtime.GetAtomizedName(332), runtime.GetAtomizedName(1))) {
 			seq3.AddClone(nav3);
 		}
-		c(runtime, seq3);
+		WriteOptional(runtime, seq3);
 		XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
 		XPathNavigator nav4 = SyncToNavigator(null, context);
 		if (nav4.MoveToAttribute(runtime.GetAtomizedName(333), runtime.GetAtomizedName(1))) {
 			seq4.AddClone(nav4);
 		}
-		c(runtime, seq4);
+		WriteOptional(runtime, seq4);
 		XmlQueryNodeSequence seq5 = new XmlQueryNodeSequence();
 		XPathNavigator nav5 = SyncToNavigator(null, context);
 		if (nav5.MoveToAttribute(runtime.GetAtomizedName(334), runtime.GetAtomizedName(1))) {
 			seq5.AddClone(nav5);
 		}
-		c(runtime, seq5);
+		WriteOptional(runtime, seq5);
 		XmlQueryNodeSequence seq6 = new XmlQueryNodeSequence();
 		XPathNavigator nav6 = SyncToNavigator(null, context);
 		if (nav6.MoveToAttribute(runtime.GetAtomizedName(335), runtime.GetAtomizedName(1))) {
 			seq6.AddClone(nav6);
 		}
-		c(runtime, seq6);
+		WriteOptional(runtime, seq6);
 		XmlQueryNodeSequence seq7 = new XmlQueryNodeSequence();
 		XPathNavigator nav7 = SyncToNavigator(null, context);
 		if (nav7.MoveToAttribute(runtime.GetAtomizedName(336), runtime.GetAtomizedName(1))) {
 			seq7.AddClone(nav7);
 		}
-		c(runtime, seq7);
+		WriteOptional(runtime, seq7);
 		XmlQueryNodeSequence seq8 = new XmlQueryNodeSequence();
 		XPathNavigator nav8 = SyncToNavigator(null, context);
 		if (nav8.MoveToAttribute(runtime.GetAtomizedName(337), runtime.GetAtomizedName(1))) {
 			seq8.AddClone(nav8);
 		}
-		c(runtime, seq8);
+		WriteOptional(runtime, seq8);
 		XmlQueryNodeSequence seq9 = new XmlQueryNodeSequence();
 		XPathNavigator nav9 = SyncToNavigator(null, context);
 		if (nav9.MoveToAttribute(runtime.GetAtomizedName(338), runtime.GetAtomizedName(1))) {
 			seq9.AddClone(nav9);
 		}
-		c(runtime, seq9);
+		WriteOptional(runtime, seq9);
 		XmlQueryNodeSequence seq10 = new XmlQueryNodeSequence();
 		XPathNavigator nav10 = SyncToNavigator(null, context);
 		if (nav10.MoveToAttribute(runtime.GetAtomizedName(339), runtime.GetAtomizedName(1))) {
 			seq10.AddClone(nav10);
 		}
-		c(runtime, seq10);
+		WriteOptional(runtime, seq10);
 		XmlQueryNodeSequence seq11 = new XmlQueryNodeSequence();
 		XPathNavigator nav11 = SyncToNavigator(null, context);
 		if (nav11.MoveToAttribute(runtime.GetAtomizedName(340), runtime.GetAtomizedName(1))) {
 			seq11.AddClone(nav11);
 		}
-		c(runtime, seq11);
+		WriteOptional(runtime, seq11);
 		XmlQueryNodeSequence seq12 = new XmlQueryNodeSequence();
 		XPathNavigator nav12 = SyncToNavigator(null, context);
 		if (nav12.MoveToAttribute(runtime.GetAtomizedName(341), runtime.GetAtomizedName(1))) {
 			seq12.AddClone(nav12);
 		}
-		c(runtime, seq12);
+		WriteOptional(runtime, seq12);
 		XmlQueryNodeSequence seq13 = new XmlQueryNodeSequence();
 		XPathNavigator nav13 = SyncToNavigator(null, context);
 		if (nav13.MoveToAttribute(runtime.GetAtomizedName(342), runtime.GetAtomizedName(1))) {
 			seq13.AddClone(nav13);
 		}
-		c(runtime, seq13);
+		WriteOptional(runtime, seq13);
 		XmlQueryNodeSequence seq14 = new XmlQueryNodeSequence();
 		XPathNavigator nav14 = SyncToNavigator(null, context);
 		if (nav14.MoveToAttribute(runtime.GetAtomizedName(343), runtime.GetAtomizedName(1))) {
 			seq14.AddClone(nav14);
 		}
-		b(runtime, seq14);
+		WriteRequired(runtime, seq14);
 		XmlQueryNodeSequence seq15 = new XmlQueryNodeSequence();
 		XPathNavigator nav15 = SyncToNavigator(null, context);
 		if (nav15.MoveToAttribute(runtime.GetAtomizedName(344), runtime.GetAtomizedName(1))) {
 			seq15.AddClone(nav15);
 		}
-		b(runtime, seq15);
+		WriteRequired(runtime, seq15);
 	}
 	
 	/// <summary>
-	/// gceh:Actividades: ActividadRelacionada when present, then its SubActividades through gv.
+	/// gceh:Actividades: ActividadRelacionada when present, then its SubActividades through
+	/// ApplyTemplates.
 	/// </summary>
-	private static void de(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void GastosHidrocarburosActividades(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(345), runtime.GetAtomizedName(1))) {
 			seq1.AddClone(nav1);
 		}
-		c(runtime, seq1);
+		WriteOptional(runtime, seq1);
 		ElementContentIterator iter1 = default(ElementContentIterator);
 		iter1.Create(context, runtime.GetAtomizedName(346), runtime.GetAtomizedName(324));
 		while (iter1.MoveNext()) {
-			gv(runtime, iter1.Current);
+			ApplyTemplates(runtime, iter1.Current);
 		}
 	}
 	
 	/// <summary>
-	/// gceh:SubActividades: SubActividadRelacionada when present, then its Tareas through gv.
+	/// gceh:SubActividades: SubActividadRelacionada when present, then its Tareas through
+	/// ApplyTemplates.
 	/// </summary>
-	private static void df(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void GastosHidrocarburosSubActividades(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(347), runtime.GetAtomizedName(1))) {
 			seq1.AddClone(nav1);
 		}
-		c(runtime, seq1);
+		WriteOptional(runtime, seq1);
 		ElementContentIterator iter1 = default(ElementContentIterator);
 		iter1.Create(context, runtime.GetAtomizedName(348), runtime.GetAtomizedName(324));
 		while (iter1.MoveNext()) {
-			gv(runtime, iter1.Current);
+			ApplyTemplates(runtime, iter1.Current);
 		}
 	}
 	
 	/// <summary>
 	/// gceh:Tareas: TareaRelacionada when present.
 	/// </summary>
-	private static void dg(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void GastosHidrocarburosTareas(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(349), runtime.GetAtomizedName(1))) {
 			seq1.AddClone(nav1);
 		}
-		c(runtime, seq1);
+		WriteOptional(runtime, seq1);
 	}
 	
 	/// <summary>
-	/// gceh:CentroCostos: Campo when present, then its Yacimientos through gv.
+	/// gceh:CentroCostos: Campo when present, then its Yacimientos through ApplyTemplates.
 	/// </summary>
-	private static void dh(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void GastosHidrocarburosCentroCostos(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(350), runtime.GetAtomizedName(1))) {
 			seq1.AddClone(nav1);
 		}
-		c(runtime, seq1);
+		WriteOptional(runtime, seq1);
 		ElementContentIterator iter1 = default(ElementContentIterator);
 		iter1.Create(context, runtime.GetAtomizedName(351), runtime.GetAtomizedName(324));
 		while (iter1.MoveNext()) {
-			gv(runtime, iter1.Current);
+			ApplyTemplates(runtime, iter1.Current);
 		}
 	}
 	
 	/// <summary>
-	/// gceh:Yacimientos: Yacimiento when present, then its Pozos through gv.
+	/// gceh:Yacimientos: Yacimiento when present, then its Pozos through ApplyTemplates.
 	/// </summary>
-	private static void di(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void GastosHidrocarburosYacimientos(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(352), runtime.GetAtomizedName(1))) {
 			seq1.AddClone(nav1);
 		}
-		c(runtime, seq1);
+		WriteOptional(runtime, seq1);
 		ElementContentIterator iter1 = default(ElementContentIterator);
 		iter1.Create(context, runtime.GetAtomizedName(353), runtime.GetAtomizedName(324));
 		while (iter1.MoveNext()) {
-			gv(runtime, iter1.Current);
+			ApplyTemplates(runtime, iter1.Current);
 		}
 	}
 	
 	/// <summary>
 	/// gceh:Pozos: Pozo when present.
 	/// </summary>
-	private static void dj(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void GastosHidrocarburosPozos(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(354), runtime.GetAtomizedName(1))) {
 			seq1.AddClone(nav1);
 		}
-		c(runtime, seq1);
+		WriteOptional(runtime, seq1);
 	}
 }

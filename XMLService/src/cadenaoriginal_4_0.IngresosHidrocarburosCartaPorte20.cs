@@ -12,7 +12,7 @@ public static partial class cadenaoriginal_4_0
     /// fixed sequence. The signed original string depends on that order, so moving any block
     /// changes the output.
     /// </summary>
-    private static void dk(XmlQueryRuntime s, XPathNavigator @as)
+    private static void IngresosHidrocarburos(XmlQueryRuntime s, XPathNavigator @as)
     {
         XmlQueryOutput output = s.Output;
         {
@@ -30,9 +30,10 @@ public static partial class cadenaoriginal_4_0
                 // whatever later happens to navigator.
                 attribute.AddClone(navigator);
             }
-            // This call happens even when the attribute is absent; b then receives an empty
-            // sequence. What an absent attribute produces is therefore decided inside b, not here.
-            b(s, attribute);
+            // This call happens even when the attribute is absent; WriteRequired then receives an
+            // empty sequence. What an absent attribute produces is therefore decided inside
+            // WriteRequired, not here.
+            WriteRequired(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -41,7 +42,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            b(s, attribute);
+            WriteRequired(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -50,7 +51,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            b(s, attribute);
+            WriteRequired(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -59,7 +60,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            b(s, attribute);
+            WriteRequired(s, attribute);
         }
         {
             // Only child elements with this name and namespace are visited, in document order. If
@@ -70,7 +71,7 @@ public static partial class cadenaoriginal_4_0
             children.Create(@as, s.GetAtomizedName(327), s.GetAtomizedName(356));
             while (children.MoveNext())
             {
-                gv(s, children.Current);
+                ApplyTemplates(s, children.Current);
             }
         }
     }
@@ -78,7 +79,7 @@ public static partial class cadenaoriginal_4_0
     /// <summary>
     /// Writes only three attributes of the element, in this order, and visits no children.
     /// </summary>
-    private static void dl(XmlQueryRuntime s, XPathNavigator @as)
+    private static void IngresosHidrocarburosDocumentoRelacionado(XmlQueryRuntime s, XPathNavigator @as)
     {
         XmlQueryOutput output = s.Output;
         {
@@ -88,7 +89,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            b(s, attribute);
+            WriteRequired(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -97,7 +98,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            b(s, attribute);
+            WriteRequired(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -106,27 +107,27 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            b(s, attribute);
+            WriteRequired(s, attribute);
         }
     }
 
     /// <summary>
-    /// The first two attributes go to b and the next four to c. The choice is made per attribute,
-    /// so an edit must keep each attribute with the same callee.
+    /// The first two attributes go to WriteRequired and the next four to WriteOptional. The choice
+    /// is made per attribute, so an edit must keep each attribute with the same callee.
     /// </summary>
-    private static void dm(XmlQueryRuntime s, XPathNavigator @as)
+    private static void CartaPorte20(XmlQueryRuntime s, XPathNavigator @as)
     {
         XmlQueryOutput output = s.Output;
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
             XPathNavigator navigator = SyncToNavigator(null, @as);
-            // Name 34 is also the first attribute read in dk, so both
+            // Name 34 is also the first attribute read in IngresosHidrocarburos, so both
             // elements start with the same attribute.
             if (navigator.MoveToAttribute(s.GetAtomizedName(34), s.GetAtomizedName(1)))
             {
                 attribute.AddClone(navigator);
             }
-            b(s, attribute);
+            WriteRequired(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -135,7 +136,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            b(s, attribute);
+            WriteRequired(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -144,7 +145,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            c(s, attribute);
+            WriteOptional(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -153,7 +154,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            c(s, attribute);
+            WriteOptional(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -162,7 +163,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            c(s, attribute);
+            WriteOptional(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -171,7 +172,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            c(s, attribute);
+            WriteOptional(s, attribute);
         }
         {
             // Children are handled name by name: all matching elements of the first name, then all
@@ -181,7 +182,7 @@ public static partial class cadenaoriginal_4_0
             children.Create(@as, s.GetAtomizedName(362), s.GetAtomizedName(363));
             while (children.MoveNext())
             {
-                gv(s, children.Current);
+                ApplyTemplates(s, children.Current);
             }
         }
         {
@@ -189,7 +190,7 @@ public static partial class cadenaoriginal_4_0
             children.Create(@as, s.GetAtomizedName(262), s.GetAtomizedName(363));
             while (children.MoveNext())
             {
-                gv(s, children.Current);
+                ApplyTemplates(s, children.Current);
             }
         }
         {
@@ -197,31 +198,32 @@ public static partial class cadenaoriginal_4_0
             children.Create(@as, s.GetAtomizedName(364), s.GetAtomizedName(363));
             while (children.MoveNext())
             {
-                gv(s, children.Current);
+                ApplyTemplates(s, children.Current);
             }
         }
     }
 
     /// <summary>
     /// Writes no attributes of the element itself. Only its children named 365 in namespace 363 are
-    /// passed to gv, in document order. With no such children, nothing is written.
+    /// passed to ApplyTemplates, in document order. With no such children, nothing is written.
     /// </summary>
-    private static void dn(XmlQueryRuntime s, XPathNavigator @as)
+    private static void CartaPorte20Ubicaciones(XmlQueryRuntime s, XPathNavigator @as)
     {
         XmlQueryOutput output = s.Output;
         ElementContentIterator children = default(ElementContentIterator);
         children.Create(@as, s.GetAtomizedName(365), s.GetAtomizedName(363));
         while (children.MoveNext())
         {
-            gv(s, children.Current);
+            ApplyTemplates(s, children.Current);
         }
     }
 
     /// <summary>
-    /// Twelve attributes in a fixed order, then gr on the same element. The attributes are split
-    /// between b and c one by one, and that pairing must be kept.
+    /// Twelve attributes in a fixed order, then CartaPorte20UbicacionContinued on the same element.
+    /// The attributes are split between WriteRequired and WriteOptional one by one, and that
+    /// pairing must be kept.
     /// </summary>
-    private static void dp(XmlQueryRuntime s, XPathNavigator @as)
+    private static void CartaPorte20Ubicacion(XmlQueryRuntime s, XPathNavigator @as)
     {
         XmlQueryOutput output = s.Output;
         {
@@ -231,7 +233,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            b(s, attribute);
+            WriteRequired(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -240,7 +242,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            c(s, attribute);
+            WriteOptional(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -249,7 +251,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            b(s, attribute);
+            WriteRequired(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -258,7 +260,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            c(s, attribute);
+            WriteOptional(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -267,7 +269,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            c(s, attribute);
+            WriteOptional(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -276,7 +278,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            c(s, attribute);
+            WriteOptional(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -285,7 +287,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            c(s, attribute);
+            WriteOptional(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -294,7 +296,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            c(s, attribute);
+            WriteOptional(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -303,7 +305,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            c(s, attribute);
+            WriteOptional(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -312,7 +314,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            b(s, attribute);
+            WriteRequired(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -321,7 +323,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            c(s, attribute);
+            WriteOptional(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -330,18 +332,19 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            c(s, attribute);
+            WriteOptional(s, attribute);
         }
         // @as is still on the element here, because each attribute block moved only its own
-        // navigator. gr runs after every attribute block, so its output follows all of them.
-        gr(s, @as);
+        // navigator. CartaPorte20UbicacionContinued runs after every attribute block, so its output
+        // follows all of them.
+        CartaPorte20UbicacionContinued(s, @as);
     }
 
     /// <summary>
     /// Five attributes first, then children of five names. Each name is fully handled before the
     /// next, so output is grouped by name.
     /// </summary>
-    private static void dq(XmlQueryRuntime s, XPathNavigator @as)
+    private static void CartaPorte20Mercancias(XmlQueryRuntime s, XPathNavigator @as)
     {
         XmlQueryOutput output = s.Output;
         {
@@ -351,7 +354,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            b(s, attribute);
+            WriteRequired(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -360,7 +363,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            b(s, attribute);
+            WriteRequired(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -369,7 +372,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            c(s, attribute);
+            WriteOptional(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -378,7 +381,7 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            b(s, attribute);
+            WriteRequired(s, attribute);
         }
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -387,16 +390,16 @@ public static partial class cadenaoriginal_4_0
             {
                 attribute.AddClone(navigator);
             }
-            c(s, attribute);
+            WriteOptional(s, attribute);
         }
         {
             // Children of these five names share namespace 363. An element whose name is not among
-            // them is never passed to gv by this method.
+            // them is never passed to ApplyTemplates by this method.
             ElementContentIterator children = default(ElementContentIterator);
             children.Create(@as, s.GetAtomizedName(249), s.GetAtomizedName(363));
             while (children.MoveNext())
             {
-                gv(s, children.Current);
+                ApplyTemplates(s, children.Current);
             }
         }
         {
@@ -404,7 +407,7 @@ public static partial class cadenaoriginal_4_0
             children.Create(@as, s.GetAtomizedName(381), s.GetAtomizedName(363));
             while (children.MoveNext())
             {
-                gv(s, children.Current);
+                ApplyTemplates(s, children.Current);
             }
         }
         {
@@ -412,7 +415,7 @@ public static partial class cadenaoriginal_4_0
             children.Create(@as, s.GetAtomizedName(382), s.GetAtomizedName(363));
             while (children.MoveNext())
             {
-                gv(s, children.Current);
+                ApplyTemplates(s, children.Current);
             }
         }
         {
@@ -420,7 +423,7 @@ public static partial class cadenaoriginal_4_0
             children.Create(@as, s.GetAtomizedName(383), s.GetAtomizedName(363));
             while (children.MoveNext())
             {
-                gv(s, children.Current);
+                ApplyTemplates(s, children.Current);
             }
         }
         {
@@ -428,7 +431,7 @@ public static partial class cadenaoriginal_4_0
             children.Create(@as, s.GetAtomizedName(384), s.GetAtomizedName(363));
             while (children.MoveNext())
             {
-                gv(s, children.Current);
+                ApplyTemplates(s, children.Current);
             }
         }
     }

@@ -6,7 +6,7 @@ using System.Xml.Xsl.Runtime;
 
 public static partial class cadenaoriginal_4_0
 {
-    private static void m(XmlQueryRuntime runtime, XPathNavigator current)
+    private static void Nomina(XmlQueryRuntime runtime, XPathNavigator current)
     {
         XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtime1 = runtime;
@@ -21,7 +21,7 @@ public static partial class cadenaoriginal_4_0
             last1.AddClone(navigator1);
             last1 = attribute1;
         }
-        b(runtime1, attribute1);
+        WriteRequired(runtime1, attribute1);
         XmlQueryRuntime runtime2 = runtime;
         
         XmlQueryNodeSequence attribute2 = null;
@@ -34,7 +34,7 @@ public static partial class cadenaoriginal_4_0
             last2.AddClone(navigator2);
             last2 = attribute2;
         }
-        b(runtime2, attribute2);
+        WriteRequired(runtime2, attribute2);
         XmlQueryRuntime runtime3 = runtime;
         
         XmlQueryNodeSequence attribute3 = null;
@@ -47,7 +47,7 @@ public static partial class cadenaoriginal_4_0
             last3.AddClone(navigator3);
             last3 = attribute3;
         }
-        b(runtime3, attribute3);
+        WriteRequired(runtime3, attribute3);
         XmlQueryRuntime runtime4 = runtime;
         
         XmlQueryNodeSequence attribute4 = null;
@@ -60,7 +60,7 @@ public static partial class cadenaoriginal_4_0
             last4.AddClone(navigator4);
             last4 = attribute4;
         }
-        b(runtime4, attribute4);
+        WriteRequired(runtime4, attribute4);
         XmlQueryRuntime runtime5 = runtime;
         
         XmlQueryNodeSequence attribute5 = null;
@@ -73,7 +73,7 @@ public static partial class cadenaoriginal_4_0
             last5.AddClone(navigator5);
             last5 = attribute5;
         }
-        b(runtime5, attribute5);
+        WriteRequired(runtime5, attribute5);
         XmlQueryRuntime runtime6 = runtime;
         
         XmlQueryNodeSequence attribute6 = null;
@@ -86,7 +86,7 @@ public static partial class cadenaoriginal_4_0
             last6.AddClone(navigator6);
             last6 = attribute6;
         }
-        b(runtime6, attribute6);
+        WriteRequired(runtime6, attribute6);
         XmlQueryRuntime runtime7 = runtime;
         
         XmlQueryNodeSequence attribute7 = null;
@@ -99,7 +99,7 @@ public static partial class cadenaoriginal_4_0
             last7.AddClone(navigator7);
             last7 = attribute7;
         }
-        c(runtime7, attribute7);
+        WriteOptional(runtime7, attribute7);
         XmlQueryRuntime runtime8 = runtime;
         
         XmlQueryNodeSequence attribute8 = null;
@@ -112,7 +112,7 @@ public static partial class cadenaoriginal_4_0
             last8.AddClone(navigator8);
             last8 = attribute8;
         }
-        c(runtime8, attribute8);
+        WriteOptional(runtime8, attribute8);
         XmlQueryRuntime runtime9 = runtime;
         
         XmlQueryNodeSequence attribute9 = null;
@@ -125,41 +125,41 @@ public static partial class cadenaoriginal_4_0
             last9.AddClone(navigator9);
             last9 = attribute9;
         }
-        c(runtime9, attribute9);
+        WriteOptional(runtime9, attribute9);
         ElementContentIterator children1 = new ElementContentIterator();
         children1.Create(current, runtime.GetAtomizedName(43), runtime.GetAtomizedName(44));
         while (children1.MoveNext())
         {
-            gv(runtime, children1.Current);
+            ApplyTemplates(runtime, children1.Current);
         }
         ElementContentIterator children2 = new ElementContentIterator();
         children2.Create(current, runtime.GetAtomizedName(45), runtime.GetAtomizedName(44));
         while (children2.MoveNext())
         {
-            gv(runtime, children2.Current);
+            ApplyTemplates(runtime, children2.Current);
         }
         ElementContentIterator children3 = new ElementContentIterator();
         children3.Create(current, runtime.GetAtomizedName(46), runtime.GetAtomizedName(44));
         while (children3.MoveNext())
         {
-            gv(runtime, children3.Current);
+            ApplyTemplates(runtime, children3.Current);
         }
         ElementContentIterator children4 = new ElementContentIterator();
         children4.Create(current, runtime.GetAtomizedName(47), runtime.GetAtomizedName(44));
         while (children4.MoveNext())
         {
-            gv(runtime, children4.Current);
+            ApplyTemplates(runtime, children4.Current);
         }
         ElementContentIterator children5 = new ElementContentIterator();
         children5.Create(current, runtime.GetAtomizedName(48), runtime.GetAtomizedName(44));
         while (children5.MoveNext())
         {
-            gv(runtime, children5.Current);
+            ApplyTemplates(runtime, children5.Current);
         }
-        gu(runtime, current);
+        NominaContinued(runtime, current);
     }
     
-    private static void n(XmlQueryRuntime runtime, XPathNavigator current)
+    private static void NominaEmisor(XmlQueryRuntime runtime, XPathNavigator current)
     {
         XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtime1 = runtime;
@@ -174,7 +174,7 @@ public static partial class cadenaoriginal_4_0
             last1.AddClone(navigator1);
             last1 = attribute1;
         }
-        c(runtime1, attribute1);
+        WriteOptional(runtime1, attribute1);
         XmlQueryRuntime runtime2 = runtime;
         
         XmlQueryNodeSequence attribute2 = null;
@@ -187,7 +187,7 @@ public static partial class cadenaoriginal_4_0
             last2.AddClone(navigator2);
             last2 = attribute2;
         }
-        c(runtime2, attribute2);
+        WriteOptional(runtime2, attribute2);
         XmlQueryRuntime runtime3 = runtime;
         
         XmlQueryNodeSequence attribute3 = null;
@@ -200,16 +200,16 @@ public static partial class cadenaoriginal_4_0
             last3.AddClone(navigator3);
             last3 = attribute3;
         }
-        c(runtime3, attribute3);
+        WriteOptional(runtime3, attribute3);
         ElementContentIterator children1 = new ElementContentIterator();
         children1.Create(current, runtime.GetAtomizedName(52), runtime.GetAtomizedName(44));
         while (children1.MoveNext())
         {
-            gv(runtime, children1.Current);
+            ApplyTemplates(runtime, children1.Current);
         }
     }
     
-    private static void o(XmlQueryRuntime runtime, XPathNavigator current)
+    private static void NominaEntidadSNCF(XmlQueryRuntime runtime, XPathNavigator current)
     {
         XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtime1 = runtime;
@@ -224,7 +224,7 @@ public static partial class cadenaoriginal_4_0
             last1.AddClone(navigator1);
             last1 = attribute1;
         }
-        b(runtime1, attribute1);
+        WriteRequired(runtime1, attribute1);
         XmlQueryRuntime runtime2 = runtime;
         
         XmlQueryNodeSequence attribute2 = null;
@@ -237,10 +237,10 @@ public static partial class cadenaoriginal_4_0
             last2.AddClone(navigator2);
             last2 = attribute2;
         }
-        c(runtime2, attribute2);
+        WriteOptional(runtime2, attribute2);
     }
     
-    private static void p(XmlQueryRuntime runtime, XPathNavigator current)
+    private static void NominaReceptor(XmlQueryRuntime runtime, XPathNavigator current)
     {
         XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtime1 = runtime;
@@ -255,7 +255,7 @@ public static partial class cadenaoriginal_4_0
             last1.AddClone(navigator1);
             last1 = attribute1;
         }
-        b(runtime1, attribute1);
+        WriteRequired(runtime1, attribute1);
         XmlQueryRuntime runtime2 = runtime;
         
         XmlQueryNodeSequence attribute2 = null;
@@ -268,7 +268,7 @@ public static partial class cadenaoriginal_4_0
             last2.AddClone(navigator2);
             last2 = attribute2;
         }
-        c(runtime2, attribute2);
+        WriteOptional(runtime2, attribute2);
         XmlQueryRuntime runtime3 = runtime;
         
         XmlQueryNodeSequence attribute3 = null;
@@ -281,7 +281,7 @@ public static partial class cadenaoriginal_4_0
             last3.AddClone(navigator3);
             last3 = attribute3;
         }
-        c(runtime3, attribute3);
+        WriteOptional(runtime3, attribute3);
         XmlQueryRuntime runtime4 = runtime;
         
         XmlQueryNodeSequence attribute4 = null;
@@ -294,7 +294,7 @@ public static partial class cadenaoriginal_4_0
             last4.AddClone(navigator4);
             last4 = attribute4;
         }
-        c(runtime4, attribute4);
+        WriteOptional(runtime4, attribute4);
         XmlQueryRuntime runtime5 = runtime;
         
         XmlQueryNodeSequence attribute5 = null;
@@ -307,7 +307,7 @@ public static partial class cadenaoriginal_4_0
             last5.AddClone(navigator5);
             last5 = attribute5;
         }
-        b(runtime5, attribute5);
+        WriteRequired(runtime5, attribute5);
         XmlQueryRuntime runtime6 = runtime;
         
         XmlQueryNodeSequence attribute6 = null;
@@ -320,7 +320,7 @@ public static partial class cadenaoriginal_4_0
             last6.AddClone(navigator6);
             last6 = attribute6;
         }
-        c(runtime6, attribute6);
+        WriteOptional(runtime6, attribute6);
         XmlQueryRuntime runtime7 = runtime;
         
         XmlQueryNodeSequence attribute7 = null;
@@ -333,7 +333,7 @@ public static partial class cadenaoriginal_4_0
             last7.AddClone(navigator7);
             last7 = attribute7;
         }
-        c(runtime7, attribute7);
+        WriteOptional(runtime7, attribute7);
         XmlQueryRuntime runtime8 = runtime;
         
         XmlQueryNodeSequence attribute8 = null;
@@ -346,7 +346,7 @@ public static partial class cadenaoriginal_4_0
             last8.AddClone(navigator8);
             last8 = attribute8;
         }
-        b(runtime8, attribute8);
+        WriteRequired(runtime8, attribute8);
         XmlQueryRuntime runtime9 = runtime;
         
         XmlQueryNodeSequence attribute9 = null;
@@ -359,7 +359,7 @@ public static partial class cadenaoriginal_4_0
             last9.AddClone(navigator9);
             last9 = attribute9;
         }
-        b(runtime9, attribute9);
+        WriteRequired(runtime9, attribute9);
         XmlQueryRuntime runtime10 = runtime;
         
         XmlQueryNodeSequence attribute10 = null;
@@ -372,7 +372,7 @@ public static partial class cadenaoriginal_4_0
             last10.AddClone(navigator10);
             last10 = attribute10;
         }
-        c(runtime10, attribute10);
+        WriteOptional(runtime10, attribute10);
         XmlQueryRuntime runtime11 = runtime;
         
         XmlQueryNodeSequence attribute11 = null;
@@ -385,7 +385,7 @@ public static partial class cadenaoriginal_4_0
             last11.AddClone(navigator11);
             last11 = attribute11;
         }
-        c(runtime11, attribute11);
+        WriteOptional(runtime11, attribute11);
         XmlQueryRuntime runtime12 = runtime;
         
         XmlQueryNodeSequence attribute12 = null;
@@ -398,7 +398,7 @@ public static partial class cadenaoriginal_4_0
             last12.AddClone(navigator12);
             last12 = attribute12;
         }
-        c(runtime12, attribute12);
+        WriteOptional(runtime12, attribute12);
         XmlQueryRuntime runtime13 = runtime;
         
         XmlQueryNodeSequence attribute13 = null;
@@ -411,7 +411,7 @@ public static partial class cadenaoriginal_4_0
             last13.AddClone(navigator13);
             last13 = attribute13;
         }
-        b(runtime13, attribute13);
+        WriteRequired(runtime13, attribute13);
         XmlQueryRuntime runtime14 = runtime;
         
         XmlQueryNodeSequence attribute14 = null;
@@ -424,7 +424,7 @@ public static partial class cadenaoriginal_4_0
             last14.AddClone(navigator14);
             last14 = attribute14;
         }
-        c(runtime14, attribute14);
+        WriteOptional(runtime14, attribute14);
         XmlQueryRuntime runtime15 = runtime;
         
         XmlQueryNodeSequence attribute15 = null;
@@ -437,7 +437,7 @@ public static partial class cadenaoriginal_4_0
             last15.AddClone(navigator15);
             last15 = attribute15;
         }
-        c(runtime15, attribute15);
+        WriteOptional(runtime15, attribute15);
         XmlQueryRuntime runtime16 = runtime;
         
         XmlQueryNodeSequence attribute16 = null;
@@ -450,11 +450,11 @@ public static partial class cadenaoriginal_4_0
             last16.AddClone(navigator16);
             last16 = attribute16;
         }
-        c(runtime16, attribute16);
-        gt(runtime, current);
+        WriteOptional(runtime16, attribute16);
+        NominaReceptorContinued(runtime, current);
     }
     
-    private static void q(XmlQueryRuntime runtime, XPathNavigator current)
+    private static void NominaSubContratacion(XmlQueryRuntime runtime, XPathNavigator current)
     {
         XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtime1 = runtime;
@@ -469,7 +469,7 @@ public static partial class cadenaoriginal_4_0
             last1.AddClone(navigator1);
             last1 = attribute1;
         }
-        b(runtime1, attribute1);
+        WriteRequired(runtime1, attribute1);
         XmlQueryRuntime runtime2 = runtime;
         
         XmlQueryNodeSequence attribute2 = null;
@@ -482,10 +482,10 @@ public static partial class cadenaoriginal_4_0
             last2.AddClone(navigator2);
             last2 = attribute2;
         }
-        b(runtime2, attribute2);
+        WriteRequired(runtime2, attribute2);
     }
     
-    private static void r(XmlQueryRuntime runtime, XPathNavigator current)
+    private static void NominaPercepciones(XmlQueryRuntime runtime, XPathNavigator current)
     {
         XmlQueryOutput output = runtime.Output;
         XmlQueryRuntime runtime1 = runtime;
@@ -500,7 +500,7 @@ public static partial class cadenaoriginal_4_0
             last1.AddClone(navigator1);
             last1 = attribute1;
         }
-        c(runtime1, attribute1);
+        WriteOptional(runtime1, attribute1);
         XmlQueryRuntime runtime2 = runtime;
         
         XmlQueryNodeSequence attribute2 = null;
@@ -513,7 +513,7 @@ public static partial class cadenaoriginal_4_0
             last2.AddClone(navigator2);
             last2 = attribute2;
         }
-        c(runtime2, attribute2);
+        WriteOptional(runtime2, attribute2);
         XmlQueryRuntime runtime3 = runtime;
         
         XmlQueryNodeSequence attribute3 = null;
@@ -526,7 +526,7 @@ public static partial class cadenaoriginal_4_0
             last3.AddClone(navigator3);
             last3 = attribute3;
         }
-        c(runtime3, attribute3);
+        WriteOptional(runtime3, attribute3);
         XmlQueryRuntime runtime4 = runtime;
         
         XmlQueryNodeSequence attribute4 = null;
@@ -539,7 +539,7 @@ public static partial class cadenaoriginal_4_0
             last4.AddClone(navigator4);
             last4 = attribute4;
         }
-        b(runtime4, attribute4);
+        WriteRequired(runtime4, attribute4);
         XmlQueryRuntime runtime5 = runtime;
         
         XmlQueryNodeSequence attribute5 = null;
@@ -552,24 +552,24 @@ public static partial class cadenaoriginal_4_0
             last5.AddClone(navigator5);
             last5 = attribute5;
         }
-        b(runtime5, attribute5);
+        WriteRequired(runtime5, attribute5);
         ElementContentIterator children1 = new ElementContentIterator();
         children1.Create(current, runtime.GetAtomizedName(77), runtime.GetAtomizedName(44));
         while (children1.MoveNext())
         {
-            gv(runtime, children1.Current);
+            ApplyTemplates(runtime, children1.Current);
         }
         ElementContentIterator children2 = new ElementContentIterator();
         children2.Create(current, runtime.GetAtomizedName(78), runtime.GetAtomizedName(44));
         while (children2.MoveNext())
         {
-            gv(runtime, children2.Current);
+            ApplyTemplates(runtime, children2.Current);
         }
         ElementContentIterator children3 = new ElementContentIterator();
         children3.Create(current, runtime.GetAtomizedName(79), runtime.GetAtomizedName(44));
         while (children3.MoveNext())
         {
-            gv(runtime, children3.Current);
+            ApplyTemplates(runtime, children3.Current);
         }
     }
 }

@@ -1,6 +1,6 @@
 public static partial class cadenaoriginal_4_0 {
     
-    private static void ar(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+    private static void NotariosPublicosDatosOperacion(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
         System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -12,7 +12,7 @@ public static partial class cadenaoriginal_4_0 {
             n1_0.AddClone(n1_1);
             n1_0 = n0_0;
         }
-        b(runtime, n0_0);
+        WriteRequired(runtime, n0_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime0 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n2_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n2_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n2_0);
@@ -23,7 +23,7 @@ public static partial class cadenaoriginal_4_0 {
             n3_0.AddClone(n3_1);
             n3_0 = n2_0;
         }
-        b(runtime0, n2_0);
+        WriteRequired(runtime0, n2_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n4_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n4_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n4_0);
@@ -34,7 +34,7 @@ public static partial class cadenaoriginal_4_0 {
             n5_0.AddClone(n5_1);
             n5_0 = n4_0;
         }
-        b(runtime1, n4_0);
+        WriteRequired(runtime1, n4_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n6_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n6_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n6_0);
@@ -45,7 +45,7 @@ public static partial class cadenaoriginal_4_0 {
             n7_0.AddClone(n7_1);
             n7_0 = n6_0;
         }
-        b(runtime2, n6_0);
+        WriteRequired(runtime2, n6_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n8_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n8_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n8_0);
@@ -56,10 +56,10 @@ public static partial class cadenaoriginal_4_0 {
             n9_0.AddClone(n9_1);
             n9_0 = n8_0;
         }
-        b(runtime3, n8_0);
+        WriteRequired(runtime3, n8_0);
     }
     
-    private static void at(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+    private static void NotariosPublicosDatosNotario(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
         System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -71,7 +71,7 @@ public static partial class cadenaoriginal_4_0 {
             n1_0.AddClone(n1_1);
             n1_0 = n0_0;
         }
-        b(runtime, n0_0);
+        WriteRequired(runtime, n0_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime0 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n2_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n2_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n2_0);
@@ -82,7 +82,7 @@ public static partial class cadenaoriginal_4_0 {
             n3_0.AddClone(n3_1);
             n3_0 = n2_0;
         }
-        b(runtime0, n2_0);
+        WriteRequired(runtime0, n2_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n4_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n4_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n4_0);
@@ -93,7 +93,7 @@ public static partial class cadenaoriginal_4_0 {
             n5_0.AddClone(n5_1);
             n5_0 = n4_0;
         }
-        b(runtime1, n4_0);
+        WriteRequired(runtime1, n4_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n6_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n6_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n6_0);
@@ -104,10 +104,10 @@ public static partial class cadenaoriginal_4_0 {
             n7_0.AddClone(n7_1);
             n7_0 = n6_0;
         }
-        c(runtime2, n6_0);
+        WriteOptional(runtime2, n6_0);
     }
     
-    private static void au(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+    private static void NotariosPublicosDatosEnajenante(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n6_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         System.Xml.XPath.XPathNavigator n6_1 = default(System.Xml.XPath.XPathNavigator);
         System.Xml.Xsl.Runtime.ElementContentIterator probe0 = default(System.Xml.Xsl.Runtime.ElementContentIterator), items0 = default(System.Xml.Xsl.Runtime.ElementContentIterator), probe1 = default(System.Xml.Xsl.Runtime.ElementContentIterator), items1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
@@ -120,7 +120,7 @@ public static partial class cadenaoriginal_4_0 {
             n7_0.AddClone(n6_1);
             n7_0 = n6_0;
         }
-        b(runtime, n6_0);
+        WriteRequired(runtime, n6_0);
         probe0.Create(a, s.GetAtomizedName(169), s.GetAtomizedName(142));
         if (probe0.MoveNext()) {
             items0.Create(a, s.GetAtomizedName(169), s.GetAtomizedName(142));
@@ -128,7 +128,7 @@ public static partial class cadenaoriginal_4_0 {
                 if (!items0.MoveNext()) {
                     break;
                 }
-                gv(s, items0.Current);
+                ApplyTemplates(s, items0.Current);
             }
         }
         probe1.Create(a, s.GetAtomizedName(170), s.GetAtomizedName(142));
@@ -138,12 +138,12 @@ public static partial class cadenaoriginal_4_0 {
                 if (!items1.MoveNext()) {
                     break;
                 }
-                gv(s, items1.Current);
+                ApplyTemplates(s, items1.Current);
             }
         }
     }
     
-    private static void av(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+    private static void NotariosPublicosDatosUnEnajenante(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
         System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -155,7 +155,7 @@ public static partial class cadenaoriginal_4_0 {
             n1_0.AddClone(n1_1);
             n1_0 = n0_0;
         }
-        b(runtime, n0_0);
+        WriteRequired(runtime, n0_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime0 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n2_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n2_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n2_0);
@@ -166,7 +166,7 @@ public static partial class cadenaoriginal_4_0 {
             n3_0.AddClone(n3_1);
             n3_0 = n2_0;
         }
-        b(runtime0, n2_0);
+        WriteRequired(runtime0, n2_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n4_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n4_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n4_0);
@@ -177,7 +177,7 @@ public static partial class cadenaoriginal_4_0 {
             n5_0.AddClone(n5_1);
             n5_0 = n4_0;
         }
-        c(runtime1, n4_0);
+        WriteOptional(runtime1, n4_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n6_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n6_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n6_0);
@@ -188,7 +188,7 @@ public static partial class cadenaoriginal_4_0 {
             n7_0.AddClone(n7_1);
             n7_0 = n6_0;
         }
-        b(runtime2, n6_0);
+        WriteRequired(runtime2, n6_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n8_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n8_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n8_0);
@@ -199,10 +199,10 @@ public static partial class cadenaoriginal_4_0 {
             n9_0.AddClone(n9_1);
             n9_0 = n8_0;
         }
-        b(runtime3, n8_0);
+        WriteRequired(runtime3, n8_0);
     }
     
-    private static void aw(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+    private static void NotariosPublicosDatosEnajenantesCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
         System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
         System.Xml.Xsl.Runtime.ElementContentIterator items = default(System.Xml.Xsl.Runtime.ElementContentIterator);
         items.Create(a, s.GetAtomizedName(175), s.GetAtomizedName(142));
@@ -210,11 +210,11 @@ public static partial class cadenaoriginal_4_0 {
             if (!items.MoveNext()) {
                 break;
             }
-            gv(s, items.Current);
+            ApplyTemplates(s, items.Current);
         }
     }
     
-    private static void ax(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+    private static void NotariosPublicosDatosEnajenanteCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
         System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -226,7 +226,7 @@ public static partial class cadenaoriginal_4_0 {
             n1_0.AddClone(n1_1);
             n1_0 = n0_0;
         }
-        b(runtime, n0_0);
+        WriteRequired(runtime, n0_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime0 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n2_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n2_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n2_0);
@@ -237,7 +237,7 @@ public static partial class cadenaoriginal_4_0 {
             n3_0.AddClone(n3_1);
             n3_0 = n2_0;
         }
-        c(runtime0, n2_0);
+        WriteOptional(runtime0, n2_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n4_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n4_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n4_0);
@@ -248,7 +248,7 @@ public static partial class cadenaoriginal_4_0 {
             n5_0.AddClone(n5_1);
             n5_0 = n4_0;
         }
-        c(runtime1, n4_0);
+        WriteOptional(runtime1, n4_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n6_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n6_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n6_0);
@@ -259,7 +259,7 @@ public static partial class cadenaoriginal_4_0 {
             n7_0.AddClone(n7_1);
             n7_0 = n6_0;
         }
-        b(runtime2, n6_0);
+        WriteRequired(runtime2, n6_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n8_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n8_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n8_0);
@@ -270,7 +270,7 @@ public static partial class cadenaoriginal_4_0 {
             n9_0.AddClone(n9_1);
             n9_0 = n8_0;
         }
-        c(runtime3, n8_0);
+        WriteOptional(runtime3, n8_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n10_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n10_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n10_0);
@@ -281,10 +281,10 @@ public static partial class cadenaoriginal_4_0 {
             n11_0.AddClone(n11_1);
             n11_0 = n10_0;
         }
-        b(runtime4, n10_0);
+        WriteRequired(runtime4, n10_0);
     }
     
-    private static void ay(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+    private static void NotariosPublicosDatosAdquiriente(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n12_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         System.Xml.XPath.XPathNavigator n12_1 = default(System.Xml.XPath.XPathNavigator);
         System.Xml.Xsl.Runtime.ElementContentIterator probe0 = default(System.Xml.Xsl.Runtime.ElementContentIterator), items0 = default(System.Xml.Xsl.Runtime.ElementContentIterator), probe1 = default(System.Xml.Xsl.Runtime.ElementContentIterator), items1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
@@ -297,7 +297,7 @@ public static partial class cadenaoriginal_4_0 {
             n13_0.AddClone(n12_1);
             n13_0 = n12_0;
         }
-        b(runtime, n12_0);
+        WriteRequired(runtime, n12_0);
         probe0.Create(a, s.GetAtomizedName(177), s.GetAtomizedName(142));
         if (probe0.MoveNext()) {
             items0.Create(a, s.GetAtomizedName(177), s.GetAtomizedName(142));
@@ -305,7 +305,7 @@ public static partial class cadenaoriginal_4_0 {
                 if (!items0.MoveNext()) {
                     break;
                 }
-                gv(s, items0.Current);
+                ApplyTemplates(s, items0.Current);
             }
         }
         probe1.Create(a, s.GetAtomizedName(178), s.GetAtomizedName(142));
@@ -315,12 +315,12 @@ public static partial class cadenaoriginal_4_0 {
                 if (!items1.MoveNext()) {
                     break;
                 }
-                gv(s, items1.Current);
+                ApplyTemplates(s, items1.Current);
             }
         }
     }
     
-    private static void az(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+    private static void NotariosPublicosDatosUnAdquiriente(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
         System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -332,7 +332,7 @@ public static partial class cadenaoriginal_4_0 {
             n1_0.AddClone(n1_1);
             n1_0 = n0_0;
         }
-        b(runtime, n0_0);
+        WriteRequired(runtime, n0_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime0 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n2_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n2_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n2_0);
@@ -343,7 +343,7 @@ public static partial class cadenaoriginal_4_0 {
             n3_0.AddClone(n3_1);
             n3_0 = n2_0;
         }
-        c(runtime0, n2_0);
+        WriteOptional(runtime0, n2_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n4_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n4_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n4_0);
@@ -354,7 +354,7 @@ public static partial class cadenaoriginal_4_0 {
             n5_0.AddClone(n5_1);
             n5_0 = n4_0;
         }
-        c(runtime1, n4_0);
+        WriteOptional(runtime1, n4_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n6_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n6_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n6_0);
@@ -365,7 +365,7 @@ public static partial class cadenaoriginal_4_0 {
             n7_0.AddClone(n7_1);
             n7_0 = n6_0;
         }
-        b(runtime2, n6_0);
+        WriteRequired(runtime2, n6_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n8_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n8_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n8_0);
@@ -376,10 +376,10 @@ public static partial class cadenaoriginal_4_0 {
             n9_0.AddClone(n9_1);
             n9_0 = n8_0;
         }
-        c(runtime3, n8_0);
+        WriteOptional(runtime3, n8_0);
     }
     
-    private static void ba(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+    private static void NotariosPublicosDatosAdquirientesCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
         System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
         System.Xml.Xsl.Runtime.ElementContentIterator items = default(System.Xml.Xsl.Runtime.ElementContentIterator);
         items.Create(a, s.GetAtomizedName(179), s.GetAtomizedName(142));
@@ -387,11 +387,11 @@ public static partial class cadenaoriginal_4_0 {
             if (!items.MoveNext()) {
                 break;
             }
-            gv(s, items.Current);
+            ApplyTemplates(s, items.Current);
         }
     }
     
-    private static void bb(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+    private static void NotariosPublicosDatosAdquirienteCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
         System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -403,7 +403,7 @@ public static partial class cadenaoriginal_4_0 {
             n1_0.AddClone(n1_1);
             n1_0 = n0_0;
         }
-        b(runtime, n0_0);
+        WriteRequired(runtime, n0_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime0 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n2_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n2_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n2_0);
@@ -414,7 +414,7 @@ public static partial class cadenaoriginal_4_0 {
             n3_0.AddClone(n3_1);
             n3_0 = n2_0;
         }
-        c(runtime0, n2_0);
+        WriteOptional(runtime0, n2_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n4_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n4_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n4_0);
@@ -425,7 +425,7 @@ public static partial class cadenaoriginal_4_0 {
             n5_0.AddClone(n5_1);
             n5_0 = n4_0;
         }
-        c(runtime1, n4_0);
+        WriteOptional(runtime1, n4_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n6_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n6_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n6_0);
@@ -436,7 +436,7 @@ public static partial class cadenaoriginal_4_0 {
             n7_0.AddClone(n7_1);
             n7_0 = n6_0;
         }
-        b(runtime2, n6_0);
+        WriteRequired(runtime2, n6_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n8_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n8_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n8_0);
@@ -447,7 +447,7 @@ public static partial class cadenaoriginal_4_0 {
             n9_0.AddClone(n9_1);
             n9_0 = n8_0;
         }
-        c(runtime3, n8_0);
+        WriteOptional(runtime3, n8_0);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n10_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n10_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n10_0);
@@ -458,10 +458,10 @@ public static partial class cadenaoriginal_4_0 {
             n11_0.AddClone(n11_1);
             n11_0 = n10_0;
         }
-        b(runtime4, n10_0);
+        WriteRequired(runtime4, n10_0);
     }
     
-    private static void bc(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
+    private static void VehiculoUsadoRoot(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
         System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
         o.WriteString("|");
         System.Xml.Xsl.Runtime.ElementContentIterator items = default(System.Xml.Xsl.Runtime.ElementContentIterator);
@@ -473,7 +473,7 @@ public static partial class cadenaoriginal_4_0 {
             if (!items.MoveNext()) {
                 break;
             }
-            gv(s, items.Current);
+            ApplyTemplates(s, items.Current);
         }
         o.WriteString("||");
     }

@@ -2,11 +2,11 @@ public static partial class cadenaoriginal_4_0 {
 
     /// <summary>
     /// Handles seven attributes of the context element. Each is looked up by its own name in the
-    /// namespace at atomized index 1 and handed to b. XML gives no meaning to attribute order and
-    /// does not keep it, so this fixed block order is what makes the sequence of calls repeatable.
-    /// Reordering blocks changes the order in which the values are handed on.
+    /// namespace at atomized index 1 and handed to WriteRequired. XML gives no meaning to attribute
+    /// order and does not keep it, so this fixed block order is what makes the sequence of calls
+    /// repeatable. Reordering blocks changes the order in which the values are handed on.
     /// </summary>
-    private static void ah(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+    private static void PagoEnEspecie(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
@@ -33,7 +33,7 @@ public static partial class cadenaoriginal_4_0 {
                 // Runs for every block whether or not the attribute was found. A missing attribute
                 // still produces a call, with an empty sequence, so the number of calls here is
                 // always seven.
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -45,14 +45,15 @@ public static partial class cadenaoriginal_4_0 {
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
-                    // The attribute names in ah run from 117 to 122 after the first one, 34. The
-                    // block order matches that sequence, and changing it changes the call order.
+                    // The attribute names in PagoEnEspecie run from 117 to 122 after the first one,
+                    // 34. The block order matches that sequence, and changing it changes the call
+                    // order.
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(117), runtime.GetAtomizedName(1))) {
                         _temp_seq_40.AddClone(attribute);
                         _temp_seq_40 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -69,7 +70,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_41 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -86,7 +87,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_42 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -103,7 +104,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_43 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -120,7 +121,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_44 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -137,7 +138,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_45 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
     }
@@ -147,7 +148,7 @@ public static partial class cadenaoriginal_4_0 {
     /// 125. Both attributes are always handed on before any child, wherever the children sit in the
     /// document.
     /// </summary>
-    private static void ai(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+    private static void Aerolineas(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
@@ -158,14 +159,14 @@ public static partial class cadenaoriginal_4_0 {
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
-                    // Same lookup pattern as ah: a fresh navigator synced to context, so context
-                    // is left in place for the child iterator below.
+                    // Same lookup pattern as PagoEnEspecie: a fresh navigator synced to context, so
+                    // context is left in place for the child iterator below.
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1))) {
                         _temp_seq_47.AddClone(attribute);
                         _temp_seq_47 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -182,7 +183,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_48 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -192,18 +193,18 @@ public static partial class cadenaoriginal_4_0 {
             // with none, the loop body never runs.
             iterConcat.Create(context, runtime.GetAtomizedName(124), runtime.GetAtomizedName(125));
             while (iterConcat.MoveNext()) {
-                // gv is called once per matching child, so a repeated child element produces one
-                // call per occurrence.
-                gv(runtime, iterConcat.Current);
+                // ApplyTemplates is called once per matching child, so a repeated child element
+                // produces one call per occurrence.
+                ApplyTemplates(runtime, iterConcat.Current);
             }
         }
     }
 
     /// <summary>
     /// Handles attribute 126, then every child element named 127 in namespace 125. This is the same
-    /// namespace used for the children in ai. Here too the attribute comes first.
+    /// namespace used for the children in Aerolineas. Here too the attribute comes first.
     /// </summary>
-    private static void aj(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+    private static void AerolineasOtrosCargos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
@@ -219,7 +220,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_50 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -228,7 +229,7 @@ public static partial class cadenaoriginal_4_0 {
             while (iterConcat.MoveNext()) {
                 // One call per matching child, in document order. A child with the right name in
                 // another namespace gets no call.
-                gv(runtime, iterConcat.Current);
+                ApplyTemplates(runtime, iterConcat.Current);
             }
         }
     }
@@ -237,7 +238,7 @@ public static partial class cadenaoriginal_4_0 {
     /// Reads two attributes, 128 and then 12, and never visits child elements. Any children of
     /// context produce nothing here.
     /// </summary>
-    private static void ak(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+    private static void AerolineasCargo(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
@@ -253,7 +254,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_51 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -272,16 +273,16 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_52 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
     }
 
     /// <summary>
     /// Reads five attributes, 0, 5, 129, 130 and 131, then every child named 132 in namespace 133.
-    /// Attribute 129 goes to c; the other four go to b.
+    /// Attribute 129 goes to WriteOptional; the other four go to WriteRequired.
     /// </summary>
-    private static void al(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+    private static void ValesDeDespensa(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
@@ -297,7 +298,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_53 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -314,7 +315,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_54 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -331,9 +332,10 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_55 = temp;
                     }
                 }
-                // Unlike its neighbours, this attribute goes to c rather than b. When blocks are
-                // copied or moved, the call target must travel with its attribute name.
-                c(queryRuntime, temp);
+                // Unlike its neighbours, this attribute goes to WriteOptional rather than
+                // WriteRequired. When blocks are copied or moved, the call target must travel with
+                // its attribute name.
+                WriteOptional(queryRuntime, temp);
             }
         }
         {
@@ -350,7 +352,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_56 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -367,30 +369,31 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_57 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
             System.Xml.Xsl.Runtime.ElementContentIterator iterConcat = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-            // The namespace here, 133, is the same one am uses for its children. Only children
-            // with this exact name and namespace are visited, and only after all five attributes.
+            // The namespace here, 133, is the same one ValesDeDespensaConceptos uses for its
+            // children. Only children with this exact name and namespace are visited, and only
+            // after all five attributes.
             iterConcat.Create(context, runtime.GetAtomizedName(132), runtime.GetAtomizedName(133));
             while (iterConcat.MoveNext()) {
-                gv(runtime, iterConcat.Current);
+                ApplyTemplates(runtime, iterConcat.Current);
             }
         }
     }
 
     /// <summary>
     /// Reads no attributes of context. It only visits child elements named 82 in namespace 133, one
-    /// gv call per match in document order. With no match, nothing is called.
+    /// ApplyTemplates call per match in document order. With no match, nothing is called.
     /// </summary>
-    private static void am(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+    private static void ValesDeDespensaConceptos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         System.Xml.Xsl.Runtime.ElementContentIterator iterConcat = default(System.Xml.Xsl.Runtime.ElementContentIterator);
         iterConcat.Create(context, runtime.GetAtomizedName(82), runtime.GetAtomizedName(133));
         while (iterConcat.MoveNext()) {
-            gv(runtime, iterConcat.Current);
+            ApplyTemplates(runtime, iterConcat.Current);
         }
     }
 
@@ -398,7 +401,7 @@ public static partial class cadenaoriginal_4_0 {
     /// Reads seven attributes, 134 through 140, in that order. Each lookup is independent, so any
     /// one of them may be missing and the rest are still handed on.
     /// </summary>
-    private static void an(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+    private static void ValesDeDespensaConcepto(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
@@ -414,7 +417,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_59 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -431,7 +434,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_60 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -448,7 +451,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_61 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -465,7 +468,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_62 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -482,7 +485,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_63 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -501,8 +504,9 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_65 = temp;
                     }
                 }
-                // Only attribute 139 in this method goes to c; the other six go to b.
-                c(queryRuntime, temp);
+                // Only attribute 139 in this method goes to WriteOptional; the other six go to
+                // WriteRequired.
+                WriteOptional(queryRuntime, temp);
             }
         }
         {
@@ -519,7 +523,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_66 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
     }
@@ -528,10 +532,10 @@ public static partial class cadenaoriginal_4_0 {
     /// Reads one attribute, then makes five separate passes over the children, one per element
     /// name, all in namespace 142. Results are grouped by name, not by document order: every child
     /// named 141 is handled before any child named 143, even if a 143 comes first in the document.
-    /// For children in the order 143, 141, 143, gv is called for 141, then 143, then 143. Merging
-    /// these loops into one would change that order.
+    /// For children in the order 143, 141, 143, ApplyTemplates is called for 141, then 143, then
+    /// 143. Merging these loops into one would change that order.
     /// </summary>
-    private static void ao(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+    private static void NotariosPublicos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
@@ -542,14 +546,14 @@ public static partial class cadenaoriginal_4_0 {
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
-                    // ah, ai and ao all start with the attribute at index 34, handed to b, before
-                    // anything else.
+                    // PagoEnEspecie, Aerolineas and NotariosPublicos all start with the attribute
+                    // at index 34, handed to WriteRequired, before anything else.
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1))) {
                         _temp_seq_64.AddClone(attribute);
                         _temp_seq_64 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -558,7 +562,7 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.ElementContentIterator iterConcat = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             iterConcat.Create(context, runtime.GetAtomizedName(141), runtime.GetAtomizedName(142));
             while (iterConcat.MoveNext()) {
-                gv(runtime, iterConcat.Current);
+                ApplyTemplates(runtime, iterConcat.Current);
             }
         }
         {
@@ -568,51 +572,51 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.ElementContentIterator iterConcat = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             iterConcat.Create(context, runtime.GetAtomizedName(143), runtime.GetAtomizedName(142));
             while (iterConcat.MoveNext()) {
-                gv(runtime, iterConcat.Current);
+                ApplyTemplates(runtime, iterConcat.Current);
             }
         }
         {
             System.Xml.Xsl.Runtime.ElementContentIterator iterConcat = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             iterConcat.Create(context, runtime.GetAtomizedName(144), runtime.GetAtomizedName(142));
             while (iterConcat.MoveNext()) {
-                gv(runtime, iterConcat.Current);
+                ApplyTemplates(runtime, iterConcat.Current);
             }
         }
         {
             System.Xml.Xsl.Runtime.ElementContentIterator iterConcat = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             iterConcat.Create(context, runtime.GetAtomizedName(145), runtime.GetAtomizedName(142));
             while (iterConcat.MoveNext()) {
-                gv(runtime, iterConcat.Current);
+                ApplyTemplates(runtime, iterConcat.Current);
             }
         }
         {
             System.Xml.Xsl.Runtime.ElementContentIterator iterConcat = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             iterConcat.Create(context, runtime.GetAtomizedName(146), runtime.GetAtomizedName(142));
             while (iterConcat.MoveNext()) {
-                gv(runtime, iterConcat.Current);
+                ApplyTemplates(runtime, iterConcat.Current);
             }
         }
     }
 
     /// <summary>
     /// Reads no attributes. It visits only children named 147 in namespace 142, the same namespace
-    /// used by ao's five passes, one gv call per match.
+    /// used by ao's five passes, one ApplyTemplates call per match.
     /// </summary>
-    private static void ap(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+    private static void NotariosPublicosDescInmuebles(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         System.Xml.Xsl.Runtime.ElementContentIterator iterConcat = default(System.Xml.Xsl.Runtime.ElementContentIterator);
         iterConcat.Create(context, runtime.GetAtomizedName(147), runtime.GetAtomizedName(142));
         while (iterConcat.MoveNext()) {
-            gv(runtime, iterConcat.Current);
+            ApplyTemplates(runtime, iterConcat.Current);
         }
     }
 
     /// <summary>
-    /// Reads eleven attributes, 148 through 158, in ascending order. 148 and 149 go to b, 150 to
-    /// 154 go to c, and 155 to 158 go to b. Each lookup starts from context again, so a missing
-    /// attribute leaves the later ones unaffected.
+    /// Reads eleven attributes, 148 through 158, in ascending order. 148 and 149 go to
+    /// WriteRequired, 150 to 154 go to WriteOptional, and 155 to 158 go to WriteRequired. Each
+    /// lookup starts from context again, so a missing attribute leaves the later ones unaffected.
     /// </summary>
-    private static void aq(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+    private static void NotariosPublicosDescInmueble(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
@@ -623,14 +627,15 @@ public static partial class cadenaoriginal_4_0 {
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
-                    // When the attribute is absent, b still runs with an empty sequence. Every
-                    // method here calls b or c exactly once per block, whatever the element holds.
+                    // When the attribute is absent, WriteRequired still runs with an empty
+                    // sequence. Every method here calls WriteRequired or WriteOptional exactly once
+                    // per block, whatever the element holds.
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(148), runtime.GetAtomizedName(1))) {
                         _temp_seq_72.AddClone(attribute);
                         _temp_seq_72 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -647,7 +652,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_73 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -664,10 +669,10 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_74 = temp;
                     }
                 }
-                // Attributes 150 through 154 go to c. Those before and after go to b. The split is
-                // fixed per attribute name, so inserting a block here needs the right target
-                // chosen by name, not by position.
-                c(queryRuntime, temp);
+                // Attributes 150 through 154 go to WriteOptional. Those before and after go to
+                // WriteRequired. The split is fixed per attribute name, so inserting a block here
+                // needs the right target chosen by name, not by position.
+                WriteOptional(queryRuntime, temp);
             }
         }
         {
@@ -684,7 +689,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_75 = temp;
                     }
                 }
-                c(queryRuntime, temp);
+                WriteOptional(queryRuntime, temp);
             }
         }
         {
@@ -701,7 +706,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_76 = temp;
                     }
                 }
-                c(queryRuntime, temp);
+                WriteOptional(queryRuntime, temp);
             }
         }
         {
@@ -718,7 +723,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_77 = temp;
                     }
                 }
-                c(queryRuntime, temp);
+                WriteOptional(queryRuntime, temp);
             }
         }
         {
@@ -735,7 +740,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_78 = temp;
                     }
                 }
-                c(queryRuntime, temp);
+                WriteOptional(queryRuntime, temp);
             }
         }
         {
@@ -752,8 +757,8 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_79 = temp;
                     }
                 }
-                // The remaining four attributes, 155 to 158, go back to b.
-                b(queryRuntime, temp);
+                // The remaining four attributes, 155 to 158, go back to WriteRequired.
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -770,7 +775,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_80 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -787,7 +792,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_81 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
         {
@@ -804,7 +809,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_82 = temp;
                     }
                 }
-                b(queryRuntime, temp);
+                WriteRequired(queryRuntime, temp);
             }
         }
     }

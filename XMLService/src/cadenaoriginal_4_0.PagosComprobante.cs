@@ -21,7 +21,7 @@ public static partial class cadenaoriginal_4_0 {
 	/// attribute is looked up through its own navigator obtained from the context. When an
 	/// attribute is absent, the sequence stays empty but the call after it is still made.
 	/// </summary>
-	private static void fk(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void PagosDoctoRelacionado(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryOutput result = runtime.Output;
 		
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
@@ -29,61 +29,61 @@ public static partial class cadenaoriginal_4_0 {
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(522), runtime.GetAtomizedName(1))) {
 			seq1.AddClone(nav1);
 		}
-		b(runtime, seq1);
+		WriteRequired(runtime, seq1);
 		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
 		XPathNavigator nav2 = SyncToNavigator(null, context);
 		if (nav2.MoveToAttribute(runtime.GetAtomizedName(220), runtime.GetAtomizedName(1))) {
 			seq2.AddClone(nav2);
 		}
-		c(runtime, seq2);
+		WriteOptional(runtime, seq2);
 		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
 		XPathNavigator nav3 = SyncToNavigator(null, context);
 		if (nav3.MoveToAttribute(runtime.GetAtomizedName(116), runtime.GetAtomizedName(1))) {
 			seq3.AddClone(nav3);
 		}
-		c(runtime, seq3);
+		WriteOptional(runtime, seq3);
 		XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
 		XPathNavigator nav4 = SyncToNavigator(null, context);
 		if (nav4.MoveToAttribute(runtime.GetAtomizedName(523), runtime.GetAtomizedName(1))) {
 			seq4.AddClone(nav4);
 		}
-		b(runtime, seq4);
+		WriteRequired(runtime, seq4);
 		XmlQueryNodeSequence seq5 = new XmlQueryNodeSequence();
 		XPathNavigator nav5 = SyncToNavigator(null, context);
 		if (nav5.MoveToAttribute(runtime.GetAtomizedName(524), runtime.GetAtomizedName(1))) {
 			seq5.AddClone(nav5);
 		}
-		c(runtime, seq5);
+		WriteOptional(runtime, seq5);
 		XmlQueryNodeSequence seq6 = new XmlQueryNodeSequence();
 		XPathNavigator nav6 = SyncToNavigator(null, context);
 		if (nav6.MoveToAttribute(runtime.GetAtomizedName(525), runtime.GetAtomizedName(1))) {
 			seq6.AddClone(nav6);
 		}
-		b(runtime, seq6);
+		WriteRequired(runtime, seq6);
 		XmlQueryNodeSequence seq7 = new XmlQueryNodeSequence();
 		XPathNavigator nav7 = SyncToNavigator(null, context);
 		if (nav7.MoveToAttribute(runtime.GetAtomizedName(526), runtime.GetAtomizedName(1))) {
 			seq7.AddClone(nav7);
 		}
-		b(runtime, seq7);
+		WriteRequired(runtime, seq7);
 		XmlQueryNodeSequence seq8 = new XmlQueryNodeSequence();
 		XPathNavigator nav8 = SyncToNavigator(null, context);
 		if (nav8.MoveToAttribute(runtime.GetAtomizedName(527), runtime.GetAtomizedName(1))) {
 			seq8.AddClone(nav8);
 		}
-		b(runtime, seq8);
+		WriteRequired(runtime, seq8);
 		XmlQueryNodeSequence seq9 = new XmlQueryNodeSequence();
 		XPathNavigator nav9 = SyncToNavigator(null, context);
 		if (nav9.MoveToAttribute(runtime.GetAtomizedName(528), runtime.GetAtomizedName(1))) {
 			seq9.AddClone(nav9);
 		}
-		b(runtime, seq9);
+		WriteRequired(runtime, seq9);
 		XmlQueryNodeSequence seq10 = new XmlQueryNodeSequence();
 		XPathNavigator nav10 = SyncToNavigator(null, context);
 		if (nav10.MoveToAttribute(runtime.GetAtomizedName(529), runtime.GetAtomizedName(1))) {
 			seq10.AddClone(nav10);
 		}
-		b(runtime, seq10);
+		WriteRequired(runtime, seq10);
 		
 		// These buffers and navigators are declared outside the loops so that CreateOrReuse and
 		// SyncToNavigator can recycle them on each innermost element instead of allocating new
@@ -103,7 +103,7 @@ public static partial class cadenaoriginal_4_0 {
 		ElementContentIterator inner = default(ElementContentIterator);
 		// Walks three levels of child elements. Five attributes are read from each innermost
 		// element, in document order. If any level has no matching children, this block emits
-		// nothing and control passes on to gh.
+		// nothing and control passes on to PagosDoctoRelacionadoContinued.
 		outer.Create(context, runtime.GetAtomizedName(530), runtime.GetAtomizedName(494));
 		while (outer.MoveNext()) {
 			middle.Create(outer.Current, runtime.GetAtomizedName(531), runtime.GetAtomizedName(494));
@@ -117,139 +117,139 @@ public static partial class cadenaoriginal_4_0 {
 					if (nav11.MoveToAttribute(runtime.GetAtomizedName(533), runtime.GetAtomizedName(1))) {
 						seq11.AddClone(nav11);
 					}
-					b(runtime, seq11);
+					WriteRequired(runtime, seq11);
 					seq12 = XmlQueryNodeSequence.CreateOrReuse(seq12);
 					nav12 = SyncToNavigator(nav12, inner.Current);
 					if (nav12.MoveToAttribute(runtime.GetAtomizedName(534), runtime.GetAtomizedName(1))) {
 						seq12.AddClone(nav12);
 					}
-					b(runtime, seq12);
+					WriteRequired(runtime, seq12);
 					seq13 = XmlQueryNodeSequence.CreateOrReuse(seq13);
 					nav13 = SyncToNavigator(nav13, inner.Current);
 					if (nav13.MoveToAttribute(runtime.GetAtomizedName(535), runtime.GetAtomizedName(1))) {
 						seq13.AddClone(nav13);
 					}
-					b(runtime, seq13);
+					WriteRequired(runtime, seq13);
 					seq14 = XmlQueryNodeSequence.CreateOrReuse(seq14);
 					nav14 = SyncToNavigator(nav14, inner.Current);
 					if (nav14.MoveToAttribute(runtime.GetAtomizedName(536), runtime.GetAtomizedName(1))) {
 						seq14.AddClone(nav14);
 					}
-					b(runtime, seq14);
+					WriteRequired(runtime, seq14);
 					seq15 = XmlQueryNodeSequence.CreateOrReuse(seq15);
 					nav15 = SyncToNavigator(nav15, inner.Current);
 					if (nav15.MoveToAttribute(runtime.GetAtomizedName(537), runtime.GetAtomizedName(1))) {
 						seq15.AddClone(nav15);
 					}
-					b(runtime, seq15);
+					WriteRequired(runtime, seq15);
 				}
 			}
 		}
 		// Runs only after every nested element has been processed, so its output always follows
 		// theirs.
-		gh(runtime, context);
+		PagosDoctoRelacionadoContinued(runtime, context);
 	}
 	
 	/// <summary>
-	/// All children of the first name are passed to gv before any child of the second name. This
-	/// holds even when the two kinds are interleaved in the document.
+	/// All children of the first name are passed to ApplyTemplates before any child of the second
+	/// name. This holds even when the two kinds are interleaved in the document.
 	/// </summary>
-	private static void fl(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void PagosImpuestosP(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryOutput result = runtime.Output;
 		ElementContentIterator iter = default(ElementContentIterator);
 		iter.Create(context, runtime.GetAtomizedName(538), runtime.GetAtomizedName(494));
 		while (iter.MoveNext()) {
-			gv(runtime, iter.Current);
+			ApplyTemplates(runtime, iter.Current);
 		}
 		ElementContentIterator iter0 = default(ElementContentIterator);
 		iter0.Create(context, runtime.GetAtomizedName(539), runtime.GetAtomizedName(494));
 		while (iter0.MoveNext()) {
-			gv(runtime, iter0.Current);
+			ApplyTemplates(runtime, iter0.Current);
 		}
 	}
 	
-	private static void fm(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void PagosRetencionesP(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryOutput result = runtime.Output;
 		ElementContentIterator iter = default(ElementContentIterator);
 		iter.Create(context, runtime.GetAtomizedName(540), runtime.GetAtomizedName(494));
 		while (iter.MoveNext()) {
-			gv(runtime, iter.Current);
+			ApplyTemplates(runtime, iter.Current);
 		}
 	}
 	
-	private static void fn(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void PagosTrasladosP(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryOutput result = runtime.Output;
 		ElementContentIterator iter = default(ElementContentIterator);
 		iter.Create(context, runtime.GetAtomizedName(541), runtime.GetAtomizedName(494));
 		while (iter.MoveNext()) {
-			gv(runtime, iter.Current);
+			ApplyTemplates(runtime, iter.Current);
 		}
 	}
 	
 	/// <summary>
-	/// Attributes 542 and 543 are read here as well as in fp, but each method emits them in its own
-	/// position and order.
+	/// Attributes 542 and 543 are read here as well as in PagosTrasladoP, but each method emits
+	/// them in its own position and order.
 	/// </summary>
-	private static void fo(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void PagosRetencionP(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryOutput result = runtime.Output;
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(542), runtime.GetAtomizedName(1))) {
 			seq1.AddClone(nav1);
 		}
-		b(runtime, seq1);
+		WriteRequired(runtime, seq1);
 		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
 		XPathNavigator nav2 = SyncToNavigator(null, context);
 		if (nav2.MoveToAttribute(runtime.GetAtomizedName(543), runtime.GetAtomizedName(1))) {
 			seq2.AddClone(nav2);
 		}
-		b(runtime, seq2);
+		WriteRequired(runtime, seq2);
 	}
 	
 	/// <summary>
-	/// Attribute 542 comes second here, unlike in fo. 543 is the last attribute here and goes to c,
-	/// while in fo it goes to b.
+	/// Attribute 542 comes second here, unlike in PagosRetencionP. 543 is the last attribute here
+	/// and goes to WriteOptional, while in PagosRetencionP it goes to WriteRequired.
 	/// </summary>
-	private static void fp(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void PagosTrasladoP(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryOutput result = runtime.Output;
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(544), runtime.GetAtomizedName(1))) {
 			seq1.AddClone(nav1);
 		}
-		b(runtime, seq1);
+		WriteRequired(runtime, seq1);
 		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
 		XPathNavigator nav2 = SyncToNavigator(null, context);
 		if (nav2.MoveToAttribute(runtime.GetAtomizedName(542), runtime.GetAtomizedName(1))) {
 			seq2.AddClone(nav2);
 		}
-		b(runtime, seq2);
+		WriteRequired(runtime, seq2);
 		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
 		XPathNavigator nav3 = SyncToNavigator(null, context);
 		if (nav3.MoveToAttribute(runtime.GetAtomizedName(545), runtime.GetAtomizedName(1))) {
 			seq3.AddClone(nav3);
 		}
-		b(runtime, seq3);
+		WriteRequired(runtime, seq3);
 		XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
 		XPathNavigator nav4 = SyncToNavigator(null, context);
 		if (nav4.MoveToAttribute(runtime.GetAtomizedName(546), runtime.GetAtomizedName(1))) {
 			seq4.AddClone(nav4);
 		}
-		c(runtime, seq4);
+		WriteOptional(runtime, seq4);
 		XmlQueryNodeSequence seq5 = new XmlQueryNodeSequence();
 		XPathNavigator nav5 = SyncToNavigator(null, context);
 		if (nav5.MoveToAttribute(runtime.GetAtomizedName(543), runtime.GetAtomizedName(1))) {
 			seq5.AddClone(nav5);
 		}
-		c(runtime, seq5);
+		WriteOptional(runtime, seq5);
 	}
 	
 	/// <summary>
 	/// Produces the outermost delimiters. It writes one "|" before everything and "||" after
-	/// everything. For example, if gv wrote "A|B" for a single matching element, the total would be
-	/// "|A|B||".
+	/// everything. For example, if ApplyTemplates wrote "A|B" for a single matching element, the
+	/// total would be "|A|B||".
 	/// </summary>
-	private static void fq(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void Root(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryOutput result = runtime.Output;
 		result.WriteString("|");
 		ElementContentIterator iter = default(ElementContentIterator);
@@ -260,140 +260,140 @@ public static partial class cadenaoriginal_4_0 {
 		nav.MoveToRoot();
 		iter.Create(nav, runtime.GetAtomizedName(547), runtime.GetAtomizedName(548));
 		while (iter.MoveNext()) {
-			gv(runtime, iter.Current);
+			ApplyTemplates(runtime, iter.Current);
 		}
 		result.WriteString("||");
 	}
 	
 	/// <summary>
-	/// Attributes 220 and 116 are also read in fk, where they go to c as well. Here they appear as
-	/// the second and third fields.
+	/// Attributes 220 and 116 are also read in PagosDoctoRelacionado, where they go to
+	/// WriteOptional as well. Here they appear as the second and third fields.
 	/// </summary>
-	private static void fr(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void Comprobante(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryOutput result = runtime.Output;
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1))) {
 			seq1.AddClone(nav1);
 		}
-		b(runtime, seq1);
+		WriteRequired(runtime, seq1);
 		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
 		XPathNavigator nav2 = SyncToNavigator(null, context);
 		if (nav2.MoveToAttribute(runtime.GetAtomizedName(220), runtime.GetAtomizedName(1))) {
 			seq2.AddClone(nav2);
 		}
-		c(runtime, seq2);
+		WriteOptional(runtime, seq2);
 		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
 		XPathNavigator nav3 = SyncToNavigator(null, context);
 		if (nav3.MoveToAttribute(runtime.GetAtomizedName(116), runtime.GetAtomizedName(1))) {
 			seq3.AddClone(nav3);
 		}
-		c(runtime, seq3);
+		WriteOptional(runtime, seq3);
 		XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
 		XPathNavigator nav4 = SyncToNavigator(null, context);
 		if (nav4.MoveToAttribute(runtime.GetAtomizedName(225), runtime.GetAtomizedName(1))) {
 			seq4.AddClone(nav4);
 		}
-		b(runtime, seq4);
+		WriteRequired(runtime, seq4);
 		XmlQueryNodeSequence seq5 = new XmlQueryNodeSequence();
 		XPathNavigator nav5 = SyncToNavigator(null, context);
 		if (nav5.MoveToAttribute(runtime.GetAtomizedName(549), runtime.GetAtomizedName(1))) {
 			seq5.AddClone(nav5);
 		}
-		c(runtime, seq5);
+		WriteOptional(runtime, seq5);
 		XmlQueryNodeSequence seq6 = new XmlQueryNodeSequence();
 		XPathNavigator nav6 = SyncToNavigator(null, context);
 		if (nav6.MoveToAttribute(runtime.GetAtomizedName(550), runtime.GetAtomizedName(1))) {
 			seq6.AddClone(nav6);
 		}
-		b(runtime, seq6);
+		WriteRequired(runtime, seq6);
 		XmlQueryNodeSequence seq7 = new XmlQueryNodeSequence();
 		XPathNavigator nav7 = SyncToNavigator(null, context);
 		if (nav7.MoveToAttribute(runtime.GetAtomizedName(551), runtime.GetAtomizedName(1))) {
 			seq7.AddClone(nav7);
 		}
-		c(runtime, seq7);
+		WriteOptional(runtime, seq7);
 		XmlQueryNodeSequence seq8 = new XmlQueryNodeSequence();
 		XPathNavigator nav8 = SyncToNavigator(null, context);
 		if (nav8.MoveToAttribute(runtime.GetAtomizedName(291), runtime.GetAtomizedName(1))) {
 			seq8.AddClone(nav8);
 		}
-		b(runtime, seq8);
+		WriteRequired(runtime, seq8);
 		XmlQueryNodeSequence seq9 = new XmlQueryNodeSequence();
 		XPathNavigator nav9 = SyncToNavigator(null, context);
 		if (nav9.MoveToAttribute(runtime.GetAtomizedName(552), runtime.GetAtomizedName(1))) {
 			seq9.AddClone(nav9);
 		}
-		c(runtime, seq9);
+		WriteOptional(runtime, seq9);
 		XmlQueryNodeSequence seq10 = new XmlQueryNodeSequence();
 		XPathNavigator nav10 = SyncToNavigator(null, context);
 		if (nav10.MoveToAttribute(runtime.GetAtomizedName(396), runtime.GetAtomizedName(1))) {
 			seq10.AddClone(nav10);
 		}
-		b(runtime, seq10);
+		WriteRequired(runtime, seq10);
 		XmlQueryNodeSequence seq11 = new XmlQueryNodeSequence();
 		XPathNavigator nav11 = SyncToNavigator(null, context);
 		if (nav11.MoveToAttribute(runtime.GetAtomizedName(553), runtime.GetAtomizedName(1))) {
 			seq11.AddClone(nav11);
 		}
-		c(runtime, seq11);
+		WriteOptional(runtime, seq11);
 		XmlQueryNodeSequence seq12 = new XmlQueryNodeSequence();
 		XPathNavigator nav12 = SyncToNavigator(null, context);
 		if (nav12.MoveToAttribute(runtime.GetAtomizedName(292), runtime.GetAtomizedName(1))) {
 			seq12.AddClone(nav12);
 		}
-		b(runtime, seq12);
+		WriteRequired(runtime, seq12);
 		XmlQueryNodeSequence seq13 = new XmlQueryNodeSequence();
 		XPathNavigator nav13 = SyncToNavigator(null, context);
 		if (nav13.MoveToAttribute(runtime.GetAtomizedName(554), runtime.GetAtomizedName(1))) {
 			seq13.AddClone(nav13);
 		}
-		b(runtime, seq13);
+		WriteRequired(runtime, seq13);
 		XmlQueryNodeSequence seq14 = new XmlQueryNodeSequence();
 		XPathNavigator nav14 = SyncToNavigator(null, context);
 		if (nav14.MoveToAttribute(runtime.GetAtomizedName(555), runtime.GetAtomizedName(1))) {
 			seq14.AddClone(nav14);
 		}
-		b(runtime, seq14);
+		WriteRequired(runtime, seq14);
 		XmlQueryNodeSequence seq15 = new XmlQueryNodeSequence();
 		XPathNavigator nav15 = SyncToNavigator(null, context);
 		if (nav15.MoveToAttribute(runtime.GetAtomizedName(556), runtime.GetAtomizedName(1))) {
 			seq15.AddClone(nav15);
 		}
-		c(runtime, seq15);
+		WriteOptional(runtime, seq15);
 		XmlQueryNodeSequence seq16 = new XmlQueryNodeSequence();
 		XPathNavigator nav16 = SyncToNavigator(null, context);
 		if (nav16.MoveToAttribute(runtime.GetAtomizedName(557), runtime.GetAtomizedName(1))) {
 			seq16.AddClone(nav16);
 		}
-		b(runtime, seq16);
+		WriteRequired(runtime, seq16);
 		// Runs after all sixteen attribute fields, so its output is appended after them.
-		gg(runtime, context);
+		ComprobanteContinued(runtime, context);
 	}
 	
 	/// <summary>
-	/// Emits three attributes in this fixed order, each passed to b. A missing attribute still
-	/// results in a call, with an empty sequence.
+	/// Emits three attributes in this fixed order, each passed to WriteRequired. A missing
+	/// attribute still results in a call, with an empty sequence.
 	/// </summary>
-	private static void fs(XmlQueryRuntime runtime, XPathNavigator context) {
+	private static void CfdiInformacionGlobal(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryOutput result = runtime.Output;
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(558), runtime.GetAtomizedName(1))) {
 			seq1.AddClone(nav1);
 		}
-		b(runtime, seq1);
+		WriteRequired(runtime, seq1);
 		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
 		XPathNavigator nav2 = SyncToNavigator(null, context);
 		if (nav2.MoveToAttribute(runtime.GetAtomizedName(559), runtime.GetAtomizedName(1))) {
 			seq2.AddClone(nav2);
 		}
-		b(runtime, seq2);
+		WriteRequired(runtime, seq2);
 		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
 		XPathNavigator nav3 = SyncToNavigator(null, context);
 		if (nav3.MoveToAttribute(runtime.GetAtomizedName(110), runtime.GetAtomizedName(1))) {
 			seq3.AddClone(nav3);
 		}
-		b(runtime, seq3);
+		WriteRequired(runtime, seq3);
 	}
 }

@@ -1,6 +1,6 @@
 public static partial class cadenaoriginal_4_0 {
     
-    private static void bd(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a4) {
+    private static void VehiculoUsado(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a4) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output0 = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime23 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_7 = null;
@@ -12,7 +12,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_2.AddClone(nav0_7);
                 sequence1_2 = sequence0_7;
             }
-        b(runtime23, sequence0_7);
+        WriteRequired(runtime23, sequence0_7);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime24 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_8 = null;
             sequence0_8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_8);
@@ -23,7 +23,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_3.AddClone(nav0_8);
                 sequence1_3 = sequence0_8;
             }
-        b(runtime24, sequence0_8);
+        WriteRequired(runtime24, sequence0_8);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime25 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_9 = null;
             sequence0_9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_9);
@@ -34,7 +34,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_4.AddClone(nav0_9);
                 sequence1_4 = sequence0_9;
             }
-        b(runtime25, sequence0_9);
+        WriteRequired(runtime25, sequence0_9);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime26 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_10 = null;
             sequence0_10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_10);
@@ -45,7 +45,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_5.AddClone(nav0_10);
                 sequence1_5 = sequence0_10;
             }
-        b(runtime26, sequence0_10);
+        WriteRequired(runtime26, sequence0_10);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime27 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_11 = null;
             sequence0_11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_11);
@@ -56,7 +56,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_6.AddClone(nav0_11);
                 sequence1_6 = sequence0_11;
             }
-        b(runtime27, sequence0_11);
+        WriteRequired(runtime27, sequence0_11);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime28 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_12 = null;
             sequence0_12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_12);
@@ -67,7 +67,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_7.AddClone(nav0_12);
                 sequence1_7 = sequence0_12;
             }
-        b(runtime28, sequence0_12);
+        WriteRequired(runtime28, sequence0_12);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime29 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_13 = null;
             sequence0_13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_13);
@@ -78,7 +78,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_8.AddClone(nav0_13);
                 sequence1_8 = sequence0_13;
             }
-        b(runtime29, sequence0_13);
+        WriteRequired(runtime29, sequence0_13);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime30 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_14 = null;
             sequence0_14 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_14);
@@ -89,7 +89,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_9.AddClone(nav0_14);
                 sequence1_9 = sequence0_14;
             }
-        c(runtime30, sequence0_14);
+        WriteOptional(runtime30, sequence0_14);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime31 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_15 = null;
             sequence0_15 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_15);
@@ -100,7 +100,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_10.AddClone(nav0_15);
                 sequence1_10 = sequence0_15;
             }
-        c(runtime31, sequence0_15);
+        WriteOptional(runtime31, sequence0_15);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime32 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_16 = null;
             sequence0_16 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_16);
@@ -111,7 +111,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_11.AddClone(nav0_16);
                 sequence1_11 = sequence0_16;
             }
-        c(runtime32, sequence0_16);
+        WriteOptional(runtime32, sequence0_16);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime33 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_17 = null;
             sequence0_17 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_17);
@@ -122,16 +122,16 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_12.AddClone(nav0_17);
                 sequence1_12 = sequence0_17;
             }
-        b(runtime33, sequence0_17);
+        WriteRequired(runtime33, sequence0_17);
         System.Xml.Xsl.Runtime.ElementContentIterator contentIterator0_0 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             contentIterator0_0.Create(a4, s.GetAtomizedName(192), s.GetAtomizedName(181));
             while (contentIterator0_0.MoveNext()) {
-                gv(s, contentIterator0_0.Current);
+                ApplyTemplates(s, contentIterator0_0.Current);
             }
         return;
     }
     
-    private static void be(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a2) {
+    private static void VehiculoUsadoInformacionAduanera(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a2) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output0 = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime23 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_7 = null;
@@ -143,7 +143,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_2.AddClone(nav0_7);
                 sequence1_2 = sequence0_7;
             }
-        b(runtime23, sequence0_7);
+        WriteRequired(runtime23, sequence0_7);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime24 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_8 = null;
             sequence0_8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_8);
@@ -154,7 +154,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_3.AddClone(nav0_8);
                 sequence1_3 = sequence0_8;
             }
-        b(runtime24, sequence0_8);
+        WriteRequired(runtime24, sequence0_8);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime25 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_9 = null;
             sequence0_9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_9);
@@ -165,11 +165,11 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_4.AddClone(nav0_9);
                 sequence1_4 = sequence0_9;
             }
-        c(runtime25, sequence0_9);
+        WriteOptional(runtime25, sequence0_9);
         return;
     }
     
-    private static void bf(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a3) {
+    private static void ParcialesConstruccion(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a3) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output0 = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime26 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_7 = null;
@@ -181,7 +181,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_2.AddClone(nav0_7);
                 sequence1_2 = sequence0_7;
             }
-        b(runtime26, sequence0_7);
+        WriteRequired(runtime26, sequence0_7);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime27 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_8 = null;
             sequence0_8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_8);
@@ -192,16 +192,16 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_3.AddClone(nav0_8);
                 sequence1_3 = sequence0_8;
             }
-        b(runtime27, sequence0_8);
+        WriteRequired(runtime27, sequence0_8);
         System.Xml.Xsl.Runtime.ElementContentIterator contentIterator0_0 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             contentIterator0_0.Create(a3, s.GetAtomizedName(196), s.GetAtomizedName(197));
             while (contentIterator0_0.MoveNext()) {
-                gv(s, contentIterator0_0.Current);
+                ApplyTemplates(s, contentIterator0_0.Current);
             }
         return;
     }
     
-    private static void bg(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a5) {
+    private static void ParcialesConstruccionInmueble(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a5) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output0 = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime28 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_7 = null;
@@ -213,7 +213,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_2.AddClone(nav0_7);
                 sequence1_2 = sequence0_7;
             }
-        b(runtime28, sequence0_7);
+        WriteRequired(runtime28, sequence0_7);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime29 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_8 = null;
             sequence0_8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_8);
@@ -224,7 +224,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_3.AddClone(nav0_8);
                 sequence1_3 = sequence0_8;
             }
-        c(runtime29, sequence0_8);
+        WriteOptional(runtime29, sequence0_8);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime30 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_9 = null;
             sequence0_9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_9);
@@ -235,7 +235,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_4.AddClone(nav0_9);
                 sequence1_4 = sequence0_9;
             }
-        c(runtime30, sequence0_9);
+        WriteOptional(runtime30, sequence0_9);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime31 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_10 = null;
             sequence0_10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_10);
@@ -246,7 +246,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_5.AddClone(nav0_10);
                 sequence1_5 = sequence0_10;
             }
-        c(runtime31, sequence0_10);
+        WriteOptional(runtime31, sequence0_10);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime32 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_11 = null;
             sequence0_11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_11);
@@ -257,7 +257,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_6.AddClone(nav0_11);
                 sequence1_6 = sequence0_11;
             }
-        c(runtime32, sequence0_11);
+        WriteOptional(runtime32, sequence0_11);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime33 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_12 = null;
             sequence0_12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_12);
@@ -268,7 +268,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_7.AddClone(nav0_12);
                 sequence1_7 = sequence0_12;
             }
-        c(runtime33, sequence0_12);
+        WriteOptional(runtime33, sequence0_12);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime34 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_13 = null;
             sequence0_13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_13);
@@ -279,7 +279,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_8.AddClone(nav0_13);
                 sequence1_8 = sequence0_13;
             }
-        b(runtime34, sequence0_13);
+        WriteRequired(runtime34, sequence0_13);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime35 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_14 = null;
             sequence0_14 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_14);
@@ -290,7 +290,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_9.AddClone(nav0_14);
                 sequence1_9 = sequence0_14;
             }
-        b(runtime35, sequence0_14);
+        WriteRequired(runtime35, sequence0_14);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime36 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_15 = null;
             sequence0_15 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_15);
@@ -301,11 +301,11 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_10.AddClone(nav0_15);
                 sequence1_10 = sequence0_15;
             }
-        b(runtime36, sequence0_15);
+        WriteRequired(runtime36, sequence0_15);
         return;
     }
     
-    private static void bh(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a7) {
+    private static void RenovacionYSustitucionVehiculos(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a7) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output0 = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime26 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_7 = null;
@@ -317,7 +317,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_2.AddClone(nav0_7);
                 sequence1_2 = sequence0_7;
             }
-        b(runtime26, sequence0_7);
+        WriteRequired(runtime26, sequence0_7);
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime27 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_8 = null;
             sequence0_8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_8);
@@ -328,21 +328,21 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_3.AddClone(nav0_8);
                 sequence1_3 = sequence0_8;
             }
-        b(runtime27, sequence0_8);
+        WriteRequired(runtime27, sequence0_8);
         System.Xml.Xsl.Runtime.ElementContentIterator contentIterator0_0 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             contentIterator0_0.Create(a7, s.GetAtomizedName(199), s.GetAtomizedName(200));
             while (contentIterator0_0.MoveNext()) {
-                gv(s, contentIterator0_0.Current);
+                ApplyTemplates(s, contentIterator0_0.Current);
             }
         System.Xml.Xsl.Runtime.ElementContentIterator contentIterator0_1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             contentIterator0_1.Create(a7, s.GetAtomizedName(201), s.GetAtomizedName(200));
             while (contentIterator0_1.MoveNext()) {
-                gv(s, contentIterator0_1.Current);
+                ApplyTemplates(s, contentIterator0_1.Current);
             }
         return;
     }
     
-    private static void bi(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a4) {
+    private static void RenovacionYSustitucionDecretoRenovVehicular(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a4) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output0 = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime25 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_7 = null;
@@ -354,21 +354,21 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_2.AddClone(nav0_7);
                 sequence1_2 = sequence0_7;
             }
-        b(runtime25, sequence0_7);
+        WriteRequired(runtime25, sequence0_7);
         System.Xml.Xsl.Runtime.ElementContentIterator contentIterator0_0 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             contentIterator0_0.Create(a4, s.GetAtomizedName(203), s.GetAtomizedName(200));
             while (contentIterator0_0.MoveNext()) {
-                gv(s, contentIterator0_0.Current);
+                ApplyTemplates(s, contentIterator0_0.Current);
             }
         System.Xml.Xsl.Runtime.ElementContentIterator contentIterator0_1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             contentIterator0_1.Create(a4, s.GetAtomizedName(204), s.GetAtomizedName(200));
             while (contentIterator0_1.MoveNext()) {
-                gv(s, contentIterator0_1.Current);
+                ApplyTemplates(s, contentIterator0_1.Current);
             }
         return;
     }
     
-    private static void bj(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a4) {
+    private static void RenovacionYSustitucionDecretoSustitVehicular(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a4) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output0 = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryRuntime runtime25 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_7 = null;
@@ -380,16 +380,16 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_2.AddClone(nav0_7);
                 sequence1_2 = sequence0_7;
             }
-        b(runtime25, sequence0_7);
+        WriteRequired(runtime25, sequence0_7);
         System.Xml.Xsl.Runtime.ElementContentIterator contentIterator0_0 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             contentIterator0_0.Create(a4, s.GetAtomizedName(205), s.GetAtomizedName(200));
             while (contentIterator0_0.MoveNext()) {
-                gv(s, contentIterator0_0.Current);
+                ApplyTemplates(s, contentIterator0_0.Current);
             }
         System.Xml.Xsl.Runtime.ElementContentIterator contentIterator0_1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             contentIterator0_1.Create(a4, s.GetAtomizedName(204), s.GetAtomizedName(200));
             while (contentIterator0_1.MoveNext()) {
-                gv(s, contentIterator0_1.Current);
+                ApplyTemplates(s, contentIterator0_1.Current);
             }
         return;
     }

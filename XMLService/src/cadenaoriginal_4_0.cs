@@ -201,8 +201,8 @@ public static partial class cadenaoriginal_4_0 {
 
 	/// <summary>
 	/// Lays out the static data as the runtime's reader expects it: format version 0, the output
-	/// settings, no whitespace rules, the names, no prefix mappings, the name filters (their indexes
-	/// 7-bit encoded), and no types, collations, globals or early-bound types.
+	/// settings, no whitespace rules, the names, no prefix mappings, the name filters (their
+	/// indexes 7-bit encoded), and no types, collations, globals or early-bound types.
 	/// </summary>
 	private static byte[] SerializeStaticData() {
 		MemoryStream stream = new MemoryStream();
@@ -227,20 +227,21 @@ public static partial class cadenaoriginal_4_0 {
 	}
 
 	/// <summary>
-	/// The entry point: the document node goes through gv, which hands it to the root rule.
+	/// The entry point: the document node goes through ApplyTemplates, which hands it to the root
+	/// rule.
 	/// </summary>
 	private static void Execute(XmlQueryRuntime runtime) {
 		XmlQueryOutput output = runtime.Output;
 		output.WriteStartRoot();
-		gv(runtime, runtime.ExternalContext.DefaultDataSource);
+		ApplyTemplates(runtime, runtime.ExternalContext.DefaultDataSource);
 		output.WriteEndRoot();
 	}
 
 	/// <summary>
-	/// A required field: "|" and then the value of the first node with its white space normalized as
-	/// normalize-space does. An empty sequence writes "|" alone.
+	/// A required field: "|" and then the value of the first node with its white space normalized
+	/// as normalize-space does. An empty sequence writes "|" alone.
 	/// </summary>
-	private static void b(XmlQueryRuntime runtime, XmlQueryNodeSequence sequence) {
+	private static void WriteRequired(XmlQueryRuntime runtime, XmlQueryNodeSequence sequence) {
 		runtime.Output.WriteString("|");
 		if (sequence.Count > 0) {
 			runtime.Output.WriteString(XsltFunctions.NormalizeSpace(sequence[0].Value));
@@ -248,12 +249,12 @@ public static partial class cadenaoriginal_4_0 {
 	}
 
 	/// <summary>
-	/// An optional field: written as b writes it only when the sequence holds a node, even an empty
-	/// one.
+	/// An optional field: written as WriteRequired writes it only when the sequence holds a node,
+	/// even an empty one.
 	/// </summary>
-	private static void c(XmlQueryRuntime runtime, XmlQueryNodeSequence sequence) {
+	private static void WriteOptional(XmlQueryRuntime runtime, XmlQueryNodeSequence sequence) {
 		if (sequence.Count > 0) {
-			b(runtime, sequence);
+			WriteRequired(runtime, sequence);
 		}
 	}
 
