@@ -40,7 +40,6 @@ public static partial class cadenaoriginal_4_0 {
         XmlQueryNodeSequence attributes10 = null;
         XPathNavigator attribute10 = null;
         while(children.MoveNext()){
-            XmlQueryRuntime runtime1 = runtime;
             // CreateOrReuse hands back an emptied sequence. Without it, a value left from the
             // previous child could be written again for this one.
             attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
@@ -57,9 +56,8 @@ public static partial class cadenaoriginal_4_0 {
                 result1.AddClone(attribute1);
                 result1 = attributes1;
             }
-            WriteOptional(runtime1,attributes1);
+            WriteOptional(runtime,attributes1);
 
-            XmlQueryRuntime runtime2 = runtime;
             attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
             XmlQueryNodeSequence result2 = attributes2;
             attribute2 = SyncToNavigator(attribute2,children.Current);
@@ -67,9 +65,8 @@ public static partial class cadenaoriginal_4_0 {
                 result2.AddClone(attribute2);
                 result2 = attributes2;
             }
-            WriteOptional(runtime2,attributes2);
+            WriteOptional(runtime,attributes2);
 
-            XmlQueryRuntime runtime3 = runtime;
             attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
             XmlQueryNodeSequence result3 = attributes3;
             attribute3 = SyncToNavigator(attribute3,children.Current);
@@ -77,9 +74,8 @@ public static partial class cadenaoriginal_4_0 {
                 result3.AddClone(attribute3);
                 result3 = attributes3;
             }
-            WriteOptional(runtime3,attributes3);
+            WriteOptional(runtime,attributes3);
 
-            XmlQueryRuntime runtime4 = runtime;
             attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
             XmlQueryNodeSequence result4 = attributes4;
             attribute4 = SyncToNavigator(attribute4,children.Current);
@@ -87,9 +83,8 @@ public static partial class cadenaoriginal_4_0 {
                 result4.AddClone(attribute4);
                 result4 = attributes4;
             }
-            WriteOptional(runtime4,attributes4);
+            WriteOptional(runtime,attributes4);
 
-            XmlQueryRuntime runtime5 = runtime;
             attributes5 = XmlQueryNodeSequence.CreateOrReuse(attributes5);
             XmlQueryNodeSequence result5 = attributes5;
             attribute5 = SyncToNavigator(attribute5,children.Current);
@@ -97,9 +92,8 @@ public static partial class cadenaoriginal_4_0 {
                 result5.AddClone(attribute5);
                 result5 = attributes5;
             }
-            WriteOptional(runtime5,attributes5);
+            WriteOptional(runtime,attributes5);
 
-            XmlQueryRuntime runtime6 = runtime;
             attributes6 = XmlQueryNodeSequence.CreateOrReuse(attributes6);
             XmlQueryNodeSequence result6 = attributes6;
             attribute6 = SyncToNavigator(attribute6,children.Current);
@@ -107,9 +101,8 @@ public static partial class cadenaoriginal_4_0 {
                 result6.AddClone(attribute6);
                 result6 = attributes6;
             }
-            WriteOptional(runtime6,attributes6);
+            WriteOptional(runtime,attributes6);
 
-            XmlQueryRuntime runtime7 = runtime;
             attributes7 = XmlQueryNodeSequence.CreateOrReuse(attributes7);
             XmlQueryNodeSequence result7 = attributes7;
             attribute7 = SyncToNavigator(attribute7,children.Current);
@@ -117,9 +110,8 @@ public static partial class cadenaoriginal_4_0 {
                 result7.AddClone(attribute7);
                 result7 = attributes7;
             }
-            WriteOptional(runtime7,attributes7);
+            WriteOptional(runtime,attributes7);
 
-            XmlQueryRuntime runtime8 = runtime;
             attributes8 = XmlQueryNodeSequence.CreateOrReuse(attributes8);
             XmlQueryNodeSequence result8 = attributes8;
             attribute8 = SyncToNavigator(attribute8,children.Current);
@@ -130,9 +122,8 @@ public static partial class cadenaoriginal_4_0 {
             // From here on the values go through WriteRequired instead of WriteOptional. The choice
             // of WriteRequired or WriteOptional per attribute is fixed, so which routine writes
             // which field must not be swapped.
-            WriteRequired(runtime8,attributes8);
+            WriteRequired(runtime,attributes8);
 
-            XmlQueryRuntime runtime9 = runtime;
             attributes9 = XmlQueryNodeSequence.CreateOrReuse(attributes9);
             XmlQueryNodeSequence result9 = attributes9;
             attribute9 = SyncToNavigator(attribute9,children.Current);
@@ -140,9 +131,8 @@ public static partial class cadenaoriginal_4_0 {
                 result9.AddClone(attribute9);
                 result9 = attributes9;
             }
-            WriteRequired(runtime9,attributes9);
+            WriteRequired(runtime,attributes9);
 
-            XmlQueryRuntime runtime10 = runtime;
             attributes10 = XmlQueryNodeSequence.CreateOrReuse(attributes10);
             XmlQueryNodeSequence result10 = attributes10;
             attribute10 = SyncToNavigator(attribute10,children.Current);
@@ -150,7 +140,7 @@ public static partial class cadenaoriginal_4_0 {
                 result10.AddClone(attribute10);
                 result10 = attributes10;
             }
-            WriteRequired(runtime10,attributes10);
+            WriteRequired(runtime,attributes10);
         }
     }
 
@@ -162,7 +152,6 @@ public static partial class cadenaoriginal_4_0 {
     /// </summary>
     private static void CartaPorte20TransporteMaritimoContinued(XmlQueryRuntime runtime, XPathNavigator context){
         XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtime1 = runtime;
         XmlQueryNodeSequence attributes1 = null;
         // The sequence is fresh here, so CreateOrReuse receives null and creates a new one. Each
         // attribute gets its own sequence and navigator.
@@ -175,8 +164,7 @@ public static partial class cadenaoriginal_4_0 {
             result1.AddClone(attribute1);
             result1 = attributes1;
         }
-        WriteOptional( runtime1, attributes1); 
-        XmlQueryRuntime runtime2 = runtime;
+        WriteOptional( runtime, attributes1); 
         XmlQueryNodeSequence attributes2 = null;
         attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
         XmlQueryNodeSequence result2 =  attributes2;
@@ -186,8 +174,7 @@ public static partial class cadenaoriginal_4_0 {
             result2.AddClone(attribute2);
             result2 = attributes2;
         }
-        WriteRequired( runtime2, attributes2); 
-        XmlQueryRuntime runtime3 = runtime;
+        WriteRequired( runtime, attributes2); 
         XmlQueryNodeSequence attributes3 = null;
         attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
         XmlQueryNodeSequence result3 =  attributes3;
@@ -197,8 +184,7 @@ public static partial class cadenaoriginal_4_0 {
             result3.AddClone(attribute3);
             result3 = attributes3;
         }
-        WriteRequired( runtime3, attributes3); 
-        XmlQueryRuntime runtime4 = runtime;
+        WriteRequired( runtime, attributes3); 
         XmlQueryNodeSequence attributes4 = null;
         attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
         XmlQueryNodeSequence result4 =  attributes4;
@@ -208,8 +194,7 @@ public static partial class cadenaoriginal_4_0 {
             result4.AddClone(attribute4);
             result4 = attributes4;
         }
-        WriteOptional( runtime4, attributes4); 
-        XmlQueryRuntime runtime5 = runtime;
+        WriteOptional( runtime, attributes4); 
         XmlQueryNodeSequence attributes5 = null;
         attributes5 = XmlQueryNodeSequence.CreateOrReuse(attributes5);
         XmlQueryNodeSequence result5 =  attributes5;
@@ -219,7 +204,7 @@ public static partial class cadenaoriginal_4_0 {
             result5.AddClone(attribute5);
             result5 = attributes5;
         }
-        WriteOptional( runtime5, attributes5); 
+        WriteOptional( runtime, attributes5); 
         // The children are processed only after all five attributes of the context element, so the
         // element's own values always come before any child values in the string.
         ElementContentIterator children = default(ElementContentIterator);
@@ -233,7 +218,6 @@ public static partial class cadenaoriginal_4_0 {
         // Each child contributes three values in the order WriteRequired, WriteRequired,
         // WriteOptional. Zero children add nothing after the five leading values.
         while(children.MoveNext()){
-            XmlQueryRuntime runtime6 = runtime;
             // The sequence is emptied on every pass so that each child writes only its own value.
             attributes6 = XmlQueryNodeSequence.CreateOrReuse(attributes6);
             XmlQueryNodeSequence result6 = attributes6;
@@ -242,9 +226,8 @@ public static partial class cadenaoriginal_4_0 {
                 result6.AddClone(attribute6);
                 result6 = attributes6;
             }
-            WriteRequired(runtime6,attributes6);
+            WriteRequired(runtime,attributes6);
 
-            XmlQueryRuntime runtime7 = runtime;
             attributes7 = XmlQueryNodeSequence.CreateOrReuse(attributes7);
             XmlQueryNodeSequence result7 = attributes7;
             attribute7 = SyncToNavigator(attribute7,children.Current);
@@ -252,9 +235,8 @@ public static partial class cadenaoriginal_4_0 {
                 result7.AddClone(attribute7);
                 result7 = attributes7;
             }
-            WriteRequired(runtime7,attributes7);
+            WriteRequired(runtime,attributes7);
 
-            XmlQueryRuntime runtime8 = runtime;
             attributes8 = XmlQueryNodeSequence.CreateOrReuse(attributes8);
             XmlQueryNodeSequence result8 = attributes8;
             attribute8 = SyncToNavigator(attribute8,children.Current);
@@ -262,7 +244,7 @@ public static partial class cadenaoriginal_4_0 {
                 result8.AddClone(attribute8);
                 result8 = attributes8;
             }
-            WriteOptional(runtime8,attributes8);
+            WriteOptional(runtime,attributes8);
         }
     }
 
@@ -335,7 +317,6 @@ public static partial class cadenaoriginal_4_0 {
         XPathNavigator attribute10 = null;
         // Every matching child writes all ten values, including empty ones for missing attributes.
         while(children.MoveNext()){
-            XmlQueryRuntime runtime1 = runtime;
             attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
             XmlQueryNodeSequence result1 = attributes1;
             attribute1 = SyncToNavigator(attribute1,children.Current);
@@ -343,9 +324,8 @@ public static partial class cadenaoriginal_4_0 {
                 result1.AddClone(attribute1);
                 result1 = attributes1;
             }
-            WriteOptional(runtime1,attributes1);
+            WriteOptional(runtime,attributes1);
 
-            XmlQueryRuntime runtime2 = runtime;
             attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
             XmlQueryNodeSequence result2 = attributes2;
             attribute2 = SyncToNavigator(attribute2,children.Current);
@@ -353,9 +333,8 @@ public static partial class cadenaoriginal_4_0 {
                 result2.AddClone(attribute2);
                 result2 = attributes2;
             }
-            WriteOptional(runtime2,attributes2);
+            WriteOptional(runtime,attributes2);
 
-            XmlQueryRuntime runtime3 = runtime;
             attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
             XmlQueryNodeSequence result3 = attributes3;
             attribute3 = SyncToNavigator(attribute3,children.Current);
@@ -363,9 +342,8 @@ public static partial class cadenaoriginal_4_0 {
                 result3.AddClone(attribute3);
                 result3 = attributes3;
             }
-            WriteOptional(runtime3,attributes3);
+            WriteOptional(runtime,attributes3);
 
-            XmlQueryRuntime runtime4 = runtime;
             attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
             XmlQueryNodeSequence result4 = attributes4;
             attribute4 = SyncToNavigator(attribute4,children.Current);
@@ -373,9 +351,8 @@ public static partial class cadenaoriginal_4_0 {
                 result4.AddClone(attribute4);
                 result4 = attributes4;
             }
-            WriteOptional(runtime4,attributes4);
+            WriteOptional(runtime,attributes4);
 
-            XmlQueryRuntime runtime5 = runtime;
             attributes5 = XmlQueryNodeSequence.CreateOrReuse(attributes5);
             XmlQueryNodeSequence result5 = attributes5;
             attribute5 = SyncToNavigator(attribute5,children.Current);
@@ -383,9 +360,8 @@ public static partial class cadenaoriginal_4_0 {
                 result5.AddClone(attribute5);
                 result5 = attributes5;
             }
-            WriteOptional(runtime5,attributes5);
+            WriteOptional(runtime,attributes5);
 
-            XmlQueryRuntime runtime6 = runtime;
             attributes6 = XmlQueryNodeSequence.CreateOrReuse(attributes6);
             XmlQueryNodeSequence result6 = attributes6;
             attribute6 = SyncToNavigator(attribute6,children.Current);
@@ -393,9 +369,8 @@ public static partial class cadenaoriginal_4_0 {
                 result6.AddClone(attribute6);
                 result6 = attributes6;
             }
-            WriteOptional(runtime6,attributes6);
+            WriteOptional(runtime,attributes6);
 
-            XmlQueryRuntime runtime7 = runtime;
             attributes7 = XmlQueryNodeSequence.CreateOrReuse(attributes7);
             XmlQueryNodeSequence result7 = attributes7;
             attribute7 = SyncToNavigator(attribute7,children.Current);
@@ -403,9 +378,8 @@ public static partial class cadenaoriginal_4_0 {
                 result7.AddClone(attribute7);
                 result7 = attributes7;
             }
-            WriteOptional(runtime7,attributes7);
+            WriteOptional(runtime,attributes7);
 
-            XmlQueryRuntime runtime8 = runtime;
             attributes8 = XmlQueryNodeSequence.CreateOrReuse(attributes8);
             XmlQueryNodeSequence result8 = attributes8;
             attribute8 = SyncToNavigator(attribute8,children.Current);
@@ -413,9 +387,8 @@ public static partial class cadenaoriginal_4_0 {
                 result8.AddClone(attribute8);
                 result8 = attributes8;
             }
-            WriteRequired(runtime8,attributes8);
+            WriteRequired(runtime,attributes8);
 
-            XmlQueryRuntime runtime9 = runtime;
             attributes9 = XmlQueryNodeSequence.CreateOrReuse(attributes9);
             XmlQueryNodeSequence result9 = attributes9;
             attribute9 = SyncToNavigator(attribute9,children.Current);
@@ -423,9 +396,8 @@ public static partial class cadenaoriginal_4_0 {
                 result9.AddClone(attribute9);
                 result9 = attributes9;
             }
-            WriteRequired(runtime9,attributes9);
+            WriteRequired(runtime,attributes9);
 
-            XmlQueryRuntime runtime10 = runtime;
             attributes10 = XmlQueryNodeSequence.CreateOrReuse(attributes10);
             XmlQueryNodeSequence result10 = attributes10;
             attribute10 = SyncToNavigator(attribute10,children.Current);
@@ -433,7 +405,7 @@ public static partial class cadenaoriginal_4_0 {
                 result10.AddClone(attribute10);
                 result10 = attributes10;
             }
-            WriteRequired(runtime10,attributes10);
+            WriteRequired(runtime,attributes10);
         }
     }
 
@@ -461,7 +433,6 @@ public static partial class cadenaoriginal_4_0 {
     /// </summary>
     private static void NominaReceptorContinued(XmlQueryRuntime runtime, XPathNavigator context){
         XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtime1 = runtime;
         XmlQueryNodeSequence attributes1 = null;
         attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
         XmlQueryNodeSequence result1 =  attributes1;
@@ -473,8 +444,7 @@ public static partial class cadenaoriginal_4_0 {
             result1.AddClone(attribute1);
             result1 = attributes1;
         }
-        WriteOptional( runtime1, attributes1); 
-        XmlQueryRuntime runtime2 = runtime;
+        WriteOptional( runtime, attributes1); 
         XmlQueryNodeSequence attributes2 = null;
         attributes2 =  XmlQueryNodeSequence.CreateOrReuse(attributes2);
         XmlQueryNodeSequence result2 =   attributes2;
@@ -484,7 +454,7 @@ public static partial class cadenaoriginal_4_0 {
         {
             result2.AddClone(attribute2);
             result2 = attributes2;}
-        WriteRequired( runtime2, attributes2); 
+        WriteRequired( runtime, attributes2); 
         ElementContentIterator children = default(ElementContentIterator);
         // The namespace index here differs from the one used in CartaPorte20TiposFiguraContinued,
         // CartaPorte20TransporteMaritimoContinued and CartaPorte20MercanciaContinued. Only children

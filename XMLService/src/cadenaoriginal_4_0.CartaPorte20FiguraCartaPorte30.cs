@@ -12,7 +12,6 @@ public static partial class cadenaoriginal_4_0 {
     /// </summary>
     static void CartaPorte20TiposFigura(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtime1 = runtime;
         // Each attribute gets its own sequence. It holds one node when the attribute exists and
         // none when it is absent, so the callee always receives a sequence and never null.
         XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
@@ -31,8 +30,7 @@ public static partial class cadenaoriginal_4_0 {
         // The first attribute goes to WriteRequired, while the five after it go to WriteOptional.
         // Swapping which helper a value is passed to changes how an absent value is handled for
         // that field.
-        WriteRequired(runtime1, attributes1);
-        XmlQueryRuntime runtime2 = runtime;
+        WriteRequired(runtime, attributes1);
         XmlQueryNodeSequence attributes2 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail2 = attributes2;
         System.Xml.XPath.XPathNavigator attribute2 = null;
@@ -41,8 +39,7 @@ public static partial class cadenaoriginal_4_0 {
             tail2.AddClone(attribute2);
             tail2 = attributes2;
         }
-        WriteOptional(runtime2, attributes2);
-        XmlQueryRuntime runtime3 = runtime;
+        WriteOptional(runtime, attributes2);
         XmlQueryNodeSequence attributes3 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail3 = attributes3;
         System.Xml.XPath.XPathNavigator attribute3 = null;
@@ -51,8 +48,7 @@ public static partial class cadenaoriginal_4_0 {
             tail3.AddClone(attribute3);
             tail3 = attributes3;
         }
-        WriteOptional(runtime3, attributes3);
-        XmlQueryRuntime runtime4 = runtime;
+        WriteOptional(runtime, attributes3);
         XmlQueryNodeSequence attributes4 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail4 = attributes4;
         System.Xml.XPath.XPathNavigator attribute4 = null;
@@ -61,8 +57,7 @@ public static partial class cadenaoriginal_4_0 {
             tail4.AddClone(attribute4);
             tail4 = attributes4;
         }
-        WriteOptional(runtime4, attributes4);
-        XmlQueryRuntime runtime5 = runtime;
+        WriteOptional(runtime, attributes4);
         XmlQueryNodeSequence attributes5 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail5 = attributes5;
         System.Xml.XPath.XPathNavigator attribute5 = null;
@@ -71,8 +66,7 @@ public static partial class cadenaoriginal_4_0 {
             tail5.AddClone(attribute5);
             tail5 = attributes5;
         }
-        WriteOptional(runtime5, attributes5);
-        XmlQueryRuntime runtime6 = runtime;
+        WriteOptional(runtime, attributes5);
         XmlQueryNodeSequence attributes6 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail6 = attributes6;
         System.Xml.XPath.XPathNavigator attribute6 = null;
@@ -81,7 +75,7 @@ public static partial class cadenaoriginal_4_0 {
             tail6.AddClone(attribute6);
             tail6 = attributes6;
         }
-        WriteOptional(runtime6, attributes6);
+        WriteOptional(runtime, attributes6);
         // Child elements are matched by local name in the namespace given by the second name. This
         // one differs from the namespace the other sections use for children, so the two must not
         // be unified without checking the input schema.
@@ -102,7 +96,6 @@ public static partial class cadenaoriginal_4_0 {
     /// </summary>
     static void CartaPorte20PartesTransporte(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtime1 = runtime;
         XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail1 = attributes1;
         System.Xml.XPath.XPathNavigator attribute1 = null;
@@ -111,7 +104,7 @@ public static partial class cadenaoriginal_4_0 {
             tail1.AddClone(attribute1);
             tail1 = attributes1;
         }
-        WriteRequired(runtime1, attributes1);
+        WriteRequired(runtime, attributes1);
     }
     
     /// <summary>
@@ -120,7 +113,6 @@ public static partial class cadenaoriginal_4_0 {
     /// </summary>
     static void CartaPorte30(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtime1 = runtime;
         XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail1 = attributes1;
         System.Xml.XPath.XPathNavigator attribute1 = null;
@@ -129,8 +121,7 @@ public static partial class cadenaoriginal_4_0 {
             tail1.AddClone(attribute1);
             tail1 = attributes1;
         }
-        WriteRequired(runtime1, attributes1);
-        XmlQueryRuntime runtime2 = runtime;
+        WriteRequired(runtime, attributes1);
         XmlQueryNodeSequence attributes2 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail2 = attributes2;
         System.Xml.XPath.XPathNavigator attribute2 = null;
@@ -139,8 +130,7 @@ public static partial class cadenaoriginal_4_0 {
             tail2.AddClone(attribute2);
             tail2 = attributes2;
         }
-        WriteRequired(runtime2, attributes2);
-        XmlQueryRuntime runtime3 = runtime;
+        WriteRequired(runtime, attributes2);
         XmlQueryNodeSequence attributes3 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail3 = attributes3;
         System.Xml.XPath.XPathNavigator attribute3 = null;
@@ -149,8 +139,7 @@ public static partial class cadenaoriginal_4_0 {
             tail3.AddClone(attribute3);
             tail3 = attributes3;
         }
-        WriteRequired(runtime3, attributes3);
-        XmlQueryRuntime runtime4 = runtime;
+        WriteRequired(runtime, attributes3);
         XmlQueryNodeSequence attributes4 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail4 = attributes4;
         System.Xml.XPath.XPathNavigator attribute4 = null;
@@ -159,8 +148,7 @@ public static partial class cadenaoriginal_4_0 {
             tail4.AddClone(attribute4);
             tail4 = attributes4;
         }
-        WriteOptional(runtime4, attributes4);
-        XmlQueryRuntime runtime5 = runtime;
+        WriteOptional(runtime, attributes4);
         XmlQueryNodeSequence attributes5 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail5 = attributes5;
         System.Xml.XPath.XPathNavigator attribute5 = null;
@@ -169,8 +157,7 @@ public static partial class cadenaoriginal_4_0 {
             tail5.AddClone(attribute5);
             tail5 = attributes5;
         }
-        WriteOptional(runtime5, attributes5);
-        XmlQueryRuntime runtime6 = runtime;
+        WriteOptional(runtime, attributes5);
         XmlQueryNodeSequence attributes6 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail6 = attributes6;
         System.Xml.XPath.XPathNavigator attribute6 = null;
@@ -179,8 +166,7 @@ public static partial class cadenaoriginal_4_0 {
             tail6.AddClone(attribute6);
             tail6 = attributes6;
         }
-        WriteOptional(runtime6, attributes6);
-        XmlQueryRuntime runtime7 = runtime;
+        WriteOptional(runtime, attributes6);
         XmlQueryNodeSequence attributes7 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail7 = attributes7;
         System.Xml.XPath.XPathNavigator attribute7 = null;
@@ -189,8 +175,7 @@ public static partial class cadenaoriginal_4_0 {
             tail7.AddClone(attribute7);
             tail7 = attributes7;
         }
-        WriteOptional(runtime7, attributes7);
-        XmlQueryRuntime runtime8 = runtime;
+        WriteOptional(runtime, attributes7);
         XmlQueryNodeSequence attributes8 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail8 = attributes8;
         System.Xml.XPath.XPathNavigator attribute8 = null;
@@ -199,8 +184,7 @@ public static partial class cadenaoriginal_4_0 {
             tail8.AddClone(attribute8);
             tail8 = attributes8;
         }
-        WriteOptional(runtime8, attributes8);
-        XmlQueryRuntime runtime9 = runtime;
+        WriteOptional(runtime, attributes8);
         XmlQueryNodeSequence attributes9 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail9 = attributes9;
         System.Xml.XPath.XPathNavigator attribute9 = null;
@@ -209,8 +193,7 @@ public static partial class cadenaoriginal_4_0 {
             tail9.AddClone(attribute9);
             tail9 = attributes9;
         }
-        WriteOptional(runtime9, attributes9);
-        XmlQueryRuntime runtime10 = runtime;
+        WriteOptional(runtime, attributes9);
         XmlQueryNodeSequence attributes10 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail10 = attributes10;
         System.Xml.XPath.XPathNavigator attribute10 = null;
@@ -219,8 +202,7 @@ public static partial class cadenaoriginal_4_0 {
             tail10.AddClone(attribute10);
             tail10 = attributes10;
         }
-        WriteOptional(runtime10, attributes10);
-        XmlQueryRuntime runtime11 = runtime;
+        WriteOptional(runtime, attributes10);
         XmlQueryNodeSequence attributes11 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail11 = attributes11;
         System.Xml.XPath.XPathNavigator attribute11 = null;
@@ -229,7 +211,7 @@ public static partial class cadenaoriginal_4_0 {
             tail11.AddClone(attribute11);
             tail11 = attributes11;
         }
-        WriteOptional(runtime11, attributes11);
+        WriteOptional(runtime, attributes11);
         // The three child groups use the same namespace and are processed group by group, not in
         // the order they appear in the document. All children of the first name are output before
         // any child of the second name, even if the document interleaves them.
@@ -269,7 +251,6 @@ public static partial class cadenaoriginal_4_0 {
     /// </summary>
     static void CartaPorte30Ubicacion(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtime1 = runtime;
         XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail1 = attributes1;
         System.Xml.XPath.XPathNavigator attribute1 = null;
@@ -281,8 +262,7 @@ public static partial class cadenaoriginal_4_0 {
         // The pattern of WriteRequired and WriteOptional calls is part of the format. Changing one
         // call from WriteOptional to WriteRequired, or the reverse, changes how a missing attribute
         // at that position is handled.
-        WriteRequired(runtime1, attributes1);
-        XmlQueryRuntime runtime2 = runtime;
+        WriteRequired(runtime, attributes1);
         XmlQueryNodeSequence attributes2 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail2 = attributes2;
         System.Xml.XPath.XPathNavigator attribute2 = null;
@@ -291,8 +271,7 @@ public static partial class cadenaoriginal_4_0 {
             tail2.AddClone(attribute2);
             tail2 = attributes2;
         }
-        WriteOptional(runtime2, attributes2);
-        XmlQueryRuntime runtime3 = runtime;
+        WriteOptional(runtime, attributes2);
         XmlQueryNodeSequence attributes3 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail3 = attributes3;
         System.Xml.XPath.XPathNavigator attribute3 = null;
@@ -301,8 +280,7 @@ public static partial class cadenaoriginal_4_0 {
             tail3.AddClone(attribute3);
             tail3 = attributes3;
         }
-        WriteRequired(runtime3, attributes3);
-        XmlQueryRuntime runtime4 = runtime;
+        WriteRequired(runtime, attributes3);
         XmlQueryNodeSequence attributes4 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail4 = attributes4;
         System.Xml.XPath.XPathNavigator attribute4 = null;
@@ -311,8 +289,7 @@ public static partial class cadenaoriginal_4_0 {
             tail4.AddClone(attribute4);
             tail4 = attributes4;
         }
-        WriteOptional(runtime4, attributes4);
-        XmlQueryRuntime runtime5 = runtime;
+        WriteOptional(runtime, attributes4);
         XmlQueryNodeSequence attributes5 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail5 = attributes5;
         System.Xml.XPath.XPathNavigator attribute5 = null;
@@ -321,8 +298,7 @@ public static partial class cadenaoriginal_4_0 {
             tail5.AddClone(attribute5);
             tail5 = attributes5;
         }
-        WriteOptional(runtime5, attributes5);
-        XmlQueryRuntime runtime6 = runtime;
+        WriteOptional(runtime, attributes5);
         XmlQueryNodeSequence attributes6 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail6 = attributes6;
         System.Xml.XPath.XPathNavigator attribute6 = null;
@@ -331,8 +307,7 @@ public static partial class cadenaoriginal_4_0 {
             tail6.AddClone(attribute6);
             tail6 = attributes6;
         }
-        WriteOptional(runtime6, attributes6);
-        XmlQueryRuntime runtime7 = runtime;
+        WriteOptional(runtime, attributes6);
         XmlQueryNodeSequence attributes7 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail7 = attributes7;
         System.Xml.XPath.XPathNavigator attribute7 = null;
@@ -341,8 +316,7 @@ public static partial class cadenaoriginal_4_0 {
             tail7.AddClone(attribute7);
             tail7 = attributes7;
         }
-        WriteOptional(runtime7, attributes7);
-        XmlQueryRuntime runtime8 = runtime;
+        WriteOptional(runtime, attributes7);
         XmlQueryNodeSequence attributes8 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail8 = attributes8;
         System.Xml.XPath.XPathNavigator attribute8 = null;
@@ -351,8 +325,7 @@ public static partial class cadenaoriginal_4_0 {
             tail8.AddClone(attribute8);
             tail8 = attributes8;
         }
-        WriteOptional(runtime8, attributes8);
-        XmlQueryRuntime runtime9 = runtime;
+        WriteOptional(runtime, attributes8);
         XmlQueryNodeSequence attributes9 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail9 = attributes9;
         System.Xml.XPath.XPathNavigator attribute9 = null;
@@ -361,8 +334,7 @@ public static partial class cadenaoriginal_4_0 {
             tail9.AddClone(attribute9);
             tail9 = attributes9;
         }
-        WriteOptional(runtime9, attributes9);
-        XmlQueryRuntime runtime10 = runtime;
+        WriteOptional(runtime, attributes9);
         XmlQueryNodeSequence attributes10 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail10 = attributes10;
         System.Xml.XPath.XPathNavigator attribute10 = null;
@@ -371,8 +343,7 @@ public static partial class cadenaoriginal_4_0 {
             tail10.AddClone(attribute10);
             tail10 = attributes10;
         }
-        WriteRequired(runtime10, attributes10);
-        XmlQueryRuntime runtime11 = runtime;
+        WriteRequired(runtime, attributes10);
         XmlQueryNodeSequence attributes11 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail11 = attributes11;
         System.Xml.XPath.XPathNavigator attribute11 = null;
@@ -381,8 +352,7 @@ public static partial class cadenaoriginal_4_0 {
             tail11.AddClone(attribute11);
             tail11 = attributes11;
         }
-        WriteOptional(runtime11, attributes11);
-        XmlQueryRuntime runtime12 = runtime;
+        WriteOptional(runtime, attributes11);
         XmlQueryNodeSequence attributes12 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail12 = attributes12;
         System.Xml.XPath.XPathNavigator attribute12 = null;
@@ -391,7 +361,7 @@ public static partial class cadenaoriginal_4_0 {
             tail12.AddClone(attribute12);
             tail12 = attributes12;
         }
-        WriteOptional(runtime12, attributes12);
+        WriteOptional(runtime, attributes12);
         // This runs last, after all twelve attribute values, so whatever
         // CartaPorte30UbicacionContinued emits follows them.
         CartaPorte30UbicacionContinued(runtime, navigator);
@@ -403,7 +373,6 @@ public static partial class cadenaoriginal_4_0 {
     /// </summary>
     static void CartaPorte30Mercancias(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtime1 = runtime;
         XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail1 = attributes1;
         System.Xml.XPath.XPathNavigator attribute1 = null;
@@ -412,8 +381,7 @@ public static partial class cadenaoriginal_4_0 {
             tail1.AddClone(attribute1);
             tail1 = attributes1;
         }
-        WriteRequired(runtime1, attributes1);
-        XmlQueryRuntime runtime2 = runtime;
+        WriteRequired(runtime, attributes1);
         XmlQueryNodeSequence attributes2 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail2 = attributes2;
         System.Xml.XPath.XPathNavigator attribute2 = null;
@@ -422,8 +390,7 @@ public static partial class cadenaoriginal_4_0 {
             tail2.AddClone(attribute2);
             tail2 = attributes2;
         }
-        WriteRequired(runtime2, attributes2);
-        XmlQueryRuntime runtime3 = runtime;
+        WriteRequired(runtime, attributes2);
         XmlQueryNodeSequence attributes3 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail3 = attributes3;
         System.Xml.XPath.XPathNavigator attribute3 = null;
@@ -432,8 +399,7 @@ public static partial class cadenaoriginal_4_0 {
             tail3.AddClone(attribute3);
             tail3 = attributes3;
         }
-        WriteOptional(runtime3, attributes3);
-        XmlQueryRuntime runtime4 = runtime;
+        WriteOptional(runtime, attributes3);
         XmlQueryNodeSequence attributes4 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail4 = attributes4;
         System.Xml.XPath.XPathNavigator attribute4 = null;
@@ -442,8 +408,7 @@ public static partial class cadenaoriginal_4_0 {
             tail4.AddClone(attribute4);
             tail4 = attributes4;
         }
-        WriteRequired(runtime4, attributes4);
-        XmlQueryRuntime runtime5 = runtime;
+        WriteRequired(runtime, attributes4);
         XmlQueryNodeSequence attributes5 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail5 = attributes5;
         System.Xml.XPath.XPathNavigator attribute5 = null;
@@ -452,8 +417,7 @@ public static partial class cadenaoriginal_4_0 {
             tail5.AddClone(attribute5);
             tail5 = attributes5;
         }
-        WriteOptional(runtime5, attributes5);
-        XmlQueryRuntime runtime6 = runtime;
+        WriteOptional(runtime, attributes5);
         XmlQueryNodeSequence attributes6 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail6 = attributes6;
         System.Xml.XPath.XPathNavigator attribute6 = null;
@@ -462,7 +426,7 @@ public static partial class cadenaoriginal_4_0 {
             tail6.AddClone(attribute6);
             tail6 = attributes6;
         }
-        WriteOptional(runtime6, attributes6);
+        WriteOptional(runtime, attributes6);
         // As in CartaPorte30, each group is fully output before the next one begins. The order of
         // these five blocks therefore sets the output order regardless of how the children are
         // arranged in the document. An empty group adds nothing.

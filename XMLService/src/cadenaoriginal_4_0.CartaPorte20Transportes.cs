@@ -9,7 +9,6 @@ public static partial class cadenaoriginal_4_0 {
     /// what the signature is checked against.
     /// </summary>
     private static void CartaPorte20TransporteMaritimo(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes1 = default;
         nodes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail1 = nodes1;
@@ -26,8 +25,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail1.AddClone(navigator1);
             nodesTail1 = nodes1;
         }
-        WriteOptional(queryRuntime1, nodes1);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime2 = runtime;
+        WriteOptional(runtime, nodes1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes2 = default;
         nodes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail2 = nodes2;
@@ -37,8 +35,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail2.AddClone(navigator2);
             nodesTail2 = nodes2;
         }
-        WriteOptional(queryRuntime2, nodes2);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime3 = runtime;
+        WriteOptional(runtime, nodes2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes3 = default;
         nodes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail3 = nodes3;
@@ -48,8 +45,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail3.AddClone(navigator3);
             nodesTail3 = nodes3;
         }
-        WriteOptional(queryRuntime3, nodes3);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime4 = runtime;
+        WriteOptional(runtime, nodes3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes4 = default;
         nodes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail4 = nodes4;
@@ -59,8 +55,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail4.AddClone(navigator4);
             nodesTail4 = nodes4;
         }
-        WriteOptional(queryRuntime4, nodes4);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime5 = runtime;
+        WriteOptional(runtime, nodes4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes5 = default;
         nodes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes5);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail5 = nodes5;
@@ -73,8 +68,7 @@ public static partial class cadenaoriginal_4_0 {
         // From here the helper switches from WriteOptional to WriteRequired. Five attributes go to
         // WriteRequired and the rest to WriteOptional, interleaved. Keep each pairing when adding
         // or moving a field.
-        WriteRequired(queryRuntime5, nodes5);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime6 = runtime;
+        WriteRequired(runtime, nodes5);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes6 = default;
         nodes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes6);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail6 = nodes6;
@@ -84,8 +78,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail6.AddClone(navigator6);
             nodesTail6 = nodes6;
         }
-        WriteRequired(queryRuntime6, nodes6);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime7 = runtime;
+        WriteRequired(runtime, nodes6);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes7 = default;
         nodes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail7 = nodes7;
@@ -95,8 +88,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail7.AddClone(navigator7);
             nodesTail7 = nodes7;
         }
-        WriteRequired(queryRuntime7, nodes7);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime8 = runtime;
+        WriteRequired(runtime, nodes7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes8 = default;
         nodes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail8 = nodes8;
@@ -106,8 +98,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail8.AddClone(navigator8);
             nodesTail8 = nodes8;
         }
-        WriteOptional(queryRuntime8, nodes8);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime9 = runtime;
+        WriteOptional(runtime, nodes8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes9 = default;
         nodes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes9);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail9 = nodes9;
@@ -117,8 +108,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail9.AddClone(navigator9);
             nodesTail9 = nodes9;
         }
-        WriteOptional(queryRuntime9, nodes9);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime10 = runtime;
+        WriteOptional(runtime, nodes9);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes10 = default;
         nodes10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail10 = nodes10;
@@ -128,8 +118,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail10.AddClone(navigator10);
             nodesTail10 = nodes10;
         }
-        WriteRequired(queryRuntime10, nodes10);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime11 = runtime;
+        WriteRequired(runtime, nodes10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes11 = default;
         nodes11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes11);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail11 = nodes11;
@@ -139,8 +128,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail11.AddClone(navigator11);
             nodesTail11 = nodes11;
         }
-        WriteRequired(queryRuntime11, nodes11);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime12 = runtime;
+        WriteRequired(runtime, nodes11);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes12 = default;
         nodes12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes12);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail12 = nodes12;
@@ -150,8 +138,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail12.AddClone(navigator12);
             nodesTail12 = nodes12;
         }
-        WriteRequired(queryRuntime12, nodes12);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime13 = runtime;
+        WriteRequired(runtime, nodes12);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes13 = default;
         nodes13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes13);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail13 = nodes13;
@@ -161,8 +148,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail13.AddClone(navigator13);
             nodesTail13 = nodes13;
         }
-        WriteRequired(queryRuntime13, nodes13);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime14 = runtime;
+        WriteRequired(runtime, nodes13);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes14 = default;
         nodes14 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes14);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail14 = nodes14;
@@ -172,8 +158,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail14.AddClone(navigator14);
             nodesTail14 = nodes14;
         }
-        WriteOptional(queryRuntime14, nodes14);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime15 = runtime;
+        WriteOptional(runtime, nodes14);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes15 = default;
         nodes15 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes15);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail15 = nodes15;
@@ -183,8 +168,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail15.AddClone(navigator15);
             nodesTail15 = nodes15;
         }
-        WriteOptional(queryRuntime15, nodes15);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime16 = runtime;
+        WriteOptional(runtime, nodes15);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes16 = default;
         nodes16 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes16);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail16 = nodes16;
@@ -194,7 +178,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail16.AddClone(navigator16);
             nodesTail16 = nodes16;
         }
-        WriteOptional(queryRuntime16, nodes16);
+        WriteOptional(runtime, nodes16);
         // CartaPorte20TransporteMaritimoContinued runs after all sixteen attribute values on the
         // same context node. Its output therefore follows them in the string, and calling it
         // earlier would reorder the fields.
@@ -207,7 +191,6 @@ public static partial class cadenaoriginal_4_0 {
     /// CartaPorte20TransporteFerroviario.
     /// </summary>
     private static void CartaPorte20TransporteAereo(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes1 = default;
         nodes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail1 = nodes1;
@@ -220,8 +203,7 @@ public static partial class cadenaoriginal_4_0 {
         // Here 410 and 411 go to WriteRequired, while CartaPorte20TransporteMaritimo sends the same
         // names to WriteOptional. Any code shared between the templates has to keep each template's
         // own choice.
-        WriteRequired(queryRuntime1, nodes1);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime2 = runtime;
+        WriteRequired(runtime, nodes1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes2 = default;
         nodes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail2 = nodes2;
@@ -231,8 +213,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail2.AddClone(navigator2);
             nodesTail2 = nodes2;
         }
-        WriteRequired(queryRuntime2, nodes2);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime3 = runtime;
+        WriteRequired(runtime, nodes2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes3 = default;
         nodes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail3 = nodes3;
@@ -244,8 +225,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail3.AddClone(navigator3);
             nodesTail3 = nodes3;
         }
-        WriteOptional(queryRuntime3, nodes3);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime4 = runtime;
+        WriteOptional(runtime, nodes3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes4 = default;
         nodes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail4 = nodes4;
@@ -255,8 +235,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail4.AddClone(navigator4);
             nodesTail4 = nodes4;
         }
-        WriteOptional(queryRuntime4, nodes4);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime5 = runtime;
+        WriteOptional(runtime, nodes4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes5 = default;
         nodes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes5);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail5 = nodes5;
@@ -266,8 +245,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail5.AddClone(navigator5);
             nodesTail5 = nodes5;
         }
-        WriteOptional(queryRuntime5, nodes5);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime6 = runtime;
+        WriteOptional(runtime, nodes5);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes6 = default;
         nodes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes6);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail6 = nodes6;
@@ -277,8 +255,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail6.AddClone(navigator6);
             nodesTail6 = nodes6;
         }
-        WriteRequired(queryRuntime6, nodes6);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime7 = runtime;
+        WriteRequired(runtime, nodes6);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes7 = default;
         nodes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail7 = nodes7;
@@ -288,8 +265,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail7.AddClone(navigator7);
             nodesTail7 = nodes7;
         }
-        WriteOptional(queryRuntime7, nodes7);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime8 = runtime;
+        WriteOptional(runtime, nodes7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes8 = default;
         nodes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail8 = nodes8;
@@ -299,8 +275,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail8.AddClone(navigator8);
             nodesTail8 = nodes8;
         }
-        WriteRequired(queryRuntime8, nodes8);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime9 = runtime;
+        WriteRequired(runtime, nodes8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes9 = default;
         nodes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes9);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail9 = nodes9;
@@ -310,8 +285,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail9.AddClone(navigator9);
             nodesTail9 = nodes9;
         }
-        WriteOptional(queryRuntime9, nodes9);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime10 = runtime;
+        WriteOptional(runtime, nodes9);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes10 = default;
         nodes10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail10 = nodes10;
@@ -321,8 +295,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail10.AddClone(navigator10);
             nodesTail10 = nodes10;
         }
-        WriteOptional(queryRuntime10, nodes10);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime11 = runtime;
+        WriteOptional(runtime, nodes10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes11 = default;
         nodes11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes11);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail11 = nodes11;
@@ -332,8 +305,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail11.AddClone(navigator11);
             nodesTail11 = nodes11;
         }
-        WriteOptional(queryRuntime11, nodes11);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime12 = runtime;
+        WriteOptional(runtime, nodes11);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes12 = default;
         nodes12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes12);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail12 = nodes12;
@@ -343,7 +315,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail12.AddClone(navigator12);
             nodesTail12 = nodes12;
         }
-        WriteOptional(queryRuntime12, nodes12);
+        WriteOptional(runtime, nodes12);
     }
     
     /// <summary>
@@ -351,7 +323,6 @@ public static partial class cadenaoriginal_4_0 {
     /// ApplyTemplates. Attributes always come before any child output.
     /// </summary>
     private static void CartaPorte20TransporteFerroviario(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes1 = default;
         nodes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail1 = nodes1;
@@ -361,8 +332,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail1.AddClone(navigator1);
             nodesTail1 = nodes1;
         }
-        WriteRequired(queryRuntime1, nodes1);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime2 = runtime;
+        WriteRequired(runtime, nodes1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes2 = default;
         nodes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail2 = nodes2;
@@ -372,8 +342,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail2.AddClone(navigator2);
             nodesTail2 = nodes2;
         }
-        WriteRequired(queryRuntime2, nodes2);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime3 = runtime;
+        WriteRequired(runtime, nodes2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes3 = default;
         nodes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail3 = nodes3;
@@ -386,8 +355,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail3.AddClone(navigator3);
             nodesTail3 = nodes3;
         }
-        WriteOptional(queryRuntime3, nodes3);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime4 = runtime;
+        WriteOptional(runtime, nodes3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes4 = default;
         nodes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail4 = nodes4;
@@ -397,7 +365,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail4.AddClone(navigator4);
             nodesTail4 = nodes4;
         }
-        WriteOptional(queryRuntime4, nodes4);
+        WriteOptional(runtime, nodes4);
         // All children named 451 are handed to ApplyTemplates before any child named 452, however
         // the two are interleaved in the document. The string follows this grouping, not the
         // document's overall child order.
@@ -428,7 +396,6 @@ public static partial class cadenaoriginal_4_0 {
     /// then 454. Nothing from child elements is written here.
     /// </summary>
     private static void CartaPorte20DerechosDePaso(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes1 = default;
         nodes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail1 = nodes1;
@@ -438,8 +405,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail1.AddClone(navigator1);
             nodesTail1 = nodes1;
         }
-        WriteRequired(queryRuntime1, nodes1);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime2 = runtime;
+        WriteRequired(runtime, nodes1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes2 = default;
         nodes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail2 = nodes2;
@@ -449,7 +415,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail2.AddClone(navigator2);
             nodesTail2 = nodes2;
         }
-        WriteRequired(queryRuntime2, nodes2);
+        WriteRequired(runtime, nodes2);
     }
     
     /// <summary>
@@ -458,7 +424,6 @@ public static partial class cadenaoriginal_4_0 {
     /// example, two such children give 4 + 2 × 3 = 10 slots, with the parent's fields first.
     /// </summary>
     private static void CartaPorte20Carro(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime1 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes1 = default;
         nodes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail1 = nodes1;
@@ -468,8 +433,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail1.AddClone(navigator1);
             nodesTail1 = nodes1;
         }
-        WriteRequired(queryRuntime1, nodes1);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime2 = runtime;
+        WriteRequired(runtime, nodes1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes2 = default;
         nodes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail2 = nodes2;
@@ -479,8 +443,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail2.AddClone(navigator2);
             nodesTail2 = nodes2;
         }
-        WriteRequired(queryRuntime2, nodes2);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime3 = runtime;
+        WriteRequired(runtime, nodes2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes3 = default;
         nodes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail3 = nodes3;
@@ -490,8 +453,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail3.AddClone(navigator3);
             nodesTail3 = nodes3;
         }
-        WriteRequired(queryRuntime3, nodes3);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime4 = runtime;
+        WriteRequired(runtime, nodes3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodes4 = default;
         nodes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(nodes4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence nodesTail4 = nodes4;
@@ -501,7 +463,7 @@ public static partial class cadenaoriginal_4_0 {
             nodesTail4.AddClone(navigator4);
             nodesTail4 = nodes4;
         }
-        WriteRequired(queryRuntime4, nodes4);
+        WriteRequired(runtime, nodes4);
         // Child elements are matched in namespace 363, the same one
         // CartaPorte20TransporteFerroviario and CartaPorte20FiguraTransporte use for their
         // children.
@@ -521,7 +483,6 @@ public static partial class cadenaoriginal_4_0 {
             if (!children.MoveNext()) {
                 break;
             }
-            System.Xml.Xsl.Runtime.XmlQueryRuntime childRuntime1 = runtime;
             childNodes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(childNodes1);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence childTail1 = childNodes1;
             // Synced to the current child, not to context, so these three attributes are read from
@@ -533,8 +494,7 @@ public static partial class cadenaoriginal_4_0 {
             }
             // Each child's three attributes are written together, in the order 460, 461, 462,
             // before moving to the next child. Fields of different children are never interleaved.
-            WriteRequired(childRuntime1, childNodes1);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime childRuntime2 = runtime;
+            WriteRequired(runtime, childNodes1);
             childNodes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(childNodes2);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence childTail2 = childNodes2;
             childNavigator2 = SyncToNavigator(childNavigator2, children.Current);
@@ -542,8 +502,7 @@ public static partial class cadenaoriginal_4_0 {
                 childTail2.AddClone(childNavigator2);
                 childTail2 = childNodes2;
             }
-            WriteRequired(childRuntime2, childNodes2);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime childRuntime3 = runtime;
+            WriteRequired(runtime, childNodes2);
             childNodes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(childNodes3);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence childTail3 = childNodes3;
             childNavigator3 = SyncToNavigator(childNavigator3, children.Current);
@@ -551,7 +510,7 @@ public static partial class cadenaoriginal_4_0 {
                 childTail3.AddClone(childNavigator3);
                 childTail3 = childNodes3;
             }
-            WriteRequired(childRuntime3, childNodes3);
+            WriteRequired(runtime, childNodes3);
         }
     }
     

@@ -10,7 +10,6 @@ public static partial class cadenaoriginal_4_0
     private static void CartaPorte30DerechosDePaso(XmlQueryRuntime s, XPathNavigator a)
     {
         System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
-        XmlQueryRuntime word_iter = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         // Passing a default sequence makes CreateOrReuse allocate a new, empty one. If the
         // attribute is missing, this empty sequence is what WriteRequired receives.
@@ -30,8 +29,7 @@ public static partial class cadenaoriginal_4_0
 
         // WriteRequired is called even when the attribute is absent. Whatever WriteRequired does
         // with an empty sequence decides how a missing field shows up in the output.
-        WriteRequired(word_iter, seq);
-        XmlQueryRuntime word_iter_0 = s;
+        WriteRequired(s, seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_0 = default;
         seq_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_0 = seq_0;
@@ -43,7 +41,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_0 = seq_0;
         }
 
-        WriteRequired(word_iter_0, seq_0);
+        WriteRequired(s, seq_0);
     }
 
     /// <summary>
@@ -53,7 +51,6 @@ public static partial class cadenaoriginal_4_0
     private static void CartaPorte30Carro(XmlQueryRuntime s, XPathNavigator a)
     {
         System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
-        XmlQueryRuntime word_iter = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
@@ -65,8 +62,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter = seq;
         }
 
-        WriteRequired(word_iter, seq);
-        XmlQueryRuntime word_iter_0 = s;
+        WriteRequired(s, seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_0 = default;
         seq_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_0 = seq_0;
@@ -78,8 +74,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_0 = seq_0;
         }
 
-        WriteRequired(word_iter_0, seq_0);
-        XmlQueryRuntime word_iter_1 = s;
+        WriteRequired(s, seq_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_1 = default;
         seq_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_1 = seq_1;
@@ -91,8 +86,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_1 = seq_1;
         }
 
-        WriteRequired(word_iter_1, seq_1);
-        XmlQueryRuntime word_iter_2 = s;
+        WriteRequired(s, seq_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_2 = default;
         seq_2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_2 = seq_2;
@@ -104,7 +98,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_2 = seq_2;
         }
 
-        WriteRequired(word_iter_2, seq_2);
+        WriteRequired(s, seq_2);
         System.Xml.Xsl.Runtime.ElementContentIterator node_iter = default;
         // Child elements matched here use namespace atom 477, not the shared attribute namespace
         // (atom 1). Changing either atom alone makes the loop match nothing.
@@ -120,7 +114,6 @@ public static partial class cadenaoriginal_4_0
         // With no matching children the loop body never runs. No child fields are emitted at all.
         while (node_iter.MoveNext())
         {
-            XmlQueryRuntime word_iter_3 = s;
             seq_3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_3);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_3 = seq_3;
             // Synchronized to the current child rather than to `a`. These three attributes belong
@@ -134,8 +127,7 @@ public static partial class cadenaoriginal_4_0
 
             // Per child, the output order is atom 460, then 461, then 462. For two children, that
             // gives six fields, with each child's three fields kept together.
-            WriteRequired(word_iter_3, seq_3);
-            XmlQueryRuntime word_iter_4 = s;
+            WriteRequired(s, seq_3);
             seq_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_4);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_4 = seq_4;
             nav_tmp_4 = SyncToNavigator(nav_tmp_4, node_iter.Current);
@@ -145,8 +137,7 @@ public static partial class cadenaoriginal_4_0
                 seq_iter_4 = seq_4;
             }
 
-            WriteRequired(word_iter_4, seq_4);
-            XmlQueryRuntime word_iter_5 = s;
+            WriteRequired(s, seq_4);
             seq_5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_5);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_5 = seq_5;
             nav_tmp_5 = SyncToNavigator(nav_tmp_5, node_iter.Current);
@@ -156,7 +147,7 @@ public static partial class cadenaoriginal_4_0
                 seq_iter_5 = seq_5;
             }
 
-            WriteRequired(word_iter_5, seq_5);
+            WriteRequired(s, seq_5);
         }
     }
 
@@ -182,7 +173,6 @@ public static partial class cadenaoriginal_4_0
     private static void CartaPorte30TiposFigura(XmlQueryRuntime s, XPathNavigator a)
     {
         System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
-        XmlQueryRuntime word_iter = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
@@ -194,8 +184,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter = seq;
         }
 
-        WriteRequired(word_iter, seq);
-        XmlQueryRuntime word_iter_0 = s;
+        WriteRequired(s, seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_0 = default;
         seq_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_0 = seq_0;
@@ -209,8 +198,7 @@ public static partial class cadenaoriginal_4_0
 
         // This field goes through WriteOptional, while its neighbours go through WriteRequired. The
         // b-or-c choice is made per attribute and has to stay matched to the field it belongs to.
-        WriteOptional(word_iter_0, seq_0);
-        XmlQueryRuntime word_iter_1 = s;
+        WriteOptional(s, seq_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_1 = default;
         seq_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_1 = seq_1;
@@ -222,8 +210,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_1 = seq_1;
         }
 
-        WriteOptional(word_iter_1, seq_1);
-        XmlQueryRuntime word_iter_2 = s;
+        WriteOptional(s, seq_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_2 = default;
         seq_2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_2 = seq_2;
@@ -235,8 +222,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_2 = seq_2;
         }
 
-        WriteRequired(word_iter_2, seq_2);
-        XmlQueryRuntime word_iter_3 = s;
+        WriteRequired(s, seq_2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_3 = default;
         seq_3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_3 = seq_3;
@@ -248,8 +234,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_3 = seq_3;
         }
 
-        WriteOptional(word_iter_3, seq_3);
-        XmlQueryRuntime word_iter_4 = s;
+        WriteOptional(s, seq_3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_4 = default;
         seq_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_4 = seq_4;
@@ -261,7 +246,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_4 = seq_4;
         }
 
-        WriteOptional(word_iter_4, seq_4);
+        WriteOptional(s, seq_4);
         System.Xml.Xsl.Runtime.ElementContentIterator node_iter = default;
         // Runs after all five attributes have been written, so child output always follows the
         // parent's fields.
@@ -283,7 +268,6 @@ public static partial class cadenaoriginal_4_0
     private static void CartaPorte30PartesTransporte(XmlQueryRuntime s, XPathNavigator a)
     {
         System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
-        XmlQueryRuntime word_iter = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
@@ -295,7 +279,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter = seq;
         }
 
-        WriteRequired(word_iter, seq);
+        WriteRequired(s, seq);
     }
 
     /// <summary>
@@ -305,7 +289,6 @@ public static partial class cadenaoriginal_4_0
     private static void Pagos(XmlQueryRuntime s, XPathNavigator a)
     {
         System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
-        XmlQueryRuntime word_iter = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
@@ -317,7 +300,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter = seq;
         }
 
-        WriteRequired(word_iter, seq);
+        WriteRequired(s, seq);
         System.Xml.Xsl.Runtime.ElementContentIterator node_iter = default;
         // Both child loops use namespace atom 494, which differs from the 477 used in
         // CartaPorte30Carro and CartaPorte30TiposFigura.
@@ -344,7 +327,6 @@ public static partial class cadenaoriginal_4_0
     private static void PagosTotales(XmlQueryRuntime s, XPathNavigator a)
     {
         System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
-        XmlQueryRuntime word_iter = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
@@ -358,8 +340,7 @@ public static partial class cadenaoriginal_4_0
 
         // Each missing attribute still sends an empty sequence to WriteOptional. The number of
         // WriteOptional calls is therefore always nine, whatever the input contains.
-        WriteOptional(word_iter, seq);
-        XmlQueryRuntime word_iter_0 = s;
+        WriteOptional(s, seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_0 = default;
         seq_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_0 = seq_0;
@@ -371,8 +352,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_0 = seq_0;
         }
 
-        WriteOptional(word_iter_0, seq_0);
-        XmlQueryRuntime word_iter_1 = s;
+        WriteOptional(s, seq_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_1 = default;
         seq_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_1 = seq_1;
@@ -384,8 +364,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_1 = seq_1;
         }
 
-        WriteOptional(word_iter_1, seq_1);
-        XmlQueryRuntime word_iter_2 = s;
+        WriteOptional(s, seq_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_2 = default;
         seq_2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_2 = seq_2;
@@ -397,8 +376,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_2 = seq_2;
         }
 
-        WriteOptional(word_iter_2, seq_2);
-        XmlQueryRuntime word_iter_3 = s;
+        WriteOptional(s, seq_2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_3 = default;
         seq_3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_3 = seq_3;
@@ -410,8 +388,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_3 = seq_3;
         }
 
-        WriteOptional(word_iter_3, seq_3);
-        XmlQueryRuntime word_iter_4 = s;
+        WriteOptional(s, seq_3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_4 = default;
         seq_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_4 = seq_4;
@@ -423,8 +400,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_4 = seq_4;
         }
 
-        WriteOptional(word_iter_4, seq_4);
-        XmlQueryRuntime word_iter_5 = s;
+        WriteOptional(s, seq_4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_5 = default;
         seq_5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_5);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_5 = seq_5;
@@ -436,8 +412,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_5 = seq_5;
         }
 
-        WriteOptional(word_iter_5, seq_5);
-        XmlQueryRuntime word_iter_6 = s;
+        WriteOptional(s, seq_5);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_6 = default;
         seq_6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_6);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_6 = seq_6;
@@ -449,8 +424,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_6 = seq_6;
         }
 
-        WriteOptional(word_iter_6, seq_6);
-        XmlQueryRuntime word_iter_7 = s;
+        WriteOptional(s, seq_6);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_7 = default;
         seq_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_7 = seq_7;
@@ -462,8 +436,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_7 = seq_7;
         }
 
-        WriteOptional(word_iter_7, seq_7);
-        XmlQueryRuntime word_iter_8 = s;
+        WriteOptional(s, seq_7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_8 = default;
         seq_8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_8 = seq_8;
@@ -475,8 +448,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_8 = seq_8;
         }
 
-        WriteOptional(word_iter_8, seq_8);
-        XmlQueryRuntime word_iter_9 = s;
+        WriteOptional(s, seq_8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_9 = default;
         seq_9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_9);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_9 = seq_9;
@@ -490,7 +462,7 @@ public static partial class cadenaoriginal_4_0
 
         // The final field goes through WriteRequired, unlike the nine before it. This must stay
         // matched to that field if the order is edited.
-        WriteRequired(word_iter_9, seq_9);
+        WriteRequired(s, seq_9);
     }
 
     /// <summary>
@@ -501,7 +473,6 @@ public static partial class cadenaoriginal_4_0
     private static void PagosPago(XmlQueryRuntime s, XPathNavigator a)
     {
         System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
-        XmlQueryRuntime word_iter = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
@@ -515,8 +486,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter = seq;
         }
 
-        WriteRequired(word_iter, seq);
-        XmlQueryRuntime word_iter_0 = s;
+        WriteRequired(s, seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_0 = default;
         seq_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_0 = seq_0;
@@ -528,8 +498,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_0 = seq_0;
         }
 
-        WriteRequired(word_iter_0, seq_0);
-        XmlQueryRuntime word_iter_1 = s;
+        WriteRequired(s, seq_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_1 = default;
         seq_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_1 = seq_1;
@@ -541,8 +510,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_1 = seq_1;
         }
 
-        WriteRequired(word_iter_1, seq_1);
-        XmlQueryRuntime word_iter_2 = s;
+        WriteRequired(s, seq_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_2 = default;
         seq_2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_2 = seq_2;
@@ -556,8 +524,7 @@ public static partial class cadenaoriginal_4_0
 
         // Atom 509 goes through WriteOptional and sits between two WriteRequired fields. Order and
         // handler are interleaved, so move each block as a whole.
-        WriteOptional(word_iter_2, seq_2);
-        XmlQueryRuntime word_iter_3 = s;
+        WriteOptional(s, seq_2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_3 = default;
         seq_3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_3 = seq_3;
@@ -569,8 +536,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_3 = seq_3;
         }
 
-        WriteRequired(word_iter_3, seq_3);
-        XmlQueryRuntime word_iter_4 = s;
+        WriteRequired(s, seq_3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_4 = default;
         seq_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_4 = seq_4;
@@ -582,8 +548,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_4 = seq_4;
         }
 
-        WriteOptional(word_iter_4, seq_4);
-        XmlQueryRuntime word_iter_5 = s;
+        WriteOptional(s, seq_4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_5 = default;
         seq_5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_5);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_5 = seq_5;
@@ -595,8 +560,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_5 = seq_5;
         }
 
-        WriteOptional(word_iter_5, seq_5);
-        XmlQueryRuntime word_iter_6 = s;
+        WriteOptional(s, seq_5);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_6 = default;
         seq_6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_6);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_6 = seq_6;
@@ -608,8 +572,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_6 = seq_6;
         }
 
-        WriteOptional(word_iter_6, seq_6);
-        XmlQueryRuntime word_iter_7 = s;
+        WriteOptional(s, seq_6);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_7 = default;
         seq_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_7 = seq_7;
@@ -621,8 +584,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_7 = seq_7;
         }
 
-        WriteOptional(word_iter_7, seq_7);
-        XmlQueryRuntime word_iter_8 = s;
+        WriteOptional(s, seq_7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_8 = default;
         seq_8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_8 = seq_8;
@@ -634,8 +596,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_8 = seq_8;
         }
 
-        WriteOptional(word_iter_8, seq_8);
-        XmlQueryRuntime word_iter_9 = s;
+        WriteOptional(s, seq_8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_9 = default;
         seq_9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_9);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_9 = seq_9;
@@ -647,8 +608,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_9 = seq_9;
         }
 
-        WriteOptional(word_iter_9, seq_9);
-        XmlQueryRuntime word_iter_10 = s;
+        WriteOptional(s, seq_9);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_10 = default;
         seq_10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_10 = seq_10;
@@ -660,8 +620,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_10 = seq_10;
         }
 
-        WriteOptional(word_iter_10, seq_10);
-        XmlQueryRuntime word_iter_11 = s;
+        WriteOptional(s, seq_10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_11 = default;
         seq_11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_11);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_11 = seq_11;
@@ -673,8 +632,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_11 = seq_11;
         }
 
-        WriteOptional(word_iter_11, seq_11);
-        XmlQueryRuntime word_iter_12 = s;
+        WriteOptional(s, seq_11);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_12 = default;
         seq_12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_12);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_12 = seq_12;
@@ -686,8 +644,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_12 = seq_12;
         }
 
-        WriteOptional(word_iter_12, seq_12);
-        XmlQueryRuntime word_iter_13 = s;
+        WriteOptional(s, seq_12);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_13 = default;
         seq_13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_13);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_13 = seq_13;
@@ -699,7 +656,7 @@ public static partial class cadenaoriginal_4_0
             seq_iter_13 = seq_13;
         }
 
-        WriteOptional(word_iter_13, seq_13);
+        WriteOptional(s, seq_13);
         System.Xml.Xsl.Runtime.ElementContentIterator node_iter = default;
         // Matched with namespace atom 494, like the children in Pagos. These children are written
         // only after all fourteen attributes.

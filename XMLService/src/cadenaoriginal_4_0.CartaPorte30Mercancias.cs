@@ -13,7 +13,6 @@ public static partial class cadenaoriginal_4_0 {
 /// </summary>
 private static void CartaPorte30Mercancia(XmlQueryRuntime s, XPathNavigator n) {
  XmlQueryOutput q0=s.Output;
- XmlQueryRuntime i0_0=s;
  // A default (null) sequence makes CreateOrReuse return a fresh empty one, so no node from an
  // earlier block carries into this one.
  XmlQueryNodeSequence v0 = default(XmlQueryNodeSequence);
@@ -31,8 +30,7 @@ if (x0.MoveToAttribute(s.GetAtomizedName(385),s.GetAtomizedName(1))) {
 }
 // This call is made even when the attribute is missing, and then the sequence is empty. How
 // WriteRequired handles an empty sequence decides what a missing attribute leaves in the text.
-WriteRequired(i0_0,v0);
-XmlQueryRuntime i0_1=s;
+WriteRequired(s,v0);
 XmlQueryNodeSequence v1 = default(XmlQueryNodeSequence);
    v1 = XmlQueryNodeSequence.CreateOrReuse(v1);
 XmlQueryNodeSequence i1 = v1;
@@ -42,8 +40,7 @@ if (x1.MoveToAttribute(s.GetAtomizedName(386),s.GetAtomizedName(1))) {
  i1.AddClone(x1);
  i1=v1;
 }
-WriteOptional(i0_1,v1);
-XmlQueryRuntime i0_2=s;
+WriteOptional(s,v1);
 XmlQueryNodeSequence v2 = default(XmlQueryNodeSequence);
    v2 = XmlQueryNodeSequence.CreateOrReuse(v2);
 XmlQueryNodeSequence i2 = v2;
@@ -53,8 +50,7 @@ if (x2.MoveToAttribute(s.GetAtomizedName(387),s.GetAtomizedName(1))) {
  i2.AddClone(x2);
  i2=v2;
 }
-WriteRequired(i0_2,v2);
-XmlQueryRuntime i0_3=s;
+WriteRequired(s,v2);
 XmlQueryNodeSequence v3 = default(XmlQueryNodeSequence);
    v3 = XmlQueryNodeSequence.CreateOrReuse(v3);
 XmlQueryNodeSequence i3 = v3;
@@ -66,8 +62,7 @@ if (x3.MoveToAttribute(s.GetAtomizedName(299),s.GetAtomizedName(1))) {
  i3.AddClone(x3);
  i3=v3;
 }
-WriteRequired(i0_3,v3);
-XmlQueryRuntime i0_4=s;
+WriteRequired(s,v3);
 XmlQueryNodeSequence v4 = default(XmlQueryNodeSequence);
    v4 = XmlQueryNodeSequence.CreateOrReuse(v4);
 XmlQueryNodeSequence i4 = v4;
@@ -77,8 +72,7 @@ if (x4.MoveToAttribute(s.GetAtomizedName(388),s.GetAtomizedName(1))) {
  i4.AddClone(x4);
  i4=v4;
 }
-WriteRequired(i0_4,v4);
-XmlQueryRuntime i0_5=s;
+WriteRequired(s,v4);
 XmlQueryNodeSequence v5 = default(XmlQueryNodeSequence);
    v5 = XmlQueryNodeSequence.CreateOrReuse(v5);
 XmlQueryNodeSequence i5 = v5;
@@ -88,8 +82,7 @@ if (x5.MoveToAttribute(s.GetAtomizedName(301),s.GetAtomizedName(1))) {
  i5.AddClone(x5);
  i5=v5;
 }
-WriteOptional(i0_5,v5);
-XmlQueryRuntime i0_6=s;
+WriteOptional(s,v5);
 XmlQueryNodeSequence v6 = default(XmlQueryNodeSequence);
    v6 = XmlQueryNodeSequence.CreateOrReuse(v6);
 XmlQueryNodeSequence i6 = v6;
@@ -99,8 +92,7 @@ if (x6.MoveToAttribute(s.GetAtomizedName(389),s.GetAtomizedName(1))) {
  i6.AddClone(x6);
  i6=v6;
 }
-WriteOptional(i0_6,v6);
-XmlQueryRuntime i0_7=s;
+WriteOptional(s,v6);
 XmlQueryNodeSequence v7 = default(XmlQueryNodeSequence);
    v7 = XmlQueryNodeSequence.CreateOrReuse(v7);
 XmlQueryNodeSequence i7 = v7;
@@ -110,8 +102,7 @@ if (x7.MoveToAttribute(s.GetAtomizedName(390),s.GetAtomizedName(1))) {
  i7.AddClone(x7);
  i7=v7;
 }
-WriteOptional(i0_7,v7);
-XmlQueryRuntime i0_8=s;
+WriteOptional(s,v7);
 XmlQueryNodeSequence v8 = default(XmlQueryNodeSequence);
    v8 = XmlQueryNodeSequence.CreateOrReuse(v8);
 XmlQueryNodeSequence i8 = v8;
@@ -121,8 +112,7 @@ if (x8.MoveToAttribute(s.GetAtomizedName(391),s.GetAtomizedName(1))) {
  i8.AddClone(x8);
  i8=v8;
 }
-WriteOptional(i0_8,v8);
-XmlQueryRuntime i0_9=s;
+WriteOptional(s,v8);
 XmlQueryNodeSequence v9 = default(XmlQueryNodeSequence);
    v9 = XmlQueryNodeSequence.CreateOrReuse(v9);
 XmlQueryNodeSequence i9 = v9;
@@ -132,8 +122,7 @@ if (x9.MoveToAttribute(s.GetAtomizedName(392),s.GetAtomizedName(1))) {
  i9.AddClone(x9);
  i9=v9;
 }
-WriteOptional(i0_9,v9);
-XmlQueryRuntime i0_10=s;
+WriteOptional(s,v9);
 XmlQueryNodeSequence v10 = default(XmlQueryNodeSequence);
    v10 = XmlQueryNodeSequence.CreateOrReuse(v10);
 XmlQueryNodeSequence i10 = v10;
@@ -143,8 +132,7 @@ if (x10.MoveToAttribute(s.GetAtomizedName(393),s.GetAtomizedName(1))) {
  i10.AddClone(x10);
  i10=v10;
 }
-WriteOptional(i0_10,v10);
-XmlQueryRuntime i0_11=s;
+WriteOptional(s,v10);
 XmlQueryNodeSequence v11 = default(XmlQueryNodeSequence);
    v11 = XmlQueryNodeSequence.CreateOrReuse(v11);
 XmlQueryNodeSequence i11 = v11;
@@ -154,8 +142,7 @@ if (x11.MoveToAttribute(s.GetAtomizedName(479),s.GetAtomizedName(1))) {
  i11.AddClone(x11);
  i11=v11;
 }
-WriteOptional(i0_11,v11);
-XmlQueryRuntime i0_12=s;
+WriteOptional(s,v11);
 XmlQueryNodeSequence v12 = default(XmlQueryNodeSequence);
    v12 = XmlQueryNodeSequence.CreateOrReuse(v12);
 XmlQueryNodeSequence i12 = v12;
@@ -165,8 +152,7 @@ if (x12.MoveToAttribute(s.GetAtomizedName(480),s.GetAtomizedName(1))) {
  i12.AddClone(x12);
  i12=v12;
 }
-WriteOptional(i0_12,v12);
-XmlQueryRuntime i0_13=s;
+WriteOptional(s,v12);
 XmlQueryNodeSequence v13 = default(XmlQueryNodeSequence);
    v13 = XmlQueryNodeSequence.CreateOrReuse(v13);
 XmlQueryNodeSequence i13 = v13;
@@ -176,8 +162,7 @@ if (x13.MoveToAttribute(s.GetAtomizedName(481),s.GetAtomizedName(1))) {
  i13.AddClone(x13);
  i13=v13;
 }
-WriteOptional(i0_13,v13);
-XmlQueryRuntime i0_14=s;
+WriteOptional(s,v13);
 XmlQueryNodeSequence v14 = default(XmlQueryNodeSequence);
    v14 = XmlQueryNodeSequence.CreateOrReuse(v14);
 XmlQueryNodeSequence i14 = v14;
@@ -187,8 +172,7 @@ if (x14.MoveToAttribute(s.GetAtomizedName(482),s.GetAtomizedName(1))) {
  i14.AddClone(x14);
  i14=v14;
 }
-WriteOptional(i0_14,v14);
-XmlQueryRuntime i0_15=s;
+WriteOptional(s,v14);
 XmlQueryNodeSequence v15 = default(XmlQueryNodeSequence);
    v15 = XmlQueryNodeSequence.CreateOrReuse(v15);
 XmlQueryNodeSequence i15 = v15;
@@ -198,7 +182,7 @@ if (x15.MoveToAttribute(s.GetAtomizedName(483),s.GetAtomizedName(1))) {
  i15.AddClone(x15);
  i15=v15;
 }
-WriteOptional(i0_15,v15);
+WriteOptional(s,v15);
 // This runs after all sixteen attribute blocks, so anything CartaPorte30MercanciaContinued writes
 // comes after them.
 CartaPorte30MercanciaContinued(s,n);
@@ -210,7 +194,6 @@ CartaPorte30MercanciaContinued(s,n);
 /// </summary>
 private static void CartaPorte30DocumentacionAduanera(XmlQueryRuntime s, XPathNavigator n) {
  XmlQueryOutput q0=s.Output;
- XmlQueryRuntime i0_0=s;
  XmlQueryNodeSequence v0 = default(XmlQueryNodeSequence);
    v0 = XmlQueryNodeSequence.CreateOrReuse(v0);
 XmlQueryNodeSequence i0 = v0;
@@ -220,8 +203,7 @@ if (x0.MoveToAttribute(s.GetAtomizedName(484),s.GetAtomizedName(1))) {
  i0.AddClone(x0);
  i0=v0;
 }
-WriteRequired(i0_0,v0);
-XmlQueryRuntime i0_1=s;
+WriteRequired(s,v0);
 XmlQueryNodeSequence v1 = default(XmlQueryNodeSequence);
    v1 = XmlQueryNodeSequence.CreateOrReuse(v1);
 XmlQueryNodeSequence i1 = v1;
@@ -231,8 +213,7 @@ if (x1.MoveToAttribute(s.GetAtomizedName(485),s.GetAtomizedName(1))) {
  i1.AddClone(x1);
  i1=v1;
 }
-WriteOptional(i0_1,v1);
-XmlQueryRuntime i0_2=s;
+WriteOptional(s,v1);
 XmlQueryNodeSequence v2 = default(XmlQueryNodeSequence);
    v2 = XmlQueryNodeSequence.CreateOrReuse(v2);
 XmlQueryNodeSequence i2 = v2;
@@ -242,8 +223,7 @@ if (x2.MoveToAttribute(s.GetAtomizedName(486),s.GetAtomizedName(1))) {
  i2.AddClone(x2);
  i2=v2;
 }
-WriteOptional(i0_2,v2);
-XmlQueryRuntime i0_3=s;
+WriteOptional(s,v2);
 XmlQueryNodeSequence v3 = default(XmlQueryNodeSequence);
    v3 = XmlQueryNodeSequence.CreateOrReuse(v3);
 XmlQueryNodeSequence i3 = v3;
@@ -253,14 +233,13 @@ if (x3.MoveToAttribute(s.GetAtomizedName(487),s.GetAtomizedName(1))) {
  i3.AddClone(x3);
  i3=v3;
 }
-WriteOptional(i0_3,v3);
+WriteOptional(s,v3);
 }
 /// <summary>
 /// Handles three attributes, each passed to WriteRequired in this order.
 /// </summary>
 private static void CartaPorte30GuiasIdentificacion(XmlQueryRuntime s, XPathNavigator n) {
  XmlQueryOutput q0=s.Output;
- XmlQueryRuntime i0_0=s;
  XmlQueryNodeSequence v0 = default(XmlQueryNodeSequence);
    v0 = XmlQueryNodeSequence.CreateOrReuse(v0);
 XmlQueryNodeSequence i0 = v0;
@@ -270,8 +249,7 @@ if (x0.MoveToAttribute(s.GetAtomizedName(399),s.GetAtomizedName(1))) {
  i0.AddClone(x0);
  i0=v0;
 }
-WriteRequired(i0_0,v0);
-XmlQueryRuntime i0_1=s;
+WriteRequired(s,v0);
 XmlQueryNodeSequence v1 = default(XmlQueryNodeSequence);
    v1 = XmlQueryNodeSequence.CreateOrReuse(v1);
 XmlQueryNodeSequence i1 = v1;
@@ -281,8 +259,7 @@ if (x1.MoveToAttribute(s.GetAtomizedName(400),s.GetAtomizedName(1))) {
  i1.AddClone(x1);
  i1=v1;
 }
-WriteRequired(i0_1,v1);
-XmlQueryRuntime i0_2=s;
+WriteRequired(s,v1);
 XmlQueryNodeSequence v2 = default(XmlQueryNodeSequence);
    v2 = XmlQueryNodeSequence.CreateOrReuse(v2);
 XmlQueryNodeSequence i2 = v2;
@@ -292,14 +269,13 @@ if (x2.MoveToAttribute(s.GetAtomizedName(401),s.GetAtomizedName(1))) {
  i2.AddClone(x2);
  i2=v2;
 }
-WriteRequired(i0_2,v2);
+WriteRequired(s,v2);
 }
 /// <summary>
 /// Handles four attributes. The first three go to WriteRequired and the last goes to WriteOptional.
 /// </summary>
 private static void CartaPorte30CantidadTransporta(XmlQueryRuntime s, XPathNavigator n) {
  XmlQueryOutput q0=s.Output;
- XmlQueryRuntime i0_0=s;
  XmlQueryNodeSequence v0 = default(XmlQueryNodeSequence);
    v0 = XmlQueryNodeSequence.CreateOrReuse(v0);
 XmlQueryNodeSequence i0 = v0;
@@ -309,8 +285,7 @@ if (x0.MoveToAttribute(s.GetAtomizedName(299),s.GetAtomizedName(1))) {
  i0.AddClone(x0);
  i0=v0;
 }
-WriteRequired(i0_0,v0);
-XmlQueryRuntime i0_1=s;
+WriteRequired(s,v0);
 XmlQueryNodeSequence v1 = default(XmlQueryNodeSequence);
    v1 = XmlQueryNodeSequence.CreateOrReuse(v1);
 XmlQueryNodeSequence i1 = v1;
@@ -320,8 +295,7 @@ if (x1.MoveToAttribute(s.GetAtomizedName(402),s.GetAtomizedName(1))) {
  i1.AddClone(x1);
  i1=v1;
 }
-WriteRequired(i0_1,v1);
-XmlQueryRuntime i0_2=s;
+WriteRequired(s,v1);
 XmlQueryNodeSequence v2 = default(XmlQueryNodeSequence);
    v2 = XmlQueryNodeSequence.CreateOrReuse(v2);
 XmlQueryNodeSequence i2 = v2;
@@ -331,8 +305,7 @@ if (x2.MoveToAttribute(s.GetAtomizedName(403),s.GetAtomizedName(1))) {
  i2.AddClone(x2);
  i2=v2;
 }
-WriteRequired(i0_2,v2);
-XmlQueryRuntime i0_3=s;
+WriteRequired(s,v2);
 XmlQueryNodeSequence v3 = default(XmlQueryNodeSequence);
    v3 = XmlQueryNodeSequence.CreateOrReuse(v3);
 XmlQueryNodeSequence i3 = v3;
@@ -342,14 +315,13 @@ if (x3.MoveToAttribute(s.GetAtomizedName(404),s.GetAtomizedName(1))) {
  i3.AddClone(x3);
  i3=v3;
 }
-WriteOptional(i0_3,v3);
+WriteOptional(s,v3);
 }
 /// <summary>
 /// Handles five attributes. The first four go to WriteRequired and the last goes to WriteOptional.
 /// </summary>
 private static void CartaPorte30DetalleMercancia(XmlQueryRuntime s, XPathNavigator n) {
  XmlQueryOutput q0=s.Output;
- XmlQueryRuntime i0_0=s;
  XmlQueryNodeSequence v0 = default(XmlQueryNodeSequence);
    v0 = XmlQueryNodeSequence.CreateOrReuse(v0);
 XmlQueryNodeSequence i0 = v0;
@@ -359,8 +331,7 @@ if (x0.MoveToAttribute(s.GetAtomizedName(405),s.GetAtomizedName(1))) {
  i0.AddClone(x0);
  i0=v0;
 }
-WriteRequired(i0_0,v0);
-XmlQueryRuntime i0_1=s;
+WriteRequired(s,v0);
 XmlQueryNodeSequence v1 = default(XmlQueryNodeSequence);
    v1 = XmlQueryNodeSequence.CreateOrReuse(v1);
 XmlQueryNodeSequence i1 = v1;
@@ -370,8 +341,7 @@ if (x1.MoveToAttribute(s.GetAtomizedName(406),s.GetAtomizedName(1))) {
  i1.AddClone(x1);
  i1=v1;
 }
-WriteRequired(i0_1,v1);
-XmlQueryRuntime i0_2=s;
+WriteRequired(s,v1);
 XmlQueryNodeSequence v2 = default(XmlQueryNodeSequence);
    v2 = XmlQueryNodeSequence.CreateOrReuse(v2);
 XmlQueryNodeSequence i2 = v2;
@@ -381,8 +351,7 @@ if (x2.MoveToAttribute(s.GetAtomizedName(407),s.GetAtomizedName(1))) {
  i2.AddClone(x2);
  i2=v2;
 }
-WriteRequired(i0_2,v2);
-XmlQueryRuntime i0_3=s;
+WriteRequired(s,v2);
 XmlQueryNodeSequence v3 = default(XmlQueryNodeSequence);
    v3 = XmlQueryNodeSequence.CreateOrReuse(v3);
 XmlQueryNodeSequence i3 = v3;
@@ -392,8 +361,7 @@ if (x3.MoveToAttribute(s.GetAtomizedName(408),s.GetAtomizedName(1))) {
  i3.AddClone(x3);
  i3=v3;
 }
-WriteRequired(i0_3,v3);
-XmlQueryRuntime i0_4=s;
+WriteRequired(s,v3);
 XmlQueryNodeSequence v4 = default(XmlQueryNodeSequence);
    v4 = XmlQueryNodeSequence.CreateOrReuse(v4);
 XmlQueryNodeSequence i4 = v4;
@@ -403,7 +371,7 @@ if (x4.MoveToAttribute(s.GetAtomizedName(409),s.GetAtomizedName(1))) {
  i4.AddClone(x4);
  i4=v4;
 }
-WriteOptional(i0_4,v4);
+WriteOptional(s,v4);
 }
 /// <summary>
 /// Handles two attributes and then child elements of three names, all in the namespace at index
@@ -411,7 +379,6 @@ WriteOptional(i0_4,v4);
 /// </summary>
 private static void CartaPorte30Autotransporte(XmlQueryRuntime s, XPathNavigator n) {
  XmlQueryOutput q0=s.Output;
- XmlQueryRuntime i0_0=s;
  XmlQueryNodeSequence v0 = default(XmlQueryNodeSequence);
    v0 = XmlQueryNodeSequence.CreateOrReuse(v0);
 XmlQueryNodeSequence i0 = v0;
@@ -421,8 +388,7 @@ if (x0.MoveToAttribute(s.GetAtomizedName(410),s.GetAtomizedName(1))) {
  i0.AddClone(x0);
  i0=v0;
 }
-WriteRequired(i0_0,v0);
-XmlQueryRuntime i0_1=s;
+WriteRequired(s,v0);
 XmlQueryNodeSequence v1 = default(XmlQueryNodeSequence);
    v1 = XmlQueryNodeSequence.CreateOrReuse(v1);
 XmlQueryNodeSequence i1 = v1;
@@ -432,7 +398,7 @@ if (x1.MoveToAttribute(s.GetAtomizedName(411),s.GetAtomizedName(1))) {
  i1.AddClone(x1);
  i1=v1;
 }
-WriteRequired(i0_1,v1);
+WriteRequired(s,v1);
 // Each name gets its own pass over n's children. So every child named by 412 is written before any
 // named by 413, and those come before 414, whatever their order in the document. A name with no
 // matching children writes nothing.
@@ -459,7 +425,6 @@ while(e2.MoveNext()) {
 /// </summary>
 private static void CartaPorte30IdentificacionVehicular(XmlQueryRuntime s, XPathNavigator n) {
  XmlQueryOutput q0=s.Output;
- XmlQueryRuntime i0_0=s;
  XmlQueryNodeSequence v0 = default(XmlQueryNodeSequence);
    v0 = XmlQueryNodeSequence.CreateOrReuse(v0);
 XmlQueryNodeSequence i0 = v0;
@@ -469,8 +434,7 @@ if (x0.MoveToAttribute(s.GetAtomizedName(415),s.GetAtomizedName(1))) {
  i0.AddClone(x0);
  i0=v0;
 }
-WriteRequired(i0_0,v0);
-XmlQueryRuntime i0_1=s;
+WriteRequired(s,v0);
 XmlQueryNodeSequence v1 = default(XmlQueryNodeSequence);
    v1 = XmlQueryNodeSequence.CreateOrReuse(v1);
 XmlQueryNodeSequence i1 = v1;
@@ -480,8 +444,7 @@ if (x1.MoveToAttribute(s.GetAtomizedName(488),s.GetAtomizedName(1))) {
  i1.AddClone(x1);
  i1=v1;
 }
-WriteRequired(i0_1,v1);
-XmlQueryRuntime i0_2=s;
+WriteRequired(s,v1);
 XmlQueryNodeSequence v2 = default(XmlQueryNodeSequence);
    v2 = XmlQueryNodeSequence.CreateOrReuse(v2);
 XmlQueryNodeSequence i2 = v2;
@@ -491,8 +454,7 @@ if (x2.MoveToAttribute(s.GetAtomizedName(416),s.GetAtomizedName(1))) {
  i2.AddClone(x2);
  i2=v2;
 }
-WriteRequired(i0_2,v2);
-XmlQueryRuntime i0_3=s;
+WriteRequired(s,v2);
 XmlQueryNodeSequence v3 = default(XmlQueryNodeSequence);
    v3 = XmlQueryNodeSequence.CreateOrReuse(v3);
 XmlQueryNodeSequence i3 = v3;
@@ -502,6 +464,6 @@ if (x3.MoveToAttribute(s.GetAtomizedName(417),s.GetAtomizedName(1))) {
  i3.AddClone(x3);
  i3=v3;
 }
-WriteRequired(i0_3,v3);
+WriteRequired(s,v3);
 }
 }

@@ -10,7 +10,6 @@ public static partial class cadenaoriginal_4_0
     private static void CartaPorte30TransporteMaritimoContinued(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, global::System.Xml.XPath.XPathNavigator context)
     {
         global::System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         // CreateOrReuse is given a default (null) sequence, so a fresh empty sequence is made for
         // this one lookup.
@@ -32,8 +31,7 @@ public static partial class cadenaoriginal_4_0
         // This call always runs, even when the attribute was missing. In that case it receives an
         // empty sequence, so whatever it does with an empty input decides the output for a missing
         // attribute.
-        WriteOptional(runtime1, attributes1);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+        WriteOptional(runtime, attributes1);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes2 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder2 = attributes2;
@@ -47,8 +45,7 @@ public static partial class cadenaoriginal_4_0
         // This step passes its sequence to WriteRequired rather than WriteOptional, unlike the
         // steps around it. Changing which helper receives a given attribute changes how that
         // attribute is handled when it is missing.
-        WriteRequired(runtime2, attributes2);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+        WriteRequired(runtime, attributes2);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes3 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder3 = attributes3;
@@ -59,8 +56,7 @@ public static partial class cadenaoriginal_4_0
             builder3.AddClone(navigator3);
             builder3 = attributes3;
         }
-        WriteRequired(runtime3, attributes3);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+        WriteRequired(runtime, attributes3);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes4 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder4 = attributes4;
@@ -71,8 +67,7 @@ public static partial class cadenaoriginal_4_0
             builder4.AddClone(navigator4);
             builder4 = attributes4;
         }
-        WriteOptional(runtime4, attributes4);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+        WriteOptional(runtime, attributes4);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes5 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder5 = attributes5;
@@ -83,8 +78,7 @@ public static partial class cadenaoriginal_4_0
             builder5.AddClone(navigator5);
             builder5 = attributes5;
         }
-        WriteOptional(runtime5, attributes5);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
+        WriteOptional(runtime, attributes5);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes6 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder6 = attributes6;
@@ -95,7 +89,7 @@ public static partial class cadenaoriginal_4_0
             builder6.AddClone(navigator6);
             builder6 = attributes6;
         }
-        WriteOptional(runtime6, attributes6);
+        WriteOptional(runtime, attributes6);
         // Child elements of the context with the given name and namespace are visited in document
         // order. If there are none, the loop body never runs and nothing from it is written.
         global::System.Xml.Xsl.Runtime.ElementContentIterator elements1 = default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
@@ -122,7 +116,6 @@ public static partial class cadenaoriginal_4_0
             {
                 break;
             }
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime7 = runtime;
             // The sequence is reused, which empties anything left from the previous child. A child
             // lacking this attribute therefore gets an empty sequence, not the previous child's
             // value.
@@ -138,8 +131,7 @@ public static partial class cadenaoriginal_4_0
             }
             // For each child, the attribute steps run in this order before the next child starts.
             // The output keeps each child's fields together.
-            WriteRequired(runtime7, attributes7);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime8 = runtime;
+            WriteRequired(runtime, attributes7);
             attributes8 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder8 = attributes8;
             navigator8 = SyncToNavigator(navigator8, elements1.Current);
@@ -150,8 +142,7 @@ public static partial class cadenaoriginal_4_0
             }
             // Uses the same reused-buffer pattern as above. An absent attribute yields an empty
             // sequence.
-            WriteOptional(runtime8, attributes8);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime9 = runtime;
+            WriteOptional(runtime, attributes8);
             attributes9 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder9 = attributes9;
             navigator9 = SyncToNavigator(navigator9, elements1.Current);
@@ -160,8 +151,7 @@ public static partial class cadenaoriginal_4_0
                 builder9.AddClone(navigator9);
                 builder9 = attributes9;
             }
-            WriteOptional(runtime9, attributes9);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10 = runtime;
+            WriteOptional(runtime, attributes9);
             attributes10 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes10);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder10 = attributes10;
             navigator10 = SyncToNavigator(navigator10, elements1.Current);
@@ -170,8 +160,7 @@ public static partial class cadenaoriginal_4_0
                 builder10.AddClone(navigator10);
                 builder10 = attributes10;
             }
-            WriteOptional(runtime10, attributes10);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime11 = runtime;
+            WriteOptional(runtime, attributes10);
             attributes11 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes11);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder11 = attributes11;
             navigator11 = SyncToNavigator(navigator11, elements1.Current);
@@ -180,8 +169,7 @@ public static partial class cadenaoriginal_4_0
                 builder11.AddClone(navigator11);
                 builder11 = attributes11;
             }
-            WriteOptional(runtime11, attributes11);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime12 = runtime;
+            WriteOptional(runtime, attributes11);
             attributes12 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes12);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder12 = attributes12;
             navigator12 = SyncToNavigator(navigator12, elements1.Current);
@@ -190,7 +178,7 @@ public static partial class cadenaoriginal_4_0
                 builder12.AddClone(navigator12);
                 builder12 = attributes12;
             }
-            WriteOptional(runtime12, attributes12);
+            WriteOptional(runtime, attributes12);
         }
         // This second group of children is processed only after every child in the first group is
         // finished. Their output therefore always follows the first group's fields in the string.
@@ -217,7 +205,6 @@ public static partial class cadenaoriginal_4_0
     private static void CartaPorte30MercanciaContinued(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, global::System.Xml.XPath.XPathNavigator context)
     {
         global::System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes1 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder1 = attributes1;
@@ -231,8 +218,7 @@ public static partial class cadenaoriginal_4_0
             builder1.AddClone(navigator1);
             builder1 = attributes1;
         }
-        WriteOptional(runtime1, attributes1);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+        WriteOptional(runtime, attributes1);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes2 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder2 = attributes2;
@@ -243,8 +229,7 @@ public static partial class cadenaoriginal_4_0
             builder2.AddClone(navigator2);
             builder2 = attributes2;
         }
-        WriteOptional(runtime2, attributes2);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+        WriteOptional(runtime, attributes2);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes3 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder3 = attributes3;
@@ -255,8 +240,7 @@ public static partial class cadenaoriginal_4_0
             builder3.AddClone(navigator3);
             builder3 = attributes3;
         }
-        WriteOptional(runtime3, attributes3);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+        WriteOptional(runtime, attributes3);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes4 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder4 = attributes4;
@@ -267,8 +251,7 @@ public static partial class cadenaoriginal_4_0
             builder4.AddClone(navigator4);
             builder4 = attributes4;
         }
-        WriteOptional(runtime4, attributes4);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+        WriteOptional(runtime, attributes4);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes5 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder5 = attributes5;
@@ -279,8 +262,7 @@ public static partial class cadenaoriginal_4_0
             builder5.AddClone(navigator5);
             builder5 = attributes5;
         }
-        WriteOptional(runtime5, attributes5);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
+        WriteOptional(runtime, attributes5);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes6 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder6 = attributes6;
@@ -291,8 +273,7 @@ public static partial class cadenaoriginal_4_0
             builder6.AddClone(navigator6);
             builder6 = attributes6;
         }
-        WriteOptional(runtime6, attributes6);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime7 = runtime;
+        WriteOptional(runtime, attributes6);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes7 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes7 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes7);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder7 = attributes7;
@@ -303,8 +284,7 @@ public static partial class cadenaoriginal_4_0
             builder7.AddClone(navigator7);
             builder7 = attributes7;
         }
-        WriteOptional(runtime7, attributes7);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime8 = runtime;
+        WriteOptional(runtime, attributes7);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes8 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes8 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder8 = attributes8;
@@ -315,8 +295,7 @@ public static partial class cadenaoriginal_4_0
             builder8.AddClone(navigator8);
             builder8 = attributes8;
         }
-        WriteOptional(runtime8, attributes8);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime9 = runtime;
+        WriteOptional(runtime, attributes8);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes9 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes9 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder9 = attributes9;
@@ -327,8 +306,7 @@ public static partial class cadenaoriginal_4_0
             builder9.AddClone(navigator9);
             builder9 = attributes9;
         }
-        WriteOptional(runtime9, attributes9);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10 = runtime;
+        WriteOptional(runtime, attributes9);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes10 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes10 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes10);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder10 = attributes10;
@@ -339,8 +317,7 @@ public static partial class cadenaoriginal_4_0
             builder10.AddClone(navigator10);
             builder10 = attributes10;
         }
-        WriteOptional(runtime10, attributes10);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime11 = runtime;
+        WriteOptional(runtime, attributes10);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes11 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes11 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes11);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder11 = attributes11;
@@ -351,8 +328,7 @@ public static partial class cadenaoriginal_4_0
             builder11.AddClone(navigator11);
             builder11 = attributes11;
         }
-        WriteOptional(runtime11, attributes11);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime12 = runtime;
+        WriteOptional(runtime, attributes11);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes12 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes12 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes12);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder12 = attributes12;
@@ -363,8 +339,7 @@ public static partial class cadenaoriginal_4_0
             builder12.AddClone(navigator12);
             builder12 = attributes12;
         }
-        WriteOptional(runtime12, attributes12);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime13 = runtime;
+        WriteOptional(runtime, attributes12);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes13 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes13 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes13);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder13 = attributes13;
@@ -375,8 +350,7 @@ public static partial class cadenaoriginal_4_0
             builder13.AddClone(navigator13);
             builder13 = attributes13;
         }
-        WriteOptional(runtime13, attributes13);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime14 = runtime;
+        WriteOptional(runtime, attributes13);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes14 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes14 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes14);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder14 = attributes14;
@@ -387,8 +361,7 @@ public static partial class cadenaoriginal_4_0
             builder14.AddClone(navigator14);
             builder14 = attributes14;
         }
-        WriteOptional(runtime14, attributes14);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime15 = runtime;
+        WriteOptional(runtime, attributes14);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes15 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes15 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes15);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder15 = attributes15;
@@ -399,8 +372,7 @@ public static partial class cadenaoriginal_4_0
             builder15.AddClone(navigator15);
             builder15 = attributes15;
         }
-        WriteOptional(runtime15, attributes15);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime16 = runtime;
+        WriteOptional(runtime, attributes15);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes16 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes16 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes16);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder16 = attributes16;
@@ -413,7 +385,7 @@ public static partial class cadenaoriginal_4_0
             builder16.AddClone(navigator16);
             builder16 = attributes16;
         }
-        WriteRequired(runtime16, attributes16);
+        WriteRequired(runtime, attributes16);
         // CartaPorte30MercanciaConcluded continues on the same context element. It must run after
         // the attribute steps above so that its fields follow them.
         CartaPorte30MercanciaConcluded(runtime, context);
@@ -426,7 +398,6 @@ public static partial class cadenaoriginal_4_0
     private static void CartaPorte30MercanciaConcluded(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, global::System.Xml.XPath.XPathNavigator context)
     {
         global::System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes1 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder1 = attributes1;
@@ -437,8 +408,7 @@ public static partial class cadenaoriginal_4_0
             builder1.AddClone(navigator1);
             builder1 = attributes1;
         }
-        WriteOptional(runtime1, attributes1);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+        WriteOptional(runtime, attributes1);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes2 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder2 = attributes2;
@@ -449,8 +419,7 @@ public static partial class cadenaoriginal_4_0
             builder2.AddClone(navigator2);
             builder2 = attributes2;
         }
-        WriteOptional(runtime2, attributes2);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+        WriteOptional(runtime, attributes2);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes3 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder3 = attributes3;
@@ -463,8 +432,7 @@ public static partial class cadenaoriginal_4_0
             builder3.AddClone(navigator3);
             builder3 = attributes3;
         }
-        WriteOptional(runtime3, attributes3);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+        WriteOptional(runtime, attributes3);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes4 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder4 = attributes4;
@@ -475,8 +443,7 @@ public static partial class cadenaoriginal_4_0
             builder4.AddClone(navigator4);
             builder4 = attributes4;
         }
-        WriteOptional(runtime4, attributes4);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+        WriteOptional(runtime, attributes4);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes5 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder5 = attributes5;
@@ -487,8 +454,7 @@ public static partial class cadenaoriginal_4_0
             builder5.AddClone(navigator5);
             builder5 = attributes5;
         }
-        WriteOptional(runtime5, attributes5);
-        global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
+        WriteOptional(runtime, attributes5);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes6 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder6 = attributes6;
@@ -499,7 +465,7 @@ public static partial class cadenaoriginal_4_0
             builder6.AddClone(navigator6);
             builder6 = attributes6;
         }
-        WriteOptional(runtime6, attributes6);
+        WriteOptional(runtime, attributes6);
         // Each of these four child groups is iterated separately and in the order shown. Children
         // of the second name are written only after all children of the first name, even if they
         // are interleaved in the document.
@@ -587,7 +553,6 @@ public static partial class cadenaoriginal_4_0
             {
                 break;
             }
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
             // The reused sequence is cleared here. A child that lacks this attribute passes an
             // empty sequence rather than the previous child's value.
             attributes1 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
@@ -600,8 +565,7 @@ public static partial class cadenaoriginal_4_0
                 builder1.AddClone(navigator1);
                 builder1 = attributes1;
             }
-            WriteOptional(runtime1, attributes1);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+            WriteOptional(runtime, attributes1);
             attributes2 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder2 = attributes2;
             navigator2 = SyncToNavigator(navigator2, elements1.Current);
@@ -610,8 +574,7 @@ public static partial class cadenaoriginal_4_0
                 builder2.AddClone(navigator2);
                 builder2 = attributes2;
             }
-            WriteOptional(runtime2, attributes2);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+            WriteOptional(runtime, attributes2);
             attributes3 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder3 = attributes3;
             navigator3 = SyncToNavigator(navigator3, elements1.Current);
@@ -620,8 +583,7 @@ public static partial class cadenaoriginal_4_0
                 builder3.AddClone(navigator3);
                 builder3 = attributes3;
             }
-            WriteOptional(runtime3, attributes3);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+            WriteOptional(runtime, attributes3);
             attributes4 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder4 = attributes4;
             navigator4 = SyncToNavigator(navigator4, elements1.Current);
@@ -630,8 +592,7 @@ public static partial class cadenaoriginal_4_0
                 builder4.AddClone(navigator4);
                 builder4 = attributes4;
             }
-            WriteOptional(runtime4, attributes4);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+            WriteOptional(runtime, attributes4);
             attributes5 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder5 = attributes5;
             navigator5 = SyncToNavigator(navigator5, elements1.Current);
@@ -640,8 +601,7 @@ public static partial class cadenaoriginal_4_0
                 builder5.AddClone(navigator5);
                 builder5 = attributes5;
             }
-            WriteOptional(runtime5, attributes5);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
+            WriteOptional(runtime, attributes5);
             attributes6 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder6 = attributes6;
             navigator6 = SyncToNavigator(navigator6, elements1.Current);
@@ -650,8 +610,7 @@ public static partial class cadenaoriginal_4_0
                 builder6.AddClone(navigator6);
                 builder6 = attributes6;
             }
-            WriteOptional(runtime6, attributes6);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime7 = runtime;
+            WriteOptional(runtime, attributes6);
             attributes7 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes7);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder7 = attributes7;
             navigator7 = SyncToNavigator(navigator7, elements1.Current);
@@ -660,8 +619,7 @@ public static partial class cadenaoriginal_4_0
                 builder7.AddClone(navigator7);
                 builder7 = attributes7;
             }
-            WriteOptional(runtime7, attributes7);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime8 = runtime;
+            WriteOptional(runtime, attributes7);
             attributes8 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder8 = attributes8;
             navigator8 = SyncToNavigator(navigator8, elements1.Current);
@@ -673,8 +631,7 @@ public static partial class cadenaoriginal_4_0
             // From this step on, the remaining three attributes of each child go through
             // WriteRequired instead of WriteOptional. Keep that split if fields are added or
             // reordered.
-            WriteRequired(runtime8, attributes8);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime9 = runtime;
+            WriteRequired(runtime, attributes8);
             attributes9 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder9 = attributes9;
             navigator9 = SyncToNavigator(navigator9, elements1.Current);
@@ -683,8 +640,7 @@ public static partial class cadenaoriginal_4_0
                 builder9.AddClone(navigator9);
                 builder9 = attributes9;
             }
-            WriteRequired(runtime9, attributes9);
-            global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10 = runtime;
+            WriteRequired(runtime, attributes9);
             attributes10 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes10);
             global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder10 = attributes10;
             navigator10 = SyncToNavigator(navigator10, elements1.Current);
@@ -695,7 +651,7 @@ public static partial class cadenaoriginal_4_0
             }
             // This is the last field for the current child. The next child's fields follow
             // directly after it in the output.
-            WriteRequired(runtime10, attributes10);
+            WriteRequired(runtime, attributes10);
         }
     }
 }

@@ -15,7 +15,6 @@ public static partial class cadenaoriginal_4_0
 	private static void CartaPorte30Seguros(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
 		XmlQueryOutput output = queryRuntime.Output;
-		XmlQueryRuntime runtime = queryRuntime;
 		XmlQueryNodeSequence sequence = default(XmlQueryNodeSequence);
 		// When given a default (null) argument, CreateOrReuse returns a new, empty sequence. This
 		// means no node from an earlier block can carry over into this one.
@@ -40,8 +39,7 @@ public static partial class cadenaoriginal_4_0
 		// WriteRequired receives an empty sequence. Because of this, WriteRequired and
 		// WriteOptional are called exactly once per listed attribute, in the listed order, for
 		// every context node.
-		WriteRequired(runtime, sequence);
-		XmlQueryRuntime runtime2 = queryRuntime;
+		WriteRequired(queryRuntime, sequence);
 		XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
 		sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
 		
@@ -53,8 +51,7 @@ public static partial class cadenaoriginal_4_0
 			builder2.AddClone(attribute2);
 			builder2 = sequence2;
 		}
-		WriteRequired(runtime2, sequence2);
-		XmlQueryRuntime runtime3 = queryRuntime;
+		WriteRequired(queryRuntime, sequence2);
 		XmlQueryNodeSequence sequence3 = default(XmlQueryNodeSequence);
 		sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
 		
@@ -69,8 +66,7 @@ public static partial class cadenaoriginal_4_0
 		// From here on, the attributes go to WriteOptional instead of WriteRequired. The
 		// WriteRequired/WriteOptional choice is made separately for each attribute, so moving a
 		// block across this boundary changes which routine handles it.
-		WriteOptional(runtime3, sequence3);
-		XmlQueryRuntime runtime4 = queryRuntime;
+		WriteOptional(queryRuntime, sequence3);
 		XmlQueryNodeSequence sequence4 = default(XmlQueryNodeSequence);
 		sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
 		
@@ -82,8 +78,7 @@ public static partial class cadenaoriginal_4_0
 			builder4.AddClone(attribute4);
 			builder4 = sequence4;
 		}
-		WriteOptional(runtime4, sequence4);
-		XmlQueryRuntime runtime5 = queryRuntime;
+		WriteOptional(queryRuntime, sequence4);
 		XmlQueryNodeSequence sequence5 = default(XmlQueryNodeSequence);
 		sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
 		
@@ -95,8 +90,7 @@ public static partial class cadenaoriginal_4_0
 			builder5.AddClone(attribute5);
 			builder5 = sequence5;
 		}
-		WriteOptional(runtime5, sequence5);
-		XmlQueryRuntime runtime6 = queryRuntime;
+		WriteOptional(queryRuntime, sequence5);
 		XmlQueryNodeSequence sequence6 = default(XmlQueryNodeSequence);
 		sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
 		
@@ -108,8 +102,7 @@ public static partial class cadenaoriginal_4_0
 			builder6.AddClone(attribute6);
 			builder6 = sequence6;
 		}
-		WriteOptional(runtime6, sequence6);
-		XmlQueryRuntime runtime7 = queryRuntime;
+		WriteOptional(queryRuntime, sequence6);
 		XmlQueryNodeSequence sequence7 = default(XmlQueryNodeSequence);
 		sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
 		
@@ -121,7 +114,7 @@ public static partial class cadenaoriginal_4_0
 			builder7.AddClone(attribute7);
 			builder7 = sequence7;
 		}
-		WriteOptional(runtime7, sequence7);
+		WriteOptional(queryRuntime, sequence7);
 	}
 
 	/// <summary>
@@ -151,7 +144,6 @@ public static partial class cadenaoriginal_4_0
 	private static void CartaPorte30Remolque(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
 		XmlQueryOutput output = queryRuntime.Output;
-		XmlQueryRuntime runtime = queryRuntime;
 		XmlQueryNodeSequence sequence = default(XmlQueryNodeSequence);
 		sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
 		
@@ -163,8 +155,7 @@ public static partial class cadenaoriginal_4_0
 			builder.AddClone(attribute);
 			builder = sequence;
 		}
-		WriteRequired(runtime, sequence);
-		XmlQueryRuntime runtime2 = queryRuntime;
+		WriteRequired(queryRuntime, sequence);
 		XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
 		sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
 		
@@ -176,7 +167,7 @@ public static partial class cadenaoriginal_4_0
 			builder2.AddClone(attribute2);
 			builder2 = sequence2;
 		}
-		WriteRequired(runtime2, sequence2);
+		WriteRequired(queryRuntime, sequence2);
 	}
 
 	/// <summary>
@@ -189,7 +180,6 @@ public static partial class cadenaoriginal_4_0
 	private static void CartaPorte30TransporteMaritimo(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
 		XmlQueryOutput output = queryRuntime.Output;
-		XmlQueryRuntime runtime = queryRuntime;
 		XmlQueryNodeSequence sequence = default(XmlQueryNodeSequence);
 		sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
 		
@@ -206,8 +196,7 @@ public static partial class cadenaoriginal_4_0
 			builder.AddClone(attribute);
 			builder = sequence;
 		}
-		WriteOptional(runtime, sequence);
-		XmlQueryRuntime runtime2 = queryRuntime;
+		WriteOptional(queryRuntime, sequence);
 		XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
 		sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
 		
@@ -219,8 +208,7 @@ public static partial class cadenaoriginal_4_0
 			builder2.AddClone(attribute2);
 			builder2 = sequence2;
 		}
-		WriteOptional(runtime2, sequence2);
-		XmlQueryRuntime runtime3 = queryRuntime;
+		WriteOptional(queryRuntime, sequence2);
 		XmlQueryNodeSequence sequence3 = default(XmlQueryNodeSequence);
 		sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
 		
@@ -232,8 +220,7 @@ public static partial class cadenaoriginal_4_0
 			builder3.AddClone(attribute3);
 			builder3 = sequence3;
 		}
-		WriteOptional(runtime3, sequence3);
-		XmlQueryRuntime runtime4 = queryRuntime;
+		WriteOptional(queryRuntime, sequence3);
 		XmlQueryNodeSequence sequence4 = default(XmlQueryNodeSequence);
 		sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
 		
@@ -245,8 +232,7 @@ public static partial class cadenaoriginal_4_0
 			builder4.AddClone(attribute4);
 			builder4 = sequence4;
 		}
-		WriteOptional(runtime4, sequence4);
-		XmlQueryRuntime runtime5 = queryRuntime;
+		WriteOptional(queryRuntime, sequence4);
 		XmlQueryNodeSequence sequence5 = default(XmlQueryNodeSequence);
 		sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
 		
@@ -258,8 +244,7 @@ public static partial class cadenaoriginal_4_0
 			builder5.AddClone(attribute5);
 			builder5 = sequence5;
 		}
-		WriteRequired(runtime5, sequence5);
-		XmlQueryRuntime runtime6 = queryRuntime;
+		WriteRequired(queryRuntime, sequence5);
 		XmlQueryNodeSequence sequence6 = default(XmlQueryNodeSequence);
 		sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
 		
@@ -271,8 +256,7 @@ public static partial class cadenaoriginal_4_0
 			builder6.AddClone(attribute6);
 			builder6 = sequence6;
 		}
-		WriteRequired(runtime6, sequence6);
-		XmlQueryRuntime runtime7 = queryRuntime;
+		WriteRequired(queryRuntime, sequence6);
 		XmlQueryNodeSequence sequence7 = default(XmlQueryNodeSequence);
 		sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
 		
@@ -284,8 +268,7 @@ public static partial class cadenaoriginal_4_0
 			builder7.AddClone(attribute7);
 			builder7 = sequence7;
 		}
-		WriteRequired(runtime7, sequence7);
-		XmlQueryRuntime runtime8 = queryRuntime;
+		WriteRequired(queryRuntime, sequence7);
 		XmlQueryNodeSequence sequence8 = default(XmlQueryNodeSequence);
 		sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
 		
@@ -297,8 +280,7 @@ public static partial class cadenaoriginal_4_0
 			builder8.AddClone(attribute8);
 			builder8 = sequence8;
 		}
-		WriteOptional(runtime8, sequence8);
-		XmlQueryRuntime runtime9 = queryRuntime;
+		WriteOptional(queryRuntime, sequence8);
 		XmlQueryNodeSequence sequence9 = default(XmlQueryNodeSequence);
 		sequence9 = XmlQueryNodeSequence.CreateOrReuse(sequence9);
 		
@@ -310,8 +292,7 @@ public static partial class cadenaoriginal_4_0
 			builder9.AddClone(attribute9);
 			builder9 = sequence9;
 		}
-		WriteOptional(runtime9, sequence9);
-		XmlQueryRuntime runtime10 = queryRuntime;
+		WriteOptional(queryRuntime, sequence9);
 		XmlQueryNodeSequence sequence10 = default(XmlQueryNodeSequence);
 		sequence10 = XmlQueryNodeSequence.CreateOrReuse(sequence10);
 		
@@ -323,8 +304,7 @@ public static partial class cadenaoriginal_4_0
 			builder10.AddClone(attribute10);
 			builder10 = sequence10;
 		}
-		WriteRequired(runtime10, sequence10);
-		XmlQueryRuntime runtime11 = queryRuntime;
+		WriteRequired(queryRuntime, sequence10);
 		XmlQueryNodeSequence sequence11 = default(XmlQueryNodeSequence);
 		sequence11 = XmlQueryNodeSequence.CreateOrReuse(sequence11);
 		
@@ -336,8 +316,7 @@ public static partial class cadenaoriginal_4_0
 			builder11.AddClone(attribute11);
 			builder11 = sequence11;
 		}
-		WriteRequired(runtime11, sequence11);
-		XmlQueryRuntime runtime12 = queryRuntime;
+		WriteRequired(queryRuntime, sequence11);
 		XmlQueryNodeSequence sequence12 = default(XmlQueryNodeSequence);
 		sequence12 = XmlQueryNodeSequence.CreateOrReuse(sequence12);
 		
@@ -349,8 +328,7 @@ public static partial class cadenaoriginal_4_0
 			builder12.AddClone(attribute12);
 			builder12 = sequence12;
 		}
-		WriteRequired(runtime12, sequence12);
-		XmlQueryRuntime runtime13 = queryRuntime;
+		WriteRequired(queryRuntime, sequence12);
 		XmlQueryNodeSequence sequence13 = default(XmlQueryNodeSequence);
 		sequence13 = XmlQueryNodeSequence.CreateOrReuse(sequence13);
 		
@@ -362,8 +340,7 @@ public static partial class cadenaoriginal_4_0
 			builder13.AddClone(attribute13);
 			builder13 = sequence13;
 		}
-		WriteOptional(runtime13, sequence13);
-		XmlQueryRuntime runtime14 = queryRuntime;
+		WriteOptional(queryRuntime, sequence13);
 		XmlQueryNodeSequence sequence14 = default(XmlQueryNodeSequence);
 		sequence14 = XmlQueryNodeSequence.CreateOrReuse(sequence14);
 		
@@ -375,8 +352,7 @@ public static partial class cadenaoriginal_4_0
 			builder14.AddClone(attribute14);
 			builder14 = sequence14;
 		}
-		WriteOptional(runtime14, sequence14);
-		XmlQueryRuntime runtime15 = queryRuntime;
+		WriteOptional(queryRuntime, sequence14);
 		XmlQueryNodeSequence sequence15 = default(XmlQueryNodeSequence);
 		sequence15 = XmlQueryNodeSequence.CreateOrReuse(sequence15);
 		
@@ -388,8 +364,7 @@ public static partial class cadenaoriginal_4_0
 			builder15.AddClone(attribute15);
 			builder15 = sequence15;
 		}
-		WriteOptional(runtime15, sequence15);
-		XmlQueryRuntime runtime16 = queryRuntime;
+		WriteOptional(queryRuntime, sequence15);
 		XmlQueryNodeSequence sequence16 = default(XmlQueryNodeSequence);
 		sequence16 = XmlQueryNodeSequence.CreateOrReuse(sequence16);
 		
@@ -401,7 +376,7 @@ public static partial class cadenaoriginal_4_0
 			builder16.AddClone(attribute16);
 			builder16 = sequence16;
 		}
-		WriteOptional(runtime16, sequence16);
+		WriteOptional(queryRuntime, sequence16);
 		// CartaPorte30TransporteMaritimoContinued receives contextNode itself. None of the lookups
 		// above called MoveToAttribute on contextNode, so CartaPorte30TransporteMaritimoContinued
 		// starts from the same position this method was given.
@@ -432,7 +407,6 @@ public static partial class cadenaoriginal_4_0
 	private static void CartaPorte30RemolqueCCP(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
 		XmlQueryOutput output = queryRuntime.Output;
-		XmlQueryRuntime runtime = queryRuntime;
 		XmlQueryNodeSequence sequence = default(XmlQueryNodeSequence);
 		sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
 		
@@ -444,8 +418,7 @@ public static partial class cadenaoriginal_4_0
 			builder.AddClone(attribute);
 			builder = sequence;
 		}
-		WriteRequired(runtime, sequence);
-		XmlQueryRuntime runtime2 = queryRuntime;
+		WriteRequired(queryRuntime, sequence);
 		XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
 		sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
 		
@@ -457,7 +430,7 @@ public static partial class cadenaoriginal_4_0
 			builder2.AddClone(attribute2);
 			builder2 = sequence2;
 		}
-		WriteRequired(runtime2, sequence2);
+		WriteRequired(queryRuntime, sequence2);
 	}
 
 	/// <summary>
@@ -471,7 +444,6 @@ public static partial class cadenaoriginal_4_0
 	private static void CartaPorte30TransporteAereo(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
 		XmlQueryOutput output = queryRuntime.Output;
-		XmlQueryRuntime runtime = queryRuntime;
 		XmlQueryNodeSequence sequence = default(XmlQueryNodeSequence);
 		sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
 		
@@ -485,8 +457,7 @@ public static partial class cadenaoriginal_4_0
 		}
 		// Here name 410 goes to WriteRequired, while CartaPorte30TransporteMaritimo sends the same
 		// name to WriteOptional.
-		WriteRequired(runtime, sequence);
-		XmlQueryRuntime runtime2 = queryRuntime;
+		WriteRequired(queryRuntime, sequence);
 		XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
 		sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
 		
@@ -498,8 +469,7 @@ public static partial class cadenaoriginal_4_0
 			builder2.AddClone(attribute2);
 			builder2 = sequence2;
 		}
-		WriteRequired(runtime2, sequence2);
-		XmlQueryRuntime runtime3 = queryRuntime;
+		WriteRequired(queryRuntime, sequence2);
 		XmlQueryNodeSequence sequence3 = default(XmlQueryNodeSequence);
 		sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
 		
@@ -511,8 +481,7 @@ public static partial class cadenaoriginal_4_0
 			builder3.AddClone(attribute3);
 			builder3 = sequence3;
 		}
-		WriteOptional(runtime3, sequence3);
-		XmlQueryRuntime runtime4 = queryRuntime;
+		WriteOptional(queryRuntime, sequence3);
 		XmlQueryNodeSequence sequence4 = default(XmlQueryNodeSequence);
 		sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
 		
@@ -524,8 +493,7 @@ public static partial class cadenaoriginal_4_0
 			builder4.AddClone(attribute4);
 			builder4 = sequence4;
 		}
-		WriteOptional(runtime4, sequence4);
-		XmlQueryRuntime runtime5 = queryRuntime;
+		WriteOptional(queryRuntime, sequence4);
 		XmlQueryNodeSequence sequence5 = default(XmlQueryNodeSequence);
 		sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
 		
@@ -537,8 +505,7 @@ public static partial class cadenaoriginal_4_0
 			builder5.AddClone(attribute5);
 			builder5 = sequence5;
 		}
-		WriteOptional(runtime5, sequence5);
-		XmlQueryRuntime runtime6 = queryRuntime;
+		WriteOptional(queryRuntime, sequence5);
 		XmlQueryNodeSequence sequence6 = default(XmlQueryNodeSequence);
 		sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
 		
@@ -550,8 +517,7 @@ public static partial class cadenaoriginal_4_0
 			builder6.AddClone(attribute6);
 			builder6 = sequence6;
 		}
-		WriteRequired(runtime6, sequence6);
-		XmlQueryRuntime runtime7 = queryRuntime;
+		WriteRequired(queryRuntime, sequence6);
 		XmlQueryNodeSequence sequence7 = default(XmlQueryNodeSequence);
 		sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
 		
@@ -563,8 +529,7 @@ public static partial class cadenaoriginal_4_0
 			builder7.AddClone(attribute7);
 			builder7 = sequence7;
 		}
-		WriteOptional(runtime7, sequence7);
-		XmlQueryRuntime runtime8 = queryRuntime;
+		WriteOptional(queryRuntime, sequence7);
 		XmlQueryNodeSequence sequence8 = default(XmlQueryNodeSequence);
 		sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
 		
@@ -576,8 +541,7 @@ public static partial class cadenaoriginal_4_0
 			builder8.AddClone(attribute8);
 			builder8 = sequence8;
 		}
-		WriteRequired(runtime8, sequence8);
-		XmlQueryRuntime runtime9 = queryRuntime;
+		WriteRequired(queryRuntime, sequence8);
 		XmlQueryNodeSequence sequence9 = default(XmlQueryNodeSequence);
 		sequence9 = XmlQueryNodeSequence.CreateOrReuse(sequence9);
 		
@@ -589,8 +553,7 @@ public static partial class cadenaoriginal_4_0
 			builder9.AddClone(attribute9);
 			builder9 = sequence9;
 		}
-		WriteOptional(runtime9, sequence9);
-		XmlQueryRuntime runtime10 = queryRuntime;
+		WriteOptional(queryRuntime, sequence9);
 		XmlQueryNodeSequence sequence10 = default(XmlQueryNodeSequence);
 		sequence10 = XmlQueryNodeSequence.CreateOrReuse(sequence10);
 		
@@ -602,8 +565,7 @@ public static partial class cadenaoriginal_4_0
 			builder10.AddClone(attribute10);
 			builder10 = sequence10;
 		}
-		WriteOptional(runtime10, sequence10);
-		XmlQueryRuntime runtime11 = queryRuntime;
+		WriteOptional(queryRuntime, sequence10);
 		XmlQueryNodeSequence sequence11 = default(XmlQueryNodeSequence);
 		sequence11 = XmlQueryNodeSequence.CreateOrReuse(sequence11);
 		
@@ -615,8 +577,7 @@ public static partial class cadenaoriginal_4_0
 			builder11.AddClone(attribute11);
 			builder11 = sequence11;
 		}
-		WriteOptional(runtime11, sequence11);
-		XmlQueryRuntime runtime12 = queryRuntime;
+		WriteOptional(queryRuntime, sequence11);
 		XmlQueryNodeSequence sequence12 = default(XmlQueryNodeSequence);
 		sequence12 = XmlQueryNodeSequence.CreateOrReuse(sequence12);
 		
@@ -628,7 +589,7 @@ public static partial class cadenaoriginal_4_0
 			builder12.AddClone(attribute12);
 			builder12 = sequence12;
 		}
-		WriteOptional(runtime12, sequence12);
+		WriteOptional(queryRuntime, sequence12);
 	}
 
 	/// <summary>
@@ -639,7 +600,6 @@ public static partial class cadenaoriginal_4_0
 	private static void CartaPorte30TransporteFerroviario(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
 		XmlQueryOutput output = queryRuntime.Output;
-		XmlQueryRuntime runtime = queryRuntime;
 		XmlQueryNodeSequence sequence = default(XmlQueryNodeSequence);
 		sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
 		
@@ -654,8 +614,7 @@ public static partial class cadenaoriginal_4_0
 		// Each attribute is looked up independently, so it does not matter where an attribute
 		// appears among the element's attributes. Only the order of these blocks decides the order
 		// of the calls.
-		WriteRequired(runtime, sequence);
-		XmlQueryRuntime runtime2 = queryRuntime;
+		WriteRequired(queryRuntime, sequence);
 		XmlQueryNodeSequence sequence2 = default(XmlQueryNodeSequence);
 		sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
 		
@@ -667,8 +626,7 @@ public static partial class cadenaoriginal_4_0
 			builder2.AddClone(attribute2);
 			builder2 = sequence2;
 		}
-		WriteRequired(runtime2, sequence2);
-		XmlQueryRuntime runtime3 = queryRuntime;
+		WriteRequired(queryRuntime, sequence2);
 		XmlQueryNodeSequence sequence3 = default(XmlQueryNodeSequence);
 		sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
 		
@@ -680,8 +638,7 @@ public static partial class cadenaoriginal_4_0
 			builder3.AddClone(attribute3);
 			builder3 = sequence3;
 		}
-		WriteOptional(runtime3, sequence3);
-		XmlQueryRuntime runtime4 = queryRuntime;
+		WriteOptional(queryRuntime, sequence3);
 		XmlQueryNodeSequence sequence4 = default(XmlQueryNodeSequence);
 		sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
 		
@@ -693,7 +650,7 @@ public static partial class cadenaoriginal_4_0
 			builder4.AddClone(attribute4);
 			builder4 = sequence4;
 		}
-		WriteOptional(runtime4, sequence4);
+		WriteOptional(queryRuntime, sequence4);
 		// Every child named GetAtomizedName(451) is handled before any child named
 		// GetAtomizedName(452), even when the two kinds alternate in the document. The resulting
 		// order is grouped by name first and by document order second. Example: with children A1,

@@ -9,7 +9,6 @@ public static partial class cadenaoriginal_4_0 {
     private static void ComercioExterior11Domicilio(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             // The argument is always null at this point, so CreateOrReuse returns a new sequence.
             // Each block gets its own list, and no value from an earlier attribute can leak into
@@ -33,11 +32,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(runtime, sequence);
+            WriteRequired(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -48,11 +46,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -63,11 +60,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -78,11 +74,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -93,11 +88,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -108,11 +102,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -123,11 +116,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -138,11 +130,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(runtime, sequence);
+            WriteRequired(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -153,11 +144,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(runtime, sequence);
+            WriteRequired(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -168,7 +158,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(runtime, sequence);
+            WriteRequired(s, sequence);
         }
         
     }
@@ -182,7 +172,6 @@ public static partial class cadenaoriginal_4_0 {
     private static void ComercioExterior11Mercancia(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -193,11 +182,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(runtime, sequence);
+            WriteRequired(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -208,11 +196,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -223,11 +210,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -238,11 +224,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -253,11 +238,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -268,7 +252,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(runtime, sequence);
+            WriteRequired(s, sequence);
         }
         
         {
@@ -296,7 +280,6 @@ public static partial class cadenaoriginal_4_0 {
     private static void ComercioExterior11DescripcionesEspecificas(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -307,11 +290,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(runtime, sequence);
+            WriteRequired(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -322,11 +304,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -337,11 +318,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -352,7 +332,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
     }
@@ -365,7 +345,6 @@ public static partial class cadenaoriginal_4_0 {
     private static void ComercioExterior20(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -376,11 +355,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(runtime, sequence);
+            WriteRequired(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -391,11 +369,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -406,11 +383,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(runtime, sequence);
+            WriteRequired(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -421,11 +397,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(runtime, sequence);
+            WriteRequired(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -436,11 +411,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -451,11 +425,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -466,11 +439,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -481,11 +453,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -496,11 +467,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(runtime, sequence);
+            WriteRequired(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -511,7 +481,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(runtime, sequence);
+            WriteRequired(s, sequence);
         }
         
         {
@@ -576,7 +546,6 @@ public static partial class cadenaoriginal_4_0 {
     private static void ComercioExterior20Emisor(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             // The sequence holds at most one entry, since each block tries a single attribute
@@ -589,7 +558,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
         {
@@ -611,7 +580,6 @@ public static partial class cadenaoriginal_4_0 {
     private static void ComercioExterior20Propietario(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -626,11 +594,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(runtime, sequence);
+            WriteRequired(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -641,7 +608,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(runtime, sequence);
+            WriteRequired(s, sequence);
         }
         
     }
@@ -653,7 +620,6 @@ public static partial class cadenaoriginal_4_0 {
     private static void ComercioExterior20Receptor(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -664,7 +630,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
         {
@@ -685,7 +651,6 @@ public static partial class cadenaoriginal_4_0 {
     private static void ComercioExterior20Destinatario(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -696,11 +661,10 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime=s;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
@@ -713,7 +677,7 @@ public static partial class cadenaoriginal_4_0 {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(runtime, sequence);
+            WriteOptional(s, sequence);
         }
         
         {

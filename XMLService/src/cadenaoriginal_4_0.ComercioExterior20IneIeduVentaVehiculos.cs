@@ -7,8 +7,6 @@ public static partial class cadenaoriginal_4_0
 	static void ComercioExterior20Domicilio(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
-		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hp=s;
 		// Each field gets its own node sequence. CreateOrReuse on a null reference yields a new
 		// empty one, so a field never carries over a node from the field before it.
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -29,9 +27,7 @@ hq=@do;}
 		// This call runs even when the attribute is missing, and then receives an empty sequence.
 		// Reordering these calls changes the order in which WriteRequired and WriteOptional see the
 		// fields.
-		WriteRequired(hp,@do);
-		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hr=s;
+		WriteRequired(s,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
@@ -42,9 +38,7 @@ hq=@do;}
 		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(250),s.GetAtomizedName(1))){
 			hs.AddClone(gy);
 hs=gx;}
-		WriteOptional(hr,gx);
-global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			ht=s;
+		WriteOptional(s,gx);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
@@ -55,9 +49,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(251),s.GetAtomizedName(1))){
 			hu.AddClone(ha);
 hu=gz;}
-		WriteOptional(ht,gz);
-global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hv=s;
+		WriteOptional(s,gz);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hb=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hb=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hb);
@@ -68,9 +60,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		hc=SyncToNavigator(hc,@as);if(hc.MoveToAttribute(s.GetAtomizedName(152),s.GetAtomizedName(1))){
 			hw.AddClone(hc);
 hw=hb;}
-		WriteOptional(hv,hb);
-global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hx=s;
+		WriteOptional(s,hb);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hd=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hd=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hd);
@@ -81,9 +71,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		he=SyncToNavigator(he,@as);if(he.MoveToAttribute(s.GetAtomizedName(153),s.GetAtomizedName(1))){
 			hy.AddClone(he);
 hy=hd;}
-		WriteOptional(hx,hd);
-global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hz=s;
+		WriteOptional(s,hd);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hf=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hf=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hf);
@@ -94,9 +82,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		hg=SyncToNavigator(hg,@as);if(hg.MoveToAttribute(s.GetAtomizedName(154),s.GetAtomizedName(1))){
 			ia.AddClone(hg);
 ia=hf;}
-		WriteOptional(hz,hf);
-global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			ib=s;
+		WriteOptional(s,hf);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hh=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hh=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hh);
@@ -107,9 +93,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		hi=SyncToNavigator(hi,@as);if(hi.MoveToAttribute(s.GetAtomizedName(155),s.GetAtomizedName(1))){
 			ic.AddClone(hi);
 ic=hh;}
-		WriteOptional(ib,hh);
-global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			id=s;
+		WriteOptional(s,hh);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hj=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hj=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hj);
@@ -120,7 +104,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		hk=SyncToNavigator(hk,@as);if(hk.MoveToAttribute(s.GetAtomizedName(156),s.GetAtomizedName(1))){
 			ie.AddClone(hk);
 ie=hj;}
-		WriteRequired(id,hj);
+		WriteRequired(s,hj);
 global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			@if=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -134,8 +118,6 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			ig.AddClone(hm);
 ig=hl;}
 		WriteRequired(@if,hl);
-global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			ih=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hn=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hn=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hn);
@@ -146,14 +128,12 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		ho=SyncToNavigator(ho,@as);if(ho.MoveToAttribute(s.GetAtomizedName(158),s.GetAtomizedName(1))){
 			ii.AddClone(ho);
 ii=hn;}
-		WriteRequired(ih,hn);
+		WriteRequired(s,hn);
 	}
 	
 	static void ComercioExterior20Mercancia(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
-		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hi=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -163,9 +143,7 @@ ii=hn;}
 		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(252),s.GetAtomizedName(1))){
 			hj.AddClone(gw);
 hj=@do;}
-		WriteRequired(hi,@do);
-		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hk=s;
+		WriteRequired(s,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
@@ -176,9 +154,7 @@ hj=@do;}
 		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(253),s.GetAtomizedName(1))){
 			hl.AddClone(gy);
 hl=gx;}
-		WriteOptional(hk,gx);
-global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hm=s;
+		WriteOptional(s,gx);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
@@ -189,9 +165,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(254),s.GetAtomizedName(1))){
 			hn.AddClone(ha);
 hn=gz;}
-		WriteOptional(hm,gz);
-global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			ho=s;
+		WriteOptional(s,gz);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hb=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hb=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hb);
@@ -202,9 +176,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		hc=SyncToNavigator(hc,@as);if(hc.MoveToAttribute(s.GetAtomizedName(255),s.GetAtomizedName(1))){
 			hp.AddClone(hc);
 hp=hb;}
-		WriteOptional(ho,hb);
-global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hq=s;
+		WriteOptional(s,hb);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hd=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hd=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hd);
@@ -215,9 +187,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		he=SyncToNavigator(he,@as);if(he.MoveToAttribute(s.GetAtomizedName(256),s.GetAtomizedName(1))){
 			hr.AddClone(he);
 hr=hd;}
-		WriteOptional(hq,hd);
-global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hs=s;
+		WriteOptional(s,hd);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hf=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hf=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hf);
@@ -230,7 +200,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 ht=hf;}
 		// The attribute fields are all handed over before any child is visited. Moving the child
 		// loop above this call would change the output order.
-		WriteRequired(hs,hf);
+		WriteRequired(s,hf);
 		global::System.Xml.Xsl.Runtime.ElementContentIterator
 			hh=default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
 		// Walks only direct child elements with local name 258 in namespace 261, in document
@@ -244,8 +214,6 @@ ht=hf;}
 	static void ComercioExterior20DescripcionesEspecificas(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
-		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hd=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -255,9 +223,7 @@ ht=hf;}
 		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(208),s.GetAtomizedName(1))){
 			he.AddClone(gw);
 he=@do;}
-		WriteRequired(hd,@do);
-		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hf=s;
+		WriteRequired(s,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
@@ -268,9 +234,7 @@ he=@do;}
 		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(210),s.GetAtomizedName(1))){
 			hg.AddClone(gy);
 hg=gx;}
-		WriteOptional(hf,gx);
-global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hh=s;
+		WriteOptional(s,gx);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
@@ -281,9 +245,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(259),s.GetAtomizedName(1))){
 			hi.AddClone(ha);
 hi=gz;}
-		WriteOptional(hh,gz);
-global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hj=s;
+		WriteOptional(s,gz);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hb=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hb=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hb);
@@ -294,14 +256,12 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		hc=SyncToNavigator(hc,@as);if(hc.MoveToAttribute(s.GetAtomizedName(260),s.GetAtomizedName(1))){
 			hk.AddClone(hc);
 hk=hb;}
-		WriteOptional(hj,hb);
+		WriteOptional(s,hb);
 	}
 	
 	static void Ine(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
-		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			he=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -311,9 +271,7 @@ hk=hb;}
 		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(34),s.GetAtomizedName(1))){
 			hf.AddClone(gw);
 hf=@do;}
-		WriteRequired(he,@do);
-		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hg=s;
+		WriteRequired(s,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
@@ -324,9 +282,7 @@ hf=@do;}
 		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(263),s.GetAtomizedName(1))){
 			hh.AddClone(gy);
 hh=gx;}
-		WriteRequired(hg,gx);
-global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hi=s;
+		WriteRequired(s,gx);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
@@ -337,9 +293,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(264),s.GetAtomizedName(1))){
 			hj.AddClone(ha);
 hj=gz;}
-		WriteOptional(hi,gz);
-global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hk=s;
+		WriteOptional(s,gz);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hb=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hb=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hb);
@@ -350,7 +304,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		hc=SyncToNavigator(hc,@as);if(hc.MoveToAttribute(s.GetAtomizedName(265),s.GetAtomizedName(1))){
 			hl.AddClone(hc);
 hl=hb;}
-		WriteOptional(hk,hb);
+		WriteOptional(s,hb);
 		global::System.Xml.Xsl.Runtime.ElementContentIterator
 			hd=default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
 		// Only direct children with local name 266 in namespace 267 are visited, in document
@@ -363,8 +317,6 @@ hl=hb;}
 	static void IneEntidad(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
-		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			ha=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -374,9 +326,7 @@ hl=hb;}
 		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(268),s.GetAtomizedName(1))){
 			hb.AddClone(gw);
 hb=@do;}
-		WriteRequired(ha,@do);
-		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hc=s;
+		WriteRequired(s,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
@@ -387,7 +337,7 @@ hb=@do;}
 		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(269),s.GetAtomizedName(1))){
 			hd.AddClone(gy);
 hd=gx;}
-		WriteOptional(hc,gx);
+		WriteOptional(s,gx);
 		global::System.Xml.Xsl.Runtime.ElementContentIterator
 			gz=default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
 		// Uses the same namespace index (267) as the child loop in Ine, but a different local name
@@ -404,8 +354,6 @@ hd=gx;}
 	static void IneContabilidad(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
-		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			gx=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -415,14 +363,12 @@ hd=gx;}
 		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(265),s.GetAtomizedName(1))){
 			gy.AddClone(gw);
 gy=@do;}
-		WriteRequired(gx,@do);
+		WriteRequired(s,@do);
 	}
 	
 	static void InstEducativas(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
-		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hh=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -432,9 +378,7 @@ gy=@do;}
 		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(0),s.GetAtomizedName(1))){
 			hi.AddClone(gw);
 hi=@do;}
-		WriteRequired(hh,@do);
-		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hj=s;
+		WriteRequired(s,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
@@ -445,9 +389,7 @@ hi=@do;}
 		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(271),s.GetAtomizedName(1))){
 			hk.AddClone(gy);
 hk=gx;}
-		WriteRequired(hj,gx);
-global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hl=s;
+		WriteRequired(s,gx);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
@@ -458,9 +400,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(164),s.GetAtomizedName(1))){
 			hm.AddClone(ha);
 hm=gz;}
-		WriteRequired(hl,gz);
-global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hn=s;
+		WriteRequired(s,gz);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hb=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hb=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hb);
@@ -471,9 +411,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		hc=SyncToNavigator(hc,@as);if(hc.MoveToAttribute(s.GetAtomizedName(272),s.GetAtomizedName(1))){
 			ho.AddClone(hc);
 ho=hb;}
-		WriteRequired(hn,hb);
-global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hp=s;
+		WriteRequired(s,hb);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hd=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hd=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hd);
@@ -484,9 +422,7 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 		he=SyncToNavigator(he,@as);if(he.MoveToAttribute(s.GetAtomizedName(273),s.GetAtomizedName(1))){
 			hq.AddClone(he);
 hq=hd;}
-		WriteRequired(hp,hd);
-		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hr=s;
+		WriteRequired(s,hd);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hf=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hf=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hf);
@@ -497,7 +433,7 @@ hq=hd;}
 		hg=SyncToNavigator(hg,@as);if(hg.MoveToAttribute(s.GetAtomizedName(274),s.GetAtomizedName(1))){
 			hs.AddClone(hg);
 hs=hf;}
-		WriteOptional(hr,hf);
+		WriteOptional(s,hf);
 	}
 	
 	static void VentaVehiculos(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
@@ -559,8 +495,6 @@ hi=ha;}
 	static void VentaVehiculosInformacionAduanera(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
-		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hb=s;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -570,9 +504,7 @@ hi=ha;}
 		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(193),s.GetAtomizedName(1))){
 			hc.AddClone(gw);
 hc=@do;}
-		WriteRequired(hb,@do);
-		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hd=s;
+		WriteRequired(s,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
@@ -583,9 +515,7 @@ hc=@do;}
 		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(135),s.GetAtomizedName(1))){
 			he.AddClone(gy);
 he=gx;}
-		WriteRequired(hd,gx);
-global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hf=s;
+		WriteRequired(s,gx);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
@@ -599,6 +529,6 @@ hg=gz;}
 		// Attribute 194 is the only one here passed to WriteOptional. When it is absent,
 		// WriteOptional still receives an empty sequence, just as WriteRequired does for a missing
 		// 193 or 135.
-		WriteOptional(hf,gz);
+		WriteOptional(s,gz);
 	}
 }

@@ -8,7 +8,6 @@ public static partial class cadenaoriginal_4_0 {
     /// </summary>
     private static void CfdiRelacionados(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_0 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         // CreateOrReuse is called before each fill so that the sequence starts empty. Without it,
         // a value collected by an earlier pass could be handed on again.
@@ -30,7 +29,7 @@ public static partial class cadenaoriginal_4_0 {
         }
         // This must run before the child loop so that the element's own attribute comes ahead of
         // every child's value.
-        WriteRequired(__runtime_0, __treat_1);
+        WriteRequired(runtime, __treat_1);
         System.Xml.Xsl.Runtime.ElementContentIterator __local_4 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
         // The iterator yields only direct child elements with this name, in document order. With
         // no such children the loop body never runs and nothing more is passed on.
@@ -38,7 +37,6 @@ public static partial class cadenaoriginal_4_0 {
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_5 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         System.Xml.XPath.XPathNavigator __expr_6 = default(System.Xml.XPath.XPathNavigator);
         while (__local_4.MoveNext()) {
-            System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_7 = runtime;
             // The sequence is reset on every pass. Without the reset, one child's attribute would
             // carry over into the next child's call.
             __treat_5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_5);
@@ -52,7 +50,7 @@ public static partial class cadenaoriginal_4_0 {
             }
             // One call is made per matching child, in document order, even for a child that lacks
             // the attribute.
-            WriteRequired(__runtime_7, __treat_5);
+            WriteRequired(runtime, __treat_5);
         }
     }
     /// <summary>
@@ -62,7 +60,6 @@ public static partial class cadenaoriginal_4_0 {
     /// </summary>
     private static void CfdiEmisor(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_0 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         // Each attribute gets its own freshly reset sequence, so at most one node reaches each
         // call.
@@ -75,8 +72,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0000.AddClone(__expr_2);
             arg0000 = __treat_1;
         }
-        WriteRequired(__runtime_0, __treat_1);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_3 = runtime;
+        WriteRequired(runtime, __treat_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0001 = __treat_4;
@@ -86,8 +82,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0001.AddClone(__expr_5);
             arg0001 = __treat_4;
         }
-        WriteRequired(__runtime_3, __treat_4);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_6 = runtime;
+        WriteRequired(runtime, __treat_4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0002 = __treat_7;
@@ -97,8 +92,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0002.AddClone(__expr_8);
             arg0002 = __treat_7;
         }
-        WriteRequired(__runtime_6, __treat_7);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_9 = runtime;
+        WriteRequired(runtime, __treat_7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_10 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0003 = __treat_10;
@@ -110,7 +104,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0003.AddClone(__expr_11);
             arg0003 = __treat_10;
         }
-        WriteOptional(__runtime_9, __treat_10);
+        WriteOptional(runtime, __treat_10);
     }
     /// <summary>
     /// Seven attributes of the context element are read in a fixed order: WriteRequired,
@@ -120,7 +114,6 @@ public static partial class cadenaoriginal_4_0 {
     /// </summary>
     private static void CfdiReceptor(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_0 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0000 = __treat_1;
@@ -130,8 +123,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0000.AddClone(__expr_2);
             arg0000 = __treat_1;
         }
-        WriteRequired(__runtime_0, __treat_1);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_3 = runtime;
+        WriteRequired(runtime, __treat_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0001 = __treat_4;
@@ -141,8 +133,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0001.AddClone(__expr_5);
             arg0001 = __treat_4;
         }
-        WriteRequired(__runtime_3, __treat_4);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_6 = runtime;
+        WriteRequired(runtime, __treat_4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0002 = __treat_7;
@@ -152,8 +143,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0002.AddClone(__expr_8);
             arg0002 = __treat_7;
         }
-        WriteRequired(__runtime_6, __treat_7);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_9 = runtime;
+        WriteRequired(runtime, __treat_7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_10 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0003 = __treat_10;
@@ -165,8 +155,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0003.AddClone(__expr_11);
             arg0003 = __treat_10;
         }
-        WriteOptional(__runtime_9, __treat_10);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_12 = runtime;
+        WriteOptional(runtime, __treat_10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_13 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_13);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0004 = __treat_13;
@@ -176,8 +165,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0004.AddClone(__expr_14);
             arg0004 = __treat_13;
         }
-        WriteOptional(__runtime_12, __treat_13);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_15 = runtime;
+        WriteOptional(runtime, __treat_13);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_16 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_16 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_16);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0005 = __treat_16;
@@ -189,8 +177,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0005.AddClone(__expr_17);
             arg0005 = __treat_16;
         }
-        WriteRequired(__runtime_15, __treat_16);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_18 = runtime;
+        WriteRequired(runtime, __treat_16);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_19 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_19 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_19);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0006 = __treat_19;
@@ -200,7 +187,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0006.AddClone(__expr_20);
             arg0006 = __treat_19;
         }
-        WriteRequired(__runtime_18, __treat_19);
+        WriteRequired(runtime, __treat_19);
     }
     /// <summary>
     /// Hands every direct child element with this name to ApplyTemplates, in document order. If
@@ -257,7 +244,6 @@ public static partial class cadenaoriginal_4_0 {
         // first seven names also open CfdiParte, with the same WriteRequired/WriteOptional pattern
         // for the first four.
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_33 = runtime;
         // Every sequence below is reset with CreateOrReuse right before it is filled. Since they
         // are declared once at the top, a missing reset would leak nodes from the previous
         // element.
@@ -268,8 +254,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0000.AddClone(__expr_1);
             arg0000 = __treat_0;
         }
-        WriteRequired(__runtime_33, __treat_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_34 = runtime;
+        WriteRequired(runtime, __treat_0);
         __treat_2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0001 = __treat_2;
         __expr_3 = SyncToNavigator(__expr_3, container);
@@ -277,8 +262,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0001.AddClone(__expr_3);
             arg0001 = __treat_2;
         }
-        WriteOptional(__runtime_34, __treat_2);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_35 = runtime;
+        WriteOptional(runtime, __treat_2);
         __treat_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0002 = __treat_4;
         __expr_5 = SyncToNavigator(__expr_5, container);
@@ -286,8 +270,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0002.AddClone(__expr_5);
             arg0002 = __treat_4;
         }
-        WriteRequired(__runtime_35, __treat_4);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_36 = runtime;
+        WriteRequired(runtime, __treat_4);
         __treat_6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_6);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0003 = __treat_6;
         __expr_7 = SyncToNavigator(__expr_7, container);
@@ -295,8 +278,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0003.AddClone(__expr_7);
             arg0003 = __treat_6;
         }
-        WriteRequired(__runtime_36, __treat_6);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_37 = runtime;
+        WriteRequired(runtime, __treat_6);
         __treat_8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0004 = __treat_8;
         __expr_9 = SyncToNavigator(__expr_9, container);
@@ -304,8 +286,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0004.AddClone(__expr_9);
             arg0004 = __treat_8;
         }
-        WriteOptional(__runtime_37, __treat_8);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_38 = runtime;
+        WriteOptional(runtime, __treat_8);
         __treat_10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0005 = __treat_10;
         __expr_11 = SyncToNavigator(__expr_11, container);
@@ -313,8 +294,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0005.AddClone(__expr_11);
             arg0005 = __treat_10;
         }
-        WriteRequired(__runtime_38, __treat_10);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_39 = runtime;
+        WriteRequired(runtime, __treat_10);
         __treat_12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_12);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0006 = __treat_12;
         __expr_13 = SyncToNavigator(__expr_13, container);
@@ -322,8 +302,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0006.AddClone(__expr_13);
             arg0006 = __treat_12;
         }
-        WriteRequired(__runtime_39, __treat_12);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_40 = runtime;
+        WriteRequired(runtime, __treat_12);
         __treat_14 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_14);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0007 = __treat_14;
         __expr_15 = SyncToNavigator(__expr_15, container);
@@ -333,8 +312,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0007.AddClone(__expr_15);
             arg0007 = __treat_14;
         }
-        WriteRequired(__runtime_40, __treat_14);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_41 = runtime;
+        WriteRequired(runtime, __treat_14);
         __treat_16 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_16);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0008 = __treat_16;
         __expr_17 = SyncToNavigator(__expr_17, container);
@@ -342,8 +320,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0008.AddClone(__expr_17);
             arg0008 = __treat_16;
         }
-        WriteOptional(__runtime_41, __treat_16);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_42 = runtime;
+        WriteOptional(runtime, __treat_16);
         __treat_18 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_18);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0009 = __treat_18;
         __expr_19 = SyncToNavigator(__expr_19, container);
@@ -351,7 +328,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0009.AddClone(__expr_19);
             arg0009 = __treat_18;
         }
-        WriteRequired(__runtime_42, __treat_18);
+        WriteRequired(runtime, __treat_18);
         // This walks three levels of named child elements: children of the context, their
         // children, then theirs. Only elements reached through all three names are visited. Any
         // level with no match ends that branch silently.
@@ -364,7 +341,6 @@ public static partial class cadenaoriginal_4_0 {
                 // The innermost iterator is likewise re-created for each middle element.
                 __local_22.Create(__local_21.Current, runtime.GetAtomizedName(295), runtime.GetAtomizedName(548));
                 while (__local_22.MoveNext()) {
-                    System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_43 = runtime;
                     // For each innermost element, five attributes are read in a fixed order:
                     // WriteRequired, WriteRequired, WriteRequired, WriteOptional, WriteOptional.
                     // The output for one element is complete before the next element starts.
@@ -378,8 +354,7 @@ public static partial class cadenaoriginal_4_0 {
                         arg0010.AddClone(__expr_24);
                         arg0010 = __treat_23;
                     }
-                    WriteRequired(__runtime_43, __treat_23);
-                    System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_44 = runtime;
+                    WriteRequired(runtime, __treat_23);
                     __treat_25 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_25);
                     System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0011 = __treat_25;
                     __expr_26 = SyncToNavigator(__expr_26, __local_22.Current);
@@ -387,8 +362,7 @@ public static partial class cadenaoriginal_4_0 {
                         arg0011.AddClone(__expr_26);
                         arg0011 = __treat_25;
                     }
-                    WriteRequired(__runtime_44, __treat_25);
-                    System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_45 = runtime;
+                    WriteRequired(runtime, __treat_25);
                     __treat_27 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_27);
                     System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0012 = __treat_27;
                     __expr_28 = SyncToNavigator(__expr_28, __local_22.Current);
@@ -396,8 +370,7 @@ public static partial class cadenaoriginal_4_0 {
                         arg0012.AddClone(__expr_28);
                         arg0012 = __treat_27;
                     }
-                    WriteRequired(__runtime_45, __treat_27);
-                    System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_46 = runtime;
+                    WriteRequired(runtime, __treat_27);
                     __treat_29 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_29);
                     System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0013 = __treat_29;
                     __expr_30 = SyncToNavigator(__expr_30, __local_22.Current);
@@ -406,8 +379,7 @@ public static partial class cadenaoriginal_4_0 {
                         arg0013.AddClone(__expr_30);
                         arg0013 = __treat_29;
                     }
-                    WriteOptional(__runtime_46, __treat_29);
-                    System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_47 = runtime;
+                    WriteOptional(runtime, __treat_29);
                     __treat_31 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_31);
                     System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0014 = __treat_31;
                     __expr_32 = SyncToNavigator(__expr_32, __local_22.Current);
@@ -415,7 +387,7 @@ public static partial class cadenaoriginal_4_0 {
                         arg0014.AddClone(__expr_32);
                         arg0014 = __treat_31;
                     }
-                    WriteOptional(__runtime_47, __treat_31);
+                    WriteOptional(runtime, __treat_31);
                 }
             }
         }
@@ -429,7 +401,6 @@ public static partial class cadenaoriginal_4_0 {
     /// </summary>
     private static void CfdiACuentaTerceros(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_0 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0000 = __treat_1;
@@ -439,8 +410,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0000.AddClone(__expr_2);
             arg0000 = __treat_1;
         }
-        WriteRequired(__runtime_0, __treat_1);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_3 = runtime;
+        WriteRequired(runtime, __treat_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0001 = __treat_4;
@@ -450,8 +420,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0001.AddClone(__expr_5);
             arg0001 = __treat_4;
         }
-        WriteRequired(__runtime_3, __treat_4);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_6 = runtime;
+        WriteRequired(runtime, __treat_4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0002 = __treat_7;
@@ -461,8 +430,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0002.AddClone(__expr_8);
             arg0002 = __treat_7;
         }
-        WriteRequired(__runtime_6, __treat_7);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_9 = runtime;
+        WriteRequired(runtime, __treat_7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_10 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0003 = __treat_10;
@@ -472,7 +440,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0003.AddClone(__expr_11);
             arg0003 = __treat_10;
         }
-        WriteRequired(__runtime_9, __treat_10);
+        WriteRequired(runtime, __treat_10);
     }
     /// <summary>
     /// A single attribute of the context element is passed to WriteRequired. If it is missing, the
@@ -480,7 +448,6 @@ public static partial class cadenaoriginal_4_0 {
     /// </summary>
     private static void CfdiInformacionAduanera(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_0 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0000 = __treat_1;
@@ -490,14 +457,13 @@ public static partial class cadenaoriginal_4_0 {
             arg0000.AddClone(__expr_2);
             arg0000 = __treat_1;
         }
-        WriteRequired(__runtime_0, __treat_1);
+        WriteRequired(runtime, __treat_1);
     }
     /// <summary>
     /// This has the same shape as CfdiInformacionAduanera, but reads a different attribute name.
     /// </summary>
     private static void CfdiCuentaPredial(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_0 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0000 = __treat_1;
@@ -507,7 +473,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0000.AddClone(__expr_2);
             arg0000 = __treat_1;
         }
-        WriteRequired(__runtime_0, __treat_1);
+        WriteRequired(runtime, __treat_1);
     }
     /// <summary>
     /// Every direct child element is handed to ApplyTemplates in document order, whatever its name
@@ -529,7 +495,6 @@ public static partial class cadenaoriginal_4_0 {
     /// </summary>
     private static void CfdiParte(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_0 = runtime;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0000 = __treat_1;
@@ -539,8 +504,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0000.AddClone(__expr_2);
             arg0000 = __treat_1;
         }
-        WriteRequired(__runtime_0, __treat_1);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_3 = runtime;
+        WriteRequired(runtime, __treat_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_4 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0001 = __treat_4;
@@ -550,8 +514,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0001.AddClone(__expr_5);
             arg0001 = __treat_4;
         }
-        WriteOptional(__runtime_3, __treat_4);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_6 = runtime;
+        WriteOptional(runtime, __treat_4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_7 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0002 = __treat_7;
@@ -561,8 +524,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0002.AddClone(__expr_8);
             arg0002 = __treat_7;
         }
-        WriteRequired(__runtime_6, __treat_7);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_9 = runtime;
+        WriteRequired(runtime, __treat_7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_10 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0003 = __treat_10;
@@ -572,8 +534,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0003.AddClone(__expr_11);
             arg0003 = __treat_10;
         }
-        WriteOptional(__runtime_9, __treat_10);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_12 = runtime;
+        WriteOptional(runtime, __treat_10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_13 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_13);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0004 = __treat_13;
@@ -586,8 +547,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0004.AddClone(__expr_14);
             arg0004 = __treat_13;
         }
-        WriteRequired(__runtime_12, __treat_13);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_15 = runtime;
+        WriteRequired(runtime, __treat_13);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_16 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_16 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_16);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0005 = __treat_16;
@@ -597,8 +557,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0005.AddClone(__expr_17);
             arg0005 = __treat_16;
         }
-        WriteOptional(__runtime_15, __treat_16);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime __runtime_18 = runtime;
+        WriteOptional(runtime, __treat_16);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_19 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_19 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_19);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0006 = __treat_19;
@@ -609,7 +568,7 @@ public static partial class cadenaoriginal_4_0 {
             arg0006.AddClone(__expr_20);
             arg0006 = __treat_19;
         }
-        WriteOptional(__runtime_18, __treat_19);
+        WriteOptional(runtime, __treat_19);
         // DescendantIterator covers all levels below the context element, in document order, and
         // excludes the context element itself. The name filter is taken from the runtime by index.
         System.Xml.Xsl.Runtime.DescendantIterator __local_21 = default(System.Xml.Xsl.Runtime.DescendantIterator);

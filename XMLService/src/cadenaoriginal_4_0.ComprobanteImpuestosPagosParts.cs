@@ -37,7 +37,6 @@ public static partial class cadenaoriginal_4_0 {
         while (outerIterator.MoveNext()) {
             innerIterator.Create(outerIterator.Current, runtime.GetAtomizedName(580), runtime.GetAtomizedName(548));
             while (innerIterator.MoveNext()) {
-                XmlQueryRuntime runtime1 = runtime;
                 // CreateOrReuse lets one sequence serve every loop pass, so each pass starts from
                 // an empty sequence instead of allocating a new one.
                 sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
@@ -55,8 +54,7 @@ public static partial class cadenaoriginal_4_0 {
                 }
                 // The call order inside the loop fixes the field order for each inner element.
                 // This call must stay ahead of the next attribute's call.
-                WriteRequired(runtime1, sequence1);
-                XmlQueryRuntime runtime2 = runtime;
+                WriteRequired(runtime, sequence1);
                 sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
                 XmlQueryNodeSequence target2 = sequence2;
                 navigator2 = SyncToNavigator(navigator2, innerIterator.Current);
@@ -64,10 +62,9 @@ public static partial class cadenaoriginal_4_0 {
                     target2.AddClone(navigator2);
                     target2 = sequence2;
                 }
-                WriteRequired(runtime2, sequence2);
+                WriteRequired(runtime, sequence2);
             }
         }
-        XmlQueryRuntime runtime3 = runtime;
         sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
         XmlQueryNodeSequence target3 = sequence3;
         // This value is read from the current element itself, not from a child. It is written
@@ -80,7 +77,7 @@ public static partial class cadenaoriginal_4_0 {
         // This goes to WriteOptional, not WriteRequired, like the other reads of the current
         // element's own attributes. The choice of helper for each slot is part of the output
         // format.
-        WriteOptional(runtime3, sequence3);
+        WriteOptional(runtime, sequence3);
         // This is a second two-level walk over different element names. Each inner element adds
         // five values, and the WriteRequired/WriteOptional pattern for them must keep this
         // sequence.
@@ -88,7 +85,6 @@ public static partial class cadenaoriginal_4_0 {
         while (outerIterator2.MoveNext()) {
             innerIterator2.Create(outerIterator2.Current, runtime.GetAtomizedName(295), runtime.GetAtomizedName(548));
             while (innerIterator2.MoveNext()) {
-                XmlQueryRuntime runtime4 = runtime;
                 sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
                 XmlQueryNodeSequence target4 = sequence4;
                 navigator4 = SyncToNavigator(navigator4, innerIterator2.Current);
@@ -96,8 +92,7 @@ public static partial class cadenaoriginal_4_0 {
                     target4.AddClone(navigator4);
                     target4 = sequence4;
                 }
-                WriteRequired(runtime4, sequence4);
-                XmlQueryRuntime runtime5 = runtime;
+                WriteRequired(runtime, sequence4);
                 sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
                 XmlQueryNodeSequence target5 = sequence5;
                 navigator5 = SyncToNavigator(navigator5, innerIterator2.Current);
@@ -105,8 +100,7 @@ public static partial class cadenaoriginal_4_0 {
                     target5.AddClone(navigator5);
                     target5 = sequence5;
                 }
-                WriteRequired(runtime5, sequence5);
-                XmlQueryRuntime runtime6 = runtime;
+                WriteRequired(runtime, sequence5);
                 sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
                 XmlQueryNodeSequence target6 = sequence6;
                 navigator6 = SyncToNavigator(navigator6, innerIterator2.Current);
@@ -114,8 +108,7 @@ public static partial class cadenaoriginal_4_0 {
                     target6.AddClone(navigator6);
                     target6 = sequence6;
                 }
-                WriteRequired(runtime6, sequence6);
-                XmlQueryRuntime runtime7 = runtime;
+                WriteRequired(runtime, sequence6);
                 sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
                 XmlQueryNodeSequence target7 = sequence7;
                 navigator7 = SyncToNavigator(navigator7, innerIterator2.Current);
@@ -125,8 +118,7 @@ public static partial class cadenaoriginal_4_0 {
                 }
                 // The last two slots for each inner element go to WriteOptional, while the first
                 // three go to WriteRequired. Keep that split when reordering or adding attributes.
-                WriteOptional(runtime7, sequence7);
-                XmlQueryRuntime runtime8 = runtime;
+                WriteOptional(runtime, sequence7);
                 sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
                 XmlQueryNodeSequence target8 = sequence8;
                 navigator8 = SyncToNavigator(navigator8, innerIterator2.Current);
@@ -134,10 +126,9 @@ public static partial class cadenaoriginal_4_0 {
                     target8.AddClone(navigator8);
                     target8 = sequence8;
                 }
-                WriteOptional(runtime8, sequence8);
+                WriteOptional(runtime, sequence8);
             }
         }
-        XmlQueryRuntime runtime9 = runtime;
         sequence9 = XmlQueryNodeSequence.CreateOrReuse(sequence9);
         XmlQueryNodeSequence target9 = sequence9;
         // This final attribute of the current element is written after every nested group, so it
@@ -147,7 +138,7 @@ public static partial class cadenaoriginal_4_0 {
             target9.AddClone(navigator9);
             target9 = sequence9;
         }
-        WriteOptional(runtime9, sequence9);
+        WriteOptional(runtime, sequence9);
     }
     /// <summary>
     /// Writes attribute values from three levels of nested children, then hands several kinds of
@@ -176,7 +167,6 @@ public static partial class cadenaoriginal_4_0 {
             while (middleIterator.MoveNext()) {
                 innerIterator.Create(middleIterator.Current, runtime.GetAtomizedName(580), runtime.GetAtomizedName(548));
                 while (innerIterator.MoveNext()) {
-                    XmlQueryRuntime runtime1 = runtime;
                     sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
                     XmlQueryNodeSequence target1 = sequence1;
                     navigator1 = SyncToNavigator(navigator1, innerIterator.Current);
@@ -184,8 +174,7 @@ public static partial class cadenaoriginal_4_0 {
                         target1.AddClone(navigator1);
                         target1 = sequence1;
                     }
-                    WriteRequired(runtime1, sequence1);
-                    XmlQueryRuntime runtime2 = runtime;
+                    WriteRequired(runtime, sequence1);
                     sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
                     XmlQueryNodeSequence target2 = sequence2;
                     navigator2 = SyncToNavigator(navigator2, innerIterator.Current);
@@ -193,8 +182,7 @@ public static partial class cadenaoriginal_4_0 {
                         target2.AddClone(navigator2);
                         target2 = sequence2;
                     }
-                    WriteRequired(runtime2, sequence2);
-                    XmlQueryRuntime runtime3 = runtime;
+                    WriteRequired(runtime, sequence2);
                     sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
                     XmlQueryNodeSequence target3 = sequence3;
                     navigator3 = SyncToNavigator(navigator3, innerIterator.Current);
@@ -202,8 +190,7 @@ public static partial class cadenaoriginal_4_0 {
                         target3.AddClone(navigator3);
                         target3 = sequence3;
                     }
-                    WriteRequired(runtime3, sequence3);
-                    XmlQueryRuntime runtime4 = runtime;
+                    WriteRequired(runtime, sequence3);
                     sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
                     XmlQueryNodeSequence target4 = sequence4;
                     navigator4 = SyncToNavigator(navigator4, innerIterator.Current);
@@ -211,8 +198,7 @@ public static partial class cadenaoriginal_4_0 {
                         target4.AddClone(navigator4);
                         target4 = sequence4;
                     }
-                    WriteRequired(runtime4, sequence4);
-                    XmlQueryRuntime runtime5 = runtime;
+                    WriteRequired(runtime, sequence4);
                     sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
                     XmlQueryNodeSequence target5 = sequence5;
                     navigator5 = SyncToNavigator(navigator5, innerIterator.Current);
@@ -220,7 +206,7 @@ public static partial class cadenaoriginal_4_0 {
                         target5.AddClone(navigator5);
                         target5 = sequence5;
                     }
-                    WriteRequired(runtime5, sequence5);
+                    WriteRequired(runtime, sequence5);
                 }
             }
         }
@@ -283,7 +269,6 @@ public static partial class cadenaoriginal_4_0 {
     /// </summary>
     private static void ComprobanteContinued(XmlQueryRuntime runtime, XPathNavigator current) {
         XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtime1 = runtime;
         XmlQueryNodeSequence sequence1 = default;
         // This sequence is created fresh, not reused across passes, because this method reads only
         // one attribute, once.
@@ -297,7 +282,7 @@ public static partial class cadenaoriginal_4_0 {
             target1.AddClone(navigator1);
             target1 = sequence1;
         }
-        WriteOptional(runtime1, sequence1);
+        WriteOptional(runtime, sequence1);
         ElementContentIterator iterator1 = default;
         // Each of these loops is independent. A name with no children adds nothing and does not
         // affect later groups. Their relative order is the emitted order.
@@ -381,7 +366,6 @@ public static partial class cadenaoriginal_4_0 {
             while (middleIterator.MoveNext()) {
                 innerIterator.Create(middleIterator.Current, runtime.GetAtomizedName(591), runtime.GetAtomizedName(494));
                 while (innerIterator.MoveNext()) {
-                    XmlQueryRuntime runtime1 = runtime;
                     sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
                     XmlQueryNodeSequence target1 = sequence1;
                     navigator1 = SyncToNavigator(navigator1, innerIterator.Current);
@@ -392,8 +376,7 @@ public static partial class cadenaoriginal_4_0 {
                         target1.AddClone(navigator1);
                         target1 = sequence1;
                     }
-                    WriteRequired(runtime1, sequence1);
-                    XmlQueryRuntime runtime2 = runtime;
+                    WriteRequired(runtime, sequence1);
                     sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
                     XmlQueryNodeSequence target2 = sequence2;
                     navigator2 = SyncToNavigator(navigator2, innerIterator.Current);
@@ -401,8 +384,7 @@ public static partial class cadenaoriginal_4_0 {
                         target2.AddClone(navigator2);
                         target2 = sequence2;
                     }
-                    WriteRequired(runtime2, sequence2);
-                    XmlQueryRuntime runtime3 = runtime;
+                    WriteRequired(runtime, sequence2);
                     sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
                     XmlQueryNodeSequence target3 = sequence3;
                     navigator3 = SyncToNavigator(navigator3, innerIterator.Current);
@@ -410,8 +392,7 @@ public static partial class cadenaoriginal_4_0 {
                         target3.AddClone(navigator3);
                         target3 = sequence3;
                     }
-                    WriteRequired(runtime3, sequence3);
-                    XmlQueryRuntime runtime4 = runtime;
+                    WriteRequired(runtime, sequence3);
                     sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
                     XmlQueryNodeSequence target4 = sequence4;
                     navigator4 = SyncToNavigator(navigator4, innerIterator.Current);
@@ -419,8 +400,7 @@ public static partial class cadenaoriginal_4_0 {
                         target4.AddClone(navigator4);
                         target4 = sequence4;
                     }
-                    WriteOptional(runtime4, sequence4);
-                    XmlQueryRuntime runtime5 = runtime;
+                    WriteOptional(runtime, sequence4);
                     sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
                     XmlQueryNodeSequence target5 = sequence5;
                     navigator5 = SyncToNavigator(navigator5, innerIterator.Current);
@@ -428,7 +408,7 @@ public static partial class cadenaoriginal_4_0 {
                         target5.AddClone(navigator5);
                         target5 = sequence5;
                     }
-                    WriteOptional(runtime5, sequence5);
+                    WriteOptional(runtime, sequence5);
                 }
             }
         }
@@ -484,7 +464,6 @@ public static partial class cadenaoriginal_4_0 {
             if (!iterator.MoveNext()) {
                 break;
             }
-            XmlQueryRuntime runtime1 = runtime;
             sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
             XmlQueryNodeSequence target1 = sequence1;
             navigator1 = SyncToNavigator(navigator1, iterator.Current);
@@ -494,8 +473,7 @@ public static partial class cadenaoriginal_4_0 {
             }
             // The first seven slots go to WriteOptional and the last three to WriteRequired.
             // Reordering these blocks changes the field order for every matching child.
-            WriteOptional(runtime1, sequence1);
-            XmlQueryRuntime runtime2 = runtime;
+            WriteOptional(runtime, sequence1);
             sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
             XmlQueryNodeSequence target2 = sequence2;
             navigator2 = SyncToNavigator(navigator2, iterator.Current);
@@ -503,8 +481,7 @@ public static partial class cadenaoriginal_4_0 {
                 target2.AddClone(navigator2);
                 target2 = sequence2;
             }
-            WriteOptional(runtime2, sequence2);
-            XmlQueryRuntime runtime3 = runtime;
+            WriteOptional(runtime, sequence2);
             sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
             XmlQueryNodeSequence target3 = sequence3;
             navigator3 = SyncToNavigator(navigator3, iterator.Current);
@@ -512,8 +489,7 @@ public static partial class cadenaoriginal_4_0 {
                 target3.AddClone(navigator3);
                 target3 = sequence3;
             }
-            WriteOptional(runtime3, sequence3);
-            XmlQueryRuntime runtime4 = runtime;
+            WriteOptional(runtime, sequence3);
             sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
             XmlQueryNodeSequence target4 = sequence4;
             navigator4 = SyncToNavigator(navigator4, iterator.Current);
@@ -521,8 +497,7 @@ public static partial class cadenaoriginal_4_0 {
                 target4.AddClone(navigator4);
                 target4 = sequence4;
             }
-            WriteOptional(runtime4, sequence4);
-            XmlQueryRuntime runtime5 = runtime;
+            WriteOptional(runtime, sequence4);
             sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
             XmlQueryNodeSequence target5 = sequence5;
             navigator5 = SyncToNavigator(navigator5, iterator.Current);
@@ -530,8 +505,7 @@ public static partial class cadenaoriginal_4_0 {
                 target5.AddClone(navigator5);
                 target5 = sequence5;
             }
-            WriteOptional(runtime5, sequence5);
-            XmlQueryRuntime runtime6 = runtime;
+            WriteOptional(runtime, sequence5);
             sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
             XmlQueryNodeSequence target6 = sequence6;
             navigator6 = SyncToNavigator(navigator6, iterator.Current);
@@ -539,8 +513,7 @@ public static partial class cadenaoriginal_4_0 {
                 target6.AddClone(navigator6);
                 target6 = sequence6;
             }
-            WriteOptional(runtime6, sequence6);
-            XmlQueryRuntime runtime7 = runtime;
+            WriteOptional(runtime, sequence6);
             sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
             XmlQueryNodeSequence target7 = sequence7;
             navigator7 = SyncToNavigator(navigator7, iterator.Current);
@@ -548,8 +521,7 @@ public static partial class cadenaoriginal_4_0 {
                 target7.AddClone(navigator7);
                 target7 = sequence7;
             }
-            WriteOptional(runtime7, sequence7);
-            XmlQueryRuntime runtime8 = runtime;
+            WriteOptional(runtime, sequence7);
             sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
             XmlQueryNodeSequence target8 = sequence8;
             navigator8 = SyncToNavigator(navigator8, iterator.Current);
@@ -559,8 +531,7 @@ public static partial class cadenaoriginal_4_0 {
             }
             // From here on the helper changes to WriteRequired. Keep this boundary if attributes
             // are added or removed.
-            WriteRequired(runtime8, sequence8);
-            XmlQueryRuntime runtime9 = runtime;
+            WriteRequired(runtime, sequence8);
             sequence9 = XmlQueryNodeSequence.CreateOrReuse(sequence9);
             XmlQueryNodeSequence target9 = sequence9;
             navigator9 = SyncToNavigator(navigator9, iterator.Current);
@@ -568,8 +539,7 @@ public static partial class cadenaoriginal_4_0 {
                 target9.AddClone(navigator9);
                 target9 = sequence9;
             }
-            WriteRequired(runtime9, sequence9);
-            XmlQueryRuntime runtime10 = runtime;
+            WriteRequired(runtime, sequence9);
             sequence10 = XmlQueryNodeSequence.CreateOrReuse(sequence10);
             XmlQueryNodeSequence target10 = sequence10;
             navigator10 = SyncToNavigator(navigator10, iterator.Current);
@@ -577,7 +547,7 @@ public static partial class cadenaoriginal_4_0 {
                 target10.AddClone(navigator10);
                 target10 = sequence10;
             }
-            WriteRequired(runtime10, sequence10);
+            WriteRequired(runtime, sequence10);
         }
     }
 }

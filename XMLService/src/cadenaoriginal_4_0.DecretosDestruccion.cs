@@ -16,7 +16,6 @@
         /// </summary>
         private static void RenovacionYSustitucionVehiculosUsadosEnajenadoPermAlFab(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
             System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = null;
             // CreateOrReuse with null always hands back a fresh sequence, so no node from an
             // earlier lookup can leak into this one.
@@ -40,8 +39,7 @@
             }
             // WriteRequired is called even when the attribute is absent, so the empty-sequence case
             // is decided inside WriteRequired, not here.
-            WriteRequired(runtime1, attributes1);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+            WriteRequired(runtime, attributes1);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = null;
             attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = attributes2;
@@ -51,8 +49,7 @@
                 target2.AddClone(navigator2);
                 target2 = attributes2;
             }
-            WriteRequired(runtime2, attributes2);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+            WriteRequired(runtime, attributes2);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = null;
             attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = attributes3;
@@ -62,8 +59,7 @@
                 target3.AddClone(navigator3);
                 target3 = attributes3;
             }
-            WriteRequired(runtime3, attributes3);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+            WriteRequired(runtime, attributes3);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = null;
             attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = attributes4;
@@ -73,8 +69,7 @@
                 target4.AddClone(navigator4);
                 target4 = attributes4;
             }
-            WriteRequired(runtime4, attributes4);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+            WriteRequired(runtime, attributes4);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = null;
             attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = attributes5;
@@ -84,8 +79,7 @@
                 target5.AddClone(navigator5);
                 target5 = attributes5;
             }
-            WriteRequired(runtime5, attributes5);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
+            WriteRequired(runtime, attributes5);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = null;
             attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target6 = attributes6;
@@ -99,8 +93,7 @@
             // made per position in this routine, not per attribute name:
             // RenovacionYSustitucionVehiculoUsadoEnajenadoPermAlFab sends 215, 216 and 217 to
             // WriteRequired, while this routine sends them to WriteOptional.
-            WriteOptional(runtime6, attributes6);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime7 = runtime;
+            WriteOptional(runtime, attributes6);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes7 = null;
             attributes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes7);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target7 = attributes7;
@@ -110,8 +103,7 @@
                 target7.AddClone(navigator7);
                 target7 = attributes7;
             }
-            WriteOptional(runtime7, attributes7);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime8 = runtime;
+            WriteOptional(runtime, attributes7);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes8 = null;
             attributes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target8 = attributes8;
@@ -121,8 +113,7 @@
                 target8.AddClone(navigator8);
                 target8 = attributes8;
             }
-            WriteOptional(runtime8, attributes8);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime9 = runtime;
+            WriteOptional(runtime, attributes8);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes9 = null;
             attributes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target9 = attributes9;
@@ -137,8 +128,7 @@
             // RenovacionYSustitucionVehiculoNuvoSemEnajenadoFabAlPerm and
             // RenovacionYSustitucionVehiculoUsadoEnajenadoPermAlFab alike. Keep those three
             // consistent if one of them changes.
-            WriteRequired(runtime9, attributes9);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10 = runtime;
+            WriteRequired(runtime, attributes9);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes10 = null;
             attributes10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes10);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target10 = attributes10;
@@ -148,8 +138,7 @@
                 target10.AddClone(navigator10);
                 target10 = attributes10;
             }
-            WriteOptional(runtime10, attributes10);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime11 = runtime;
+            WriteOptional(runtime, attributes10);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes11 = null;
             attributes11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes11);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target11 = attributes11;
@@ -159,8 +148,7 @@
                 target11.AddClone(navigator11);
                 target11 = attributes11;
             }
-            WriteRequired(runtime11, attributes11);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime12 = runtime;
+            WriteRequired(runtime, attributes11);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes12 = null;
             attributes12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes12);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target12 = attributes12;
@@ -170,8 +158,7 @@
                 target12.AddClone(navigator12);
                 target12 = attributes12;
             }
-            WriteOptional(runtime12, attributes12);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime13 = runtime;
+            WriteOptional(runtime, attributes12);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes13 = null;
             attributes13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes13);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target13 = attributes13;
@@ -181,8 +168,7 @@
                 target13.AddClone(navigator13);
                 target13 = attributes13;
             }
-            WriteOptional(runtime13, attributes13);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime14 = runtime;
+            WriteOptional(runtime, attributes13);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes14 = null;
             attributes14 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes14);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target14 = attributes14;
@@ -192,8 +178,7 @@
                 target14.AddClone(navigator14);
                 target14 = attributes14;
             }
-            WriteOptional(runtime14, attributes14);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime15 = runtime;
+            WriteOptional(runtime, attributes14);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes15 = null;
             attributes15 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes15);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target15 = attributes15;
@@ -206,7 +191,7 @@
             // Name 218 is the last attribute both here and in
             // RenovacionYSustitucionVehiculoUsadoEnajenadoPermAlFab, and both routines send it to
             // WriteRequired.
-            WriteRequired(runtime15, attributes15);
+            WriteRequired(runtime, attributes15);
         }
         
         /// <summary>
@@ -218,7 +203,6 @@
         /// </summary>
         private static void RenovacionYSustitucionVehiculoNuvoSemEnajenadoFabAlPerm(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
             System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = null;
             attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = attributes1;
@@ -229,8 +213,7 @@
                 target1 = attributes1;
             }
             // An absent attribute still produces a call, with an empty sequence.
-            WriteRequired(runtime1, attributes1);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+            WriteRequired(runtime, attributes1);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = null;
             attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = attributes2;
@@ -240,8 +223,7 @@
                 target2.AddClone(navigator2);
                 target2 = attributes2;
             }
-            WriteOptional(runtime2, attributes2);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+            WriteOptional(runtime, attributes2);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = null;
             attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = attributes3;
@@ -251,8 +233,7 @@
                 target3.AddClone(navigator3);
                 target3 = attributes3;
             }
-            WriteRequired(runtime3, attributes3);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+            WriteRequired(runtime, attributes3);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = null;
             attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = attributes4;
@@ -263,7 +244,7 @@
                 target4 = attributes4;
             }
             // 174 appears only in this routine among the four shown, and it goes to WriteOptional.
-            WriteOptional(runtime4, attributes4);
+            WriteOptional(runtime, attributes4);
         }
         
         /// <summary>
@@ -278,7 +259,6 @@
             // RenovacionYSustitucionVehiculosUsadosEnajenadoPermAlFab. Each block builds a fresh
             // sequence, looks the attribute up from current, and always calls WriteRequired or
             // WriteOptional, so absence never skips a position.
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = null;
             attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = attributes1;
@@ -288,8 +268,7 @@
                 target1.AddClone(navigator1);
                 target1 = attributes1;
             }
-            WriteRequired(runtime1, attributes1);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+            WriteRequired(runtime, attributes1);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = null;
             attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = attributes2;
@@ -299,8 +278,7 @@
                 target2.AddClone(navigator2);
                 target2 = attributes2;
             }
-            WriteRequired(runtime2, attributes2);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+            WriteRequired(runtime, attributes2);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = null;
             attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = attributes3;
@@ -310,8 +288,7 @@
                 target3.AddClone(navigator3);
                 target3 = attributes3;
             }
-            WriteRequired(runtime3, attributes3);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = runtime;
+            WriteRequired(runtime, attributes3);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = null;
             attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = attributes4;
@@ -321,8 +298,7 @@
                 target4.AddClone(navigator4);
                 target4 = attributes4;
             }
-            WriteRequired(runtime4, attributes4);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime5 = runtime;
+            WriteRequired(runtime, attributes4);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = null;
             attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = attributes5;
@@ -332,8 +308,7 @@
                 target5.AddClone(navigator5);
                 target5 = attributes5;
             }
-            WriteRequired(runtime5, attributes5);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime6 = runtime;
+            WriteRequired(runtime, attributes5);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = null;
             attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target6 = attributes6;
@@ -343,8 +318,7 @@
                 target6.AddClone(navigator6);
                 target6 = attributes6;
             }
-            WriteOptional(runtime6, attributes6);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime7 = runtime;
+            WriteOptional(runtime, attributes6);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes7 = null;
             attributes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes7);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target7 = attributes7;
@@ -354,8 +328,7 @@
                 target7.AddClone(navigator7);
                 target7 = attributes7;
             }
-            WriteOptional(runtime7, attributes7);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime8 = runtime;
+            WriteOptional(runtime, attributes7);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes8 = null;
             attributes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target8 = attributes8;
@@ -365,8 +338,7 @@
                 target8.AddClone(navigator8);
                 target8 = attributes8;
             }
-            WriteOptional(runtime8, attributes8);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime9 = runtime;
+            WriteOptional(runtime, attributes8);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes9 = null;
             attributes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target9 = attributes9;
@@ -376,8 +348,7 @@
                 target9.AddClone(navigator9);
                 target9 = attributes9;
             }
-            WriteRequired(runtime9, attributes9);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime10 = runtime;
+            WriteRequired(runtime, attributes9);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes10 = null;
             attributes10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes10);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target10 = attributes10;
@@ -387,8 +358,7 @@
                 target10.AddClone(navigator10);
                 target10 = attributes10;
             }
-            WriteOptional(runtime10, attributes10);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime11 = runtime;
+            WriteOptional(runtime, attributes10);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes11 = null;
             attributes11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes11);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target11 = attributes11;
@@ -398,8 +368,7 @@
                 target11.AddClone(navigator11);
                 target11 = attributes11;
             }
-            WriteRequired(runtime11, attributes11);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime12 = runtime;
+            WriteRequired(runtime, attributes11);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes12 = null;
             attributes12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes12);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target12 = attributes12;
@@ -411,8 +380,7 @@
                 target12.AddClone(navigator12);
                 target12 = attributes12;
             }
-            WriteRequired(runtime12, attributes12);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime13 = runtime;
+            WriteRequired(runtime, attributes12);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes13 = null;
             attributes13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes13);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target13 = attributes13;
@@ -425,8 +393,7 @@
                 target13.AddClone(navigator13);
                 target13 = attributes13;
             }
-            WriteRequired(runtime13, attributes13);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime14 = runtime;
+            WriteRequired(runtime, attributes13);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes14 = null;
             attributes14 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes14);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target14 = attributes14;
@@ -436,8 +403,7 @@
                 target14.AddClone(navigator14);
                 target14 = attributes14;
             }
-            WriteRequired(runtime14, attributes14);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime15 = runtime;
+            WriteRequired(runtime, attributes14);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes15 = null;
             attributes15 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes15);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target15 = attributes15;
@@ -449,8 +415,7 @@
             }
             // 217 also goes to WriteRequired here, unlike in
             // RenovacionYSustitucionVehiculosUsadosEnajenadoPermAlFab.
-            WriteRequired(runtime15, attributes15);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime16 = runtime;
+            WriteRequired(runtime, attributes15);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes16 = null;
             attributes16 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes16);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target16 = attributes16;
@@ -460,7 +425,7 @@
                 target16.AddClone(navigator16);
                 target16 = attributes16;
             }
-            WriteRequired(runtime16, attributes16);
+            WriteRequired(runtime, attributes16);
         }
         
         /// <summary>
@@ -470,7 +435,6 @@
         /// </summary>
         private static void CertificadoDeDestruccion(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
             System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = runtime;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = null;
             attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = attributes1;
@@ -482,8 +446,7 @@
                 target1.AddClone(navigator1);
                 target1 = attributes1;
             }
-            WriteRequired(runtime1, attributes1);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = runtime;
+            WriteRequired(runtime, attributes1);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = null;
             attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = attributes2;
@@ -493,8 +456,7 @@
                 target2.AddClone(navigator2);
                 target2 = attributes2;
             }
-            WriteRequired(runtime2, attributes2);
-            System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = runtime;
+            WriteRequired(runtime, attributes2);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = null;
             attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = attributes3;
@@ -504,7 +466,7 @@
                 target3.AddClone(navigator3);
                 target3 = attributes3;
             }
-            WriteRequired(runtime3, attributes3);
+            WriteRequired(runtime, attributes3);
             // The iterator is a struct. default(...) followed by Create resets it in place, and no
             // extra object is allocated.
             System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);

@@ -9,7 +9,6 @@ public static partial class cadenaoriginal_4_0
     private static void Nomina(XmlQueryRuntime runtime, XPathNavigator current)
     {
         XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtime1 = runtime;
         
         XmlQueryNodeSequence attribute1 = null;
         attribute1 = XmlQueryNodeSequence.CreateOrReuse(attribute1);
@@ -21,8 +20,7 @@ public static partial class cadenaoriginal_4_0
             last1.AddClone(navigator1);
             last1 = attribute1;
         }
-        WriteRequired(runtime1, attribute1);
-        XmlQueryRuntime runtime2 = runtime;
+        WriteRequired(runtime, attribute1);
         
         XmlQueryNodeSequence attribute2 = null;
         attribute2 = XmlQueryNodeSequence.CreateOrReuse(attribute2);
@@ -34,8 +32,7 @@ public static partial class cadenaoriginal_4_0
             last2.AddClone(navigator2);
             last2 = attribute2;
         }
-        WriteRequired(runtime2, attribute2);
-        XmlQueryRuntime runtime3 = runtime;
+        WriteRequired(runtime, attribute2);
         
         XmlQueryNodeSequence attribute3 = null;
         attribute3 = XmlQueryNodeSequence.CreateOrReuse(attribute3);
@@ -47,8 +44,7 @@ public static partial class cadenaoriginal_4_0
             last3.AddClone(navigator3);
             last3 = attribute3;
         }
-        WriteRequired(runtime3, attribute3);
-        XmlQueryRuntime runtime4 = runtime;
+        WriteRequired(runtime, attribute3);
         
         XmlQueryNodeSequence attribute4 = null;
         attribute4 = XmlQueryNodeSequence.CreateOrReuse(attribute4);
@@ -60,8 +56,7 @@ public static partial class cadenaoriginal_4_0
             last4.AddClone(navigator4);
             last4 = attribute4;
         }
-        WriteRequired(runtime4, attribute4);
-        XmlQueryRuntime runtime5 = runtime;
+        WriteRequired(runtime, attribute4);
         
         XmlQueryNodeSequence attribute5 = null;
         attribute5 = XmlQueryNodeSequence.CreateOrReuse(attribute5);
@@ -73,8 +68,7 @@ public static partial class cadenaoriginal_4_0
             last5.AddClone(navigator5);
             last5 = attribute5;
         }
-        WriteRequired(runtime5, attribute5);
-        XmlQueryRuntime runtime6 = runtime;
+        WriteRequired(runtime, attribute5);
         
         XmlQueryNodeSequence attribute6 = null;
         attribute6 = XmlQueryNodeSequence.CreateOrReuse(attribute6);
@@ -86,8 +80,7 @@ public static partial class cadenaoriginal_4_0
             last6.AddClone(navigator6);
             last6 = attribute6;
         }
-        WriteRequired(runtime6, attribute6);
-        XmlQueryRuntime runtime7 = runtime;
+        WriteRequired(runtime, attribute6);
         
         XmlQueryNodeSequence attribute7 = null;
         attribute7 = XmlQueryNodeSequence.CreateOrReuse(attribute7);
@@ -99,8 +92,7 @@ public static partial class cadenaoriginal_4_0
             last7.AddClone(navigator7);
             last7 = attribute7;
         }
-        WriteOptional(runtime7, attribute7);
-        XmlQueryRuntime runtime8 = runtime;
+        WriteOptional(runtime, attribute7);
         
         XmlQueryNodeSequence attribute8 = null;
         attribute8 = XmlQueryNodeSequence.CreateOrReuse(attribute8);
@@ -112,8 +104,7 @@ public static partial class cadenaoriginal_4_0
             last8.AddClone(navigator8);
             last8 = attribute8;
         }
-        WriteOptional(runtime8, attribute8);
-        XmlQueryRuntime runtime9 = runtime;
+        WriteOptional(runtime, attribute8);
         
         XmlQueryNodeSequence attribute9 = null;
         attribute9 = XmlQueryNodeSequence.CreateOrReuse(attribute9);
@@ -125,7 +116,7 @@ public static partial class cadenaoriginal_4_0
             last9.AddClone(navigator9);
             last9 = attribute9;
         }
-        WriteOptional(runtime9, attribute9);
+        WriteOptional(runtime, attribute9);
         ElementContentIterator children1 = new ElementContentIterator();
         children1.Create(current, runtime.GetAtomizedName(43), runtime.GetAtomizedName(44));
         while (children1.MoveNext())
@@ -162,7 +153,6 @@ public static partial class cadenaoriginal_4_0
     private static void NominaEmisor(XmlQueryRuntime runtime, XPathNavigator current)
     {
         XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtime1 = runtime;
         
         XmlQueryNodeSequence attribute1 = null;
         attribute1 = XmlQueryNodeSequence.CreateOrReuse(attribute1);
@@ -174,8 +164,7 @@ public static partial class cadenaoriginal_4_0
             last1.AddClone(navigator1);
             last1 = attribute1;
         }
-        WriteOptional(runtime1, attribute1);
-        XmlQueryRuntime runtime2 = runtime;
+        WriteOptional(runtime, attribute1);
         
         XmlQueryNodeSequence attribute2 = null;
         attribute2 = XmlQueryNodeSequence.CreateOrReuse(attribute2);
@@ -187,8 +176,7 @@ public static partial class cadenaoriginal_4_0
             last2.AddClone(navigator2);
             last2 = attribute2;
         }
-        WriteOptional(runtime2, attribute2);
-        XmlQueryRuntime runtime3 = runtime;
+        WriteOptional(runtime, attribute2);
         
         XmlQueryNodeSequence attribute3 = null;
         attribute3 = XmlQueryNodeSequence.CreateOrReuse(attribute3);
@@ -200,7 +188,7 @@ public static partial class cadenaoriginal_4_0
             last3.AddClone(navigator3);
             last3 = attribute3;
         }
-        WriteOptional(runtime3, attribute3);
+        WriteOptional(runtime, attribute3);
         ElementContentIterator children1 = new ElementContentIterator();
         children1.Create(current, runtime.GetAtomizedName(52), runtime.GetAtomizedName(44));
         while (children1.MoveNext())
@@ -212,7 +200,6 @@ public static partial class cadenaoriginal_4_0
     private static void NominaEntidadSNCF(XmlQueryRuntime runtime, XPathNavigator current)
     {
         XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtime1 = runtime;
         
         XmlQueryNodeSequence attribute1 = null;
         attribute1 = XmlQueryNodeSequence.CreateOrReuse(attribute1);
@@ -224,8 +211,7 @@ public static partial class cadenaoriginal_4_0
             last1.AddClone(navigator1);
             last1 = attribute1;
         }
-        WriteRequired(runtime1, attribute1);
-        XmlQueryRuntime runtime2 = runtime;
+        WriteRequired(runtime, attribute1);
         
         XmlQueryNodeSequence attribute2 = null;
         attribute2 = XmlQueryNodeSequence.CreateOrReuse(attribute2);
@@ -237,13 +223,12 @@ public static partial class cadenaoriginal_4_0
             last2.AddClone(navigator2);
             last2 = attribute2;
         }
-        WriteOptional(runtime2, attribute2);
+        WriteOptional(runtime, attribute2);
     }
     
     private static void NominaReceptor(XmlQueryRuntime runtime, XPathNavigator current)
     {
         XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtime1 = runtime;
         
         XmlQueryNodeSequence attribute1 = null;
         attribute1 = XmlQueryNodeSequence.CreateOrReuse(attribute1);
@@ -255,8 +240,7 @@ public static partial class cadenaoriginal_4_0
             last1.AddClone(navigator1);
             last1 = attribute1;
         }
-        WriteRequired(runtime1, attribute1);
-        XmlQueryRuntime runtime2 = runtime;
+        WriteRequired(runtime, attribute1);
         
         XmlQueryNodeSequence attribute2 = null;
         attribute2 = XmlQueryNodeSequence.CreateOrReuse(attribute2);
@@ -268,8 +252,7 @@ public static partial class cadenaoriginal_4_0
             last2.AddClone(navigator2);
             last2 = attribute2;
         }
-        WriteOptional(runtime2, attribute2);
-        XmlQueryRuntime runtime3 = runtime;
+        WriteOptional(runtime, attribute2);
         
         XmlQueryNodeSequence attribute3 = null;
         attribute3 = XmlQueryNodeSequence.CreateOrReuse(attribute3);
@@ -281,8 +264,7 @@ public static partial class cadenaoriginal_4_0
             last3.AddClone(navigator3);
             last3 = attribute3;
         }
-        WriteOptional(runtime3, attribute3);
-        XmlQueryRuntime runtime4 = runtime;
+        WriteOptional(runtime, attribute3);
         
         XmlQueryNodeSequence attribute4 = null;
         attribute4 = XmlQueryNodeSequence.CreateOrReuse(attribute4);
@@ -294,8 +276,7 @@ public static partial class cadenaoriginal_4_0
             last4.AddClone(navigator4);
             last4 = attribute4;
         }
-        WriteOptional(runtime4, attribute4);
-        XmlQueryRuntime runtime5 = runtime;
+        WriteOptional(runtime, attribute4);
         
         XmlQueryNodeSequence attribute5 = null;
         attribute5 = XmlQueryNodeSequence.CreateOrReuse(attribute5);
@@ -307,8 +288,7 @@ public static partial class cadenaoriginal_4_0
             last5.AddClone(navigator5);
             last5 = attribute5;
         }
-        WriteRequired(runtime5, attribute5);
-        XmlQueryRuntime runtime6 = runtime;
+        WriteRequired(runtime, attribute5);
         
         XmlQueryNodeSequence attribute6 = null;
         attribute6 = XmlQueryNodeSequence.CreateOrReuse(attribute6);
@@ -320,8 +300,7 @@ public static partial class cadenaoriginal_4_0
             last6.AddClone(navigator6);
             last6 = attribute6;
         }
-        WriteOptional(runtime6, attribute6);
-        XmlQueryRuntime runtime7 = runtime;
+        WriteOptional(runtime, attribute6);
         
         XmlQueryNodeSequence attribute7 = null;
         attribute7 = XmlQueryNodeSequence.CreateOrReuse(attribute7);
@@ -333,8 +312,7 @@ public static partial class cadenaoriginal_4_0
             last7.AddClone(navigator7);
             last7 = attribute7;
         }
-        WriteOptional(runtime7, attribute7);
-        XmlQueryRuntime runtime8 = runtime;
+        WriteOptional(runtime, attribute7);
         
         XmlQueryNodeSequence attribute8 = null;
         attribute8 = XmlQueryNodeSequence.CreateOrReuse(attribute8);
@@ -346,8 +324,7 @@ public static partial class cadenaoriginal_4_0
             last8.AddClone(navigator8);
             last8 = attribute8;
         }
-        WriteRequired(runtime8, attribute8);
-        XmlQueryRuntime runtime9 = runtime;
+        WriteRequired(runtime, attribute8);
         
         XmlQueryNodeSequence attribute9 = null;
         attribute9 = XmlQueryNodeSequence.CreateOrReuse(attribute9);
@@ -359,8 +336,7 @@ public static partial class cadenaoriginal_4_0
             last9.AddClone(navigator9);
             last9 = attribute9;
         }
-        WriteRequired(runtime9, attribute9);
-        XmlQueryRuntime runtime10 = runtime;
+        WriteRequired(runtime, attribute9);
         
         XmlQueryNodeSequence attribute10 = null;
         attribute10 = XmlQueryNodeSequence.CreateOrReuse(attribute10);
@@ -372,8 +348,7 @@ public static partial class cadenaoriginal_4_0
             last10.AddClone(navigator10);
             last10 = attribute10;
         }
-        WriteOptional(runtime10, attribute10);
-        XmlQueryRuntime runtime11 = runtime;
+        WriteOptional(runtime, attribute10);
         
         XmlQueryNodeSequence attribute11 = null;
         attribute11 = XmlQueryNodeSequence.CreateOrReuse(attribute11);
@@ -385,8 +360,7 @@ public static partial class cadenaoriginal_4_0
             last11.AddClone(navigator11);
             last11 = attribute11;
         }
-        WriteOptional(runtime11, attribute11);
-        XmlQueryRuntime runtime12 = runtime;
+        WriteOptional(runtime, attribute11);
         
         XmlQueryNodeSequence attribute12 = null;
         attribute12 = XmlQueryNodeSequence.CreateOrReuse(attribute12);
@@ -398,8 +372,7 @@ public static partial class cadenaoriginal_4_0
             last12.AddClone(navigator12);
             last12 = attribute12;
         }
-        WriteOptional(runtime12, attribute12);
-        XmlQueryRuntime runtime13 = runtime;
+        WriteOptional(runtime, attribute12);
         
         XmlQueryNodeSequence attribute13 = null;
         attribute13 = XmlQueryNodeSequence.CreateOrReuse(attribute13);
@@ -411,8 +384,7 @@ public static partial class cadenaoriginal_4_0
             last13.AddClone(navigator13);
             last13 = attribute13;
         }
-        WriteRequired(runtime13, attribute13);
-        XmlQueryRuntime runtime14 = runtime;
+        WriteRequired(runtime, attribute13);
         
         XmlQueryNodeSequence attribute14 = null;
         attribute14 = XmlQueryNodeSequence.CreateOrReuse(attribute14);
@@ -424,8 +396,7 @@ public static partial class cadenaoriginal_4_0
             last14.AddClone(navigator14);
             last14 = attribute14;
         }
-        WriteOptional(runtime14, attribute14);
-        XmlQueryRuntime runtime15 = runtime;
+        WriteOptional(runtime, attribute14);
         
         XmlQueryNodeSequence attribute15 = null;
         attribute15 = XmlQueryNodeSequence.CreateOrReuse(attribute15);
@@ -437,8 +408,7 @@ public static partial class cadenaoriginal_4_0
             last15.AddClone(navigator15);
             last15 = attribute15;
         }
-        WriteOptional(runtime15, attribute15);
-        XmlQueryRuntime runtime16 = runtime;
+        WriteOptional(runtime, attribute15);
         
         XmlQueryNodeSequence attribute16 = null;
         attribute16 = XmlQueryNodeSequence.CreateOrReuse(attribute16);
@@ -450,14 +420,13 @@ public static partial class cadenaoriginal_4_0
             last16.AddClone(navigator16);
             last16 = attribute16;
         }
-        WriteOptional(runtime16, attribute16);
+        WriteOptional(runtime, attribute16);
         NominaReceptorContinued(runtime, current);
     }
     
     private static void NominaSubContratacion(XmlQueryRuntime runtime, XPathNavigator current)
     {
         XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtime1 = runtime;
         
         XmlQueryNodeSequence attribute1 = null;
         attribute1 = XmlQueryNodeSequence.CreateOrReuse(attribute1);
@@ -469,8 +438,7 @@ public static partial class cadenaoriginal_4_0
             last1.AddClone(navigator1);
             last1 = attribute1;
         }
-        WriteRequired(runtime1, attribute1);
-        XmlQueryRuntime runtime2 = runtime;
+        WriteRequired(runtime, attribute1);
         
         XmlQueryNodeSequence attribute2 = null;
         attribute2 = XmlQueryNodeSequence.CreateOrReuse(attribute2);
@@ -482,13 +450,12 @@ public static partial class cadenaoriginal_4_0
             last2.AddClone(navigator2);
             last2 = attribute2;
         }
-        WriteRequired(runtime2, attribute2);
+        WriteRequired(runtime, attribute2);
     }
     
     private static void NominaPercepciones(XmlQueryRuntime runtime, XPathNavigator current)
     {
         XmlQueryOutput output = runtime.Output;
-        XmlQueryRuntime runtime1 = runtime;
         
         XmlQueryNodeSequence attribute1 = null;
         attribute1 = XmlQueryNodeSequence.CreateOrReuse(attribute1);
@@ -500,8 +467,7 @@ public static partial class cadenaoriginal_4_0
             last1.AddClone(navigator1);
             last1 = attribute1;
         }
-        WriteOptional(runtime1, attribute1);
-        XmlQueryRuntime runtime2 = runtime;
+        WriteOptional(runtime, attribute1);
         
         XmlQueryNodeSequence attribute2 = null;
         attribute2 = XmlQueryNodeSequence.CreateOrReuse(attribute2);
@@ -513,8 +479,7 @@ public static partial class cadenaoriginal_4_0
             last2.AddClone(navigator2);
             last2 = attribute2;
         }
-        WriteOptional(runtime2, attribute2);
-        XmlQueryRuntime runtime3 = runtime;
+        WriteOptional(runtime, attribute2);
         
         XmlQueryNodeSequence attribute3 = null;
         attribute3 = XmlQueryNodeSequence.CreateOrReuse(attribute3);
@@ -526,8 +491,7 @@ public static partial class cadenaoriginal_4_0
             last3.AddClone(navigator3);
             last3 = attribute3;
         }
-        WriteOptional(runtime3, attribute3);
-        XmlQueryRuntime runtime4 = runtime;
+        WriteOptional(runtime, attribute3);
         
         XmlQueryNodeSequence attribute4 = null;
         attribute4 = XmlQueryNodeSequence.CreateOrReuse(attribute4);
@@ -539,8 +503,7 @@ public static partial class cadenaoriginal_4_0
             last4.AddClone(navigator4);
             last4 = attribute4;
         }
-        WriteRequired(runtime4, attribute4);
-        XmlQueryRuntime runtime5 = runtime;
+        WriteRequired(runtime, attribute4);
         
         XmlQueryNodeSequence attribute5 = null;
         attribute5 = XmlQueryNodeSequence.CreateOrReuse(attribute5);
@@ -552,7 +515,7 @@ public static partial class cadenaoriginal_4_0
             last5.AddClone(navigator5);
             last5 = attribute5;
         }
-        WriteRequired(runtime5, attribute5);
+        WriteRequired(runtime, attribute5);
         ElementContentIterator children1 = new ElementContentIterator();
         children1.Create(current, runtime.GetAtomizedName(77), runtime.GetAtomizedName(44));
         while (children1.MoveNext())

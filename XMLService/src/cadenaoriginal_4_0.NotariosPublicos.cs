@@ -2,7 +2,6 @@ public static partial class cadenaoriginal_4_0 {
     
     private static void NotariosPublicosDatosOperacion(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
         System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n0_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n0_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n1_0 = n0_0;
@@ -12,8 +11,7 @@ public static partial class cadenaoriginal_4_0 {
             n1_0.AddClone(n1_1);
             n1_0 = n0_0;
         }
-        WriteRequired(runtime, n0_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime0 = s;
+        WriteRequired(s, n0_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n2_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n2_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n2_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n3_0 = n2_0;
@@ -23,8 +21,7 @@ public static partial class cadenaoriginal_4_0 {
             n3_0.AddClone(n3_1);
             n3_0 = n2_0;
         }
-        WriteRequired(runtime0, n2_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = s;
+        WriteRequired(s, n2_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n4_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n4_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n4_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n5_0 = n4_0;
@@ -34,8 +31,7 @@ public static partial class cadenaoriginal_4_0 {
             n5_0.AddClone(n5_1);
             n5_0 = n4_0;
         }
-        WriteRequired(runtime1, n4_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = s;
+        WriteRequired(s, n4_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n6_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n6_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n6_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n7_0 = n6_0;
@@ -45,8 +41,7 @@ public static partial class cadenaoriginal_4_0 {
             n7_0.AddClone(n7_1);
             n7_0 = n6_0;
         }
-        WriteRequired(runtime2, n6_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = s;
+        WriteRequired(s, n6_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n8_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n8_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n8_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n9_0 = n8_0;
@@ -56,12 +51,11 @@ public static partial class cadenaoriginal_4_0 {
             n9_0.AddClone(n9_1);
             n9_0 = n8_0;
         }
-        WriteRequired(runtime3, n8_0);
+        WriteRequired(s, n8_0);
     }
     
     private static void NotariosPublicosDatosNotario(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
         System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n0_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n0_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n1_0 = n0_0;
@@ -71,8 +65,7 @@ public static partial class cadenaoriginal_4_0 {
             n1_0.AddClone(n1_1);
             n1_0 = n0_0;
         }
-        WriteRequired(runtime, n0_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime0 = s;
+        WriteRequired(s, n0_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n2_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n2_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n2_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n3_0 = n2_0;
@@ -82,8 +75,7 @@ public static partial class cadenaoriginal_4_0 {
             n3_0.AddClone(n3_1);
             n3_0 = n2_0;
         }
-        WriteRequired(runtime0, n2_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = s;
+        WriteRequired(s, n2_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n4_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n4_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n4_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n5_0 = n4_0;
@@ -93,8 +85,7 @@ public static partial class cadenaoriginal_4_0 {
             n5_0.AddClone(n5_1);
             n5_0 = n4_0;
         }
-        WriteRequired(runtime1, n4_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = s;
+        WriteRequired(s, n4_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n6_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n6_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n6_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n7_0 = n6_0;
@@ -104,7 +95,7 @@ public static partial class cadenaoriginal_4_0 {
             n7_0.AddClone(n7_1);
             n7_0 = n6_0;
         }
-        WriteOptional(runtime2, n6_0);
+        WriteOptional(s, n6_0);
     }
     
     private static void NotariosPublicosDatosEnajenante(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
@@ -112,7 +103,6 @@ public static partial class cadenaoriginal_4_0 {
         System.Xml.XPath.XPathNavigator n6_1 = default(System.Xml.XPath.XPathNavigator);
         System.Xml.Xsl.Runtime.ElementContentIterator probe0 = default(System.Xml.Xsl.Runtime.ElementContentIterator), items0 = default(System.Xml.Xsl.Runtime.ElementContentIterator), probe1 = default(System.Xml.Xsl.Runtime.ElementContentIterator), items1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
         System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
         n6_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n6_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n7_0 = n6_0;
         n6_1 = SyncToNavigator(n6_1, a);
@@ -120,7 +110,7 @@ public static partial class cadenaoriginal_4_0 {
             n7_0.AddClone(n6_1);
             n7_0 = n6_0;
         }
-        WriteRequired(runtime, n6_0);
+        WriteRequired(s, n6_0);
         probe0.Create(a, s.GetAtomizedName(169), s.GetAtomizedName(142));
         if (probe0.MoveNext()) {
             items0.Create(a, s.GetAtomizedName(169), s.GetAtomizedName(142));
@@ -145,7 +135,6 @@ public static partial class cadenaoriginal_4_0 {
     
     private static void NotariosPublicosDatosUnEnajenante(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
         System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n0_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n0_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n1_0 = n0_0;
@@ -155,8 +144,7 @@ public static partial class cadenaoriginal_4_0 {
             n1_0.AddClone(n1_1);
             n1_0 = n0_0;
         }
-        WriteRequired(runtime, n0_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime0 = s;
+        WriteRequired(s, n0_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n2_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n2_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n2_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n3_0 = n2_0;
@@ -166,8 +154,7 @@ public static partial class cadenaoriginal_4_0 {
             n3_0.AddClone(n3_1);
             n3_0 = n2_0;
         }
-        WriteRequired(runtime0, n2_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = s;
+        WriteRequired(s, n2_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n4_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n4_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n4_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n5_0 = n4_0;
@@ -177,8 +164,7 @@ public static partial class cadenaoriginal_4_0 {
             n5_0.AddClone(n5_1);
             n5_0 = n4_0;
         }
-        WriteOptional(runtime1, n4_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = s;
+        WriteOptional(s, n4_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n6_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n6_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n6_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n7_0 = n6_0;
@@ -188,8 +174,7 @@ public static partial class cadenaoriginal_4_0 {
             n7_0.AddClone(n7_1);
             n7_0 = n6_0;
         }
-        WriteRequired(runtime2, n6_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = s;
+        WriteRequired(s, n6_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n8_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n8_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n8_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n9_0 = n8_0;
@@ -199,7 +184,7 @@ public static partial class cadenaoriginal_4_0 {
             n9_0.AddClone(n9_1);
             n9_0 = n8_0;
         }
-        WriteRequired(runtime3, n8_0);
+        WriteRequired(s, n8_0);
     }
     
     private static void NotariosPublicosDatosEnajenantesCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
@@ -216,7 +201,6 @@ public static partial class cadenaoriginal_4_0 {
     
     private static void NotariosPublicosDatosEnajenanteCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
         System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n0_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n0_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n1_0 = n0_0;
@@ -226,8 +210,7 @@ public static partial class cadenaoriginal_4_0 {
             n1_0.AddClone(n1_1);
             n1_0 = n0_0;
         }
-        WriteRequired(runtime, n0_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime0 = s;
+        WriteRequired(s, n0_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n2_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n2_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n2_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n3_0 = n2_0;
@@ -237,8 +220,7 @@ public static partial class cadenaoriginal_4_0 {
             n3_0.AddClone(n3_1);
             n3_0 = n2_0;
         }
-        WriteOptional(runtime0, n2_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = s;
+        WriteOptional(s, n2_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n4_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n4_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n4_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n5_0 = n4_0;
@@ -248,8 +230,7 @@ public static partial class cadenaoriginal_4_0 {
             n5_0.AddClone(n5_1);
             n5_0 = n4_0;
         }
-        WriteOptional(runtime1, n4_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = s;
+        WriteOptional(s, n4_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n6_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n6_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n6_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n7_0 = n6_0;
@@ -259,8 +240,7 @@ public static partial class cadenaoriginal_4_0 {
             n7_0.AddClone(n7_1);
             n7_0 = n6_0;
         }
-        WriteRequired(runtime2, n6_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = s;
+        WriteRequired(s, n6_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n8_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n8_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n8_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n9_0 = n8_0;
@@ -270,8 +250,7 @@ public static partial class cadenaoriginal_4_0 {
             n9_0.AddClone(n9_1);
             n9_0 = n8_0;
         }
-        WriteOptional(runtime3, n8_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = s;
+        WriteOptional(s, n8_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n10_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n10_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n10_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n11_0 = n10_0;
@@ -281,7 +260,7 @@ public static partial class cadenaoriginal_4_0 {
             n11_0.AddClone(n11_1);
             n11_0 = n10_0;
         }
-        WriteRequired(runtime4, n10_0);
+        WriteRequired(s, n10_0);
     }
     
     private static void NotariosPublicosDatosAdquiriente(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
@@ -289,7 +268,6 @@ public static partial class cadenaoriginal_4_0 {
         System.Xml.XPath.XPathNavigator n12_1 = default(System.Xml.XPath.XPathNavigator);
         System.Xml.Xsl.Runtime.ElementContentIterator probe0 = default(System.Xml.Xsl.Runtime.ElementContentIterator), items0 = default(System.Xml.Xsl.Runtime.ElementContentIterator), probe1 = default(System.Xml.Xsl.Runtime.ElementContentIterator), items1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
         System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
         n12_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n12_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n13_0 = n12_0;
         n12_1 = SyncToNavigator(n12_1, a);
@@ -297,7 +275,7 @@ public static partial class cadenaoriginal_4_0 {
             n13_0.AddClone(n12_1);
             n13_0 = n12_0;
         }
-        WriteRequired(runtime, n12_0);
+        WriteRequired(s, n12_0);
         probe0.Create(a, s.GetAtomizedName(177), s.GetAtomizedName(142));
         if (probe0.MoveNext()) {
             items0.Create(a, s.GetAtomizedName(177), s.GetAtomizedName(142));
@@ -322,7 +300,6 @@ public static partial class cadenaoriginal_4_0 {
     
     private static void NotariosPublicosDatosUnAdquiriente(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
         System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n0_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n0_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n1_0 = n0_0;
@@ -332,8 +309,7 @@ public static partial class cadenaoriginal_4_0 {
             n1_0.AddClone(n1_1);
             n1_0 = n0_0;
         }
-        WriteRequired(runtime, n0_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime0 = s;
+        WriteRequired(s, n0_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n2_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n2_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n2_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n3_0 = n2_0;
@@ -343,8 +319,7 @@ public static partial class cadenaoriginal_4_0 {
             n3_0.AddClone(n3_1);
             n3_0 = n2_0;
         }
-        WriteOptional(runtime0, n2_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = s;
+        WriteOptional(s, n2_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n4_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n4_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n4_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n5_0 = n4_0;
@@ -354,8 +329,7 @@ public static partial class cadenaoriginal_4_0 {
             n5_0.AddClone(n5_1);
             n5_0 = n4_0;
         }
-        WriteOptional(runtime1, n4_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = s;
+        WriteOptional(s, n4_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n6_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n6_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n6_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n7_0 = n6_0;
@@ -365,8 +339,7 @@ public static partial class cadenaoriginal_4_0 {
             n7_0.AddClone(n7_1);
             n7_0 = n6_0;
         }
-        WriteRequired(runtime2, n6_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = s;
+        WriteRequired(s, n6_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n8_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n8_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n8_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n9_0 = n8_0;
@@ -376,7 +349,7 @@ public static partial class cadenaoriginal_4_0 {
             n9_0.AddClone(n9_1);
             n9_0 = n8_0;
         }
-        WriteOptional(runtime3, n8_0);
+        WriteOptional(s, n8_0);
     }
     
     private static void NotariosPublicosDatosAdquirientesCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
@@ -393,7 +366,6 @@ public static partial class cadenaoriginal_4_0 {
     
     private static void NotariosPublicosDatosAdquirienteCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
         System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n0_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n0_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n1_0 = n0_0;
@@ -403,8 +375,7 @@ public static partial class cadenaoriginal_4_0 {
             n1_0.AddClone(n1_1);
             n1_0 = n0_0;
         }
-        WriteRequired(runtime, n0_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime0 = s;
+        WriteRequired(s, n0_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n2_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n2_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n2_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n3_0 = n2_0;
@@ -414,8 +385,7 @@ public static partial class cadenaoriginal_4_0 {
             n3_0.AddClone(n3_1);
             n3_0 = n2_0;
         }
-        WriteOptional(runtime0, n2_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime1 = s;
+        WriteOptional(s, n2_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n4_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n4_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n4_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n5_0 = n4_0;
@@ -425,8 +395,7 @@ public static partial class cadenaoriginal_4_0 {
             n5_0.AddClone(n5_1);
             n5_0 = n4_0;
         }
-        WriteOptional(runtime1, n4_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime2 = s;
+        WriteOptional(s, n4_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n6_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n6_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n6_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n7_0 = n6_0;
@@ -436,8 +405,7 @@ public static partial class cadenaoriginal_4_0 {
             n7_0.AddClone(n7_1);
             n7_0 = n6_0;
         }
-        WriteRequired(runtime2, n6_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime3 = s;
+        WriteRequired(s, n6_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n8_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n8_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n8_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n9_0 = n8_0;
@@ -447,8 +415,7 @@ public static partial class cadenaoriginal_4_0 {
             n9_0.AddClone(n9_1);
             n9_0 = n8_0;
         }
-        WriteOptional(runtime3, n8_0);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime4 = s;
+        WriteOptional(s, n8_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n10_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n10_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n10_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n11_0 = n10_0;
@@ -458,7 +425,7 @@ public static partial class cadenaoriginal_4_0 {
             n11_0.AddClone(n11_1);
             n11_0 = n10_0;
         }
-        WriteRequired(runtime4, n10_0);
+        WriteRequired(s, n10_0);
     }
     
     private static void VehiculoUsadoRoot(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {

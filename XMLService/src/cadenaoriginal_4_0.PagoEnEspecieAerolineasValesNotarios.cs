@@ -10,7 +10,6 @@ public static partial class cadenaoriginal_4_0 {
         System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_39 = temp;
@@ -33,12 +32,11 @@ public static partial class cadenaoriginal_4_0 {
                 // Runs for every block whether or not the attribute was found. A missing attribute
                 // still produces a call, with an empty sequence, so the number of calls here is
                 // always seven.
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_40 = temp;
@@ -53,12 +51,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_40 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_41 = temp;
@@ -70,12 +67,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_41 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_42 = temp;
@@ -87,12 +83,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_42 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_43 = temp;
@@ -104,12 +99,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_43 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_44 = temp;
@@ -121,12 +115,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_44 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_45 = temp;
@@ -138,7 +131,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_45 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
     }
@@ -152,7 +145,6 @@ public static partial class cadenaoriginal_4_0 {
         System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_47 = temp;
@@ -166,12 +158,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_47 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_48 = temp;
@@ -183,7 +174,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_48 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
@@ -208,7 +199,6 @@ public static partial class cadenaoriginal_4_0 {
         System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_50 = temp;
@@ -220,7 +210,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_50 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
@@ -242,7 +232,6 @@ public static partial class cadenaoriginal_4_0 {
         System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_51 = temp;
@@ -254,12 +243,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_51 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_52 = temp;
@@ -273,7 +261,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_52 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
     }
@@ -286,7 +274,6 @@ public static partial class cadenaoriginal_4_0 {
         System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_53 = temp;
@@ -298,12 +285,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_53 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_54 = temp;
@@ -315,12 +301,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_54 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_55 = temp;
@@ -335,12 +320,11 @@ public static partial class cadenaoriginal_4_0 {
                 // Unlike its neighbours, this attribute goes to WriteOptional rather than
                 // WriteRequired. When blocks are copied or moved, the call target must travel with
                 // its attribute name.
-                WriteOptional(queryRuntime, temp);
+                WriteOptional(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_56 = temp;
@@ -352,12 +336,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_56 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_57 = temp;
@@ -369,7 +352,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_57 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
@@ -405,7 +388,6 @@ public static partial class cadenaoriginal_4_0 {
         System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_59 = temp;
@@ -417,12 +399,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_59 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_60 = temp;
@@ -434,12 +415,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_60 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_61 = temp;
@@ -451,12 +431,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_61 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_62 = temp;
@@ -468,12 +447,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_62 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_63 = temp;
@@ -485,14 +463,13 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_63 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
             {
                 // The sequence number here does not follow the neighbouring blocks. Only the block
                 // order affects the call order.
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_65 = temp;
@@ -506,12 +483,11 @@ public static partial class cadenaoriginal_4_0 {
                 }
                 // Only attribute 139 in this method goes to WriteOptional; the other six go to
                 // WriteRequired.
-                WriteOptional(queryRuntime, temp);
+                WriteOptional(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_66 = temp;
@@ -523,7 +499,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_66 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
     }
@@ -539,7 +515,6 @@ public static partial class cadenaoriginal_4_0 {
         System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_64 = temp;
@@ -553,7 +528,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_64 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
@@ -620,7 +595,6 @@ public static partial class cadenaoriginal_4_0 {
         System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_72 = temp;
@@ -635,12 +609,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_72 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_73 = temp;
@@ -652,12 +625,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_73 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_74 = temp;
@@ -672,12 +644,11 @@ public static partial class cadenaoriginal_4_0 {
                 // Attributes 150 through 154 go to WriteOptional. Those before and after go to
                 // WriteRequired. The split is fixed per attribute name, so inserting a block here
                 // needs the right target chosen by name, not by position.
-                WriteOptional(queryRuntime, temp);
+                WriteOptional(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_75 = temp;
@@ -689,12 +660,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_75 = temp;
                     }
                 }
-                WriteOptional(queryRuntime, temp);
+                WriteOptional(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_76 = temp;
@@ -706,12 +676,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_76 = temp;
                     }
                 }
-                WriteOptional(queryRuntime, temp);
+                WriteOptional(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_77 = temp;
@@ -723,12 +692,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_77 = temp;
                     }
                 }
-                WriteOptional(queryRuntime, temp);
+                WriteOptional(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_78 = temp;
@@ -740,12 +708,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_78 = temp;
                     }
                 }
-                WriteOptional(queryRuntime, temp);
+                WriteOptional(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_79 = temp;
@@ -758,12 +725,11 @@ public static partial class cadenaoriginal_4_0 {
                     }
                 }
                 // The remaining four attributes, 155 to 158, go back to WriteRequired.
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_80 = temp;
@@ -775,12 +741,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_80 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_81 = temp;
@@ -792,12 +757,11 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_81 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryRuntime queryRuntime = runtime;
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
                 temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_82 = temp;
@@ -809,7 +773,7 @@ public static partial class cadenaoriginal_4_0 {
                         _temp_seq_82 = temp;
                     }
                 }
-                WriteRequired(queryRuntime, temp);
+                WriteRequired(runtime, temp);
             }
         }
     }

@@ -2,7 +2,6 @@ public static partial class cadenaoriginal_4_0 {
     
     private static void VehiculoUsado(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a4) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output0 = s.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime23 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_7 = null;
             sequence0_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_7);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_2 = sequence0_7;
@@ -12,8 +11,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_2.AddClone(nav0_7);
                 sequence1_2 = sequence0_7;
             }
-        WriteRequired(runtime23, sequence0_7);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime24 = s;
+        WriteRequired(s, sequence0_7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_8 = null;
             sequence0_8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_8);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_3 = sequence0_8;
@@ -23,8 +21,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_3.AddClone(nav0_8);
                 sequence1_3 = sequence0_8;
             }
-        WriteRequired(runtime24, sequence0_8);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime25 = s;
+        WriteRequired(s, sequence0_8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_9 = null;
             sequence0_9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_9);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_4 = sequence0_9;
@@ -34,8 +31,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_4.AddClone(nav0_9);
                 sequence1_4 = sequence0_9;
             }
-        WriteRequired(runtime25, sequence0_9);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime26 = s;
+        WriteRequired(s, sequence0_9);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_10 = null;
             sequence0_10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_10);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_5 = sequence0_10;
@@ -45,8 +41,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_5.AddClone(nav0_10);
                 sequence1_5 = sequence0_10;
             }
-        WriteRequired(runtime26, sequence0_10);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime27 = s;
+        WriteRequired(s, sequence0_10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_11 = null;
             sequence0_11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_11);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_6 = sequence0_11;
@@ -56,8 +51,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_6.AddClone(nav0_11);
                 sequence1_6 = sequence0_11;
             }
-        WriteRequired(runtime27, sequence0_11);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime28 = s;
+        WriteRequired(s, sequence0_11);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_12 = null;
             sequence0_12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_12);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_7 = sequence0_12;
@@ -67,8 +61,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_7.AddClone(nav0_12);
                 sequence1_7 = sequence0_12;
             }
-        WriteRequired(runtime28, sequence0_12);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime29 = s;
+        WriteRequired(s, sequence0_12);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_13 = null;
             sequence0_13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_13);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_8 = sequence0_13;
@@ -78,8 +71,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_8.AddClone(nav0_13);
                 sequence1_8 = sequence0_13;
             }
-        WriteRequired(runtime29, sequence0_13);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime30 = s;
+        WriteRequired(s, sequence0_13);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_14 = null;
             sequence0_14 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_14);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_9 = sequence0_14;
@@ -89,8 +81,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_9.AddClone(nav0_14);
                 sequence1_9 = sequence0_14;
             }
-        WriteOptional(runtime30, sequence0_14);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime31 = s;
+        WriteOptional(s, sequence0_14);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_15 = null;
             sequence0_15 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_15);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_10 = sequence0_15;
@@ -100,8 +91,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_10.AddClone(nav0_15);
                 sequence1_10 = sequence0_15;
             }
-        WriteOptional(runtime31, sequence0_15);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime32 = s;
+        WriteOptional(s, sequence0_15);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_16 = null;
             sequence0_16 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_16);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_11 = sequence0_16;
@@ -111,8 +101,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_11.AddClone(nav0_16);
                 sequence1_11 = sequence0_16;
             }
-        WriteOptional(runtime32, sequence0_16);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime33 = s;
+        WriteOptional(s, sequence0_16);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_17 = null;
             sequence0_17 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_17);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_12 = sequence0_17;
@@ -122,7 +111,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_12.AddClone(nav0_17);
                 sequence1_12 = sequence0_17;
             }
-        WriteRequired(runtime33, sequence0_17);
+        WriteRequired(s, sequence0_17);
         System.Xml.Xsl.Runtime.ElementContentIterator contentIterator0_0 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             contentIterator0_0.Create(a4, s.GetAtomizedName(192), s.GetAtomizedName(181));
             while (contentIterator0_0.MoveNext()) {
@@ -133,7 +122,6 @@ public static partial class cadenaoriginal_4_0 {
     
     private static void VehiculoUsadoInformacionAduanera(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a2) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output0 = s.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime23 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_7 = null;
             sequence0_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_7);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_2 = sequence0_7;
@@ -143,8 +131,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_2.AddClone(nav0_7);
                 sequence1_2 = sequence0_7;
             }
-        WriteRequired(runtime23, sequence0_7);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime24 = s;
+        WriteRequired(s, sequence0_7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_8 = null;
             sequence0_8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_8);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_3 = sequence0_8;
@@ -154,8 +141,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_3.AddClone(nav0_8);
                 sequence1_3 = sequence0_8;
             }
-        WriteRequired(runtime24, sequence0_8);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime25 = s;
+        WriteRequired(s, sequence0_8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_9 = null;
             sequence0_9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_9);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_4 = sequence0_9;
@@ -165,13 +151,12 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_4.AddClone(nav0_9);
                 sequence1_4 = sequence0_9;
             }
-        WriteOptional(runtime25, sequence0_9);
+        WriteOptional(s, sequence0_9);
         return;
     }
     
     private static void ParcialesConstruccion(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a3) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output0 = s.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime26 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_7 = null;
             sequence0_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_7);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_2 = sequence0_7;
@@ -181,8 +166,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_2.AddClone(nav0_7);
                 sequence1_2 = sequence0_7;
             }
-        WriteRequired(runtime26, sequence0_7);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime27 = s;
+        WriteRequired(s, sequence0_7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_8 = null;
             sequence0_8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_8);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_3 = sequence0_8;
@@ -192,7 +176,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_3.AddClone(nav0_8);
                 sequence1_3 = sequence0_8;
             }
-        WriteRequired(runtime27, sequence0_8);
+        WriteRequired(s, sequence0_8);
         System.Xml.Xsl.Runtime.ElementContentIterator contentIterator0_0 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             contentIterator0_0.Create(a3, s.GetAtomizedName(196), s.GetAtomizedName(197));
             while (contentIterator0_0.MoveNext()) {
@@ -203,7 +187,6 @@ public static partial class cadenaoriginal_4_0 {
     
     private static void ParcialesConstruccionInmueble(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a5) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output0 = s.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime28 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_7 = null;
             sequence0_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_7);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_2 = sequence0_7;
@@ -213,8 +196,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_2.AddClone(nav0_7);
                 sequence1_2 = sequence0_7;
             }
-        WriteRequired(runtime28, sequence0_7);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime29 = s;
+        WriteRequired(s, sequence0_7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_8 = null;
             sequence0_8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_8);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_3 = sequence0_8;
@@ -224,8 +206,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_3.AddClone(nav0_8);
                 sequence1_3 = sequence0_8;
             }
-        WriteOptional(runtime29, sequence0_8);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime30 = s;
+        WriteOptional(s, sequence0_8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_9 = null;
             sequence0_9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_9);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_4 = sequence0_9;
@@ -235,8 +216,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_4.AddClone(nav0_9);
                 sequence1_4 = sequence0_9;
             }
-        WriteOptional(runtime30, sequence0_9);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime31 = s;
+        WriteOptional(s, sequence0_9);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_10 = null;
             sequence0_10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_10);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_5 = sequence0_10;
@@ -246,8 +226,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_5.AddClone(nav0_10);
                 sequence1_5 = sequence0_10;
             }
-        WriteOptional(runtime31, sequence0_10);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime32 = s;
+        WriteOptional(s, sequence0_10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_11 = null;
             sequence0_11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_11);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_6 = sequence0_11;
@@ -257,8 +236,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_6.AddClone(nav0_11);
                 sequence1_6 = sequence0_11;
             }
-        WriteOptional(runtime32, sequence0_11);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime33 = s;
+        WriteOptional(s, sequence0_11);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_12 = null;
             sequence0_12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_12);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_7 = sequence0_12;
@@ -268,8 +246,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_7.AddClone(nav0_12);
                 sequence1_7 = sequence0_12;
             }
-        WriteOptional(runtime33, sequence0_12);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime34 = s;
+        WriteOptional(s, sequence0_12);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_13 = null;
             sequence0_13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_13);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_8 = sequence0_13;
@@ -279,8 +256,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_8.AddClone(nav0_13);
                 sequence1_8 = sequence0_13;
             }
-        WriteRequired(runtime34, sequence0_13);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime35 = s;
+        WriteRequired(s, sequence0_13);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_14 = null;
             sequence0_14 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_14);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_9 = sequence0_14;
@@ -290,8 +266,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_9.AddClone(nav0_14);
                 sequence1_9 = sequence0_14;
             }
-        WriteRequired(runtime35, sequence0_14);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime36 = s;
+        WriteRequired(s, sequence0_14);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_15 = null;
             sequence0_15 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_15);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_10 = sequence0_15;
@@ -301,13 +276,12 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_10.AddClone(nav0_15);
                 sequence1_10 = sequence0_15;
             }
-        WriteRequired(runtime36, sequence0_15);
+        WriteRequired(s, sequence0_15);
         return;
     }
     
     private static void RenovacionYSustitucionVehiculos(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a7) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output0 = s.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime26 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_7 = null;
             sequence0_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_7);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_2 = sequence0_7;
@@ -317,8 +291,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_2.AddClone(nav0_7);
                 sequence1_2 = sequence0_7;
             }
-        WriteRequired(runtime26, sequence0_7);
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime27 = s;
+        WriteRequired(s, sequence0_7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_8 = null;
             sequence0_8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_8);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_3 = sequence0_8;
@@ -328,7 +301,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_3.AddClone(nav0_8);
                 sequence1_3 = sequence0_8;
             }
-        WriteRequired(runtime27, sequence0_8);
+        WriteRequired(s, sequence0_8);
         System.Xml.Xsl.Runtime.ElementContentIterator contentIterator0_0 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             contentIterator0_0.Create(a7, s.GetAtomizedName(199), s.GetAtomizedName(200));
             while (contentIterator0_0.MoveNext()) {
@@ -344,7 +317,6 @@ public static partial class cadenaoriginal_4_0 {
     
     private static void RenovacionYSustitucionDecretoRenovVehicular(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a4) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output0 = s.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime25 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_7 = null;
             sequence0_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_7);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_2 = sequence0_7;
@@ -354,7 +326,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_2.AddClone(nav0_7);
                 sequence1_2 = sequence0_7;
             }
-        WriteRequired(runtime25, sequence0_7);
+        WriteRequired(s, sequence0_7);
         System.Xml.Xsl.Runtime.ElementContentIterator contentIterator0_0 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             contentIterator0_0.Create(a4, s.GetAtomizedName(203), s.GetAtomizedName(200));
             while (contentIterator0_0.MoveNext()) {
@@ -370,7 +342,6 @@ public static partial class cadenaoriginal_4_0 {
     
     private static void RenovacionYSustitucionDecretoSustitVehicular(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a4) {
         System.Xml.Xsl.Runtime.XmlQueryOutput output0 = s.Output;
-        System.Xml.Xsl.Runtime.XmlQueryRuntime runtime25 = s;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_7 = null;
             sequence0_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_7);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_2 = sequence0_7;
@@ -380,7 +351,7 @@ public static partial class cadenaoriginal_4_0 {
                 sequence1_2.AddClone(nav0_7);
                 sequence1_2 = sequence0_7;
             }
-        WriteRequired(runtime25, sequence0_7);
+        WriteRequired(s, sequence0_7);
         System.Xml.Xsl.Runtime.ElementContentIterator contentIterator0_0 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             contentIterator0_0.Create(a4, s.GetAtomizedName(205), s.GetAtomizedName(200));
             while (contentIterator0_0.MoveNext()) {
