@@ -12,7 +12,6 @@ public static partial class cadenaoriginal_4_0 {
     /// canonical string, so reordering or dropping a step changes the signed output.
     /// </summary>
     private static void CartaPorte20TiposFiguraContinued(XmlQueryRuntime runtime, XPathNavigator context){
-        XmlQueryOutput output = runtime.Output;
         ElementContentIterator children = default(ElementContentIterator);
         // Only child elements matching this name pair are visited, in document order. With no such
         // child the loop body never runs and nothing is written.
@@ -255,7 +254,6 @@ public static partial class cadenaoriginal_4_0 {
     /// output order follows this list and not the XML.
     /// </summary>
     private static void CartaPorte20MercanciaContinued(XmlQueryRuntime runtime, XPathNavigator context){
-        XmlQueryOutput output = runtime.Output;
         ElementContentIterator children1 = default(ElementContentIterator);
         // The name indexes are not in ascending order (626, then 623, 624, 625). Sorting these
         // blocks would change the string.
@@ -292,7 +290,6 @@ public static partial class cadenaoriginal_4_0 {
     /// field order in one has to be made in the other, or the two strings will differ.
     /// </summary>
     private static void CartaPorte20UbicacionContinued(XmlQueryRuntime runtime, XPathNavigator context){
-        XmlQueryOutput output = runtime.Output;
         ElementContentIterator children = default(ElementContentIterator);
         children.Create(context,runtime.GetAtomizedName(246), runtime.GetAtomizedName(363));
         XmlQueryNodeSequence attributes1 = null;
@@ -417,7 +414,6 @@ public static partial class cadenaoriginal_4_0 {
     /// are not visited.
     /// </summary>
     private static void ComercioExterior11Continued(XmlQueryRuntime runtime, XPathNavigator context){
-        XmlQueryOutput output = runtime.Output;
         ElementContentIterator children = default(ElementContentIterator);
         children.Create(context,runtime.GetAtomizedName(262), runtime.GetAtomizedName(243));
         while(children.MoveNext()){
@@ -432,7 +428,6 @@ public static partial class cadenaoriginal_4_0 {
     /// values ahead of its children's values.
     /// </summary>
     private static void NominaReceptorContinued(XmlQueryRuntime runtime, XPathNavigator context){
-        XmlQueryOutput output = runtime.Output;
         XmlQueryNodeSequence attributes1 = null;
         attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
         XmlQueryNodeSequence result1 =  attributes1;
@@ -471,7 +466,6 @@ public static partial class cadenaoriginal_4_0 {
     /// itself, so with no matches it adds nothing to the string.
     /// </summary>
     private static void NominaContinued(XmlQueryRuntime runtime, XPathNavigator context){
-        XmlQueryOutput output = runtime.Output;
         ElementContentIterator children = default(ElementContentIterator);
         children.Create(context,runtime.GetAtomizedName(630), runtime.GetAtomizedName(44));
         while(children.MoveNext()){

@@ -95,7 +95,6 @@ public static partial class cadenaoriginal_4_0 {
     /// visited.
     /// </summary>
     static void CartaPorte20PartesTransporte(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail1 = attributes1;
         System.Xml.XPath.XPathNavigator attribute1 = null;
@@ -237,7 +236,6 @@ public static partial class cadenaoriginal_4_0 {
     /// namespace, are output, in document order.
     /// </summary>
     static void CartaPorte30Ubicaciones(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         ElementContentIterator children1 = new ElementContentIterator();
         children1.Create(navigator, runtime.GetAtomizedName(365), runtime.GetAtomizedName(477));
         while (children1.MoveNext()) {
@@ -250,7 +248,6 @@ public static partial class cadenaoriginal_4_0 {
     /// rest go to WriteOptional. The section is then handed on to CartaPorte30UbicacionContinued.
     /// </summary>
     static void CartaPorte30Ubicacion(XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator navigator) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         XmlQueryNodeSequence attributes1 = XmlQueryNodeSequence.CreateOrReuse(null);
         XmlQueryNodeSequence tail1 = attributes1;
         System.Xml.XPath.XPathNavigator attribute1 = null;

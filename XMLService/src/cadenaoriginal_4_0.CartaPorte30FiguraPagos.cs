@@ -9,7 +9,6 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void CartaPorte30DerechosDePaso(XmlQueryRuntime s, XPathNavigator a)
     {
-        System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         // Passing a default sequence makes CreateOrReuse allocate a new, empty one. If the
         // attribute is missing, this empty sequence is what WriteRequired receives.
@@ -50,7 +49,6 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void CartaPorte30Carro(XmlQueryRuntime s, XPathNavigator a)
     {
-        System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
@@ -157,7 +155,6 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void CartaPorte30FiguraTransporte(XmlQueryRuntime s, XPathNavigator a)
     {
-        System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
         System.Xml.Xsl.Runtime.ElementContentIterator node_iter = default;
         node_iter.Create(a, s.GetAtomizedName(463), s.GetAtomizedName(477));
         while (node_iter.MoveNext())
@@ -172,7 +169,6 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void CartaPorte30TiposFigura(XmlQueryRuntime s, XPathNavigator a)
     {
-        System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
@@ -267,7 +263,6 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void CartaPorte30PartesTransporte(XmlQueryRuntime s, XPathNavigator a)
     {
-        System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
@@ -288,7 +283,6 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void Pagos(XmlQueryRuntime s, XPathNavigator a)
     {
-        System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
@@ -326,7 +320,6 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void PagosTotales(XmlQueryRuntime s, XPathNavigator a)
     {
-        System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
@@ -472,7 +465,6 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void PagosPago(XmlQueryRuntime s, XPathNavigator a)
     {
-        System.Xml.Xsl.Runtime.XmlQueryOutput root = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;

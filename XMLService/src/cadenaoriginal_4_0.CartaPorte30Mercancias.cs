@@ -12,7 +12,6 @@ public static partial class cadenaoriginal_4_0 {
 /// dropping any lookup changes every signature computed over it.
 /// </summary>
 private static void CartaPorte30Mercancia(XmlQueryRuntime s, XPathNavigator n) {
- XmlQueryOutput q0=s.Output;
  // A default (null) sequence makes CreateOrReuse return a fresh empty one, so no node from an
  // earlier block carries into this one.
  XmlQueryNodeSequence v0 = default(XmlQueryNodeSequence);
@@ -193,7 +192,6 @@ CartaPorte30MercanciaContinued(s,n);
 /// elements.
 /// </summary>
 private static void CartaPorte30DocumentacionAduanera(XmlQueryRuntime s, XPathNavigator n) {
- XmlQueryOutput q0=s.Output;
  XmlQueryNodeSequence v0 = default(XmlQueryNodeSequence);
    v0 = XmlQueryNodeSequence.CreateOrReuse(v0);
 XmlQueryNodeSequence i0 = v0;
@@ -239,7 +237,6 @@ WriteOptional(s,v3);
 /// Handles three attributes, each passed to WriteRequired in this order.
 /// </summary>
 private static void CartaPorte30GuiasIdentificacion(XmlQueryRuntime s, XPathNavigator n) {
- XmlQueryOutput q0=s.Output;
  XmlQueryNodeSequence v0 = default(XmlQueryNodeSequence);
    v0 = XmlQueryNodeSequence.CreateOrReuse(v0);
 XmlQueryNodeSequence i0 = v0;
@@ -275,7 +272,6 @@ WriteRequired(s,v2);
 /// Handles four attributes. The first three go to WriteRequired and the last goes to WriteOptional.
 /// </summary>
 private static void CartaPorte30CantidadTransporta(XmlQueryRuntime s, XPathNavigator n) {
- XmlQueryOutput q0=s.Output;
  XmlQueryNodeSequence v0 = default(XmlQueryNodeSequence);
    v0 = XmlQueryNodeSequence.CreateOrReuse(v0);
 XmlQueryNodeSequence i0 = v0;
@@ -321,7 +317,6 @@ WriteOptional(s,v3);
 /// Handles five attributes. The first four go to WriteRequired and the last goes to WriteOptional.
 /// </summary>
 private static void CartaPorte30DetalleMercancia(XmlQueryRuntime s, XPathNavigator n) {
- XmlQueryOutput q0=s.Output;
  XmlQueryNodeSequence v0 = default(XmlQueryNodeSequence);
    v0 = XmlQueryNodeSequence.CreateOrReuse(v0);
 XmlQueryNodeSequence i0 = v0;
@@ -378,7 +373,6 @@ WriteOptional(s,v4);
 /// 477.
 /// </summary>
 private static void CartaPorte30Autotransporte(XmlQueryRuntime s, XPathNavigator n) {
- XmlQueryOutput q0=s.Output;
  XmlQueryNodeSequence v0 = default(XmlQueryNodeSequence);
    v0 = XmlQueryNodeSequence.CreateOrReuse(v0);
 XmlQueryNodeSequence i0 = v0;
@@ -424,7 +418,6 @@ while(e2.MoveNext()) {
 /// and 416, so the written order does not follow the index order.
 /// </summary>
 private static void CartaPorte30IdentificacionVehicular(XmlQueryRuntime s, XPathNavigator n) {
- XmlQueryOutput q0=s.Output;
  XmlQueryNodeSequence v0 = default(XmlQueryNodeSequence);
    v0 = XmlQueryNodeSequence.CreateOrReuse(v0);
 XmlQueryNodeSequence i0 = v0;

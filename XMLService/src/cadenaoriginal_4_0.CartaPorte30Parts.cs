@@ -397,7 +397,6 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void CartaPorte30MercanciaConcluded(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, global::System.Xml.XPath.XPathNavigator context)
     {
-        global::System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         attributes1 = global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
         global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder1 = attributes1;

@@ -14,7 +14,6 @@ public static partial class cadenaoriginal_4_0
 	/// </summary>
 	private static void CartaPorte30Seguros(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
-		XmlQueryOutput output = queryRuntime.Output;
 		XmlQueryNodeSequence sequence = default(XmlQueryNodeSequence);
 		// When given a default (null) argument, CreateOrReuse returns a new, empty sequence. This
 		// means no node from an earlier block can carry over into this one.
@@ -125,7 +124,6 @@ public static partial class cadenaoriginal_4_0
 	/// </summary>
 	private static void CartaPorte30Remolques(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
-		XmlQueryOutput output = queryRuntime.Output;
 		ElementContentIterator within_current = default(ElementContentIterator);
 		// ElementContentIterator visits only direct children of contextNode, so matching elements
 		// nested deeper are not passed to ApplyTemplates here.
@@ -143,7 +141,6 @@ public static partial class cadenaoriginal_4_0
 	/// </summary>
 	private static void CartaPorte30Remolque(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
-		XmlQueryOutput output = queryRuntime.Output;
 		XmlQueryNodeSequence sequence = default(XmlQueryNodeSequence);
 		sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
 		
@@ -179,7 +176,6 @@ public static partial class cadenaoriginal_4_0
 	/// </summary>
 	private static void CartaPorte30TransporteMaritimo(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
-		XmlQueryOutput output = queryRuntime.Output;
 		XmlQueryNodeSequence sequence = default(XmlQueryNodeSequence);
 		sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
 		
@@ -390,7 +386,6 @@ public static partial class cadenaoriginal_4_0
 	/// </summary>
 	private static void CartaPorte30RemolquesCCP(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
-		XmlQueryOutput output = queryRuntime.Output;
 		ElementContentIterator within_current = default(ElementContentIterator);
 		within_current.Create(contextNode, queryRuntime.GetAtomizedName(490), queryRuntime.GetAtomizedName(477));
 		
@@ -406,7 +401,6 @@ public static partial class cadenaoriginal_4_0
 	/// </summary>
 	private static void CartaPorte30RemolqueCCP(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
-		XmlQueryOutput output = queryRuntime.Output;
 		XmlQueryNodeSequence sequence = default(XmlQueryNodeSequence);
 		sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
 		
@@ -443,7 +437,6 @@ public static partial class cadenaoriginal_4_0
 	/// </summary>
 	private static void CartaPorte30TransporteAereo(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
-		XmlQueryOutput output = queryRuntime.Output;
 		XmlQueryNodeSequence sequence = default(XmlQueryNodeSequence);
 		sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
 		
@@ -599,7 +592,6 @@ public static partial class cadenaoriginal_4_0
 	/// </summary>
 	private static void CartaPorte30TransporteFerroviario(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
-		XmlQueryOutput output = queryRuntime.Output;
 		XmlQueryNodeSequence sequence = default(XmlQueryNodeSequence);
 		sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
 		

@@ -170,7 +170,6 @@ public static partial class cadenaoriginal_4_0 {
     /// children have in the document.
     /// </summary>
     private static void ComercioExterior11Mercancia(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
@@ -278,7 +277,6 @@ public static partial class cadenaoriginal_4_0 {
     /// elements.
     /// </summary>
     private static void ComercioExterior11DescripcionesEspecificas(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
@@ -544,7 +542,6 @@ public static partial class cadenaoriginal_4_0 {
     /// ComercioExterior20Destinatario end with.
     /// </summary>
     private static void ComercioExterior20Emisor(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
@@ -578,7 +575,6 @@ public static partial class cadenaoriginal_4_0 {
     /// Writes two attributes through WriteRequired and does not visit any child element.
     /// </summary>
     private static void ComercioExterior20Propietario(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
@@ -618,7 +614,6 @@ public static partial class cadenaoriginal_4_0 {
     /// through ApplyTemplates, in document order.
     /// </summary>
     private static void ComercioExterior20Receptor(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
@@ -697,7 +692,6 @@ public static partial class cadenaoriginal_4_0 {
     /// such children adds nothing to the string.
     /// </summary>
     private static void ComercioExterior20Mercancias(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
         {
             System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
             // The namespace must stay atomized name 261 to match the children visited by the other

@@ -6,7 +6,6 @@ public static partial class cadenaoriginal_4_0
 {
 	static void ComercioExterior20Domicilio(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
-		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
 		// Each field gets its own node sequence. CreateOrReuse on a null reference yields a new
 		// empty one, so a field never carries over a node from the field before it.
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -133,7 +132,6 @@ ii=hn;}
 	
 	static void ComercioExterior20Mercancia(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
-		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -213,7 +211,6 @@ ht=hf;}
 	
 	static void ComercioExterior20DescripcionesEspecificas(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
-		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -261,7 +258,6 @@ hk=hb;}
 	
 	static void Ine(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
-		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -316,7 +312,6 @@ hl=hb;}
 	
 	static void IneEntidad(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
-		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -353,7 +348,6 @@ hd=gx;}
 	/// </summary>
 	static void IneContabilidad(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
-		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -368,7 +362,6 @@ gy=@do;}
 	
 	static void InstEducativas(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
-		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
@@ -451,7 +444,6 @@ hs=hf;}
 			hb=default(global::System.Xml.XPath.XPathNavigator);
 		global::System.Xml.Xsl.Runtime.DescendantIterator
 			hc=default(global::System.Xml.Xsl.Runtime.DescendantIterator);
-		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
 		// The sequences and navigators are declared at the top of the method. Each one is still
 		// used for exactly one field, as in the other handlers.
 		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
@@ -494,7 +486,6 @@ hi=ha;}
 	
 	static void VentaVehiculosInformacionAduanera(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
 	{
-		global::System.Xml.Xsl.Runtime.XmlQueryOutput by=s.Output;
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence

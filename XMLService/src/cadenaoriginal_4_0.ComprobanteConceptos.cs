@@ -59,7 +59,6 @@ public static partial class cadenaoriginal_4_0 {
     /// the callee changes the output sequence.
     /// </summary>
     private static void CfdiEmisor(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         // Each attribute gets its own freshly reset sequence, so at most one node reaches each
         // call.
@@ -113,7 +112,6 @@ public static partial class cadenaoriginal_4_0 {
     /// stay as written.
     /// </summary>
     private static void CfdiReceptor(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0000 = __treat_1;
@@ -194,7 +192,6 @@ public static partial class cadenaoriginal_4_0 {
     /// there are no such children, nothing is done.
     /// </summary>
     private static void CfdiConceptos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.ElementContentIterator __local_0 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
         __local_0.Create(container, runtime.GetAtomizedName(82), runtime.GetAtomizedName(548));
         while (__local_0.MoveNext()) {
@@ -400,7 +397,6 @@ public static partial class cadenaoriginal_4_0 {
     /// lookup is independent, so a missing one leaves only its own call empty.
     /// </summary>
     private static void CfdiACuentaTerceros(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0000 = __treat_1;
@@ -447,7 +443,6 @@ public static partial class cadenaoriginal_4_0 {
     /// sequence is empty.
     /// </summary>
     private static void CfdiInformacionAduanera(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0000 = __treat_1;
@@ -463,7 +458,6 @@ public static partial class cadenaoriginal_4_0 {
     /// This has the same shape as CfdiInformacionAduanera, but reads a different attribute name.
     /// </summary>
     private static void CfdiCuentaPredial(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0000 = __treat_1;
@@ -480,7 +474,6 @@ public static partial class cadenaoriginal_4_0 {
     /// or namespace. Text, comments and attributes are not visited.
     /// </summary>
     private static void CfdiComplementoConcepto(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.NodeKindContentIterator __local_0 = default(System.Xml.Xsl.Runtime.NodeKindContentIterator);
         __local_0.Create(container, System.Xml.XPath.XPathNodeType.Element);
         while (__local_0.MoveNext()) {
@@ -494,7 +487,6 @@ public static partial class cadenaoriginal_4_0 {
     /// attribute on the callees differ.
     /// </summary>
     private static void CfdiParte(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence __treat_1 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         __treat_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(__treat_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence arg0000 = __treat_1;
@@ -584,7 +576,6 @@ public static partial class cadenaoriginal_4_0 {
     /// ApplyTemplates in document order.
     /// </summary>
     private static void CfdiComplemento(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator container) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         System.Xml.Xsl.Runtime.NodeKindContentIterator __local_0 = default(System.Xml.Xsl.Runtime.NodeKindContentIterator);
         __local_0.Create(container, System.Xml.XPath.XPathNodeType.Element);
         while (__local_0.MoveNext()) {

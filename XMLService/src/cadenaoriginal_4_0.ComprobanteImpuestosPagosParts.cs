@@ -158,7 +158,6 @@ public static partial class cadenaoriginal_4_0 {
         XPathNavigator navigator5 = default;
         ElementContentIterator firstIterator = default, secondIterator = default, thirdCheckIterator = default, thirdIterator = default, fourthCheckIterator = default, fourthIterator = default;
         DescendantIterator descendantIterator = default;
-        XmlQueryOutput output = runtime.Output;
         // A nested element adds its values only when the full outer, middle and inner chain is
         // present. A missing level at any depth means nothing is written for that branch.
         outerIterator.Create(current, runtime.GetAtomizedName(570), runtime.GetAtomizedName(548));
@@ -268,7 +267,6 @@ public static partial class cadenaoriginal_4_0 {
     /// before any child of the next name.
     /// </summary>
     private static void ComprobanteContinued(XmlQueryRuntime runtime, XPathNavigator current) {
-        XmlQueryOutput output = runtime.Output;
         XmlQueryNodeSequence sequence1 = default;
         // This sequence is created fresh, not reused across passes, because this method reads only
         // one attribute, once.
@@ -418,7 +416,6 @@ public static partial class cadenaoriginal_4_0 {
     /// are none, this adds nothing to the output.
     /// </summary>
     private static void PagosPagoContinued(XmlQueryRuntime runtime, XPathNavigator current) {
-        XmlQueryOutput output = runtime.Output;
         ElementContentIterator iterator = default;
         iterator.Create(current, runtime.GetAtomizedName(592), runtime.GetAtomizedName(494));
         while (true) {
@@ -434,7 +431,6 @@ public static partial class cadenaoriginal_4_0 {
     /// document order.
     /// </summary>
     private static void CartaPorte30TiposFiguraContinued(XmlQueryRuntime runtime, XPathNavigator current) {
-        XmlQueryOutput output = runtime.Output;
         ElementContentIterator iterator = default;
         iterator.Create(current, runtime.GetAtomizedName(246), runtime.GetAtomizedName(477));
         XmlQueryNodeSequence sequence1 = default;

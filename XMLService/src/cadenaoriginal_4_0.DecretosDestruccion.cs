@@ -15,7 +15,6 @@
         /// text.
         /// </summary>
         private static void RenovacionYSustitucionVehiculosUsadosEnajenadoPermAlFab(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
-            System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = null;
             // CreateOrReuse with null always hands back a fresh sequence, so no node from an
             // earlier lookup can leak into this one.
@@ -202,7 +201,6 @@
         /// WriteOptional.
         /// </summary>
         private static void RenovacionYSustitucionVehiculoNuvoSemEnajenadoFabAlPerm(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
-            System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = null;
             attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = attributes1;
@@ -254,7 +252,6 @@
         /// differs: 219 is inserted, and 215, 216, 217 and 218 all go to WriteRequired.
         /// </summary>
         private static void RenovacionYSustitucionVehiculoUsadoEnajenadoPermAlFab(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
-            System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
             // Same per-attribute pattern as
             // RenovacionYSustitucionVehiculosUsadosEnajenadoPermAlFab. Each block builds a fresh
             // sequence, looks the attribute up from current, and always calls WriteRequired or
@@ -434,7 +431,6 @@
         /// ApplyTemplates.
         /// </summary>
         private static void CertificadoDeDestruccion(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
-            System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = null;
             attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = attributes1;

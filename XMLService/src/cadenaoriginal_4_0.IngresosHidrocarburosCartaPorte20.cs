@@ -14,7 +14,6 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void IngresosHidrocarburos(XmlQueryRuntime s, XPathNavigator @as)
     {
-        XmlQueryOutput output = s.Output;
         {
             // Passing null gives a fresh, empty sequence for each attribute, so no node from an
             // earlier block can carry over.
@@ -81,7 +80,6 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void IngresosHidrocarburosDocumentoRelacionado(XmlQueryRuntime s, XPathNavigator @as)
     {
-        XmlQueryOutput output = s.Output;
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
             XPathNavigator navigator = SyncToNavigator(null, @as);
@@ -117,7 +115,6 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void CartaPorte20(XmlQueryRuntime s, XPathNavigator @as)
     {
-        XmlQueryOutput output = s.Output;
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
             XPathNavigator navigator = SyncToNavigator(null, @as);
@@ -209,7 +206,6 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void CartaPorte20Ubicaciones(XmlQueryRuntime s, XPathNavigator @as)
     {
-        XmlQueryOutput output = s.Output;
         ElementContentIterator children = default(ElementContentIterator);
         children.Create(@as, s.GetAtomizedName(365), s.GetAtomizedName(363));
         while (children.MoveNext())
@@ -346,7 +342,6 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void CartaPorte20Mercancias(XmlQueryRuntime s, XPathNavigator @as)
     {
-        XmlQueryOutput output = s.Output;
         {
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
             XPathNavigator navigator = SyncToNavigator(null, @as);

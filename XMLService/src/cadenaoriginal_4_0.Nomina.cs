@@ -8,7 +8,6 @@ public static partial class cadenaoriginal_4_0
 {
     private static void Nomina(XmlQueryRuntime runtime, XPathNavigator current)
     {
-        XmlQueryOutput output = runtime.Output;
         
         XmlQueryNodeSequence attribute1 = null;
         attribute1 = XmlQueryNodeSequence.CreateOrReuse(attribute1);
@@ -152,7 +151,6 @@ public static partial class cadenaoriginal_4_0
     
     private static void NominaEmisor(XmlQueryRuntime runtime, XPathNavigator current)
     {
-        XmlQueryOutput output = runtime.Output;
         
         XmlQueryNodeSequence attribute1 = null;
         attribute1 = XmlQueryNodeSequence.CreateOrReuse(attribute1);
@@ -199,7 +197,6 @@ public static partial class cadenaoriginal_4_0
     
     private static void NominaEntidadSNCF(XmlQueryRuntime runtime, XPathNavigator current)
     {
-        XmlQueryOutput output = runtime.Output;
         
         XmlQueryNodeSequence attribute1 = null;
         attribute1 = XmlQueryNodeSequence.CreateOrReuse(attribute1);
@@ -228,7 +225,6 @@ public static partial class cadenaoriginal_4_0
     
     private static void NominaReceptor(XmlQueryRuntime runtime, XPathNavigator current)
     {
-        XmlQueryOutput output = runtime.Output;
         
         XmlQueryNodeSequence attribute1 = null;
         attribute1 = XmlQueryNodeSequence.CreateOrReuse(attribute1);
@@ -426,7 +422,6 @@ public static partial class cadenaoriginal_4_0
     
     private static void NominaSubContratacion(XmlQueryRuntime runtime, XPathNavigator current)
     {
-        XmlQueryOutput output = runtime.Output;
         
         XmlQueryNodeSequence attribute1 = null;
         attribute1 = XmlQueryNodeSequence.CreateOrReuse(attribute1);
@@ -455,7 +450,6 @@ public static partial class cadenaoriginal_4_0
     
     private static void NominaPercepciones(XmlQueryRuntime runtime, XPathNavigator current)
     {
-        XmlQueryOutput output = runtime.Output;
         
         XmlQueryNodeSequence attribute1 = null;
         attribute1 = XmlQueryNodeSequence.CreateOrReuse(attribute1);

@@ -1,7 +1,6 @@
 public static partial class cadenaoriginal_4_0 {
     
     private static void NotariosPublicosDatosOperacion(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n0_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n0_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n1_0 = n0_0;
@@ -55,7 +54,6 @@ public static partial class cadenaoriginal_4_0 {
     }
     
     private static void NotariosPublicosDatosNotario(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n0_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n0_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n1_0 = n0_0;
@@ -102,7 +100,6 @@ public static partial class cadenaoriginal_4_0 {
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n6_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         System.Xml.XPath.XPathNavigator n6_1 = default(System.Xml.XPath.XPathNavigator);
         System.Xml.Xsl.Runtime.ElementContentIterator probe0 = default(System.Xml.Xsl.Runtime.ElementContentIterator), items0 = default(System.Xml.Xsl.Runtime.ElementContentIterator), probe1 = default(System.Xml.Xsl.Runtime.ElementContentIterator), items1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-        System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
         n6_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n6_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n7_0 = n6_0;
         n6_1 = SyncToNavigator(n6_1, a);
@@ -134,7 +131,6 @@ public static partial class cadenaoriginal_4_0 {
     }
     
     private static void NotariosPublicosDatosUnEnajenante(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n0_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n0_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n1_0 = n0_0;
@@ -188,7 +184,6 @@ public static partial class cadenaoriginal_4_0 {
     }
     
     private static void NotariosPublicosDatosEnajenantesCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
         System.Xml.Xsl.Runtime.ElementContentIterator items = default(System.Xml.Xsl.Runtime.ElementContentIterator);
         items.Create(a, s.GetAtomizedName(175), s.GetAtomizedName(142));
         while (true) {
@@ -200,7 +195,6 @@ public static partial class cadenaoriginal_4_0 {
     }
     
     private static void NotariosPublicosDatosEnajenanteCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n0_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n0_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n1_0 = n0_0;
@@ -267,7 +261,6 @@ public static partial class cadenaoriginal_4_0 {
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n12_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         System.Xml.XPath.XPathNavigator n12_1 = default(System.Xml.XPath.XPathNavigator);
         System.Xml.Xsl.Runtime.ElementContentIterator probe0 = default(System.Xml.Xsl.Runtime.ElementContentIterator), items0 = default(System.Xml.Xsl.Runtime.ElementContentIterator), probe1 = default(System.Xml.Xsl.Runtime.ElementContentIterator), items1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-        System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
         n12_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n12_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n13_0 = n12_0;
         n12_1 = SyncToNavigator(n12_1, a);
@@ -299,7 +292,6 @@ public static partial class cadenaoriginal_4_0 {
     }
     
     private static void NotariosPublicosDatosUnAdquiriente(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n0_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n0_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n1_0 = n0_0;
@@ -353,7 +345,6 @@ public static partial class cadenaoriginal_4_0 {
     }
     
     private static void NotariosPublicosDatosAdquirientesCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
         System.Xml.Xsl.Runtime.ElementContentIterator items = default(System.Xml.Xsl.Runtime.ElementContentIterator);
         items.Create(a, s.GetAtomizedName(179), s.GetAtomizedName(142));
         while (true) {
@@ -365,7 +356,6 @@ public static partial class cadenaoriginal_4_0 {
     }
     
     private static void NotariosPublicosDatosAdquirienteCopSC(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput o = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n0_0 = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
         n0_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(n0_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence n1_0 = n0_0;

@@ -7,7 +7,6 @@ public static partial class cadenaoriginal_4_0 {
     /// repeatable. Reordering blocks changes the order in which the values are handed on.
     /// </summary>
     private static void PagoEnEspecie(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -142,7 +141,6 @@ public static partial class cadenaoriginal_4_0 {
     /// document.
     /// </summary>
     private static void Aerolineas(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -196,7 +194,6 @@ public static partial class cadenaoriginal_4_0 {
     /// namespace used for the children in Aerolineas. Here too the attribute comes first.
     /// </summary>
     private static void AerolineasOtrosCargos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -229,7 +226,6 @@ public static partial class cadenaoriginal_4_0 {
     /// context produce nothing here.
     /// </summary>
     private static void AerolineasCargo(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -271,7 +267,6 @@ public static partial class cadenaoriginal_4_0 {
     /// Attribute 129 goes to WriteOptional; the other four go to WriteRequired.
     /// </summary>
     private static void ValesDeDespensa(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -372,7 +367,6 @@ public static partial class cadenaoriginal_4_0 {
     /// ApplyTemplates call per match in document order. With no match, nothing is called.
     /// </summary>
     private static void ValesDeDespensaConceptos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         System.Xml.Xsl.Runtime.ElementContentIterator iterConcat = default(System.Xml.Xsl.Runtime.ElementContentIterator);
         iterConcat.Create(context, runtime.GetAtomizedName(82), runtime.GetAtomizedName(133));
         while (iterConcat.MoveNext()) {
@@ -385,7 +379,6 @@ public static partial class cadenaoriginal_4_0 {
     /// one of them may be missing and the rest are still handed on.
     /// </summary>
     private static void ValesDeDespensaConcepto(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -512,7 +505,6 @@ public static partial class cadenaoriginal_4_0 {
     /// 143. Merging these loops into one would change that order.
     /// </summary>
     private static void NotariosPublicos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
@@ -578,7 +570,6 @@ public static partial class cadenaoriginal_4_0 {
     /// used by ao's five passes, one ApplyTemplates call per match.
     /// </summary>
     private static void NotariosPublicosDescInmuebles(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         System.Xml.Xsl.Runtime.ElementContentIterator iterConcat = default(System.Xml.Xsl.Runtime.ElementContentIterator);
         iterConcat.Create(context, runtime.GetAtomizedName(147), runtime.GetAtomizedName(142));
         while (iterConcat.MoveNext()) {
@@ -592,7 +583,6 @@ public static partial class cadenaoriginal_4_0 {
     /// lookup starts from context again, so a missing attribute leaves the later ones unaffected.
     /// </summary>
     private static void NotariosPublicosDescInmueble(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput self = runtime.Output;
         {
             {
                 System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);

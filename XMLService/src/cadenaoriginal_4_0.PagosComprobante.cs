@@ -22,7 +22,6 @@ public static partial class cadenaoriginal_4_0 {
 	/// attribute is absent, the sequence stays empty but the call after it is still made.
 	/// </summary>
 	private static void PagosDoctoRelacionado(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryOutput result = runtime.Output;
 		
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
@@ -155,7 +154,6 @@ public static partial class cadenaoriginal_4_0 {
 	/// name. This holds even when the two kinds are interleaved in the document.
 	/// </summary>
 	private static void PagosImpuestosP(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryOutput result = runtime.Output;
 		ElementContentIterator iter = default(ElementContentIterator);
 		iter.Create(context, runtime.GetAtomizedName(538), runtime.GetAtomizedName(494));
 		while (iter.MoveNext()) {
@@ -169,7 +167,6 @@ public static partial class cadenaoriginal_4_0 {
 	}
 	
 	private static void PagosRetencionesP(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryOutput result = runtime.Output;
 		ElementContentIterator iter = default(ElementContentIterator);
 		iter.Create(context, runtime.GetAtomizedName(540), runtime.GetAtomizedName(494));
 		while (iter.MoveNext()) {
@@ -178,7 +175,6 @@ public static partial class cadenaoriginal_4_0 {
 	}
 	
 	private static void PagosTrasladosP(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryOutput result = runtime.Output;
 		ElementContentIterator iter = default(ElementContentIterator);
 		iter.Create(context, runtime.GetAtomizedName(541), runtime.GetAtomizedName(494));
 		while (iter.MoveNext()) {
@@ -191,7 +187,6 @@ public static partial class cadenaoriginal_4_0 {
 	/// them in its own position and order.
 	/// </summary>
 	private static void PagosRetencionP(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryOutput result = runtime.Output;
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(542), runtime.GetAtomizedName(1))) {
@@ -211,7 +206,6 @@ public static partial class cadenaoriginal_4_0 {
 	/// and goes to WriteOptional, while in PagosRetencionP it goes to WriteRequired.
 	/// </summary>
 	private static void PagosTrasladoP(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryOutput result = runtime.Output;
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(544), runtime.GetAtomizedName(1))) {
@@ -270,7 +264,6 @@ public static partial class cadenaoriginal_4_0 {
 	/// WriteOptional as well. Here they appear as the second and third fields.
 	/// </summary>
 	private static void Comprobante(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryOutput result = runtime.Output;
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1))) {
@@ -376,7 +369,6 @@ public static partial class cadenaoriginal_4_0 {
 	/// attribute still results in a call, with an empty sequence.
 	/// </summary>
 	private static void CfdiInformacionGlobal(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryOutput result = runtime.Output;
 		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
 		XPathNavigator nav1 = SyncToNavigator(null, context);
 		if (nav1.MoveToAttribute(runtime.GetAtomizedName(558), runtime.GetAtomizedName(1))) {

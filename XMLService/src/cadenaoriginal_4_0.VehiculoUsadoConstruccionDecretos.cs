@@ -1,7 +1,6 @@
 public static partial class cadenaoriginal_4_0 {
     
     private static void VehiculoUsado(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a4) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output0 = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_7 = null;
             sequence0_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_7);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_2 = sequence0_7;
@@ -121,7 +120,6 @@ public static partial class cadenaoriginal_4_0 {
     }
     
     private static void VehiculoUsadoInformacionAduanera(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a2) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output0 = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_7 = null;
             sequence0_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_7);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_2 = sequence0_7;
@@ -156,7 +154,6 @@ public static partial class cadenaoriginal_4_0 {
     }
     
     private static void ParcialesConstruccion(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a3) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output0 = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_7 = null;
             sequence0_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_7);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_2 = sequence0_7;
@@ -186,7 +183,6 @@ public static partial class cadenaoriginal_4_0 {
     }
     
     private static void ParcialesConstruccionInmueble(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a5) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output0 = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_7 = null;
             sequence0_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_7);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_2 = sequence0_7;
@@ -281,7 +277,6 @@ public static partial class cadenaoriginal_4_0 {
     }
     
     private static void RenovacionYSustitucionVehiculos(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a7) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output0 = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_7 = null;
             sequence0_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_7);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_2 = sequence0_7;
@@ -316,7 +311,6 @@ public static partial class cadenaoriginal_4_0 {
     }
     
     private static void RenovacionYSustitucionDecretoRenovVehicular(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a4) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output0 = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_7 = null;
             sequence0_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_7);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_2 = sequence0_7;
@@ -341,7 +335,6 @@ public static partial class cadenaoriginal_4_0 {
     }
     
     private static void RenovacionYSustitucionDecretoSustitVehicular(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator a4) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output0 = s.Output;
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence0_7 = null;
             sequence0_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence0_7);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence1_2 = sequence0_7;
