@@ -7,7 +7,7 @@ public static partial class cadenaoriginal_4_0
     /// Emits this section's two attributes in a fixed order. The call order here is the field order
     /// in the output string, so reordering these blocks changes the result that gets signed.
     /// </summary>
-    private static void CartaPorte30DerechosDePaso(XmlQueryRuntime s, XPathNavigator a)
+    private static void CartaPorte30DerechosDePaso(XmlQueryRuntime runtime, XPathNavigator context)
     {
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         // Passing a default sequence makes CreateOrReuse allocate a new, empty one. If the
@@ -17,10 +17,10 @@ public static partial class cadenaoriginal_4_0
         System.Xml.XPath.XPathNavigator nav_tmp = default;
         // Works on a synchronized copy of the context navigator, so moving to the attribute never
         // shifts `a`. Every later lookup here starts again from the element itself.
-        nav_tmp = SyncToNavigator(nav_tmp, a);
+        nav_tmp = SyncToNavigator(nav_tmp, context);
         // All attribute lookups in these methods use the same namespace name (atom 1). Only the
         // local-name atom changes from field to field.
-        if (nav_tmp.MoveToAttribute(s.GetAtomizedName(453), s.GetAtomizedName(1)))
+        if (nav_tmp.MoveToAttribute(runtime.GetAtomizedName(453), runtime.GetAtomizedName(1)))
         {
             seq_iter.AddClone(nav_tmp);
             seq_iter = seq;
@@ -28,79 +28,79 @@ public static partial class cadenaoriginal_4_0
 
         // WriteRequired is called even when the attribute is absent. Whatever WriteRequired does
         // with an empty sequence decides how a missing field shows up in the output.
-        WriteRequired(s, seq);
+        WriteRequired(runtime, seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_0 = default;
         seq_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_0 = seq_0;
         System.Xml.XPath.XPathNavigator nav_tmp_0 = default;
-        nav_tmp_0 = SyncToNavigator(nav_tmp_0, a);
-        if (nav_tmp_0.MoveToAttribute(s.GetAtomizedName(454), s.GetAtomizedName(1)))
+        nav_tmp_0 = SyncToNavigator(nav_tmp_0, context);
+        if (nav_tmp_0.MoveToAttribute(runtime.GetAtomizedName(454), runtime.GetAtomizedName(1)))
         {
             seq_iter_0.AddClone(nav_tmp_0);
             seq_iter_0 = seq_0;
         }
 
-        WriteRequired(s, seq_0);
+        WriteRequired(runtime, seq_0);
     }
 
     /// <summary>
     /// Emits four attributes of the context element. It then emits three attributes for each
     /// matching child element, in document order.
     /// </summary>
-    private static void CartaPorte30Carro(XmlQueryRuntime s, XPathNavigator a)
+    private static void CartaPorte30Carro(XmlQueryRuntime runtime, XPathNavigator context)
     {
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
         System.Xml.XPath.XPathNavigator nav_tmp = default;
-        nav_tmp = SyncToNavigator(nav_tmp, a);
-        if (nav_tmp.MoveToAttribute(s.GetAtomizedName(455), s.GetAtomizedName(1)))
+        nav_tmp = SyncToNavigator(nav_tmp, context);
+        if (nav_tmp.MoveToAttribute(runtime.GetAtomizedName(455), runtime.GetAtomizedName(1)))
         {
             seq_iter.AddClone(nav_tmp);
             seq_iter = seq;
         }
 
-        WriteRequired(s, seq);
+        WriteRequired(runtime, seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_0 = default;
         seq_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_0 = seq_0;
         System.Xml.XPath.XPathNavigator nav_tmp_0 = default;
-        nav_tmp_0 = SyncToNavigator(nav_tmp_0, a);
-        if (nav_tmp_0.MoveToAttribute(s.GetAtomizedName(456), s.GetAtomizedName(1)))
+        nav_tmp_0 = SyncToNavigator(nav_tmp_0, context);
+        if (nav_tmp_0.MoveToAttribute(runtime.GetAtomizedName(456), runtime.GetAtomizedName(1)))
         {
             seq_iter_0.AddClone(nav_tmp_0);
             seq_iter_0 = seq_0;
         }
 
-        WriteRequired(s, seq_0);
+        WriteRequired(runtime, seq_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_1 = default;
         seq_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_1 = seq_1;
         System.Xml.XPath.XPathNavigator nav_tmp_1 = default;
-        nav_tmp_1 = SyncToNavigator(nav_tmp_1, a);
-        if (nav_tmp_1.MoveToAttribute(s.GetAtomizedName(457), s.GetAtomizedName(1)))
+        nav_tmp_1 = SyncToNavigator(nav_tmp_1, context);
+        if (nav_tmp_1.MoveToAttribute(runtime.GetAtomizedName(457), runtime.GetAtomizedName(1)))
         {
             seq_iter_1.AddClone(nav_tmp_1);
             seq_iter_1 = seq_1;
         }
 
-        WriteRequired(s, seq_1);
+        WriteRequired(runtime, seq_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_2 = default;
         seq_2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_2 = seq_2;
         System.Xml.XPath.XPathNavigator nav_tmp_2 = default;
-        nav_tmp_2 = SyncToNavigator(nav_tmp_2, a);
-        if (nav_tmp_2.MoveToAttribute(s.GetAtomizedName(458), s.GetAtomizedName(1)))
+        nav_tmp_2 = SyncToNavigator(nav_tmp_2, context);
+        if (nav_tmp_2.MoveToAttribute(runtime.GetAtomizedName(458), runtime.GetAtomizedName(1)))
         {
             seq_iter_2.AddClone(nav_tmp_2);
             seq_iter_2 = seq_2;
         }
 
-        WriteRequired(s, seq_2);
+        WriteRequired(runtime, seq_2);
         System.Xml.Xsl.Runtime.ElementContentIterator node_iter = default;
         // Child elements matched here use namespace atom 477, not the shared attribute namespace
         // (atom 1). Changing either atom alone makes the loop match nothing.
-        node_iter.Create(a, s.GetAtomizedName(459), s.GetAtomizedName(477));
+        node_iter.Create(context, runtime.GetAtomizedName(459), runtime.GetAtomizedName(477));
         // These sequences and navigators are declared outside the loop so every iteration reuses
         // them. CreateOrReuse clears the previous child's values before the new ones are added.
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_3 = default;
@@ -117,7 +117,7 @@ public static partial class cadenaoriginal_4_0
             // Synchronized to the current child rather than to `a`. These three attributes belong
             // to each child element, not to the parent.
             nav_tmp_3 = SyncToNavigator(nav_tmp_3, node_iter.Current);
-            if (nav_tmp_3.MoveToAttribute(s.GetAtomizedName(460), s.GetAtomizedName(1)))
+            if (nav_tmp_3.MoveToAttribute(runtime.GetAtomizedName(460), runtime.GetAtomizedName(1)))
             {
                 seq_iter_3.AddClone(nav_tmp_3);
                 seq_iter_3 = seq_3;
@@ -125,27 +125,27 @@ public static partial class cadenaoriginal_4_0
 
             // Per child, the output order is atom 460, then 461, then 462. For two children, that
             // gives six fields, with each child's three fields kept together.
-            WriteRequired(s, seq_3);
+            WriteRequired(runtime, seq_3);
             seq_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_4);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_4 = seq_4;
             nav_tmp_4 = SyncToNavigator(nav_tmp_4, node_iter.Current);
-            if (nav_tmp_4.MoveToAttribute(s.GetAtomizedName(461), s.GetAtomizedName(1)))
+            if (nav_tmp_4.MoveToAttribute(runtime.GetAtomizedName(461), runtime.GetAtomizedName(1)))
             {
                 seq_iter_4.AddClone(nav_tmp_4);
                 seq_iter_4 = seq_4;
             }
 
-            WriteRequired(s, seq_4);
+            WriteRequired(runtime, seq_4);
             seq_5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_5);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_5 = seq_5;
             nav_tmp_5 = SyncToNavigator(nav_tmp_5, node_iter.Current);
-            if (nav_tmp_5.MoveToAttribute(s.GetAtomizedName(462), s.GetAtomizedName(1)))
+            if (nav_tmp_5.MoveToAttribute(runtime.GetAtomizedName(462), runtime.GetAtomizedName(1)))
             {
                 seq_iter_5.AddClone(nav_tmp_5);
                 seq_iter_5 = seq_5;
             }
 
-            WriteRequired(s, seq_5);
+            WriteRequired(runtime, seq_5);
         }
     }
 
@@ -153,13 +153,13 @@ public static partial class cadenaoriginal_4_0
     /// Writes nothing of its own. Each matching child element is handed to ApplyTemplates in
     /// document order, and no children means no output.
     /// </summary>
-    private static void CartaPorte30FiguraTransporte(XmlQueryRuntime s, XPathNavigator a)
+    private static void CartaPorte30FiguraTransporte(XmlQueryRuntime runtime, XPathNavigator context)
     {
         System.Xml.Xsl.Runtime.ElementContentIterator node_iter = default;
-        node_iter.Create(a, s.GetAtomizedName(463), s.GetAtomizedName(477));
+        node_iter.Create(context, runtime.GetAtomizedName(463), runtime.GetAtomizedName(477));
         while (node_iter.MoveNext())
         {
-            ApplyTemplates(s, node_iter.Current);
+            ApplyTemplates(runtime, node_iter.Current);
         }
     }
 
@@ -167,26 +167,26 @@ public static partial class cadenaoriginal_4_0
     /// Emits five attributes, then the matching children through ApplyTemplates, and then whatever
     /// CartaPorte30TiposFiguraContinued writes. That order is fixed.
     /// </summary>
-    private static void CartaPorte30TiposFigura(XmlQueryRuntime s, XPathNavigator a)
+    private static void CartaPorte30TiposFigura(XmlQueryRuntime runtime, XPathNavigator context)
     {
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
         System.Xml.XPath.XPathNavigator nav_tmp = default;
-        nav_tmp = SyncToNavigator(nav_tmp, a);
-        if (nav_tmp.MoveToAttribute(s.GetAtomizedName(464), s.GetAtomizedName(1)))
+        nav_tmp = SyncToNavigator(nav_tmp, context);
+        if (nav_tmp.MoveToAttribute(runtime.GetAtomizedName(464), runtime.GetAtomizedName(1)))
         {
             seq_iter.AddClone(nav_tmp);
             seq_iter = seq;
         }
 
-        WriteRequired(s, seq);
+        WriteRequired(runtime, seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_0 = default;
         seq_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_0 = seq_0;
         System.Xml.XPath.XPathNavigator nav_tmp_0 = default;
-        nav_tmp_0 = SyncToNavigator(nav_tmp_0, a);
-        if (nav_tmp_0.MoveToAttribute(s.GetAtomizedName(465), s.GetAtomizedName(1)))
+        nav_tmp_0 = SyncToNavigator(nav_tmp_0, context);
+        if (nav_tmp_0.MoveToAttribute(runtime.GetAtomizedName(465), runtime.GetAtomizedName(1)))
         {
             seq_iter_0.AddClone(nav_tmp_0);
             seq_iter_0 = seq_0;
@@ -194,123 +194,123 @@ public static partial class cadenaoriginal_4_0
 
         // This field goes through WriteOptional, while its neighbours go through WriteRequired. The
         // b-or-c choice is made per attribute and has to stay matched to the field it belongs to.
-        WriteOptional(s, seq_0);
+        WriteOptional(runtime, seq_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_1 = default;
         seq_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_1 = seq_1;
         System.Xml.XPath.XPathNavigator nav_tmp_1 = default;
-        nav_tmp_1 = SyncToNavigator(nav_tmp_1, a);
-        if (nav_tmp_1.MoveToAttribute(s.GetAtomizedName(466), s.GetAtomizedName(1)))
+        nav_tmp_1 = SyncToNavigator(nav_tmp_1, context);
+        if (nav_tmp_1.MoveToAttribute(runtime.GetAtomizedName(466), runtime.GetAtomizedName(1)))
         {
             seq_iter_1.AddClone(nav_tmp_1);
             seq_iter_1 = seq_1;
         }
 
-        WriteOptional(s, seq_1);
+        WriteOptional(runtime, seq_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_2 = default;
         seq_2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_2 = seq_2;
         System.Xml.XPath.XPathNavigator nav_tmp_2 = default;
-        nav_tmp_2 = SyncToNavigator(nav_tmp_2, a);
-        if (nav_tmp_2.MoveToAttribute(s.GetAtomizedName(467), s.GetAtomizedName(1)))
+        nav_tmp_2 = SyncToNavigator(nav_tmp_2, context);
+        if (nav_tmp_2.MoveToAttribute(runtime.GetAtomizedName(467), runtime.GetAtomizedName(1)))
         {
             seq_iter_2.AddClone(nav_tmp_2);
             seq_iter_2 = seq_2;
         }
 
-        WriteRequired(s, seq_2);
+        WriteRequired(runtime, seq_2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_3 = default;
         seq_3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_3 = seq_3;
         System.Xml.XPath.XPathNavigator nav_tmp_3 = default;
-        nav_tmp_3 = SyncToNavigator(nav_tmp_3, a);
-        if (nav_tmp_3.MoveToAttribute(s.GetAtomizedName(468), s.GetAtomizedName(1)))
+        nav_tmp_3 = SyncToNavigator(nav_tmp_3, context);
+        if (nav_tmp_3.MoveToAttribute(runtime.GetAtomizedName(468), runtime.GetAtomizedName(1)))
         {
             seq_iter_3.AddClone(nav_tmp_3);
             seq_iter_3 = seq_3;
         }
 
-        WriteOptional(s, seq_3);
+        WriteOptional(runtime, seq_3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_4 = default;
         seq_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_4 = seq_4;
         System.Xml.XPath.XPathNavigator nav_tmp_4 = default;
-        nav_tmp_4 = SyncToNavigator(nav_tmp_4, a);
-        if (nav_tmp_4.MoveToAttribute(s.GetAtomizedName(469), s.GetAtomizedName(1)))
+        nav_tmp_4 = SyncToNavigator(nav_tmp_4, context);
+        if (nav_tmp_4.MoveToAttribute(runtime.GetAtomizedName(469), runtime.GetAtomizedName(1)))
         {
             seq_iter_4.AddClone(nav_tmp_4);
             seq_iter_4 = seq_4;
         }
 
-        WriteOptional(s, seq_4);
+        WriteOptional(runtime, seq_4);
         System.Xml.Xsl.Runtime.ElementContentIterator node_iter = default;
         // Runs after all five attributes have been written, so child output always follows the
         // parent's fields.
-        node_iter.Create(a, s.GetAtomizedName(470), s.GetAtomizedName(477));
+        node_iter.Create(context, runtime.GetAtomizedName(470), runtime.GetAtomizedName(477));
         while (node_iter.MoveNext())
         {
-            ApplyTemplates(s, node_iter.Current);
+            ApplyTemplates(runtime, node_iter.Current);
         }
 
         // CartaPorte30TiposFiguraContinued receives the section element itself, not a child. It
         // runs once, after the child loop, even when there are no children.
-        CartaPorte30TiposFiguraContinued(s, a);
+        CartaPorte30TiposFiguraContinued(runtime, context);
     }
 
     /// <summary>
     /// A single attribute passed to WriteRequired. An absent attribute still reaches WriteRequired
     /// as an empty sequence.
     /// </summary>
-    private static void CartaPorte30PartesTransporte(XmlQueryRuntime s, XPathNavigator a)
+    private static void CartaPorte30PartesTransporte(XmlQueryRuntime runtime, XPathNavigator context)
     {
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
         System.Xml.XPath.XPathNavigator nav_tmp = default;
-        nav_tmp = SyncToNavigator(nav_tmp, a);
-        if (nav_tmp.MoveToAttribute(s.GetAtomizedName(471), s.GetAtomizedName(1)))
+        nav_tmp = SyncToNavigator(nav_tmp, context);
+        if (nav_tmp.MoveToAttribute(runtime.GetAtomizedName(471), runtime.GetAtomizedName(1)))
         {
             seq_iter.AddClone(nav_tmp);
             seq_iter = seq;
         }
 
-        WriteRequired(s, seq);
+        WriteRequired(runtime, seq);
     }
 
     /// <summary>
     /// Emits one attribute, then two kinds of child elements. Every child of the first kind is
     /// written before any child of the second kind, whatever their order in the document.
     /// </summary>
-    private static void Pagos(XmlQueryRuntime s, XPathNavigator a)
+    private static void Pagos(XmlQueryRuntime runtime, XPathNavigator context)
     {
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
         System.Xml.XPath.XPathNavigator nav_tmp = default;
-        nav_tmp = SyncToNavigator(nav_tmp, a);
-        if (nav_tmp.MoveToAttribute(s.GetAtomizedName(34), s.GetAtomizedName(1)))
+        nav_tmp = SyncToNavigator(nav_tmp, context);
+        if (nav_tmp.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1)))
         {
             seq_iter.AddClone(nav_tmp);
             seq_iter = seq;
         }
 
-        WriteRequired(s, seq);
+        WriteRequired(runtime, seq);
         System.Xml.Xsl.Runtime.ElementContentIterator node_iter = default;
         // Both child loops use namespace atom 494, which differs from the 477 used in
         // CartaPorte30Carro and CartaPorte30TiposFigura.
-        node_iter.Create(a, s.GetAtomizedName(493), s.GetAtomizedName(494));
+        node_iter.Create(context, runtime.GetAtomizedName(493), runtime.GetAtomizedName(494));
         while (node_iter.MoveNext())
         {
-            ApplyTemplates(s, node_iter.Current);
+            ApplyTemplates(runtime, node_iter.Current);
         }
 
         // The second child kind is handled in a separate pass. Mixing the two loops would
         // interleave the children in document order and change the output string.
         System.Xml.Xsl.Runtime.ElementContentIterator node_iter_0 = default;
-        node_iter_0.Create(a, s.GetAtomizedName(495), s.GetAtomizedName(494));
+        node_iter_0.Create(context, runtime.GetAtomizedName(495), runtime.GetAtomizedName(494));
         while (node_iter_0.MoveNext())
         {
-            ApplyTemplates(s, node_iter_0.Current);
+            ApplyTemplates(runtime, node_iter_0.Current);
         }
     }
 
@@ -318,14 +318,14 @@ public static partial class cadenaoriginal_4_0
     /// Ten attributes in a fixed order. The first nine go through WriteOptional and only the last
     /// goes through WriteRequired.
     /// </summary>
-    private static void PagosTotales(XmlQueryRuntime s, XPathNavigator a)
+    private static void PagosTotales(XmlQueryRuntime runtime, XPathNavigator context)
     {
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
         System.Xml.XPath.XPathNavigator nav_tmp = default;
-        nav_tmp = SyncToNavigator(nav_tmp, a);
-        if (nav_tmp.MoveToAttribute(s.GetAtomizedName(496), s.GetAtomizedName(1)))
+        nav_tmp = SyncToNavigator(nav_tmp, context);
+        if (nav_tmp.MoveToAttribute(runtime.GetAtomizedName(496), runtime.GetAtomizedName(1)))
         {
             seq_iter.AddClone(nav_tmp);
             seq_iter = seq;
@@ -333,121 +333,121 @@ public static partial class cadenaoriginal_4_0
 
         // Each missing attribute still sends an empty sequence to WriteOptional. The number of
         // WriteOptional calls is therefore always nine, whatever the input contains.
-        WriteOptional(s, seq);
+        WriteOptional(runtime, seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_0 = default;
         seq_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_0 = seq_0;
         System.Xml.XPath.XPathNavigator nav_tmp_0 = default;
-        nav_tmp_0 = SyncToNavigator(nav_tmp_0, a);
-        if (nav_tmp_0.MoveToAttribute(s.GetAtomizedName(497), s.GetAtomizedName(1)))
+        nav_tmp_0 = SyncToNavigator(nav_tmp_0, context);
+        if (nav_tmp_0.MoveToAttribute(runtime.GetAtomizedName(497), runtime.GetAtomizedName(1)))
         {
             seq_iter_0.AddClone(nav_tmp_0);
             seq_iter_0 = seq_0;
         }
 
-        WriteOptional(s, seq_0);
+        WriteOptional(runtime, seq_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_1 = default;
         seq_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_1 = seq_1;
         System.Xml.XPath.XPathNavigator nav_tmp_1 = default;
-        nav_tmp_1 = SyncToNavigator(nav_tmp_1, a);
-        if (nav_tmp_1.MoveToAttribute(s.GetAtomizedName(498), s.GetAtomizedName(1)))
+        nav_tmp_1 = SyncToNavigator(nav_tmp_1, context);
+        if (nav_tmp_1.MoveToAttribute(runtime.GetAtomizedName(498), runtime.GetAtomizedName(1)))
         {
             seq_iter_1.AddClone(nav_tmp_1);
             seq_iter_1 = seq_1;
         }
 
-        WriteOptional(s, seq_1);
+        WriteOptional(runtime, seq_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_2 = default;
         seq_2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_2 = seq_2;
         System.Xml.XPath.XPathNavigator nav_tmp_2 = default;
-        nav_tmp_2 = SyncToNavigator(nav_tmp_2, a);
-        if (nav_tmp_2.MoveToAttribute(s.GetAtomizedName(499), s.GetAtomizedName(1)))
+        nav_tmp_2 = SyncToNavigator(nav_tmp_2, context);
+        if (nav_tmp_2.MoveToAttribute(runtime.GetAtomizedName(499), runtime.GetAtomizedName(1)))
         {
             seq_iter_2.AddClone(nav_tmp_2);
             seq_iter_2 = seq_2;
         }
 
-        WriteOptional(s, seq_2);
+        WriteOptional(runtime, seq_2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_3 = default;
         seq_3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_3 = seq_3;
         System.Xml.XPath.XPathNavigator nav_tmp_3 = default;
-        nav_tmp_3 = SyncToNavigator(nav_tmp_3, a);
-        if (nav_tmp_3.MoveToAttribute(s.GetAtomizedName(500), s.GetAtomizedName(1)))
+        nav_tmp_3 = SyncToNavigator(nav_tmp_3, context);
+        if (nav_tmp_3.MoveToAttribute(runtime.GetAtomizedName(500), runtime.GetAtomizedName(1)))
         {
             seq_iter_3.AddClone(nav_tmp_3);
             seq_iter_3 = seq_3;
         }
 
-        WriteOptional(s, seq_3);
+        WriteOptional(runtime, seq_3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_4 = default;
         seq_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_4 = seq_4;
         System.Xml.XPath.XPathNavigator nav_tmp_4 = default;
-        nav_tmp_4 = SyncToNavigator(nav_tmp_4, a);
-        if (nav_tmp_4.MoveToAttribute(s.GetAtomizedName(501), s.GetAtomizedName(1)))
+        nav_tmp_4 = SyncToNavigator(nav_tmp_4, context);
+        if (nav_tmp_4.MoveToAttribute(runtime.GetAtomizedName(501), runtime.GetAtomizedName(1)))
         {
             seq_iter_4.AddClone(nav_tmp_4);
             seq_iter_4 = seq_4;
         }
 
-        WriteOptional(s, seq_4);
+        WriteOptional(runtime, seq_4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_5 = default;
         seq_5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_5);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_5 = seq_5;
         System.Xml.XPath.XPathNavigator nav_tmp_5 = default;
-        nav_tmp_5 = SyncToNavigator(nav_tmp_5, a);
-        if (nav_tmp_5.MoveToAttribute(s.GetAtomizedName(502), s.GetAtomizedName(1)))
+        nav_tmp_5 = SyncToNavigator(nav_tmp_5, context);
+        if (nav_tmp_5.MoveToAttribute(runtime.GetAtomizedName(502), runtime.GetAtomizedName(1)))
         {
             seq_iter_5.AddClone(nav_tmp_5);
             seq_iter_5 = seq_5;
         }
 
-        WriteOptional(s, seq_5);
+        WriteOptional(runtime, seq_5);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_6 = default;
         seq_6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_6);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_6 = seq_6;
         System.Xml.XPath.XPathNavigator nav_tmp_6 = default;
-        nav_tmp_6 = SyncToNavigator(nav_tmp_6, a);
-        if (nav_tmp_6.MoveToAttribute(s.GetAtomizedName(503), s.GetAtomizedName(1)))
+        nav_tmp_6 = SyncToNavigator(nav_tmp_6, context);
+        if (nav_tmp_6.MoveToAttribute(runtime.GetAtomizedName(503), runtime.GetAtomizedName(1)))
         {
             seq_iter_6.AddClone(nav_tmp_6);
             seq_iter_6 = seq_6;
         }
 
-        WriteOptional(s, seq_6);
+        WriteOptional(runtime, seq_6);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_7 = default;
         seq_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_7 = seq_7;
         System.Xml.XPath.XPathNavigator nav_tmp_7 = default;
-        nav_tmp_7 = SyncToNavigator(nav_tmp_7, a);
-        if (nav_tmp_7.MoveToAttribute(s.GetAtomizedName(504), s.GetAtomizedName(1)))
+        nav_tmp_7 = SyncToNavigator(nav_tmp_7, context);
+        if (nav_tmp_7.MoveToAttribute(runtime.GetAtomizedName(504), runtime.GetAtomizedName(1)))
         {
             seq_iter_7.AddClone(nav_tmp_7);
             seq_iter_7 = seq_7;
         }
 
-        WriteOptional(s, seq_7);
+        WriteOptional(runtime, seq_7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_8 = default;
         seq_8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_8 = seq_8;
         System.Xml.XPath.XPathNavigator nav_tmp_8 = default;
-        nav_tmp_8 = SyncToNavigator(nav_tmp_8, a);
-        if (nav_tmp_8.MoveToAttribute(s.GetAtomizedName(505), s.GetAtomizedName(1)))
+        nav_tmp_8 = SyncToNavigator(nav_tmp_8, context);
+        if (nav_tmp_8.MoveToAttribute(runtime.GetAtomizedName(505), runtime.GetAtomizedName(1)))
         {
             seq_iter_8.AddClone(nav_tmp_8);
             seq_iter_8 = seq_8;
         }
 
-        WriteOptional(s, seq_8);
+        WriteOptional(runtime, seq_8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_9 = default;
         seq_9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_9);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_9 = seq_9;
         System.Xml.XPath.XPathNavigator nav_tmp_9 = default;
-        nav_tmp_9 = SyncToNavigator(nav_tmp_9, a);
-        if (nav_tmp_9.MoveToAttribute(s.GetAtomizedName(506), s.GetAtomizedName(1)))
+        nav_tmp_9 = SyncToNavigator(nav_tmp_9, context);
+        if (nav_tmp_9.MoveToAttribute(runtime.GetAtomizedName(506), runtime.GetAtomizedName(1)))
         {
             seq_iter_9.AddClone(nav_tmp_9);
             seq_iter_9 = seq_9;
@@ -455,7 +455,7 @@ public static partial class cadenaoriginal_4_0
 
         // The final field goes through WriteRequired, unlike the nine before it. This must stay
         // matched to that field if the order is edited.
-        WriteRequired(s, seq_9);
+        WriteRequired(runtime, seq_9);
     }
 
     /// <summary>
@@ -463,52 +463,52 @@ public static partial class cadenaoriginal_4_0
     /// 508, 510) go through WriteRequired. The rest go through WriteOptional. After them come the
     /// matching children through ApplyTemplates, then PagosPagoContinued.
     /// </summary>
-    private static void PagosPago(XmlQueryRuntime s, XPathNavigator a)
+    private static void PagosPago(XmlQueryRuntime runtime, XPathNavigator context)
     {
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
         seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
         System.Xml.XPath.XPathNavigator nav_tmp = default;
-        nav_tmp = SyncToNavigator(nav_tmp, a);
+        nav_tmp = SyncToNavigator(nav_tmp, context);
         // Atom 36 is also used outside this block's numbered range. Sharing the atom means the
         // lookup matches the same local name as elsewhere in the stylesheet.
-        if (nav_tmp.MoveToAttribute(s.GetAtomizedName(36), s.GetAtomizedName(1)))
+        if (nav_tmp.MoveToAttribute(runtime.GetAtomizedName(36), runtime.GetAtomizedName(1)))
         {
             seq_iter.AddClone(nav_tmp);
             seq_iter = seq;
         }
 
-        WriteRequired(s, seq);
+        WriteRequired(runtime, seq);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_0 = default;
         seq_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_0 = seq_0;
         System.Xml.XPath.XPathNavigator nav_tmp_0 = default;
-        nav_tmp_0 = SyncToNavigator(nav_tmp_0, a);
-        if (nav_tmp_0.MoveToAttribute(s.GetAtomizedName(507), s.GetAtomizedName(1)))
+        nav_tmp_0 = SyncToNavigator(nav_tmp_0, context);
+        if (nav_tmp_0.MoveToAttribute(runtime.GetAtomizedName(507), runtime.GetAtomizedName(1)))
         {
             seq_iter_0.AddClone(nav_tmp_0);
             seq_iter_0 = seq_0;
         }
 
-        WriteRequired(s, seq_0);
+        WriteRequired(runtime, seq_0);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_1 = default;
         seq_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_1 = seq_1;
         System.Xml.XPath.XPathNavigator nav_tmp_1 = default;
-        nav_tmp_1 = SyncToNavigator(nav_tmp_1, a);
-        if (nav_tmp_1.MoveToAttribute(s.GetAtomizedName(508), s.GetAtomizedName(1)))
+        nav_tmp_1 = SyncToNavigator(nav_tmp_1, context);
+        if (nav_tmp_1.MoveToAttribute(runtime.GetAtomizedName(508), runtime.GetAtomizedName(1)))
         {
             seq_iter_1.AddClone(nav_tmp_1);
             seq_iter_1 = seq_1;
         }
 
-        WriteRequired(s, seq_1);
+        WriteRequired(runtime, seq_1);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_2 = default;
         seq_2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_2 = seq_2;
         System.Xml.XPath.XPathNavigator nav_tmp_2 = default;
-        nav_tmp_2 = SyncToNavigator(nav_tmp_2, a);
-        if (nav_tmp_2.MoveToAttribute(s.GetAtomizedName(509), s.GetAtomizedName(1)))
+        nav_tmp_2 = SyncToNavigator(nav_tmp_2, context);
+        if (nav_tmp_2.MoveToAttribute(runtime.GetAtomizedName(509), runtime.GetAtomizedName(1)))
         {
             seq_iter_2.AddClone(nav_tmp_2);
             seq_iter_2 = seq_2;
@@ -516,150 +516,150 @@ public static partial class cadenaoriginal_4_0
 
         // Atom 509 goes through WriteOptional and sits between two WriteRequired fields. Order and
         // handler are interleaved, so move each block as a whole.
-        WriteOptional(s, seq_2);
+        WriteOptional(runtime, seq_2);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_3 = default;
         seq_3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_3 = seq_3;
         System.Xml.XPath.XPathNavigator nav_tmp_3 = default;
-        nav_tmp_3 = SyncToNavigator(nav_tmp_3, a);
-        if (nav_tmp_3.MoveToAttribute(s.GetAtomizedName(510), s.GetAtomizedName(1)))
+        nav_tmp_3 = SyncToNavigator(nav_tmp_3, context);
+        if (nav_tmp_3.MoveToAttribute(runtime.GetAtomizedName(510), runtime.GetAtomizedName(1)))
         {
             seq_iter_3.AddClone(nav_tmp_3);
             seq_iter_3 = seq_3;
         }
 
-        WriteRequired(s, seq_3);
+        WriteRequired(runtime, seq_3);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_4 = default;
         seq_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_4 = seq_4;
         System.Xml.XPath.XPathNavigator nav_tmp_4 = default;
-        nav_tmp_4 = SyncToNavigator(nav_tmp_4, a);
-        if (nav_tmp_4.MoveToAttribute(s.GetAtomizedName(511), s.GetAtomizedName(1)))
+        nav_tmp_4 = SyncToNavigator(nav_tmp_4, context);
+        if (nav_tmp_4.MoveToAttribute(runtime.GetAtomizedName(511), runtime.GetAtomizedName(1)))
         {
             seq_iter_4.AddClone(nav_tmp_4);
             seq_iter_4 = seq_4;
         }
 
-        WriteOptional(s, seq_4);
+        WriteOptional(runtime, seq_4);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_5 = default;
         seq_5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_5);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_5 = seq_5;
         System.Xml.XPath.XPathNavigator nav_tmp_5 = default;
-        nav_tmp_5 = SyncToNavigator(nav_tmp_5, a);
-        if (nav_tmp_5.MoveToAttribute(s.GetAtomizedName(512), s.GetAtomizedName(1)))
+        nav_tmp_5 = SyncToNavigator(nav_tmp_5, context);
+        if (nav_tmp_5.MoveToAttribute(runtime.GetAtomizedName(512), runtime.GetAtomizedName(1)))
         {
             seq_iter_5.AddClone(nav_tmp_5);
             seq_iter_5 = seq_5;
         }
 
-        WriteOptional(s, seq_5);
+        WriteOptional(runtime, seq_5);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_6 = default;
         seq_6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_6);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_6 = seq_6;
         System.Xml.XPath.XPathNavigator nav_tmp_6 = default;
-        nav_tmp_6 = SyncToNavigator(nav_tmp_6, a);
-        if (nav_tmp_6.MoveToAttribute(s.GetAtomizedName(513), s.GetAtomizedName(1)))
+        nav_tmp_6 = SyncToNavigator(nav_tmp_6, context);
+        if (nav_tmp_6.MoveToAttribute(runtime.GetAtomizedName(513), runtime.GetAtomizedName(1)))
         {
             seq_iter_6.AddClone(nav_tmp_6);
             seq_iter_6 = seq_6;
         }
 
-        WriteOptional(s, seq_6);
+        WriteOptional(runtime, seq_6);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_7 = default;
         seq_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_7 = seq_7;
         System.Xml.XPath.XPathNavigator nav_tmp_7 = default;
-        nav_tmp_7 = SyncToNavigator(nav_tmp_7, a);
-        if (nav_tmp_7.MoveToAttribute(s.GetAtomizedName(514), s.GetAtomizedName(1)))
+        nav_tmp_7 = SyncToNavigator(nav_tmp_7, context);
+        if (nav_tmp_7.MoveToAttribute(runtime.GetAtomizedName(514), runtime.GetAtomizedName(1)))
         {
             seq_iter_7.AddClone(nav_tmp_7);
             seq_iter_7 = seq_7;
         }
 
-        WriteOptional(s, seq_7);
+        WriteOptional(runtime, seq_7);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_8 = default;
         seq_8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_8 = seq_8;
         System.Xml.XPath.XPathNavigator nav_tmp_8 = default;
-        nav_tmp_8 = SyncToNavigator(nav_tmp_8, a);
-        if (nav_tmp_8.MoveToAttribute(s.GetAtomizedName(515), s.GetAtomizedName(1)))
+        nav_tmp_8 = SyncToNavigator(nav_tmp_8, context);
+        if (nav_tmp_8.MoveToAttribute(runtime.GetAtomizedName(515), runtime.GetAtomizedName(1)))
         {
             seq_iter_8.AddClone(nav_tmp_8);
             seq_iter_8 = seq_8;
         }
 
-        WriteOptional(s, seq_8);
+        WriteOptional(runtime, seq_8);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_9 = default;
         seq_9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_9);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_9 = seq_9;
         System.Xml.XPath.XPathNavigator nav_tmp_9 = default;
-        nav_tmp_9 = SyncToNavigator(nav_tmp_9, a);
-        if (nav_tmp_9.MoveToAttribute(s.GetAtomizedName(516), s.GetAtomizedName(1)))
+        nav_tmp_9 = SyncToNavigator(nav_tmp_9, context);
+        if (nav_tmp_9.MoveToAttribute(runtime.GetAtomizedName(516), runtime.GetAtomizedName(1)))
         {
             seq_iter_9.AddClone(nav_tmp_9);
             seq_iter_9 = seq_9;
         }
 
-        WriteOptional(s, seq_9);
+        WriteOptional(runtime, seq_9);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_10 = default;
         seq_10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_10 = seq_10;
         System.Xml.XPath.XPathNavigator nav_tmp_10 = default;
-        nav_tmp_10 = SyncToNavigator(nav_tmp_10, a);
-        if (nav_tmp_10.MoveToAttribute(s.GetAtomizedName(517), s.GetAtomizedName(1)))
+        nav_tmp_10 = SyncToNavigator(nav_tmp_10, context);
+        if (nav_tmp_10.MoveToAttribute(runtime.GetAtomizedName(517), runtime.GetAtomizedName(1)))
         {
             seq_iter_10.AddClone(nav_tmp_10);
             seq_iter_10 = seq_10;
         }
 
-        WriteOptional(s, seq_10);
+        WriteOptional(runtime, seq_10);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_11 = default;
         seq_11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_11);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_11 = seq_11;
         System.Xml.XPath.XPathNavigator nav_tmp_11 = default;
-        nav_tmp_11 = SyncToNavigator(nav_tmp_11, a);
-        if (nav_tmp_11.MoveToAttribute(s.GetAtomizedName(518), s.GetAtomizedName(1)))
+        nav_tmp_11 = SyncToNavigator(nav_tmp_11, context);
+        if (nav_tmp_11.MoveToAttribute(runtime.GetAtomizedName(518), runtime.GetAtomizedName(1)))
         {
             seq_iter_11.AddClone(nav_tmp_11);
             seq_iter_11 = seq_11;
         }
 
-        WriteOptional(s, seq_11);
+        WriteOptional(runtime, seq_11);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_12 = default;
         seq_12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_12);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_12 = seq_12;
         System.Xml.XPath.XPathNavigator nav_tmp_12 = default;
-        nav_tmp_12 = SyncToNavigator(nav_tmp_12, a);
-        if (nav_tmp_12.MoveToAttribute(s.GetAtomizedName(519), s.GetAtomizedName(1)))
+        nav_tmp_12 = SyncToNavigator(nav_tmp_12, context);
+        if (nav_tmp_12.MoveToAttribute(runtime.GetAtomizedName(519), runtime.GetAtomizedName(1)))
         {
             seq_iter_12.AddClone(nav_tmp_12);
             seq_iter_12 = seq_12;
         }
 
-        WriteOptional(s, seq_12);
+        WriteOptional(runtime, seq_12);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_13 = default;
         seq_13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_13);
         System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_13 = seq_13;
         System.Xml.XPath.XPathNavigator nav_tmp_13 = default;
-        nav_tmp_13 = SyncToNavigator(nav_tmp_13, a);
-        if (nav_tmp_13.MoveToAttribute(s.GetAtomizedName(520), s.GetAtomizedName(1)))
+        nav_tmp_13 = SyncToNavigator(nav_tmp_13, context);
+        if (nav_tmp_13.MoveToAttribute(runtime.GetAtomizedName(520), runtime.GetAtomizedName(1)))
         {
             seq_iter_13.AddClone(nav_tmp_13);
             seq_iter_13 = seq_13;
         }
 
-        WriteOptional(s, seq_13);
+        WriteOptional(runtime, seq_13);
         System.Xml.Xsl.Runtime.ElementContentIterator node_iter = default;
         // Matched with namespace atom 494, like the children in Pagos. These children are written
         // only after all fourteen attributes.
-        node_iter.Create(a, s.GetAtomizedName(521), s.GetAtomizedName(494));
+        node_iter.Create(context, runtime.GetAtomizedName(521), runtime.GetAtomizedName(494));
         while (node_iter.MoveNext())
         {
-            ApplyTemplates(s, node_iter.Current);
+            ApplyTemplates(runtime, node_iter.Current);
         }
 
         // PagosPagoContinued is given the section element and runs once, after the child loop, even
         // when there are no children.
-        PagosPagoContinued(s, a);
+        PagosPagoContinued(runtime, context);
     }
 }

@@ -6,8 +6,8 @@ public static partial class cadenaoriginal_4_0 {
     /// values in the resulting string. Moving, adding or removing a block changes every string this
     /// method produces, even when the input document is the same.
     /// </summary>
-    private static void ComercioExterior11Domicilio(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
+    private static void ComercioExterior11Domicilio(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             // The argument is always null at this point, so CreateOrReuse returns a new sequence.
@@ -25,14 +25,14 @@ public static partial class cadenaoriginal_4_0 {
             // decides what an absent attribute produces. The lookup pairs the local name with
             // atomized name 1 as the namespace, so only an attribute in that exact namespace is
             // matched.
-            if (navigator.MoveToAttribute(s.GetAtomizedName(149), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(149), runtime.GetAtomizedName(1)))
             {
                 // AddClone stores a copy of the navigator's position. The entry stays on this
                 // attribute even if navigator is moved afterwards.
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(s, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -41,12 +41,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(250), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(250), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -55,12 +55,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(251), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(251), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -69,12 +69,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(152), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(152), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -83,12 +83,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(153), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(153), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -97,12 +97,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(154), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(154), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -111,12 +111,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(155), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(155), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -125,12 +125,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(156), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(156), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(s, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -139,12 +139,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(157), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(157), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(s, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -153,12 +153,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(158), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(158), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(s, sequence);
+            WriteRequired(runtime, sequence);
         }
         
     }
@@ -169,19 +169,19 @@ public static partial class cadenaoriginal_4_0 {
     /// output therefore always follows this element's own values, whatever order the attributes and
     /// children have in the document.
     /// </summary>
-    private static void ComercioExterior11Mercancia(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+    private static void ComercioExterior11Mercancia(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(252), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(252), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(s, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -190,12 +190,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(253), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(253), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -204,12 +204,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(254), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(254), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -218,12 +218,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(255), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(255), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -232,12 +232,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(256), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(256), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -246,12 +246,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(257), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(257), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(s, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -260,12 +260,12 @@ public static partial class cadenaoriginal_4_0 {
             // Every other child walk in this file uses atomized name 261 as the namespace, so the
             // two are not interchangeable. A child with the same local name in another namespace
             // is not visited here.
-            iterator.Create(context, s.GetAtomizedName(258), s.GetAtomizedName(243));
+            iterator.Create(context, runtime.GetAtomizedName(258), runtime.GetAtomizedName(243));
             // Matching children go to ApplyTemplates one at a time in document order. With no
             // match, the loop ends at once and this element adds nothing after its attributes.
             while (true) {
                 if (!iterator.MoveNext()) { break; }
-                ApplyTemplates(s, iterator.Current);
+                ApplyTemplates(runtime, iterator.Current);
             }
         }
         
@@ -276,19 +276,19 @@ public static partial class cadenaoriginal_4_0 {
     /// WriteRequired and the other three go to WriteOptional. This method never looks at child
     /// elements.
     /// </summary>
-    private static void ComercioExterior11DescripcionesEspecificas(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+    private static void ComercioExterior11DescripcionesEspecificas(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(208), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(208), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(s, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -297,12 +297,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(210), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(210), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -311,12 +311,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(259), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(259), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -325,12 +325,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(260), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(260), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
     }
@@ -340,20 +340,20 @@ public static partial class cadenaoriginal_4_0 {
     /// 234, 235, 241 and 242 go to WriteRequired; the rest go to WriteOptional. That choice is made
     /// per attribute, so reordering the blocks must keep each attribute paired with its own helper.
     /// </summary>
-    private static void ComercioExterior20(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
+    private static void ComercioExterior20(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(34), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(s, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -362,12 +362,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(232), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(232), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -376,12 +376,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(234), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(234), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(s, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -390,12 +390,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(235), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(235), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(s, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -404,12 +404,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(236), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(236), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -418,12 +418,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(237), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(237), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -432,12 +432,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(238), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(238), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -446,12 +446,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(240), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(240), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -460,12 +460,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(241), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(241), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(s, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -474,12 +474,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(242), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(242), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(s, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -491,46 +491,46 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
             // Namespace 261 is shared by all five walks below. A child with the right local name
             // in any other namespace is skipped without any output.
-            iterator.Create(context, s.GetAtomizedName(43), s.GetAtomizedName(261));
+            iterator.Create(context, runtime.GetAtomizedName(43), runtime.GetAtomizedName(261));
             while (true) {
                 if (!iterator.MoveNext()) { break; }
-                ApplyTemplates(s, iterator.Current);
+                ApplyTemplates(runtime, iterator.Current);
             }
         }
         
         {
             System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
-            iterator.Create(context, s.GetAtomizedName(244), s.GetAtomizedName(261));
+            iterator.Create(context, runtime.GetAtomizedName(244), runtime.GetAtomizedName(261));
             while (true) {
                 if (!iterator.MoveNext()) { break; }
-                ApplyTemplates(s, iterator.Current);
+                ApplyTemplates(runtime, iterator.Current);
             }
         }
         
         {
             System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
-            iterator.Create(context, s.GetAtomizedName(45), s.GetAtomizedName(261));
+            iterator.Create(context, runtime.GetAtomizedName(45), runtime.GetAtomizedName(261));
             while (true) {
                 if (!iterator.MoveNext()) { break; }
-                ApplyTemplates(s, iterator.Current);
+                ApplyTemplates(runtime, iterator.Current);
             }
         }
         
         {
             System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
-            iterator.Create(context, s.GetAtomizedName(245), s.GetAtomizedName(261));
+            iterator.Create(context, runtime.GetAtomizedName(245), runtime.GetAtomizedName(261));
             while (true) {
                 if (!iterator.MoveNext()) { break; }
-                ApplyTemplates(s, iterator.Current);
+                ApplyTemplates(runtime, iterator.Current);
             }
         }
         
         {
             System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
-            iterator.Create(context, s.GetAtomizedName(262), s.GetAtomizedName(261));
+            iterator.Create(context, runtime.GetAtomizedName(262), runtime.GetAtomizedName(261));
             while (true) {
                 if (!iterator.MoveNext()) { break; }
-                ApplyTemplates(s, iterator.Current);
+                ApplyTemplates(runtime, iterator.Current);
             }
         }
         
@@ -541,7 +541,7 @@ public static partial class cadenaoriginal_4_0 {
     /// through ApplyTemplates. This is the same child walk that ComercioExterior20Receptor and
     /// ComercioExterior20Destinatario end with.
     /// </summary>
-    private static void ComercioExterior20Emisor(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+    private static void ComercioExterior20Emisor(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
@@ -550,22 +550,22 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(49), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(49), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
             // With no matching child, nothing is written after the attribute. With several, each
             // is written in document order.
             System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
-            iterator.Create(context, s.GetAtomizedName(246), s.GetAtomizedName(261));
+            iterator.Create(context, runtime.GetAtomizedName(246), runtime.GetAtomizedName(261));
             while (true) {
                 if (!iterator.MoveNext()) { break; }
-                ApplyTemplates(s, iterator.Current);
+                ApplyTemplates(runtime, iterator.Current);
             }
         }
         
@@ -574,7 +574,7 @@ public static partial class cadenaoriginal_4_0 {
     /// <summary>
     /// Writes two attributes through WriteRequired and does not visit any child element.
     /// </summary>
-    private static void ComercioExterior20Propietario(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+    private static void ComercioExterior20Propietario(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
@@ -585,12 +585,12 @@ public static partial class cadenaoriginal_4_0 {
             // ComercioExterior20Destinatario, but there it goes to WriteOptional instead of
             // WriteRequired. The three methods are therefore not interchangeable, even though they
             // start with the same attribute.
-            if (navigator.MoveToAttribute(s.GetAtomizedName(247), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(247), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(s, sequence);
+            WriteRequired(runtime, sequence);
         }
         
         {
@@ -599,12 +599,12 @@ public static partial class cadenaoriginal_4_0 {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(248), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(248), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteRequired(s, sequence);
+            WriteRequired(runtime, sequence);
         }
         
     }
@@ -613,27 +613,27 @@ public static partial class cadenaoriginal_4_0 {
     /// Writes attribute 247 through WriteOptional, then every child named by atomized name 246
     /// through ApplyTemplates, in document order.
     /// </summary>
-    private static void ComercioExterior20Receptor(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+    private static void ComercioExterior20Receptor(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(247), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(247), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
             System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
-            iterator.Create(context, s.GetAtomizedName(246), s.GetAtomizedName(261));
+            iterator.Create(context, runtime.GetAtomizedName(246), runtime.GetAtomizedName(261));
             while (true) {
                 if (!iterator.MoveNext()) { break; }
-                ApplyTemplates(s, iterator.Current);
+                ApplyTemplates(runtime, iterator.Current);
             }
         }
         
@@ -643,20 +643,20 @@ public static partial class cadenaoriginal_4_0 {
     /// Follows the same steps as ComercioExterior20Receptor, with one addition: attribute 171 is
     /// written after 247 and before the children.
     /// </summary>
-    private static void ComercioExterior20Destinatario(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.XmlQueryOutput output = s.Output;
+    private static void ComercioExterior20Destinatario(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
+        System.Xml.Xsl.Runtime.XmlQueryOutput output = runtime.Output;
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
             System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
             navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(s.GetAtomizedName(247), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(247), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
@@ -667,20 +667,20 @@ public static partial class cadenaoriginal_4_0 {
             navigator=SyncToNavigator(navigator, context);
             // This block is the only difference from ComercioExterior20Receptor. Removing it would
             // make the two methods produce identical output for the same element.
-            if (navigator.MoveToAttribute(s.GetAtomizedName(171), s.GetAtomizedName(1)))
+            if (navigator.MoveToAttribute(runtime.GetAtomizedName(171), runtime.GetAtomizedName(1)))
             {
                 tail.AddClone(navigator);
                 tail=sequence;
             }
-            WriteOptional(s, sequence);
+            WriteOptional(runtime, sequence);
         }
         
         {
             System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
-            iterator.Create(context, s.GetAtomizedName(246), s.GetAtomizedName(261));
+            iterator.Create(context, runtime.GetAtomizedName(246), runtime.GetAtomizedName(261));
             while (true) {
                 if (!iterator.MoveNext()) { break; }
-                ApplyTemplates(s, iterator.Current);
+                ApplyTemplates(runtime, iterator.Current);
             }
         }
         
@@ -691,15 +691,15 @@ public static partial class cadenaoriginal_4_0 {
     /// in namespace 261 and hands each one to ApplyTemplates in document order. An element without
     /// such children adds nothing to the string.
     /// </summary>
-    private static void ComercioExterior20Mercancias(System.Xml.Xsl.Runtime.XmlQueryRuntime s, System.Xml.XPath.XPathNavigator context) {
+    private static void ComercioExterior20Mercancias(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
             System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
             // The namespace must stay atomized name 261 to match the children visited by the other
             // walks in this file.
-            iterator.Create(context, s.GetAtomizedName(249), s.GetAtomizedName(261));
+            iterator.Create(context, runtime.GetAtomizedName(249), runtime.GetAtomizedName(261));
             while (true) {
                 if (!iterator.MoveNext()) { break; }
-                ApplyTemplates(s, iterator.Current);
+                ApplyTemplates(runtime, iterator.Current);
             }
         }
         

@@ -4,7 +4,7 @@ using System.Xml.Schema;
 using System.Xml;
 public static partial class cadenaoriginal_4_0
 {
-	static void ComercioExterior20Domicilio(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	static void ComercioExterior20Domicilio(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime,global::System.Xml.XPath.XPathNavigator context)
 	{
 		// Each field gets its own node sequence. CreateOrReuse on a null reference yields a new
 		// empty one, so a field never carries over a node from the field before it.
@@ -14,11 +14,11 @@ public static partial class cadenaoriginal_4_0
 			hq=@do;
 		global::System.Xml.XPath.XPathNavigator
 			gw=default(global::System.Xml.XPath.XPathNavigator);
-		// The lookup moves a separate navigator synced to @as, never @as itself. @as must stay on
+		// The lookup moves a separate navigator synced to context, never context itself. context must stay on
 		// the element for every later attribute lookup. All attributes in this file share the
 		// namespace name at index 1, so an attribute with the same local name in another namespace
 		// is not matched.
-		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(149),s.GetAtomizedName(1))){
+		gw=SyncToNavigator(gw,context);if(gw.MoveToAttribute(runtime.GetAtomizedName(149),runtime.GetAtomizedName(1))){
 			// At most one node is added, because an element holds at most one attribute with a
 			// given name. The sequence therefore holds zero or one node.
 			hq.AddClone(gw);
@@ -26,7 +26,7 @@ hq=@do;}
 		// This call runs even when the attribute is missing, and then receives an empty sequence.
 		// Reordering these calls changes the order in which WriteRequired and WriteOptional see the
 		// fields.
-		WriteRequired(s,@do);
+		WriteRequired(runtime,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
@@ -34,10 +34,10 @@ hq=@do;}
 			hs=gx;
 		global::System.Xml.XPath.XPathNavigator
 			gy=default(global::System.Xml.XPath.XPathNavigator);
-		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(250),s.GetAtomizedName(1))){
+		gy=SyncToNavigator(gy,context);if(gy.MoveToAttribute(runtime.GetAtomizedName(250),runtime.GetAtomizedName(1))){
 			hs.AddClone(gy);
 hs=gx;}
-		WriteOptional(s,gx);
+		WriteOptional(runtime,gx);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
@@ -45,10 +45,10 @@ hs=gx;}
 			hu=gz;
 		global::System.Xml.XPath.XPathNavigator
 			ha=default(global::System.Xml.XPath.XPathNavigator);
-		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(251),s.GetAtomizedName(1))){
+		ha=SyncToNavigator(ha,context);if(ha.MoveToAttribute(runtime.GetAtomizedName(251),runtime.GetAtomizedName(1))){
 			hu.AddClone(ha);
 hu=gz;}
-		WriteOptional(s,gz);
+		WriteOptional(runtime,gz);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hb=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hb=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hb);
@@ -56,10 +56,10 @@ hu=gz;}
 			hw=hb;
 		global::System.Xml.XPath.XPathNavigator
 			hc=default(global::System.Xml.XPath.XPathNavigator);
-		hc=SyncToNavigator(hc,@as);if(hc.MoveToAttribute(s.GetAtomizedName(152),s.GetAtomizedName(1))){
+		hc=SyncToNavigator(hc,context);if(hc.MoveToAttribute(runtime.GetAtomizedName(152),runtime.GetAtomizedName(1))){
 			hw.AddClone(hc);
 hw=hb;}
-		WriteOptional(s,hb);
+		WriteOptional(runtime,hb);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hd=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hd=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hd);
@@ -67,10 +67,10 @@ hw=hb;}
 			hy=hd;
 		global::System.Xml.XPath.XPathNavigator
 			he=default(global::System.Xml.XPath.XPathNavigator);
-		he=SyncToNavigator(he,@as);if(he.MoveToAttribute(s.GetAtomizedName(153),s.GetAtomizedName(1))){
+		he=SyncToNavigator(he,context);if(he.MoveToAttribute(runtime.GetAtomizedName(153),runtime.GetAtomizedName(1))){
 			hy.AddClone(he);
 hy=hd;}
-		WriteOptional(s,hd);
+		WriteOptional(runtime,hd);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hf=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hf=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hf);
@@ -78,10 +78,10 @@ hy=hd;}
 			ia=hf;
 		global::System.Xml.XPath.XPathNavigator
 			hg=default(global::System.Xml.XPath.XPathNavigator);
-		hg=SyncToNavigator(hg,@as);if(hg.MoveToAttribute(s.GetAtomizedName(154),s.GetAtomizedName(1))){
+		hg=SyncToNavigator(hg,context);if(hg.MoveToAttribute(runtime.GetAtomizedName(154),runtime.GetAtomizedName(1))){
 			ia.AddClone(hg);
 ia=hf;}
-		WriteOptional(s,hf);
+		WriteOptional(runtime,hf);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hh=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hh=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hh);
@@ -89,10 +89,10 @@ ia=hf;}
 			ic=hh;
 		global::System.Xml.XPath.XPathNavigator
 			hi=default(global::System.Xml.XPath.XPathNavigator);
-		hi=SyncToNavigator(hi,@as);if(hi.MoveToAttribute(s.GetAtomizedName(155),s.GetAtomizedName(1))){
+		hi=SyncToNavigator(hi,context);if(hi.MoveToAttribute(runtime.GetAtomizedName(155),runtime.GetAtomizedName(1))){
 			ic.AddClone(hi);
 ic=hh;}
-		WriteOptional(s,hh);
+		WriteOptional(runtime,hh);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hj=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hj=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hj);
@@ -100,12 +100,10 @@ ic=hh;}
 			ie=hj;
 		global::System.Xml.XPath.XPathNavigator
 			hk=default(global::System.Xml.XPath.XPathNavigator);
-		hk=SyncToNavigator(hk,@as);if(hk.MoveToAttribute(s.GetAtomizedName(156),s.GetAtomizedName(1))){
+		hk=SyncToNavigator(hk,context);if(hk.MoveToAttribute(runtime.GetAtomizedName(156),runtime.GetAtomizedName(1))){
 			ie.AddClone(hk);
 ie=hj;}
-		WriteRequired(s,hj);
-global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			@if=s;
+		WriteRequired(runtime,hj);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hl=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hl=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hl);
@@ -113,10 +111,10 @@ global::System.Xml.Xsl.Runtime.XmlQueryRuntime
 			ig=hl;
 		global::System.Xml.XPath.XPathNavigator
 			hm=default(global::System.Xml.XPath.XPathNavigator);
-		hm=SyncToNavigator(hm,@as);if(hm.MoveToAttribute(s.GetAtomizedName(157),s.GetAtomizedName(1))){
+		hm=SyncToNavigator(hm,context);if(hm.MoveToAttribute(runtime.GetAtomizedName(157),runtime.GetAtomizedName(1))){
 			ig.AddClone(hm);
 ig=hl;}
-		WriteRequired(@if,hl);
+		WriteRequired(runtime,hl);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hn=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hn=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hn);
@@ -124,13 +122,13 @@ ig=hl;}
 			ii=hn;
 		global::System.Xml.XPath.XPathNavigator
 			ho=default(global::System.Xml.XPath.XPathNavigator);
-		ho=SyncToNavigator(ho,@as);if(ho.MoveToAttribute(s.GetAtomizedName(158),s.GetAtomizedName(1))){
+		ho=SyncToNavigator(ho,context);if(ho.MoveToAttribute(runtime.GetAtomizedName(158),runtime.GetAtomizedName(1))){
 			ii.AddClone(ho);
 ii=hn;}
-		WriteRequired(s,hn);
+		WriteRequired(runtime,hn);
 	}
 	
-	static void ComercioExterior20Mercancia(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	static void ComercioExterior20Mercancia(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime,global::System.Xml.XPath.XPathNavigator context)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
@@ -138,10 +136,10 @@ ii=hn;}
 			hj=@do;
 		global::System.Xml.XPath.XPathNavigator
 			gw=default(global::System.Xml.XPath.XPathNavigator);
-		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(252),s.GetAtomizedName(1))){
+		gw=SyncToNavigator(gw,context);if(gw.MoveToAttribute(runtime.GetAtomizedName(252),runtime.GetAtomizedName(1))){
 			hj.AddClone(gw);
 hj=@do;}
-		WriteRequired(s,@do);
+		WriteRequired(runtime,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
@@ -149,10 +147,10 @@ hj=@do;}
 			hl=gx;
 		global::System.Xml.XPath.XPathNavigator
 			gy=default(global::System.Xml.XPath.XPathNavigator);
-		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(253),s.GetAtomizedName(1))){
+		gy=SyncToNavigator(gy,context);if(gy.MoveToAttribute(runtime.GetAtomizedName(253),runtime.GetAtomizedName(1))){
 			hl.AddClone(gy);
 hl=gx;}
-		WriteOptional(s,gx);
+		WriteOptional(runtime,gx);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
@@ -160,10 +158,10 @@ hl=gx;}
 			hn=gz;
 		global::System.Xml.XPath.XPathNavigator
 			ha=default(global::System.Xml.XPath.XPathNavigator);
-		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(254),s.GetAtomizedName(1))){
+		ha=SyncToNavigator(ha,context);if(ha.MoveToAttribute(runtime.GetAtomizedName(254),runtime.GetAtomizedName(1))){
 			hn.AddClone(ha);
 hn=gz;}
-		WriteOptional(s,gz);
+		WriteOptional(runtime,gz);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hb=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hb=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hb);
@@ -171,10 +169,10 @@ hn=gz;}
 			hp=hb;
 		global::System.Xml.XPath.XPathNavigator
 			hc=default(global::System.Xml.XPath.XPathNavigator);
-		hc=SyncToNavigator(hc,@as);if(hc.MoveToAttribute(s.GetAtomizedName(255),s.GetAtomizedName(1))){
+		hc=SyncToNavigator(hc,context);if(hc.MoveToAttribute(runtime.GetAtomizedName(255),runtime.GetAtomizedName(1))){
 			hp.AddClone(hc);
 hp=hb;}
-		WriteOptional(s,hb);
+		WriteOptional(runtime,hb);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hd=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hd=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hd);
@@ -182,10 +180,10 @@ hp=hb;}
 			hr=hd;
 		global::System.Xml.XPath.XPathNavigator
 			he=default(global::System.Xml.XPath.XPathNavigator);
-		he=SyncToNavigator(he,@as);if(he.MoveToAttribute(s.GetAtomizedName(256),s.GetAtomizedName(1))){
+		he=SyncToNavigator(he,context);if(he.MoveToAttribute(runtime.GetAtomizedName(256),runtime.GetAtomizedName(1))){
 			hr.AddClone(he);
 hr=hd;}
-		WriteOptional(s,hd);
+		WriteOptional(runtime,hd);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hf=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hf=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hf);
@@ -193,23 +191,23 @@ hr=hd;}
 			ht=hf;
 		global::System.Xml.XPath.XPathNavigator
 			hg=default(global::System.Xml.XPath.XPathNavigator);
-		hg=SyncToNavigator(hg,@as);if(hg.MoveToAttribute(s.GetAtomizedName(257),s.GetAtomizedName(1))){
+		hg=SyncToNavigator(hg,context);if(hg.MoveToAttribute(runtime.GetAtomizedName(257),runtime.GetAtomizedName(1))){
 			ht.AddClone(hg);
 ht=hf;}
 		// The attribute fields are all handed over before any child is visited. Moving the child
 		// loop above this call would change the output order.
-		WriteRequired(s,hf);
+		WriteRequired(runtime,hf);
 		global::System.Xml.Xsl.Runtime.ElementContentIterator
 			hh=default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
 		// Walks only direct child elements with local name 258 in namespace 261, in document
 		// order. Deeper descendants and children with other names are skipped. With no match, the
 		// loop body never runs.
-		hh.Create(@as,s.GetAtomizedName(258),s.GetAtomizedName(261));
+		hh.Create(context,runtime.GetAtomizedName(258),runtime.GetAtomizedName(261));
 		while(hh.MoveNext()){
-			ApplyTemplates(s,hh.Current);}
+			ApplyTemplates(runtime,hh.Current);}
 	}
 	
-	static void ComercioExterior20DescripcionesEspecificas(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	static void ComercioExterior20DescripcionesEspecificas(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime,global::System.Xml.XPath.XPathNavigator context)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
@@ -217,10 +215,10 @@ ht=hf;}
 			he=@do;
 		global::System.Xml.XPath.XPathNavigator
 			gw=default(global::System.Xml.XPath.XPathNavigator);
-		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(208),s.GetAtomizedName(1))){
+		gw=SyncToNavigator(gw,context);if(gw.MoveToAttribute(runtime.GetAtomizedName(208),runtime.GetAtomizedName(1))){
 			he.AddClone(gw);
 he=@do;}
-		WriteRequired(s,@do);
+		WriteRequired(runtime,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
@@ -228,10 +226,10 @@ he=@do;}
 			hg=gx;
 		global::System.Xml.XPath.XPathNavigator
 			gy=default(global::System.Xml.XPath.XPathNavigator);
-		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(210),s.GetAtomizedName(1))){
+		gy=SyncToNavigator(gy,context);if(gy.MoveToAttribute(runtime.GetAtomizedName(210),runtime.GetAtomizedName(1))){
 			hg.AddClone(gy);
 hg=gx;}
-		WriteOptional(s,gx);
+		WriteOptional(runtime,gx);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
@@ -239,10 +237,10 @@ hg=gx;}
 			hi=gz;
 		global::System.Xml.XPath.XPathNavigator
 			ha=default(global::System.Xml.XPath.XPathNavigator);
-		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(259),s.GetAtomizedName(1))){
+		ha=SyncToNavigator(ha,context);if(ha.MoveToAttribute(runtime.GetAtomizedName(259),runtime.GetAtomizedName(1))){
 			hi.AddClone(ha);
 hi=gz;}
-		WriteOptional(s,gz);
+		WriteOptional(runtime,gz);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hb=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hb=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hb);
@@ -250,13 +248,13 @@ hi=gz;}
 			hk=hb;
 		global::System.Xml.XPath.XPathNavigator
 			hc=default(global::System.Xml.XPath.XPathNavigator);
-		hc=SyncToNavigator(hc,@as);if(hc.MoveToAttribute(s.GetAtomizedName(260),s.GetAtomizedName(1))){
+		hc=SyncToNavigator(hc,context);if(hc.MoveToAttribute(runtime.GetAtomizedName(260),runtime.GetAtomizedName(1))){
 			hk.AddClone(hc);
 hk=hb;}
-		WriteOptional(s,hb);
+		WriteOptional(runtime,hb);
 	}
 	
-	static void Ine(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	static void Ine(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime,global::System.Xml.XPath.XPathNavigator context)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
@@ -264,10 +262,10 @@ hk=hb;}
 			hf=@do;
 		global::System.Xml.XPath.XPathNavigator
 			gw=default(global::System.Xml.XPath.XPathNavigator);
-		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(34),s.GetAtomizedName(1))){
+		gw=SyncToNavigator(gw,context);if(gw.MoveToAttribute(runtime.GetAtomizedName(34),runtime.GetAtomizedName(1))){
 			hf.AddClone(gw);
 hf=@do;}
-		WriteRequired(s,@do);
+		WriteRequired(runtime,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
@@ -275,10 +273,10 @@ hf=@do;}
 			hh=gx;
 		global::System.Xml.XPath.XPathNavigator
 			gy=default(global::System.Xml.XPath.XPathNavigator);
-		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(263),s.GetAtomizedName(1))){
+		gy=SyncToNavigator(gy,context);if(gy.MoveToAttribute(runtime.GetAtomizedName(263),runtime.GetAtomizedName(1))){
 			hh.AddClone(gy);
 hh=gx;}
-		WriteRequired(s,gx);
+		WriteRequired(runtime,gx);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
@@ -286,10 +284,10 @@ hh=gx;}
 			hj=gz;
 		global::System.Xml.XPath.XPathNavigator
 			ha=default(global::System.Xml.XPath.XPathNavigator);
-		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(264),s.GetAtomizedName(1))){
+		ha=SyncToNavigator(ha,context);if(ha.MoveToAttribute(runtime.GetAtomizedName(264),runtime.GetAtomizedName(1))){
 			hj.AddClone(ha);
 hj=gz;}
-		WriteOptional(s,gz);
+		WriteOptional(runtime,gz);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hb=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hb=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hb);
@@ -297,20 +295,20 @@ hj=gz;}
 			hl=hb;
 		global::System.Xml.XPath.XPathNavigator
 			hc=default(global::System.Xml.XPath.XPathNavigator);
-		hc=SyncToNavigator(hc,@as);if(hc.MoveToAttribute(s.GetAtomizedName(265),s.GetAtomizedName(1))){
+		hc=SyncToNavigator(hc,context);if(hc.MoveToAttribute(runtime.GetAtomizedName(265),runtime.GetAtomizedName(1))){
 			hl.AddClone(hc);
 hl=hb;}
-		WriteOptional(s,hb);
+		WriteOptional(runtime,hb);
 		global::System.Xml.Xsl.Runtime.ElementContentIterator
 			hd=default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
 		// Only direct children with local name 266 in namespace 267 are visited, in document
 		// order, and each is passed to ApplyTemplates. This runs after all four attribute fields.
-		hd.Create(@as,s.GetAtomizedName(266),s.GetAtomizedName(267));
+		hd.Create(context,runtime.GetAtomizedName(266),runtime.GetAtomizedName(267));
 		while(hd.MoveNext()){
-			ApplyTemplates(s,hd.Current);}
+			ApplyTemplates(runtime,hd.Current);}
 	}
 	
-	static void IneEntidad(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	static void IneEntidad(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime,global::System.Xml.XPath.XPathNavigator context)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
@@ -318,10 +316,10 @@ hl=hb;}
 			hb=@do;
 		global::System.Xml.XPath.XPathNavigator
 			gw=default(global::System.Xml.XPath.XPathNavigator);
-		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(268),s.GetAtomizedName(1))){
+		gw=SyncToNavigator(gw,context);if(gw.MoveToAttribute(runtime.GetAtomizedName(268),runtime.GetAtomizedName(1))){
 			hb.AddClone(gw);
 hb=@do;}
-		WriteRequired(s,@do);
+		WriteRequired(runtime,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
@@ -329,24 +327,24 @@ hb=@do;}
 			hd=gx;
 		global::System.Xml.XPath.XPathNavigator
 			gy=default(global::System.Xml.XPath.XPathNavigator);
-		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(269),s.GetAtomizedName(1))){
+		gy=SyncToNavigator(gy,context);if(gy.MoveToAttribute(runtime.GetAtomizedName(269),runtime.GetAtomizedName(1))){
 			hd.AddClone(gy);
 hd=gx;}
-		WriteOptional(s,gx);
+		WriteOptional(runtime,gx);
 		global::System.Xml.Xsl.Runtime.ElementContentIterator
 			gz=default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
 		// Uses the same namespace index (267) as the child loop in Ine, but a different local name
 		// (270). Only direct children are matched.
-		gz.Create(@as,s.GetAtomizedName(270),s.GetAtomizedName(267));
+		gz.Create(context,runtime.GetAtomizedName(270),runtime.GetAtomizedName(267));
 		while(gz.MoveNext()){
-			ApplyTemplates(s,gz.Current);}
+			ApplyTemplates(runtime,gz.Current);}
 	}
 	
 	/// <summary>
 	/// Reads the single attribute 265 and passes it to WriteRequired, even when it is absent. Ine
 	/// also reads 265, but hands it to WriteOptional.
 	/// </summary>
-	static void IneContabilidad(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	static void IneContabilidad(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime,global::System.Xml.XPath.XPathNavigator context)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
@@ -354,13 +352,13 @@ hd=gx;}
 			gy=@do;
 		global::System.Xml.XPath.XPathNavigator
 			gw=default(global::System.Xml.XPath.XPathNavigator);
-		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(265),s.GetAtomizedName(1))){
+		gw=SyncToNavigator(gw,context);if(gw.MoveToAttribute(runtime.GetAtomizedName(265),runtime.GetAtomizedName(1))){
 			gy.AddClone(gw);
 gy=@do;}
-		WriteRequired(s,@do);
+		WriteRequired(runtime,@do);
 	}
 	
-	static void InstEducativas(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	static void InstEducativas(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime,global::System.Xml.XPath.XPathNavigator context)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
@@ -368,10 +366,10 @@ gy=@do;}
 			hi=@do;
 		global::System.Xml.XPath.XPathNavigator
 			gw=default(global::System.Xml.XPath.XPathNavigator);
-		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(0),s.GetAtomizedName(1))){
+		gw=SyncToNavigator(gw,context);if(gw.MoveToAttribute(runtime.GetAtomizedName(0),runtime.GetAtomizedName(1))){
 			hi.AddClone(gw);
 hi=@do;}
-		WriteRequired(s,@do);
+		WriteRequired(runtime,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
@@ -379,10 +377,10 @@ hi=@do;}
 			hk=gx;
 		global::System.Xml.XPath.XPathNavigator
 			gy=default(global::System.Xml.XPath.XPathNavigator);
-		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(271),s.GetAtomizedName(1))){
+		gy=SyncToNavigator(gy,context);if(gy.MoveToAttribute(runtime.GetAtomizedName(271),runtime.GetAtomizedName(1))){
 			hk.AddClone(gy);
 hk=gx;}
-		WriteRequired(s,gx);
+		WriteRequired(runtime,gx);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
@@ -390,10 +388,10 @@ hk=gx;}
 			hm=gz;
 		global::System.Xml.XPath.XPathNavigator
 			ha=default(global::System.Xml.XPath.XPathNavigator);
-		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(164),s.GetAtomizedName(1))){
+		ha=SyncToNavigator(ha,context);if(ha.MoveToAttribute(runtime.GetAtomizedName(164),runtime.GetAtomizedName(1))){
 			hm.AddClone(ha);
 hm=gz;}
-		WriteRequired(s,gz);
+		WriteRequired(runtime,gz);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hb=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hb=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hb);
@@ -401,10 +399,10 @@ hm=gz;}
 			ho=hb;
 		global::System.Xml.XPath.XPathNavigator
 			hc=default(global::System.Xml.XPath.XPathNavigator);
-		hc=SyncToNavigator(hc,@as);if(hc.MoveToAttribute(s.GetAtomizedName(272),s.GetAtomizedName(1))){
+		hc=SyncToNavigator(hc,context);if(hc.MoveToAttribute(runtime.GetAtomizedName(272),runtime.GetAtomizedName(1))){
 			ho.AddClone(hc);
 ho=hb;}
-		WriteRequired(s,hb);
+		WriteRequired(runtime,hb);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hd=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hd=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hd);
@@ -412,10 +410,10 @@ ho=hb;}
 			hq=hd;
 		global::System.Xml.XPath.XPathNavigator
 			he=default(global::System.Xml.XPath.XPathNavigator);
-		he=SyncToNavigator(he,@as);if(he.MoveToAttribute(s.GetAtomizedName(273),s.GetAtomizedName(1))){
+		he=SyncToNavigator(he,context);if(he.MoveToAttribute(runtime.GetAtomizedName(273),runtime.GetAtomizedName(1))){
 			hq.AddClone(he);
 hq=hd;}
-		WriteRequired(s,hd);
+		WriteRequired(runtime,hd);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			hf=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		hf=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hf);
@@ -423,13 +421,13 @@ hq=hd;}
 			hs=hf;
 		global::System.Xml.XPath.XPathNavigator
 			hg=default(global::System.Xml.XPath.XPathNavigator);
-		hg=SyncToNavigator(hg,@as);if(hg.MoveToAttribute(s.GetAtomizedName(274),s.GetAtomizedName(1))){
+		hg=SyncToNavigator(hg,context);if(hg.MoveToAttribute(runtime.GetAtomizedName(274),runtime.GetAtomizedName(1))){
 			hs.AddClone(hg);
 hs=hf;}
-		WriteOptional(s,hf);
+		WriteOptional(runtime,hf);
 	}
 	
-	static void VentaVehiculos(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	static void VentaVehiculos(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime,global::System.Xml.XPath.XPathNavigator context)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		global::System.Xml.XPath.XPathNavigator
@@ -446,45 +444,42 @@ hs=hf;}
 			hc=default(global::System.Xml.Xsl.Runtime.DescendantIterator);
 		// The sequences and navigators are declared at the top of the method. Each one is still
 		// used for exactly one field, as in the other handlers.
-		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hd=s;@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
+		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			he=@do;gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(0),s.GetAtomizedName(1))){
+			he=@do;gw=SyncToNavigator(gw,context);if(gw.MoveToAttribute(runtime.GetAtomizedName(0),runtime.GetAtomizedName(1))){
 			he.AddClone(gw);
 he=@do;}
-		WriteRequired(hd,@do);
-		global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-			hf=s;gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
+		WriteRequired(runtime,@do);
+		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hg=gx;gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(21),s.GetAtomizedName(1))){
+			hg=gx;gy=SyncToNavigator(gy,context);if(gy.MoveToAttribute(runtime.GetAtomizedName(21),runtime.GetAtomizedName(1))){
 			hg.AddClone(gy);
 hg=gx;}
 		// The third navigator rereads attribute 0 and compares its value with string.Equals, which
 		// is exact and case-sensitive. For example "1.1" passes, while "1.10", " 1.1" and "1.0"
 		// fail, and a missing attribute fails before the comparison runs.
-		WriteRequired(hf,gx);gz=SyncToNavigator(gz,@as);if(gz.MoveToAttribute(s.GetAtomizedName(0),s.GetAtomizedName(1))&&string.Equals(gz.Value,"1.1"))
+		WriteRequired(runtime,gx);gz=SyncToNavigator(gz,context);if(gz.MoveToAttribute(runtime.GetAtomizedName(0),runtime.GetAtomizedName(1))&&string.Equals(gz.Value,"1.1"))
 {
 			// This block runs only when the check above passes. For example, when attribute 0 is
 			// "1.0", the block is skipped.
-			global::System.Xml.Xsl.Runtime.XmlQueryRuntime
-				hh=s;ha=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(ha);
+			ha=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(ha);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hi=ha;hb=SyncToNavigator(hb,@as);if(hb.MoveToAttribute(s.GetAtomizedName(275),s.GetAtomizedName(1))){
+			hi=ha;hb=SyncToNavigator(hb,context);if(hb.MoveToAttribute(runtime.GetAtomizedName(275),runtime.GetAtomizedName(1))){
 			hi.AddClone(hb);
 hi=ha;}
 		// Unlike every other field in this file, WriteRequired is not called at all when the check
 		// fails. Calling it with an empty sequence would differ from skipping it.
-		WriteRequired(hh,ha);}
-		// The false argument leaves @as itself out of the walk. Matching descendants at every
+		WriteRequired(runtime,ha);}
+		// The false argument leaves context itself out of the walk. Matching descendants at every
 		// depth are visited in document order, not just direct children. The walk runs whether or
 		// not the version check passed, and a descendant that matches is visited even when it sits
 		// inside another match.
-		hc.Create(@as,s.GetNameFilter(0),false);
+		hc.Create(context,runtime.GetNameFilter(0),false);
 		while(hc.MoveNext()){
-			ApplyTemplates(s,hc.Current);}
+			ApplyTemplates(runtime,hc.Current);}
 	}
 	
-	static void VentaVehiculosInformacionAduanera(global::System.Xml.Xsl.Runtime.XmlQueryRuntime s,global::System.Xml.XPath.XPathNavigator @as)
+	static void VentaVehiculosInformacionAduanera(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime,global::System.Xml.XPath.XPathNavigator context)
 	{
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
@@ -492,10 +487,10 @@ hi=ha;}
 			hc=@do;
 		global::System.Xml.XPath.XPathNavigator
 			gw=default(global::System.Xml.XPath.XPathNavigator);
-		gw=SyncToNavigator(gw,@as);if(gw.MoveToAttribute(s.GetAtomizedName(193),s.GetAtomizedName(1))){
+		gw=SyncToNavigator(gw,context);if(gw.MoveToAttribute(runtime.GetAtomizedName(193),runtime.GetAtomizedName(1))){
 			hc.AddClone(gw);
 hc=@do;}
-		WriteRequired(s,@do);
+		WriteRequired(runtime,@do);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
@@ -503,10 +498,10 @@ hc=@do;}
 			he=gx;
 		global::System.Xml.XPath.XPathNavigator
 			gy=default(global::System.Xml.XPath.XPathNavigator);
-		gy=SyncToNavigator(gy,@as);if(gy.MoveToAttribute(s.GetAtomizedName(135),s.GetAtomizedName(1))){
+		gy=SyncToNavigator(gy,context);if(gy.MoveToAttribute(runtime.GetAtomizedName(135),runtime.GetAtomizedName(1))){
 			he.AddClone(gy);
 he=gx;}
-		WriteRequired(s,gx);
+		WriteRequired(runtime,gx);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
 			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
@@ -514,12 +509,12 @@ he=gx;}
 			hg=gz;
 		global::System.Xml.XPath.XPathNavigator
 			ha=default(global::System.Xml.XPath.XPathNavigator);
-		ha=SyncToNavigator(ha,@as);if(ha.MoveToAttribute(s.GetAtomizedName(194),s.GetAtomizedName(1))){
+		ha=SyncToNavigator(ha,context);if(ha.MoveToAttribute(runtime.GetAtomizedName(194),runtime.GetAtomizedName(1))){
 			hg.AddClone(ha);
 hg=gz;}
 		// Attribute 194 is the only one here passed to WriteOptional. When it is absent,
 		// WriteOptional still receives an empty sequence, just as WriteRequired does for a missing
 		// 193 or 135.
-		WriteOptional(s,gz);
+		WriteOptional(runtime,gz);
 	}
 }
