@@ -18,8 +18,8 @@ private static void CartaPorte30Mercancia(XmlQueryRuntime runtime, XPathNavigato
    v0 = XmlQueryNodeSequence.CreateOrReuse(v0);
 XmlQueryNodeSequence i0 = v0;
 XPathNavigator x0 = null;
-// The lookup runs on a separate navigator synced to context. MoveToAttribute moves only that copy, so context
-// stays on the element for the next block.
+// The lookup runs on a separate navigator synced to context. MoveToAttribute moves only that copy,
+// so context stays on the element for the next block.
 x0=SyncToNavigator(x0,context);
 // Every attribute lookup in this file uses the namespace at atomized index 1. The first index
 // selects the attribute's local name.

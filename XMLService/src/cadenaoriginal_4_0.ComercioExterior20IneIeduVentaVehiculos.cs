@@ -8,336 +8,336 @@ public static partial class cadenaoriginal_4_0
 	{
 		// Each field gets its own node sequence. CreateOrReuse on a null reference yields a new
 		// empty one, so a field never carries over a node from the field before it.
-		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hq=@do;
+			builder=sequence;
 		global::System.Xml.XPath.XPathNavigator
-			gw=default(global::System.Xml.XPath.XPathNavigator);
-		// The lookup moves a separate navigator synced to context, never context itself. context must stay on
-		// the element for every later attribute lookup. All attributes in this file share the
-		// namespace name at index 1, so an attribute with the same local name in another namespace
-		// is not matched.
-		gw=SyncToNavigator(gw,context);if(gw.MoveToAttribute(runtime.GetAtomizedName(149),runtime.GetAtomizedName(1))){
+			attribute=default(global::System.Xml.XPath.XPathNavigator);
+		// The lookup moves a separate navigator synced to context, never context itself. The
+		// context must stay on the element for every later attribute lookup. All attributes in this
+		// file share the namespace name at index 1, so an attribute with the same local name in
+		// another namespace is not matched.
+		attribute=SyncToNavigator(attribute,context);if(attribute.MoveToAttribute(runtime.GetAtomizedName(149),runtime.GetAtomizedName(1))){
 			// At most one node is added, because an element holds at most one attribute with a
 			// given name. The sequence therefore holds zero or one node.
-			hq.AddClone(gw);
-hq=@do;}
+			builder.AddClone(attribute);
+builder=sequence;}
 		// This call runs even when the attribute is missing, and then receives an empty sequence.
 		// Reordering these calls changes the order in which WriteRequired and WriteOptional see the
 		// fields.
-		WriteRequired(runtime,@do);
+		WriteRequired(runtime,sequence);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
+			sequence2=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence2=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence2);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hs=gx;
+			builder2=sequence2;
 		global::System.Xml.XPath.XPathNavigator
-			gy=default(global::System.Xml.XPath.XPathNavigator);
-		gy=SyncToNavigator(gy,context);if(gy.MoveToAttribute(runtime.GetAtomizedName(250),runtime.GetAtomizedName(1))){
-			hs.AddClone(gy);
-hs=gx;}
-		WriteOptional(runtime,gx);
+			attribute2=default(global::System.Xml.XPath.XPathNavigator);
+		attribute2=SyncToNavigator(attribute2,context);if(attribute2.MoveToAttribute(runtime.GetAtomizedName(250),runtime.GetAtomizedName(1))){
+			builder2.AddClone(attribute2);
+builder2=sequence2;}
+		WriteOptional(runtime,sequence2);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
+			sequence3=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence3=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence3);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hu=gz;
+			builder3=sequence3;
 		global::System.Xml.XPath.XPathNavigator
-			ha=default(global::System.Xml.XPath.XPathNavigator);
-		ha=SyncToNavigator(ha,context);if(ha.MoveToAttribute(runtime.GetAtomizedName(251),runtime.GetAtomizedName(1))){
-			hu.AddClone(ha);
-hu=gz;}
-		WriteOptional(runtime,gz);
+			attribute3=default(global::System.Xml.XPath.XPathNavigator);
+		attribute3=SyncToNavigator(attribute3,context);if(attribute3.MoveToAttribute(runtime.GetAtomizedName(251),runtime.GetAtomizedName(1))){
+			builder3.AddClone(attribute3);
+builder3=sequence3;}
+		WriteOptional(runtime,sequence3);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hb=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		hb=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hb);
+			sequence4=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence4=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence4);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hw=hb;
+			builder4=sequence4;
 		global::System.Xml.XPath.XPathNavigator
-			hc=default(global::System.Xml.XPath.XPathNavigator);
-		hc=SyncToNavigator(hc,context);if(hc.MoveToAttribute(runtime.GetAtomizedName(152),runtime.GetAtomizedName(1))){
-			hw.AddClone(hc);
-hw=hb;}
-		WriteOptional(runtime,hb);
+			attribute4=default(global::System.Xml.XPath.XPathNavigator);
+		attribute4=SyncToNavigator(attribute4,context);if(attribute4.MoveToAttribute(runtime.GetAtomizedName(152),runtime.GetAtomizedName(1))){
+			builder4.AddClone(attribute4);
+builder4=sequence4;}
+		WriteOptional(runtime,sequence4);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hd=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		hd=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hd);
+			sequence5=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence5=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence5);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hy=hd;
+			builder5=sequence5;
 		global::System.Xml.XPath.XPathNavigator
-			he=default(global::System.Xml.XPath.XPathNavigator);
-		he=SyncToNavigator(he,context);if(he.MoveToAttribute(runtime.GetAtomizedName(153),runtime.GetAtomizedName(1))){
-			hy.AddClone(he);
-hy=hd;}
-		WriteOptional(runtime,hd);
+			attribute5=default(global::System.Xml.XPath.XPathNavigator);
+		attribute5=SyncToNavigator(attribute5,context);if(attribute5.MoveToAttribute(runtime.GetAtomizedName(153),runtime.GetAtomizedName(1))){
+			builder5.AddClone(attribute5);
+builder5=sequence5;}
+		WriteOptional(runtime,sequence5);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hf=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		hf=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hf);
+			sequence6=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence6=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence6);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			ia=hf;
+			builder6=sequence6;
 		global::System.Xml.XPath.XPathNavigator
-			hg=default(global::System.Xml.XPath.XPathNavigator);
-		hg=SyncToNavigator(hg,context);if(hg.MoveToAttribute(runtime.GetAtomizedName(154),runtime.GetAtomizedName(1))){
-			ia.AddClone(hg);
-ia=hf;}
-		WriteOptional(runtime,hf);
+			attribute6=default(global::System.Xml.XPath.XPathNavigator);
+		attribute6=SyncToNavigator(attribute6,context);if(attribute6.MoveToAttribute(runtime.GetAtomizedName(154),runtime.GetAtomizedName(1))){
+			builder6.AddClone(attribute6);
+builder6=sequence6;}
+		WriteOptional(runtime,sequence6);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hh=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		hh=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hh);
+			sequence7=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence7=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence7);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			ic=hh;
+			builder7=sequence7;
 		global::System.Xml.XPath.XPathNavigator
-			hi=default(global::System.Xml.XPath.XPathNavigator);
-		hi=SyncToNavigator(hi,context);if(hi.MoveToAttribute(runtime.GetAtomizedName(155),runtime.GetAtomizedName(1))){
-			ic.AddClone(hi);
-ic=hh;}
-		WriteOptional(runtime,hh);
+			attribute7=default(global::System.Xml.XPath.XPathNavigator);
+		attribute7=SyncToNavigator(attribute7,context);if(attribute7.MoveToAttribute(runtime.GetAtomizedName(155),runtime.GetAtomizedName(1))){
+			builder7.AddClone(attribute7);
+builder7=sequence7;}
+		WriteOptional(runtime,sequence7);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hj=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		hj=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hj);
+			sequence8=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence8=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence8);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			ie=hj;
+			builder8=sequence8;
 		global::System.Xml.XPath.XPathNavigator
-			hk=default(global::System.Xml.XPath.XPathNavigator);
-		hk=SyncToNavigator(hk,context);if(hk.MoveToAttribute(runtime.GetAtomizedName(156),runtime.GetAtomizedName(1))){
-			ie.AddClone(hk);
-ie=hj;}
-		WriteRequired(runtime,hj);
+			attribute8=default(global::System.Xml.XPath.XPathNavigator);
+		attribute8=SyncToNavigator(attribute8,context);if(attribute8.MoveToAttribute(runtime.GetAtomizedName(156),runtime.GetAtomizedName(1))){
+			builder8.AddClone(attribute8);
+builder8=sequence8;}
+		WriteRequired(runtime,sequence8);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hl=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		hl=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hl);
+			sequence9=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence9=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence9);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			ig=hl;
+			builder9=sequence9;
 		global::System.Xml.XPath.XPathNavigator
-			hm=default(global::System.Xml.XPath.XPathNavigator);
-		hm=SyncToNavigator(hm,context);if(hm.MoveToAttribute(runtime.GetAtomizedName(157),runtime.GetAtomizedName(1))){
-			ig.AddClone(hm);
-ig=hl;}
-		WriteRequired(runtime,hl);
+			attribute9=default(global::System.Xml.XPath.XPathNavigator);
+		attribute9=SyncToNavigator(attribute9,context);if(attribute9.MoveToAttribute(runtime.GetAtomizedName(157),runtime.GetAtomizedName(1))){
+			builder9.AddClone(attribute9);
+builder9=sequence9;}
+		WriteRequired(runtime,sequence9);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hn=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		hn=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hn);
+			sequence10=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence10=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence10);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			ii=hn;
+			builder10=sequence10;
 		global::System.Xml.XPath.XPathNavigator
-			ho=default(global::System.Xml.XPath.XPathNavigator);
-		ho=SyncToNavigator(ho,context);if(ho.MoveToAttribute(runtime.GetAtomizedName(158),runtime.GetAtomizedName(1))){
-			ii.AddClone(ho);
-ii=hn;}
-		WriteRequired(runtime,hn);
+			attribute10=default(global::System.Xml.XPath.XPathNavigator);
+		attribute10=SyncToNavigator(attribute10,context);if(attribute10.MoveToAttribute(runtime.GetAtomizedName(158),runtime.GetAtomizedName(1))){
+			builder10.AddClone(attribute10);
+builder10=sequence10;}
+		WriteRequired(runtime,sequence10);
 	}
 	
 	static void ComercioExterior20Mercancia(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime,global::System.Xml.XPath.XPathNavigator context)
 	{
-		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hj=@do;
+			builder=sequence;
 		global::System.Xml.XPath.XPathNavigator
-			gw=default(global::System.Xml.XPath.XPathNavigator);
-		gw=SyncToNavigator(gw,context);if(gw.MoveToAttribute(runtime.GetAtomizedName(252),runtime.GetAtomizedName(1))){
-			hj.AddClone(gw);
-hj=@do;}
-		WriteRequired(runtime,@do);
+			attribute=default(global::System.Xml.XPath.XPathNavigator);
+		attribute=SyncToNavigator(attribute,context);if(attribute.MoveToAttribute(runtime.GetAtomizedName(252),runtime.GetAtomizedName(1))){
+			builder.AddClone(attribute);
+builder=sequence;}
+		WriteRequired(runtime,sequence);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
+			sequence2=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence2=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence2);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hl=gx;
+			builder2=sequence2;
 		global::System.Xml.XPath.XPathNavigator
-			gy=default(global::System.Xml.XPath.XPathNavigator);
-		gy=SyncToNavigator(gy,context);if(gy.MoveToAttribute(runtime.GetAtomizedName(253),runtime.GetAtomizedName(1))){
-			hl.AddClone(gy);
-hl=gx;}
-		WriteOptional(runtime,gx);
+			attribute2=default(global::System.Xml.XPath.XPathNavigator);
+		attribute2=SyncToNavigator(attribute2,context);if(attribute2.MoveToAttribute(runtime.GetAtomizedName(253),runtime.GetAtomizedName(1))){
+			builder2.AddClone(attribute2);
+builder2=sequence2;}
+		WriteOptional(runtime,sequence2);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
+			sequence3=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence3=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence3);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hn=gz;
+			builder3=sequence3;
 		global::System.Xml.XPath.XPathNavigator
-			ha=default(global::System.Xml.XPath.XPathNavigator);
-		ha=SyncToNavigator(ha,context);if(ha.MoveToAttribute(runtime.GetAtomizedName(254),runtime.GetAtomizedName(1))){
-			hn.AddClone(ha);
-hn=gz;}
-		WriteOptional(runtime,gz);
+			attribute3=default(global::System.Xml.XPath.XPathNavigator);
+		attribute3=SyncToNavigator(attribute3,context);if(attribute3.MoveToAttribute(runtime.GetAtomizedName(254),runtime.GetAtomizedName(1))){
+			builder3.AddClone(attribute3);
+builder3=sequence3;}
+		WriteOptional(runtime,sequence3);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hb=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		hb=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hb);
+			sequence4=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence4=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence4);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hp=hb;
+			builder4=sequence4;
 		global::System.Xml.XPath.XPathNavigator
-			hc=default(global::System.Xml.XPath.XPathNavigator);
-		hc=SyncToNavigator(hc,context);if(hc.MoveToAttribute(runtime.GetAtomizedName(255),runtime.GetAtomizedName(1))){
-			hp.AddClone(hc);
-hp=hb;}
-		WriteOptional(runtime,hb);
+			attribute4=default(global::System.Xml.XPath.XPathNavigator);
+		attribute4=SyncToNavigator(attribute4,context);if(attribute4.MoveToAttribute(runtime.GetAtomizedName(255),runtime.GetAtomizedName(1))){
+			builder4.AddClone(attribute4);
+builder4=sequence4;}
+		WriteOptional(runtime,sequence4);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hd=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		hd=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hd);
+			sequence5=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence5=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence5);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hr=hd;
+			builder5=sequence5;
 		global::System.Xml.XPath.XPathNavigator
-			he=default(global::System.Xml.XPath.XPathNavigator);
-		he=SyncToNavigator(he,context);if(he.MoveToAttribute(runtime.GetAtomizedName(256),runtime.GetAtomizedName(1))){
-			hr.AddClone(he);
-hr=hd;}
-		WriteOptional(runtime,hd);
+			attribute5=default(global::System.Xml.XPath.XPathNavigator);
+		attribute5=SyncToNavigator(attribute5,context);if(attribute5.MoveToAttribute(runtime.GetAtomizedName(256),runtime.GetAtomizedName(1))){
+			builder5.AddClone(attribute5);
+builder5=sequence5;}
+		WriteOptional(runtime,sequence5);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hf=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		hf=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hf);
+			sequence6=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence6=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence6);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			ht=hf;
+			builder6=sequence6;
 		global::System.Xml.XPath.XPathNavigator
-			hg=default(global::System.Xml.XPath.XPathNavigator);
-		hg=SyncToNavigator(hg,context);if(hg.MoveToAttribute(runtime.GetAtomizedName(257),runtime.GetAtomizedName(1))){
-			ht.AddClone(hg);
-ht=hf;}
+			attribute6=default(global::System.Xml.XPath.XPathNavigator);
+		attribute6=SyncToNavigator(attribute6,context);if(attribute6.MoveToAttribute(runtime.GetAtomizedName(257),runtime.GetAtomizedName(1))){
+			builder6.AddClone(attribute6);
+builder6=sequence6;}
 		// The attribute fields are all handed over before any child is visited. Moving the child
 		// loop above this call would change the output order.
-		WriteRequired(runtime,hf);
+		WriteRequired(runtime,sequence6);
 		global::System.Xml.Xsl.Runtime.ElementContentIterator
-			hh=default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
+			children=default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
 		// Walks only direct child elements with local name 258 in namespace 261, in document
 		// order. Deeper descendants and children with other names are skipped. With no match, the
 		// loop body never runs.
-		hh.Create(context,runtime.GetAtomizedName(258),runtime.GetAtomizedName(261));
-		while(hh.MoveNext()){
-			ApplyTemplates(runtime,hh.Current);}
+		children.Create(context,runtime.GetAtomizedName(258),runtime.GetAtomizedName(261));
+		while(children.MoveNext()){
+			ApplyTemplates(runtime,children.Current);}
 	}
 	
 	static void ComercioExterior20DescripcionesEspecificas(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime,global::System.Xml.XPath.XPathNavigator context)
 	{
-		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			he=@do;
+			builder=sequence;
 		global::System.Xml.XPath.XPathNavigator
-			gw=default(global::System.Xml.XPath.XPathNavigator);
-		gw=SyncToNavigator(gw,context);if(gw.MoveToAttribute(runtime.GetAtomizedName(208),runtime.GetAtomizedName(1))){
-			he.AddClone(gw);
-he=@do;}
-		WriteRequired(runtime,@do);
+			attribute=default(global::System.Xml.XPath.XPathNavigator);
+		attribute=SyncToNavigator(attribute,context);if(attribute.MoveToAttribute(runtime.GetAtomizedName(208),runtime.GetAtomizedName(1))){
+			builder.AddClone(attribute);
+builder=sequence;}
+		WriteRequired(runtime,sequence);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
+			sequence2=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence2=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence2);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hg=gx;
+			builder2=sequence2;
 		global::System.Xml.XPath.XPathNavigator
-			gy=default(global::System.Xml.XPath.XPathNavigator);
-		gy=SyncToNavigator(gy,context);if(gy.MoveToAttribute(runtime.GetAtomizedName(210),runtime.GetAtomizedName(1))){
-			hg.AddClone(gy);
-hg=gx;}
-		WriteOptional(runtime,gx);
+			attribute2=default(global::System.Xml.XPath.XPathNavigator);
+		attribute2=SyncToNavigator(attribute2,context);if(attribute2.MoveToAttribute(runtime.GetAtomizedName(210),runtime.GetAtomizedName(1))){
+			builder2.AddClone(attribute2);
+builder2=sequence2;}
+		WriteOptional(runtime,sequence2);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
+			sequence3=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence3=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence3);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hi=gz;
+			builder3=sequence3;
 		global::System.Xml.XPath.XPathNavigator
-			ha=default(global::System.Xml.XPath.XPathNavigator);
-		ha=SyncToNavigator(ha,context);if(ha.MoveToAttribute(runtime.GetAtomizedName(259),runtime.GetAtomizedName(1))){
-			hi.AddClone(ha);
-hi=gz;}
-		WriteOptional(runtime,gz);
+			attribute3=default(global::System.Xml.XPath.XPathNavigator);
+		attribute3=SyncToNavigator(attribute3,context);if(attribute3.MoveToAttribute(runtime.GetAtomizedName(259),runtime.GetAtomizedName(1))){
+			builder3.AddClone(attribute3);
+builder3=sequence3;}
+		WriteOptional(runtime,sequence3);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hb=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		hb=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hb);
+			sequence4=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence4=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence4);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hk=hb;
+			builder4=sequence4;
 		global::System.Xml.XPath.XPathNavigator
-			hc=default(global::System.Xml.XPath.XPathNavigator);
-		hc=SyncToNavigator(hc,context);if(hc.MoveToAttribute(runtime.GetAtomizedName(260),runtime.GetAtomizedName(1))){
-			hk.AddClone(hc);
-hk=hb;}
-		WriteOptional(runtime,hb);
+			attribute4=default(global::System.Xml.XPath.XPathNavigator);
+		attribute4=SyncToNavigator(attribute4,context);if(attribute4.MoveToAttribute(runtime.GetAtomizedName(260),runtime.GetAtomizedName(1))){
+			builder4.AddClone(attribute4);
+builder4=sequence4;}
+		WriteOptional(runtime,sequence4);
 	}
 	
 	static void Ine(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime,global::System.Xml.XPath.XPathNavigator context)
 	{
-		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hf=@do;
+			builder=sequence;
 		global::System.Xml.XPath.XPathNavigator
-			gw=default(global::System.Xml.XPath.XPathNavigator);
-		gw=SyncToNavigator(gw,context);if(gw.MoveToAttribute(runtime.GetAtomizedName(34),runtime.GetAtomizedName(1))){
-			hf.AddClone(gw);
-hf=@do;}
-		WriteRequired(runtime,@do);
+			attribute=default(global::System.Xml.XPath.XPathNavigator);
+		attribute=SyncToNavigator(attribute,context);if(attribute.MoveToAttribute(runtime.GetAtomizedName(34),runtime.GetAtomizedName(1))){
+			builder.AddClone(attribute);
+builder=sequence;}
+		WriteRequired(runtime,sequence);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
+			sequence2=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence2=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence2);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hh=gx;
+			builder2=sequence2;
 		global::System.Xml.XPath.XPathNavigator
-			gy=default(global::System.Xml.XPath.XPathNavigator);
-		gy=SyncToNavigator(gy,context);if(gy.MoveToAttribute(runtime.GetAtomizedName(263),runtime.GetAtomizedName(1))){
-			hh.AddClone(gy);
-hh=gx;}
-		WriteRequired(runtime,gx);
+			attribute2=default(global::System.Xml.XPath.XPathNavigator);
+		attribute2=SyncToNavigator(attribute2,context);if(attribute2.MoveToAttribute(runtime.GetAtomizedName(263),runtime.GetAtomizedName(1))){
+			builder2.AddClone(attribute2);
+builder2=sequence2;}
+		WriteRequired(runtime,sequence2);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
+			sequence3=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence3=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence3);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hj=gz;
+			builder3=sequence3;
 		global::System.Xml.XPath.XPathNavigator
-			ha=default(global::System.Xml.XPath.XPathNavigator);
-		ha=SyncToNavigator(ha,context);if(ha.MoveToAttribute(runtime.GetAtomizedName(264),runtime.GetAtomizedName(1))){
-			hj.AddClone(ha);
-hj=gz;}
-		WriteOptional(runtime,gz);
+			attribute3=default(global::System.Xml.XPath.XPathNavigator);
+		attribute3=SyncToNavigator(attribute3,context);if(attribute3.MoveToAttribute(runtime.GetAtomizedName(264),runtime.GetAtomizedName(1))){
+			builder3.AddClone(attribute3);
+builder3=sequence3;}
+		WriteOptional(runtime,sequence3);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hb=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		hb=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hb);
+			sequence4=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence4=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence4);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hl=hb;
+			builder4=sequence4;
 		global::System.Xml.XPath.XPathNavigator
-			hc=default(global::System.Xml.XPath.XPathNavigator);
-		hc=SyncToNavigator(hc,context);if(hc.MoveToAttribute(runtime.GetAtomizedName(265),runtime.GetAtomizedName(1))){
-			hl.AddClone(hc);
-hl=hb;}
-		WriteOptional(runtime,hb);
+			attribute4=default(global::System.Xml.XPath.XPathNavigator);
+		attribute4=SyncToNavigator(attribute4,context);if(attribute4.MoveToAttribute(runtime.GetAtomizedName(265),runtime.GetAtomizedName(1))){
+			builder4.AddClone(attribute4);
+builder4=sequence4;}
+		WriteOptional(runtime,sequence4);
 		global::System.Xml.Xsl.Runtime.ElementContentIterator
-			hd=default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
+			children=default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
 		// Only direct children with local name 266 in namespace 267 are visited, in document
 		// order, and each is passed to ApplyTemplates. This runs after all four attribute fields.
-		hd.Create(context,runtime.GetAtomizedName(266),runtime.GetAtomizedName(267));
-		while(hd.MoveNext()){
-			ApplyTemplates(runtime,hd.Current);}
+		children.Create(context,runtime.GetAtomizedName(266),runtime.GetAtomizedName(267));
+		while(children.MoveNext()){
+			ApplyTemplates(runtime,children.Current);}
 	}
 	
 	static void IneEntidad(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime,global::System.Xml.XPath.XPathNavigator context)
 	{
-		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hb=@do;
+			builder=sequence;
 		global::System.Xml.XPath.XPathNavigator
-			gw=default(global::System.Xml.XPath.XPathNavigator);
-		gw=SyncToNavigator(gw,context);if(gw.MoveToAttribute(runtime.GetAtomizedName(268),runtime.GetAtomizedName(1))){
-			hb.AddClone(gw);
-hb=@do;}
-		WriteRequired(runtime,@do);
+			attribute=default(global::System.Xml.XPath.XPathNavigator);
+		attribute=SyncToNavigator(attribute,context);if(attribute.MoveToAttribute(runtime.GetAtomizedName(268),runtime.GetAtomizedName(1))){
+			builder.AddClone(attribute);
+builder=sequence;}
+		WriteRequired(runtime,sequence);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
+			sequence2=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence2=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence2);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hd=gx;
+			builder2=sequence2;
 		global::System.Xml.XPath.XPathNavigator
-			gy=default(global::System.Xml.XPath.XPathNavigator);
-		gy=SyncToNavigator(gy,context);if(gy.MoveToAttribute(runtime.GetAtomizedName(269),runtime.GetAtomizedName(1))){
-			hd.AddClone(gy);
-hd=gx;}
-		WriteOptional(runtime,gx);
+			attribute2=default(global::System.Xml.XPath.XPathNavigator);
+		attribute2=SyncToNavigator(attribute2,context);if(attribute2.MoveToAttribute(runtime.GetAtomizedName(269),runtime.GetAtomizedName(1))){
+			builder2.AddClone(attribute2);
+builder2=sequence2;}
+		WriteOptional(runtime,sequence2);
 		global::System.Xml.Xsl.Runtime.ElementContentIterator
-			gz=default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
+			children=default(global::System.Xml.Xsl.Runtime.ElementContentIterator);
 		// Uses the same namespace index (267) as the child loop in Ine, but a different local name
 		// (270). Only direct children are matched.
-		gz.Create(context,runtime.GetAtomizedName(270),runtime.GetAtomizedName(267));
-		while(gz.MoveNext()){
-			ApplyTemplates(runtime,gz.Current);}
+		children.Create(context,runtime.GetAtomizedName(270),runtime.GetAtomizedName(267));
+		while(children.MoveNext()){
+			ApplyTemplates(runtime,children.Current);}
 	}
 	
 	/// <summary>
@@ -346,175 +346,175 @@ hd=gx;}
 	/// </summary>
 	static void IneContabilidad(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime,global::System.Xml.XPath.XPathNavigator context)
 	{
-		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			gy=@do;
+			builder=sequence;
 		global::System.Xml.XPath.XPathNavigator
-			gw=default(global::System.Xml.XPath.XPathNavigator);
-		gw=SyncToNavigator(gw,context);if(gw.MoveToAttribute(runtime.GetAtomizedName(265),runtime.GetAtomizedName(1))){
-			gy.AddClone(gw);
-gy=@do;}
-		WriteRequired(runtime,@do);
+			attribute=default(global::System.Xml.XPath.XPathNavigator);
+		attribute=SyncToNavigator(attribute,context);if(attribute.MoveToAttribute(runtime.GetAtomizedName(265),runtime.GetAtomizedName(1))){
+			builder.AddClone(attribute);
+builder=sequence;}
+		WriteRequired(runtime,sequence);
 	}
 	
 	static void InstEducativas(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime,global::System.Xml.XPath.XPathNavigator context)
 	{
-		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hi=@do;
+			builder=sequence;
 		global::System.Xml.XPath.XPathNavigator
-			gw=default(global::System.Xml.XPath.XPathNavigator);
-		gw=SyncToNavigator(gw,context);if(gw.MoveToAttribute(runtime.GetAtomizedName(0),runtime.GetAtomizedName(1))){
-			hi.AddClone(gw);
-hi=@do;}
-		WriteRequired(runtime,@do);
+			attribute=default(global::System.Xml.XPath.XPathNavigator);
+		attribute=SyncToNavigator(attribute,context);if(attribute.MoveToAttribute(runtime.GetAtomizedName(0),runtime.GetAtomizedName(1))){
+			builder.AddClone(attribute);
+builder=sequence;}
+		WriteRequired(runtime,sequence);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
+			sequence2=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence2=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence2);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hk=gx;
+			builder2=sequence2;
 		global::System.Xml.XPath.XPathNavigator
-			gy=default(global::System.Xml.XPath.XPathNavigator);
-		gy=SyncToNavigator(gy,context);if(gy.MoveToAttribute(runtime.GetAtomizedName(271),runtime.GetAtomizedName(1))){
-			hk.AddClone(gy);
-hk=gx;}
-		WriteRequired(runtime,gx);
+			attribute2=default(global::System.Xml.XPath.XPathNavigator);
+		attribute2=SyncToNavigator(attribute2,context);if(attribute2.MoveToAttribute(runtime.GetAtomizedName(271),runtime.GetAtomizedName(1))){
+			builder2.AddClone(attribute2);
+builder2=sequence2;}
+		WriteRequired(runtime,sequence2);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
+			sequence3=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence3=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence3);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hm=gz;
+			builder3=sequence3;
 		global::System.Xml.XPath.XPathNavigator
-			ha=default(global::System.Xml.XPath.XPathNavigator);
-		ha=SyncToNavigator(ha,context);if(ha.MoveToAttribute(runtime.GetAtomizedName(164),runtime.GetAtomizedName(1))){
-			hm.AddClone(ha);
-hm=gz;}
-		WriteRequired(runtime,gz);
+			attribute3=default(global::System.Xml.XPath.XPathNavigator);
+		attribute3=SyncToNavigator(attribute3,context);if(attribute3.MoveToAttribute(runtime.GetAtomizedName(164),runtime.GetAtomizedName(1))){
+			builder3.AddClone(attribute3);
+builder3=sequence3;}
+		WriteRequired(runtime,sequence3);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hb=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		hb=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hb);
+			sequence4=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence4=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence4);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			ho=hb;
+			builder4=sequence4;
 		global::System.Xml.XPath.XPathNavigator
-			hc=default(global::System.Xml.XPath.XPathNavigator);
-		hc=SyncToNavigator(hc,context);if(hc.MoveToAttribute(runtime.GetAtomizedName(272),runtime.GetAtomizedName(1))){
-			ho.AddClone(hc);
-ho=hb;}
-		WriteRequired(runtime,hb);
+			attribute4=default(global::System.Xml.XPath.XPathNavigator);
+		attribute4=SyncToNavigator(attribute4,context);if(attribute4.MoveToAttribute(runtime.GetAtomizedName(272),runtime.GetAtomizedName(1))){
+			builder4.AddClone(attribute4);
+builder4=sequence4;}
+		WriteRequired(runtime,sequence4);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hd=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		hd=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hd);
+			sequence5=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence5=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence5);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hq=hd;
+			builder5=sequence5;
 		global::System.Xml.XPath.XPathNavigator
-			he=default(global::System.Xml.XPath.XPathNavigator);
-		he=SyncToNavigator(he,context);if(he.MoveToAttribute(runtime.GetAtomizedName(273),runtime.GetAtomizedName(1))){
-			hq.AddClone(he);
-hq=hd;}
-		WriteRequired(runtime,hd);
+			attribute5=default(global::System.Xml.XPath.XPathNavigator);
+		attribute5=SyncToNavigator(attribute5,context);if(attribute5.MoveToAttribute(runtime.GetAtomizedName(273),runtime.GetAtomizedName(1))){
+			builder5.AddClone(attribute5);
+builder5=sequence5;}
+		WriteRequired(runtime,sequence5);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hf=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		hf=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(hf);
+			sequence6=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence6=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence6);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hs=hf;
+			builder6=sequence6;
 		global::System.Xml.XPath.XPathNavigator
-			hg=default(global::System.Xml.XPath.XPathNavigator);
-		hg=SyncToNavigator(hg,context);if(hg.MoveToAttribute(runtime.GetAtomizedName(274),runtime.GetAtomizedName(1))){
-			hs.AddClone(hg);
-hs=hf;}
-		WriteOptional(runtime,hf);
+			attribute6=default(global::System.Xml.XPath.XPathNavigator);
+		attribute6=SyncToNavigator(attribute6,context);if(attribute6.MoveToAttribute(runtime.GetAtomizedName(274),runtime.GetAtomizedName(1))){
+			builder6.AddClone(attribute6);
+builder6=sequence6;}
+		WriteOptional(runtime,sequence6);
 	}
 	
 	static void VentaVehiculos(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime,global::System.Xml.XPath.XPathNavigator context)
 	{
-		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		global::System.Xml.XPath.XPathNavigator
-			gw=default(global::System.Xml.XPath.XPathNavigator);
+			attribute=default(global::System.Xml.XPath.XPathNavigator);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+			sequence2=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		global::System.Xml.XPath.XPathNavigator
-			gy=default(global::System.Xml.XPath.XPathNavigator),gz=default(global::System.Xml.XPath.XPathNavigator);
+			attribute2=default(global::System.Xml.XPath.XPathNavigator),gz=default(global::System.Xml.XPath.XPathNavigator);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			ha=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+			sequence3=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
 		global::System.Xml.XPath.XPathNavigator
-			hb=default(global::System.Xml.XPath.XPathNavigator);
+			attribute3=default(global::System.Xml.XPath.XPathNavigator);
 		global::System.Xml.Xsl.Runtime.DescendantIterator
-			hc=default(global::System.Xml.Xsl.Runtime.DescendantIterator);
+			descendants=default(global::System.Xml.Xsl.Runtime.DescendantIterator);
 		// The sequences and navigators are declared at the top of the method. Each one is still
 		// used for exactly one field, as in the other handlers.
-		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
+		sequence=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			he=@do;gw=SyncToNavigator(gw,context);if(gw.MoveToAttribute(runtime.GetAtomizedName(0),runtime.GetAtomizedName(1))){
-			he.AddClone(gw);
-he=@do;}
-		WriteRequired(runtime,@do);
-		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
+			builder=sequence;attribute=SyncToNavigator(attribute,context);if(attribute.MoveToAttribute(runtime.GetAtomizedName(0),runtime.GetAtomizedName(1))){
+			builder.AddClone(attribute);
+builder=sequence;}
+		WriteRequired(runtime,sequence);
+		sequence2=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence2);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hg=gx;gy=SyncToNavigator(gy,context);if(gy.MoveToAttribute(runtime.GetAtomizedName(21),runtime.GetAtomizedName(1))){
-			hg.AddClone(gy);
-hg=gx;}
+			builder2=sequence2;attribute2=SyncToNavigator(attribute2,context);if(attribute2.MoveToAttribute(runtime.GetAtomizedName(21),runtime.GetAtomizedName(1))){
+			builder2.AddClone(attribute2);
+builder2=sequence2;}
 		// The third navigator rereads attribute 0 and compares its value with string.Equals, which
 		// is exact and case-sensitive. For example "1.1" passes, while "1.10", " 1.1" and "1.0"
 		// fail, and a missing attribute fails before the comparison runs.
-		WriteRequired(runtime,gx);gz=SyncToNavigator(gz,context);if(gz.MoveToAttribute(runtime.GetAtomizedName(0),runtime.GetAtomizedName(1))&&string.Equals(gz.Value,"1.1"))
+		WriteRequired(runtime,sequence2);gz=SyncToNavigator(gz,context);if(gz.MoveToAttribute(runtime.GetAtomizedName(0),runtime.GetAtomizedName(1))&&string.Equals(gz.Value,"1.1"))
 {
 			// This block runs only when the check above passes. For example, when attribute 0 is
 			// "1.0", the block is skipped.
-			ha=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(ha);
+			sequence3=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence3);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hi=ha;hb=SyncToNavigator(hb,context);if(hb.MoveToAttribute(runtime.GetAtomizedName(275),runtime.GetAtomizedName(1))){
-			hi.AddClone(hb);
-hi=ha;}
+			builder3=sequence3;attribute3=SyncToNavigator(attribute3,context);if(attribute3.MoveToAttribute(runtime.GetAtomizedName(275),runtime.GetAtomizedName(1))){
+			builder3.AddClone(attribute3);
+builder3=sequence3;}
 		// Unlike every other field in this file, WriteRequired is not called at all when the check
 		// fails. Calling it with an empty sequence would differ from skipping it.
-		WriteRequired(runtime,ha);}
+		WriteRequired(runtime,sequence3);}
 		// The false argument leaves context itself out of the walk. Matching descendants at every
 		// depth are visited in document order, not just direct children. The walk runs whether or
 		// not the version check passed, and a descendant that matches is visited even when it sits
 		// inside another match.
-		hc.Create(context,runtime.GetNameFilter(0),false);
-		while(hc.MoveNext()){
-			ApplyTemplates(runtime,hc.Current);}
+		descendants.Create(context,runtime.GetNameFilter(0),false);
+		while(descendants.MoveNext()){
+			ApplyTemplates(runtime,descendants.Current);}
 	}
 	
 	static void VentaVehiculosInformacionAduanera(global::System.Xml.Xsl.Runtime.XmlQueryRuntime runtime,global::System.Xml.XPath.XPathNavigator context)
 	{
-		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence @do=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		@do=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(@do);
+		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hc=@do;
+			builder=sequence;
 		global::System.Xml.XPath.XPathNavigator
-			gw=default(global::System.Xml.XPath.XPathNavigator);
-		gw=SyncToNavigator(gw,context);if(gw.MoveToAttribute(runtime.GetAtomizedName(193),runtime.GetAtomizedName(1))){
-			hc.AddClone(gw);
-hc=@do;}
-		WriteRequired(runtime,@do);
+			attribute=default(global::System.Xml.XPath.XPathNavigator);
+		attribute=SyncToNavigator(attribute,context);if(attribute.MoveToAttribute(runtime.GetAtomizedName(193),runtime.GetAtomizedName(1))){
+			builder.AddClone(attribute);
+builder=sequence;}
+		WriteRequired(runtime,sequence);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			gx=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		gx=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gx);
+			sequence2=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence2=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence2);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			he=gx;
+			builder2=sequence2;
 		global::System.Xml.XPath.XPathNavigator
-			gy=default(global::System.Xml.XPath.XPathNavigator);
-		gy=SyncToNavigator(gy,context);if(gy.MoveToAttribute(runtime.GetAtomizedName(135),runtime.GetAtomizedName(1))){
-			he.AddClone(gy);
-he=gx;}
-		WriteRequired(runtime,gx);
+			attribute2=default(global::System.Xml.XPath.XPathNavigator);
+		attribute2=SyncToNavigator(attribute2,context);if(attribute2.MoveToAttribute(runtime.GetAtomizedName(135),runtime.GetAtomizedName(1))){
+			builder2.AddClone(attribute2);
+builder2=sequence2;}
+		WriteRequired(runtime,sequence2);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			gz=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-		gz=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(gz);
+			sequence3=default(global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+		sequence3=global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence3);
 		global::System.Xml.Xsl.Runtime.XmlQueryNodeSequence
-			hg=gz;
+			builder3=sequence3;
 		global::System.Xml.XPath.XPathNavigator
-			ha=default(global::System.Xml.XPath.XPathNavigator);
-		ha=SyncToNavigator(ha,context);if(ha.MoveToAttribute(runtime.GetAtomizedName(194),runtime.GetAtomizedName(1))){
-			hg.AddClone(ha);
-hg=gz;}
+			attribute3=default(global::System.Xml.XPath.XPathNavigator);
+		attribute3=SyncToNavigator(attribute3,context);if(attribute3.MoveToAttribute(runtime.GetAtomizedName(194),runtime.GetAtomizedName(1))){
+			builder3.AddClone(attribute3);
+builder3=sequence3;}
 		// Attribute 194 is the only one here passed to WriteOptional. When it is absent,
 		// WriteOptional still receives an empty sequence, just as WriteRequired does for a missing
 		// 193 or 135.
-		WriteOptional(runtime,gz);
+		WriteOptional(runtime,sequence3);
 	}
 }

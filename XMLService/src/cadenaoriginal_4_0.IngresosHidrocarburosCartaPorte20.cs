@@ -18,8 +18,9 @@ public static partial class cadenaoriginal_4_0
             // Passing null gives a fresh, empty sequence for each attribute, so no node from an
             // earlier block can carry over.
             XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            // With null as the first argument this returns a separate navigator positioned on context.
-            // Moving it onto an attribute leaves context on the element for the blocks that follow.
+            // With null as the first argument this returns a separate navigator positioned on
+            // context. Moving it onto an attribute leaves context on the element for the blocks
+            // that follow.
             XPathNavigator navigator = SyncToNavigator(null, context);
             // Every attribute lookup in this file passes name 1 as the namespace. An attribute is
             // found only when both its local name and that namespace match.
