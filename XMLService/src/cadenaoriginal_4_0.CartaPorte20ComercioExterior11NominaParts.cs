@@ -18,128 +18,128 @@ public static partial class cadenaoriginal_4_0 {
         children.Create(context,runtime.GetAtomizedName(246), runtime.GetAtomizedName(363));
         // The sequences and navigators are declared outside the loop so each pass can reuse them
         // through CreateOrReuse and SyncToNavigator instead of allocating new ones.
-        XmlQueryNodeSequence attributes1 = null;
-        XPathNavigator attribute1 = null;
-        XmlQueryNodeSequence attributes2 = null;
+        XmlQueryNodeSequence sequence = null;
+        XPathNavigator attribute = null;
+        XmlQueryNodeSequence sequence2 = null;
         XPathNavigator attribute2 = null;
-        XmlQueryNodeSequence attributes3 = null;
+        XmlQueryNodeSequence sequence3 = null;
         XPathNavigator attribute3 = null;
-        XmlQueryNodeSequence attributes4 = null;
+        XmlQueryNodeSequence sequence4 = null;
         XPathNavigator attribute4 = null;
-        XmlQueryNodeSequence attributes5 = null;
+        XmlQueryNodeSequence sequence5 = null;
         XPathNavigator attribute5 = null;
-        XmlQueryNodeSequence attributes6 = null;
+        XmlQueryNodeSequence sequence6 = null;
         XPathNavigator attribute6 = null;
-        XmlQueryNodeSequence attributes7 = null;
+        XmlQueryNodeSequence sequence7 = null;
         XPathNavigator attribute7 = null;
-        XmlQueryNodeSequence attributes8 = null;
+        XmlQueryNodeSequence sequence8 = null;
         XPathNavigator attribute8 = null;
-        XmlQueryNodeSequence attributes9 = null;
+        XmlQueryNodeSequence sequence9 = null;
         XPathNavigator attribute9 = null;
-        XmlQueryNodeSequence attributes10 = null;
+        XmlQueryNodeSequence sequence10 = null;
         XPathNavigator attribute10 = null;
         while(children.MoveNext()){
             // CreateOrReuse hands back an emptied sequence. Without it, a value left from the
             // previous child could be written again for this one.
-            attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
-            XmlQueryNodeSequence result1 = attributes1;
+            sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
+            XmlQueryNodeSequence builder = sequence;
             // SyncToNavigator positions the reused navigator on the current child. MoveToAttribute
             // then moves it, so it has to be synced again before every lookup.
-            attribute1 = SyncToNavigator(attribute1,children.Current);
+            attribute = SyncToNavigator(attribute,children.Current);
             // If the attribute is absent the sequence stays empty and WriteOptional still runs.
             // That call therefore has to cope with an empty sequence, and the field is never
             // skipped from the sequence of calls.
-            if(attribute1.MoveToAttribute(runtime.GetAtomizedName(149), runtime.GetAtomizedName(1))){
-                // AddClone stores a copy because attribute1 is moved again on the next child.
+            if(attribute.MoveToAttribute(runtime.GetAtomizedName(149), runtime.GetAtomizedName(1))){
+                // AddClone stores a copy because attribute is moved again on the next child.
                 // Keeping the navigator itself would let the stored value shift.
-                result1.AddClone(attribute1);
-                result1 = attributes1;
+                builder.AddClone(attribute);
+                builder = sequence;
             }
-            WriteOptional(runtime,attributes1);
+            WriteOptional(runtime,sequence);
 
-            attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
-            XmlQueryNodeSequence result2 = attributes2;
+            sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
+            XmlQueryNodeSequence builder2 = sequence2;
             attribute2 = SyncToNavigator(attribute2,children.Current);
             if(attribute2.MoveToAttribute(runtime.GetAtomizedName(250), runtime.GetAtomizedName(1))){
-                result2.AddClone(attribute2);
-                result2 = attributes2;
+                builder2.AddClone(attribute2);
+                builder2 = sequence2;
             }
-            WriteOptional(runtime,attributes2);
+            WriteOptional(runtime,sequence2);
 
-            attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
-            XmlQueryNodeSequence result3 = attributes3;
+            sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
+            XmlQueryNodeSequence builder3 = sequence3;
             attribute3 = SyncToNavigator(attribute3,children.Current);
             if(attribute3.MoveToAttribute(runtime.GetAtomizedName(251), runtime.GetAtomizedName(1))){
-                result3.AddClone(attribute3);
-                result3 = attributes3;
+                builder3.AddClone(attribute3);
+                builder3 = sequence3;
             }
-            WriteOptional(runtime,attributes3);
+            WriteOptional(runtime,sequence3);
 
-            attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
-            XmlQueryNodeSequence result4 = attributes4;
+            sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
+            XmlQueryNodeSequence builder4 = sequence4;
             attribute4 = SyncToNavigator(attribute4,children.Current);
             if(attribute4.MoveToAttribute(runtime.GetAtomizedName(152), runtime.GetAtomizedName(1))){
-                result4.AddClone(attribute4);
-                result4 = attributes4;
+                builder4.AddClone(attribute4);
+                builder4 = sequence4;
             }
-            WriteOptional(runtime,attributes4);
+            WriteOptional(runtime,sequence4);
 
-            attributes5 = XmlQueryNodeSequence.CreateOrReuse(attributes5);
-            XmlQueryNodeSequence result5 = attributes5;
+            sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
+            XmlQueryNodeSequence builder5 = sequence5;
             attribute5 = SyncToNavigator(attribute5,children.Current);
             if(attribute5.MoveToAttribute(runtime.GetAtomizedName(153), runtime.GetAtomizedName(1))){
-                result5.AddClone(attribute5);
-                result5 = attributes5;
+                builder5.AddClone(attribute5);
+                builder5 = sequence5;
             }
-            WriteOptional(runtime,attributes5);
+            WriteOptional(runtime,sequence5);
 
-            attributes6 = XmlQueryNodeSequence.CreateOrReuse(attributes6);
-            XmlQueryNodeSequence result6 = attributes6;
+            sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
+            XmlQueryNodeSequence builder6 = sequence6;
             attribute6 = SyncToNavigator(attribute6,children.Current);
             if(attribute6.MoveToAttribute(runtime.GetAtomizedName(154), runtime.GetAtomizedName(1))){
-                result6.AddClone(attribute6);
-                result6 = attributes6;
+                builder6.AddClone(attribute6);
+                builder6 = sequence6;
             }
-            WriteOptional(runtime,attributes6);
+            WriteOptional(runtime,sequence6);
 
-            attributes7 = XmlQueryNodeSequence.CreateOrReuse(attributes7);
-            XmlQueryNodeSequence result7 = attributes7;
+            sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
+            XmlQueryNodeSequence builder7 = sequence7;
             attribute7 = SyncToNavigator(attribute7,children.Current);
             if(attribute7.MoveToAttribute(runtime.GetAtomizedName(155), runtime.GetAtomizedName(1))){
-                result7.AddClone(attribute7);
-                result7 = attributes7;
+                builder7.AddClone(attribute7);
+                builder7 = sequence7;
             }
-            WriteOptional(runtime,attributes7);
+            WriteOptional(runtime,sequence7);
 
-            attributes8 = XmlQueryNodeSequence.CreateOrReuse(attributes8);
-            XmlQueryNodeSequence result8 = attributes8;
+            sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
+            XmlQueryNodeSequence builder8 = sequence8;
             attribute8 = SyncToNavigator(attribute8,children.Current);
             if(attribute8.MoveToAttribute(runtime.GetAtomizedName(156), runtime.GetAtomizedName(1))){
-                result8.AddClone(attribute8);
-                result8 = attributes8;
+                builder8.AddClone(attribute8);
+                builder8 = sequence8;
             }
             // From here on the values go through WriteRequired instead of WriteOptional. The choice
             // of WriteRequired or WriteOptional per attribute is fixed, so which routine writes
             // which field must not be swapped.
-            WriteRequired(runtime,attributes8);
+            WriteRequired(runtime,sequence8);
 
-            attributes9 = XmlQueryNodeSequence.CreateOrReuse(attributes9);
-            XmlQueryNodeSequence result9 = attributes9;
+            sequence9 = XmlQueryNodeSequence.CreateOrReuse(sequence9);
+            XmlQueryNodeSequence builder9 = sequence9;
             attribute9 = SyncToNavigator(attribute9,children.Current);
             if(attribute9.MoveToAttribute(runtime.GetAtomizedName(157), runtime.GetAtomizedName(1))){
-                result9.AddClone(attribute9);
-                result9 = attributes9;
+                builder9.AddClone(attribute9);
+                builder9 = sequence9;
             }
-            WriteRequired(runtime,attributes9);
+            WriteRequired(runtime,sequence9);
 
-            attributes10 = XmlQueryNodeSequence.CreateOrReuse(attributes10);
-            XmlQueryNodeSequence result10 = attributes10;
+            sequence10 = XmlQueryNodeSequence.CreateOrReuse(sequence10);
+            XmlQueryNodeSequence builder10 = sequence10;
             attribute10 = SyncToNavigator(attribute10,children.Current);
             if(attribute10.MoveToAttribute(runtime.GetAtomizedName(158), runtime.GetAtomizedName(1))){
-                result10.AddClone(attribute10);
-                result10 = attributes10;
+                builder10.AddClone(attribute10);
+                builder10 = sequence10;
             }
-            WriteRequired(runtime,attributes10);
+            WriteRequired(runtime,sequence10);
         }
     }
 
@@ -151,99 +151,99 @@ public static partial class cadenaoriginal_4_0 {
     /// </summary>
     private static void CartaPorte20TransporteMaritimoContinued(XmlQueryRuntime runtime, XPathNavigator context){
         XmlQueryOutput output = runtime.Output;
-        XmlQueryNodeSequence attributes1 = null;
+        XmlQueryNodeSequence sequence = null;
         // The sequence is fresh here, so CreateOrReuse receives null and creates a new one. Each
         // attribute gets its own sequence and navigator.
-        attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
-        XmlQueryNodeSequence result1 =  attributes1;
-        XPathNavigator attribute1 = null;
-        attribute1 = SyncToNavigator(attribute1,context);
-        // A missing attribute leaves attributes1 empty, and WriteOptional is still called with it.
-        if(attribute1.MoveToAttribute(runtime.GetAtomizedName(593), runtime.GetAtomizedName(1))){
-            result1.AddClone(attribute1);
-            result1 = attributes1;
+        sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
+        XmlQueryNodeSequence builder =  sequence;
+        XPathNavigator attribute = null;
+        attribute = SyncToNavigator(attribute,context);
+        // A missing attribute leaves sequence empty, and WriteOptional is still called with it.
+        if(attribute.MoveToAttribute(runtime.GetAtomizedName(593), runtime.GetAtomizedName(1))){
+            builder.AddClone(attribute);
+            builder = sequence;
         }
-        WriteOptional( runtime, attributes1); 
-        XmlQueryNodeSequence attributes2 = null;
-        attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
-        XmlQueryNodeSequence result2 =  attributes2;
+        WriteOptional( runtime, sequence); 
+        XmlQueryNodeSequence sequence2 = null;
+        sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
+        XmlQueryNodeSequence builder2 =  sequence2;
         XPathNavigator attribute2 = null;
         attribute2 = SyncToNavigator(attribute2,context);
         if(attribute2.MoveToAttribute(runtime.GetAtomizedName(594), runtime.GetAtomizedName(1))){
-            result2.AddClone(attribute2);
-            result2 = attributes2;
+            builder2.AddClone(attribute2);
+            builder2 = sequence2;
         }
-        WriteRequired( runtime, attributes2); 
-        XmlQueryNodeSequence attributes3 = null;
-        attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
-        XmlQueryNodeSequence result3 =  attributes3;
+        WriteRequired( runtime, sequence2); 
+        XmlQueryNodeSequence sequence3 = null;
+        sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
+        XmlQueryNodeSequence builder3 =  sequence3;
         XPathNavigator attribute3 = null;
         attribute3 = SyncToNavigator(attribute3,context);
         if(attribute3.MoveToAttribute(runtime.GetAtomizedName(595), runtime.GetAtomizedName(1))){
-            result3.AddClone(attribute3);
-            result3 = attributes3;
+            builder3.AddClone(attribute3);
+            builder3 = sequence3;
         }
-        WriteRequired( runtime, attributes3); 
-        XmlQueryNodeSequence attributes4 = null;
-        attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
-        XmlQueryNodeSequence result4 =  attributes4;
+        WriteRequired( runtime, sequence3); 
+        XmlQueryNodeSequence sequence4 = null;
+        sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
+        XmlQueryNodeSequence builder4 =  sequence4;
         XPathNavigator attribute4 = null;
         attribute4 = SyncToNavigator(attribute4,context);
         if(attribute4.MoveToAttribute(runtime.GetAtomizedName(596), runtime.GetAtomizedName(1))){
-            result4.AddClone(attribute4);
-            result4 = attributes4;
+            builder4.AddClone(attribute4);
+            builder4 = sequence4;
         }
-        WriteOptional( runtime, attributes4); 
-        XmlQueryNodeSequence attributes5 = null;
-        attributes5 = XmlQueryNodeSequence.CreateOrReuse(attributes5);
-        XmlQueryNodeSequence result5 =  attributes5;
+        WriteOptional( runtime, sequence4); 
+        XmlQueryNodeSequence sequence5 = null;
+        sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
+        XmlQueryNodeSequence builder5 =  sequence5;
         XPathNavigator attribute5 = null;
         attribute5 = SyncToNavigator(attribute5,context);
         if(attribute5.MoveToAttribute(runtime.GetAtomizedName(597), runtime.GetAtomizedName(1))){
-            result5.AddClone(attribute5);
-            result5 = attributes5;
+            builder5.AddClone(attribute5);
+            builder5 = sequence5;
         }
-        WriteOptional( runtime, attributes5); 
+        WriteOptional( runtime, sequence5); 
         // The children are processed only after all five attributes of the context element, so the
         // element's own values always come before any child values in the string.
         ElementContentIterator children = default(ElementContentIterator);
         children.Create(context,runtime.GetAtomizedName(459), runtime.GetAtomizedName(363));
-        XmlQueryNodeSequence attributes6 = null;
+        XmlQueryNodeSequence sequence6 = null;
         XPathNavigator attribute6 = null;
-        XmlQueryNodeSequence attributes7 = null;
+        XmlQueryNodeSequence sequence7 = null;
         XPathNavigator attribute7 = null;
-        XmlQueryNodeSequence attributes8 = null;
+        XmlQueryNodeSequence sequence8 = null;
         XPathNavigator attribute8 = null;
         // Each child contributes three values in the order WriteRequired, WriteRequired,
         // WriteOptional. Zero children add nothing after the five leading values.
         while(children.MoveNext()){
             // The sequence is emptied on every pass so that each child writes only its own value.
-            attributes6 = XmlQueryNodeSequence.CreateOrReuse(attributes6);
-            XmlQueryNodeSequence result6 = attributes6;
+            sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
+            XmlQueryNodeSequence builder6 = sequence6;
             attribute6 = SyncToNavigator(attribute6,children.Current);
             if(attribute6.MoveToAttribute(runtime.GetAtomizedName(599), runtime.GetAtomizedName(1))){
-                result6.AddClone(attribute6);
-                result6 = attributes6;
+                builder6.AddClone(attribute6);
+                builder6 = sequence6;
             }
-            WriteRequired(runtime,attributes6);
+            WriteRequired(runtime,sequence6);
 
-            attributes7 = XmlQueryNodeSequence.CreateOrReuse(attributes7);
-            XmlQueryNodeSequence result7 = attributes7;
+            sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
+            XmlQueryNodeSequence builder7 = sequence7;
             attribute7 = SyncToNavigator(attribute7,children.Current);
             if(attribute7.MoveToAttribute(runtime.GetAtomizedName(460), runtime.GetAtomizedName(1))){
-                result7.AddClone(attribute7);
-                result7 = attributes7;
+                builder7.AddClone(attribute7);
+                builder7 = sequence7;
             }
-            WriteRequired(runtime,attributes7);
+            WriteRequired(runtime,sequence7);
 
-            attributes8 = XmlQueryNodeSequence.CreateOrReuse(attributes8);
-            XmlQueryNodeSequence result8 = attributes8;
+            sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
+            XmlQueryNodeSequence builder8 = sequence8;
             attribute8 = SyncToNavigator(attribute8,children.Current);
             if(attribute8.MoveToAttribute(runtime.GetAtomizedName(600), runtime.GetAtomizedName(1))){
-                result8.AddClone(attribute8);
-                result8 = attributes8;
+                builder8.AddClone(attribute8);
+                builder8 = sequence8;
             }
-            WriteOptional(runtime,attributes8);
+            WriteOptional(runtime,sequence8);
         }
     }
 
@@ -254,14 +254,14 @@ public static partial class cadenaoriginal_4_0 {
     /// output order follows this list and not the XML.
     /// </summary>
     private static void CartaPorte20MercanciaContinued(XmlQueryRuntime runtime, XPathNavigator context){
-        ElementContentIterator children1 = default(ElementContentIterator);
+        ElementContentIterator children = default(ElementContentIterator);
         // The name indexes are not in ascending order (626, then 623, 624, 625). Sorting these
         // blocks would change the string.
-        children1.Create(context,runtime.GetAtomizedName(626), runtime.GetAtomizedName(363));
-        while(children1.MoveNext()){
-            // children1.Current is passed straight on. ApplyTemplates gets the navigator the
+        children.Create(context,runtime.GetAtomizedName(626), runtime.GetAtomizedName(363));
+        while(children.MoveNext()){
+            // children.Current is passed straight on. ApplyTemplates gets the navigator the
             // iterator currently holds.
-            ApplyTemplates(runtime,children1.Current);
+            ApplyTemplates(runtime,children.Current);
         }
 
         ElementContentIterator children2 = default(ElementContentIterator);
@@ -292,117 +292,117 @@ public static partial class cadenaoriginal_4_0 {
     private static void CartaPorte20UbicacionContinued(XmlQueryRuntime runtime, XPathNavigator context){
         ElementContentIterator children = default(ElementContentIterator);
         children.Create(context,runtime.GetAtomizedName(246), runtime.GetAtomizedName(363));
-        XmlQueryNodeSequence attributes1 = null;
-        XPathNavigator attribute1 = null;
-        XmlQueryNodeSequence attributes2 = null;
+        XmlQueryNodeSequence sequence = null;
+        XPathNavigator attribute = null;
+        XmlQueryNodeSequence sequence2 = null;
         XPathNavigator attribute2 = null;
-        XmlQueryNodeSequence attributes3 = null;
+        XmlQueryNodeSequence sequence3 = null;
         XPathNavigator attribute3 = null;
-        XmlQueryNodeSequence attributes4 = null;
+        XmlQueryNodeSequence sequence4 = null;
         XPathNavigator attribute4 = null;
-        XmlQueryNodeSequence attributes5 = null;
+        XmlQueryNodeSequence sequence5 = null;
         XPathNavigator attribute5 = null;
-        XmlQueryNodeSequence attributes6 = null;
+        XmlQueryNodeSequence sequence6 = null;
         XPathNavigator attribute6 = null;
-        XmlQueryNodeSequence attributes7 = null;
+        XmlQueryNodeSequence sequence7 = null;
         XPathNavigator attribute7 = null;
-        XmlQueryNodeSequence attributes8 = null;
+        XmlQueryNodeSequence sequence8 = null;
         XPathNavigator attribute8 = null;
-        XmlQueryNodeSequence attributes9 = null;
+        XmlQueryNodeSequence sequence9 = null;
         XPathNavigator attribute9 = null;
-        XmlQueryNodeSequence attributes10 = null;
+        XmlQueryNodeSequence sequence10 = null;
         XPathNavigator attribute10 = null;
         // Every matching child writes all ten values, including empty ones for missing attributes.
         while(children.MoveNext()){
-            attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
-            XmlQueryNodeSequence result1 = attributes1;
-            attribute1 = SyncToNavigator(attribute1,children.Current);
-            if(attribute1.MoveToAttribute(runtime.GetAtomizedName(149), runtime.GetAtomizedName(1))){
-                result1.AddClone(attribute1);
-                result1 = attributes1;
+            sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
+            XmlQueryNodeSequence builder = sequence;
+            attribute = SyncToNavigator(attribute,children.Current);
+            if(attribute.MoveToAttribute(runtime.GetAtomizedName(149), runtime.GetAtomizedName(1))){
+                builder.AddClone(attribute);
+                builder = sequence;
             }
-            WriteOptional(runtime,attributes1);
+            WriteOptional(runtime,sequence);
 
-            attributes2 = XmlQueryNodeSequence.CreateOrReuse(attributes2);
-            XmlQueryNodeSequence result2 = attributes2;
+            sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
+            XmlQueryNodeSequence builder2 = sequence2;
             attribute2 = SyncToNavigator(attribute2,children.Current);
             if(attribute2.MoveToAttribute(runtime.GetAtomizedName(250), runtime.GetAtomizedName(1))){
-                result2.AddClone(attribute2);
-                result2 = attributes2;
+                builder2.AddClone(attribute2);
+                builder2 = sequence2;
             }
-            WriteOptional(runtime,attributes2);
+            WriteOptional(runtime,sequence2);
 
-            attributes3 = XmlQueryNodeSequence.CreateOrReuse(attributes3);
-            XmlQueryNodeSequence result3 = attributes3;
+            sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
+            XmlQueryNodeSequence builder3 = sequence3;
             attribute3 = SyncToNavigator(attribute3,children.Current);
             if(attribute3.MoveToAttribute(runtime.GetAtomizedName(251), runtime.GetAtomizedName(1))){
-                result3.AddClone(attribute3);
-                result3 = attributes3;
+                builder3.AddClone(attribute3);
+                builder3 = sequence3;
             }
-            WriteOptional(runtime,attributes3);
+            WriteOptional(runtime,sequence3);
 
-            attributes4 = XmlQueryNodeSequence.CreateOrReuse(attributes4);
-            XmlQueryNodeSequence result4 = attributes4;
+            sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
+            XmlQueryNodeSequence builder4 = sequence4;
             attribute4 = SyncToNavigator(attribute4,children.Current);
             if(attribute4.MoveToAttribute(runtime.GetAtomizedName(152), runtime.GetAtomizedName(1))){
-                result4.AddClone(attribute4);
-                result4 = attributes4;
+                builder4.AddClone(attribute4);
+                builder4 = sequence4;
             }
-            WriteOptional(runtime,attributes4);
+            WriteOptional(runtime,sequence4);
 
-            attributes5 = XmlQueryNodeSequence.CreateOrReuse(attributes5);
-            XmlQueryNodeSequence result5 = attributes5;
+            sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
+            XmlQueryNodeSequence builder5 = sequence5;
             attribute5 = SyncToNavigator(attribute5,children.Current);
             if(attribute5.MoveToAttribute(runtime.GetAtomizedName(153), runtime.GetAtomizedName(1))){
-                result5.AddClone(attribute5);
-                result5 = attributes5;
+                builder5.AddClone(attribute5);
+                builder5 = sequence5;
             }
-            WriteOptional(runtime,attributes5);
+            WriteOptional(runtime,sequence5);
 
-            attributes6 = XmlQueryNodeSequence.CreateOrReuse(attributes6);
-            XmlQueryNodeSequence result6 = attributes6;
+            sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
+            XmlQueryNodeSequence builder6 = sequence6;
             attribute6 = SyncToNavigator(attribute6,children.Current);
             if(attribute6.MoveToAttribute(runtime.GetAtomizedName(154), runtime.GetAtomizedName(1))){
-                result6.AddClone(attribute6);
-                result6 = attributes6;
+                builder6.AddClone(attribute6);
+                builder6 = sequence6;
             }
-            WriteOptional(runtime,attributes6);
+            WriteOptional(runtime,sequence6);
 
-            attributes7 = XmlQueryNodeSequence.CreateOrReuse(attributes7);
-            XmlQueryNodeSequence result7 = attributes7;
+            sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
+            XmlQueryNodeSequence builder7 = sequence7;
             attribute7 = SyncToNavigator(attribute7,children.Current);
             if(attribute7.MoveToAttribute(runtime.GetAtomizedName(155), runtime.GetAtomizedName(1))){
-                result7.AddClone(attribute7);
-                result7 = attributes7;
+                builder7.AddClone(attribute7);
+                builder7 = sequence7;
             }
-            WriteOptional(runtime,attributes7);
+            WriteOptional(runtime,sequence7);
 
-            attributes8 = XmlQueryNodeSequence.CreateOrReuse(attributes8);
-            XmlQueryNodeSequence result8 = attributes8;
+            sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
+            XmlQueryNodeSequence builder8 = sequence8;
             attribute8 = SyncToNavigator(attribute8,children.Current);
             if(attribute8.MoveToAttribute(runtime.GetAtomizedName(156), runtime.GetAtomizedName(1))){
-                result8.AddClone(attribute8);
-                result8 = attributes8;
+                builder8.AddClone(attribute8);
+                builder8 = sequence8;
             }
-            WriteRequired(runtime,attributes8);
+            WriteRequired(runtime,sequence8);
 
-            attributes9 = XmlQueryNodeSequence.CreateOrReuse(attributes9);
-            XmlQueryNodeSequence result9 = attributes9;
+            sequence9 = XmlQueryNodeSequence.CreateOrReuse(sequence9);
+            XmlQueryNodeSequence builder9 = sequence9;
             attribute9 = SyncToNavigator(attribute9,children.Current);
             if(attribute9.MoveToAttribute(runtime.GetAtomizedName(157), runtime.GetAtomizedName(1))){
-                result9.AddClone(attribute9);
-                result9 = attributes9;
+                builder9.AddClone(attribute9);
+                builder9 = sequence9;
             }
-            WriteRequired(runtime,attributes9);
+            WriteRequired(runtime,sequence9);
 
-            attributes10 = XmlQueryNodeSequence.CreateOrReuse(attributes10);
-            XmlQueryNodeSequence result10 = attributes10;
+            sequence10 = XmlQueryNodeSequence.CreateOrReuse(sequence10);
+            XmlQueryNodeSequence builder10 = sequence10;
             attribute10 = SyncToNavigator(attribute10,children.Current);
             if(attribute10.MoveToAttribute(runtime.GetAtomizedName(158), runtime.GetAtomizedName(1))){
-                result10.AddClone(attribute10);
-                result10 = attributes10;
+                builder10.AddClone(attribute10);
+                builder10 = sequence10;
             }
-            WriteRequired(runtime,attributes10);
+            WriteRequired(runtime,sequence10);
         }
     }
 
@@ -428,28 +428,28 @@ public static partial class cadenaoriginal_4_0 {
     /// values ahead of its children's values.
     /// </summary>
     private static void NominaReceptorContinued(XmlQueryRuntime runtime, XPathNavigator context){
-        XmlQueryNodeSequence attributes1 = null;
-        attributes1 = XmlQueryNodeSequence.CreateOrReuse(attributes1);
-        XmlQueryNodeSequence result1 =  attributes1;
-        XPathNavigator attribute1 = null;
-        attribute1 = SyncToNavigator(attribute1,context);
+        XmlQueryNodeSequence sequence = null;
+        sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
+        XmlQueryNodeSequence builder =  sequence;
+        XPathNavigator attribute = null;
+        attribute = SyncToNavigator(attribute,context);
         // If this attribute is missing, WriteOptional still gets an empty sequence, so the later
         // values stay in their positions.
-        if(attribute1.MoveToAttribute(runtime.GetAtomizedName(627), runtime.GetAtomizedName(1))){
-            result1.AddClone(attribute1);
-            result1 = attributes1;
+        if(attribute.MoveToAttribute(runtime.GetAtomizedName(627), runtime.GetAtomizedName(1))){
+            builder.AddClone(attribute);
+            builder = sequence;
         }
-        WriteOptional( runtime, attributes1); 
-        XmlQueryNodeSequence attributes2 = null;
-        attributes2 =  XmlQueryNodeSequence.CreateOrReuse(attributes2);
-        XmlQueryNodeSequence result2 =   attributes2;
+        WriteOptional( runtime, sequence); 
+        XmlQueryNodeSequence sequence2 = null;
+        sequence2 =  XmlQueryNodeSequence.CreateOrReuse(sequence2);
+        XmlQueryNodeSequence builder2 =   sequence2;
         XPathNavigator attribute2 = null;
         attribute2 =  SyncToNavigator(attribute2,context);
         if(attribute2.MoveToAttribute( runtime.GetAtomizedName(628), runtime.GetAtomizedName(1)))
         {
-            result2.AddClone(attribute2);
-            result2 = attributes2;}
-        WriteRequired( runtime, attributes2); 
+            builder2.AddClone(attribute2);
+            builder2 = sequence2;}
+        WriteRequired( runtime, sequence2); 
         ElementContentIterator children = default(ElementContentIterator);
         // The namespace index here differs from the one used in CartaPorte20TiposFiguraContinued,
         // CartaPorte20TransporteMaritimoContinued and CartaPorte20MercanciaContinued. Only children

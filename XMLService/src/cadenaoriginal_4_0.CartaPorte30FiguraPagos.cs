@@ -9,38 +9,38 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void CartaPorte30DerechosDePaso(XmlQueryRuntime runtime, XPathNavigator context)
     {
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default;
         // Passing a default sequence makes CreateOrReuse allocate a new, empty one. If the
         // attribute is missing, this empty sequence is what WriteRequired receives.
-        seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
-        System.Xml.XPath.XPathNavigator nav_tmp = default;
+        sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
+        System.Xml.XPath.XPathNavigator attribute = default;
         // Works on a synchronized copy of the context navigator, so moving to the attribute never
         // shifts `a`. Every later lookup here starts again from the element itself.
-        nav_tmp = SyncToNavigator(nav_tmp, context);
+        attribute = SyncToNavigator(attribute, context);
         // All attribute lookups in these methods use the same namespace name (atom 1). Only the
         // local-name atom changes from field to field.
-        if (nav_tmp.MoveToAttribute(runtime.GetAtomizedName(453), runtime.GetAtomizedName(1)))
+        if (attribute.MoveToAttribute(runtime.GetAtomizedName(453), runtime.GetAtomizedName(1)))
         {
-            seq_iter.AddClone(nav_tmp);
-            seq_iter = seq;
+            builder.AddClone(attribute);
+            builder = sequence;
         }
 
         // WriteRequired is called even when the attribute is absent. Whatever WriteRequired does
         // with an empty sequence decides how a missing field shows up in the output.
-        WriteRequired(runtime, seq);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_0 = default;
-        seq_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_0);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_0 = seq_0;
-        System.Xml.XPath.XPathNavigator nav_tmp_0 = default;
-        nav_tmp_0 = SyncToNavigator(nav_tmp_0, context);
-        if (nav_tmp_0.MoveToAttribute(runtime.GetAtomizedName(454), runtime.GetAtomizedName(1)))
+        WriteRequired(runtime, sequence);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default;
+        sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence2);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder2 = sequence2;
+        System.Xml.XPath.XPathNavigator attribute2 = default;
+        attribute2 = SyncToNavigator(attribute2, context);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(454), runtime.GetAtomizedName(1)))
         {
-            seq_iter_0.AddClone(nav_tmp_0);
-            seq_iter_0 = seq_0;
+            builder2.AddClone(attribute2);
+            builder2 = sequence2;
         }
 
-        WriteRequired(runtime, seq_0);
+        WriteRequired(runtime, sequence2);
     }
 
     /// <summary>
@@ -49,103 +49,103 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void CartaPorte30Carro(XmlQueryRuntime runtime, XPathNavigator context)
     {
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
-        seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
-        System.Xml.XPath.XPathNavigator nav_tmp = default;
-        nav_tmp = SyncToNavigator(nav_tmp, context);
-        if (nav_tmp.MoveToAttribute(runtime.GetAtomizedName(455), runtime.GetAtomizedName(1)))
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default;
+        sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
+        System.Xml.XPath.XPathNavigator attribute = default;
+        attribute = SyncToNavigator(attribute, context);
+        if (attribute.MoveToAttribute(runtime.GetAtomizedName(455), runtime.GetAtomizedName(1)))
         {
-            seq_iter.AddClone(nav_tmp);
-            seq_iter = seq;
+            builder.AddClone(attribute);
+            builder = sequence;
         }
 
-        WriteRequired(runtime, seq);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_0 = default;
-        seq_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_0);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_0 = seq_0;
-        System.Xml.XPath.XPathNavigator nav_tmp_0 = default;
-        nav_tmp_0 = SyncToNavigator(nav_tmp_0, context);
-        if (nav_tmp_0.MoveToAttribute(runtime.GetAtomizedName(456), runtime.GetAtomizedName(1)))
+        WriteRequired(runtime, sequence);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default;
+        sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence2);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder2 = sequence2;
+        System.Xml.XPath.XPathNavigator attribute2 = default;
+        attribute2 = SyncToNavigator(attribute2, context);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(456), runtime.GetAtomizedName(1)))
         {
-            seq_iter_0.AddClone(nav_tmp_0);
-            seq_iter_0 = seq_0;
+            builder2.AddClone(attribute2);
+            builder2 = sequence2;
         }
 
-        WriteRequired(runtime, seq_0);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_1 = default;
-        seq_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_1);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_1 = seq_1;
-        System.Xml.XPath.XPathNavigator nav_tmp_1 = default;
-        nav_tmp_1 = SyncToNavigator(nav_tmp_1, context);
-        if (nav_tmp_1.MoveToAttribute(runtime.GetAtomizedName(457), runtime.GetAtomizedName(1)))
+        WriteRequired(runtime, sequence2);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default;
+        sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence3);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder3 = sequence3;
+        System.Xml.XPath.XPathNavigator attribute3 = default;
+        attribute3 = SyncToNavigator(attribute3, context);
+        if (attribute3.MoveToAttribute(runtime.GetAtomizedName(457), runtime.GetAtomizedName(1)))
         {
-            seq_iter_1.AddClone(nav_tmp_1);
-            seq_iter_1 = seq_1;
+            builder3.AddClone(attribute3);
+            builder3 = sequence3;
         }
 
-        WriteRequired(runtime, seq_1);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_2 = default;
-        seq_2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_2);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_2 = seq_2;
-        System.Xml.XPath.XPathNavigator nav_tmp_2 = default;
-        nav_tmp_2 = SyncToNavigator(nav_tmp_2, context);
-        if (nav_tmp_2.MoveToAttribute(runtime.GetAtomizedName(458), runtime.GetAtomizedName(1)))
+        WriteRequired(runtime, sequence3);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default;
+        sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence4);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder4 = sequence4;
+        System.Xml.XPath.XPathNavigator attribute4 = default;
+        attribute4 = SyncToNavigator(attribute4, context);
+        if (attribute4.MoveToAttribute(runtime.GetAtomizedName(458), runtime.GetAtomizedName(1)))
         {
-            seq_iter_2.AddClone(nav_tmp_2);
-            seq_iter_2 = seq_2;
+            builder4.AddClone(attribute4);
+            builder4 = sequence4;
         }
 
-        WriteRequired(runtime, seq_2);
-        System.Xml.Xsl.Runtime.ElementContentIterator node_iter = default;
+        WriteRequired(runtime, sequence4);
+        System.Xml.Xsl.Runtime.ElementContentIterator children = default;
         // Child elements matched here use namespace atom 477, not the shared attribute namespace
         // (atom 1). Changing either atom alone makes the loop match nothing.
-        node_iter.Create(context, runtime.GetAtomizedName(459), runtime.GetAtomizedName(477));
+        children.Create(context, runtime.GetAtomizedName(459), runtime.GetAtomizedName(477));
         // These sequences and navigators are declared outside the loop so every iteration reuses
         // them. CreateOrReuse clears the previous child's values before the new ones are added.
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_3 = default;
-        System.Xml.XPath.XPathNavigator nav_tmp_3 = default;
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_4 = default;
-        System.Xml.XPath.XPathNavigator nav_tmp_4 = default;
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_5 = default;
-        System.Xml.XPath.XPathNavigator nav_tmp_5 = default;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default;
+        System.Xml.XPath.XPathNavigator attribute5 = default;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence6 = default;
+        System.Xml.XPath.XPathNavigator attribute6 = default;
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence7 = default;
+        System.Xml.XPath.XPathNavigator attribute7 = default;
         // With no matching children the loop body never runs. No child fields are emitted at all.
-        while (node_iter.MoveNext())
+        while (children.MoveNext())
         {
-            seq_3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_3);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_3 = seq_3;
+            sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence5);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder5 = sequence5;
             // Synchronized to the current child rather than to `a`. These three attributes belong
             // to each child element, not to the parent.
-            nav_tmp_3 = SyncToNavigator(nav_tmp_3, node_iter.Current);
-            if (nav_tmp_3.MoveToAttribute(runtime.GetAtomizedName(460), runtime.GetAtomizedName(1)))
+            attribute5 = SyncToNavigator(attribute5, children.Current);
+            if (attribute5.MoveToAttribute(runtime.GetAtomizedName(460), runtime.GetAtomizedName(1)))
             {
-                seq_iter_3.AddClone(nav_tmp_3);
-                seq_iter_3 = seq_3;
+                builder5.AddClone(attribute5);
+                builder5 = sequence5;
             }
 
             // Per child, the output order is atom 460, then 461, then 462. For two children, that
             // gives six fields, with each child's three fields kept together.
-            WriteRequired(runtime, seq_3);
-            seq_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_4);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_4 = seq_4;
-            nav_tmp_4 = SyncToNavigator(nav_tmp_4, node_iter.Current);
-            if (nav_tmp_4.MoveToAttribute(runtime.GetAtomizedName(461), runtime.GetAtomizedName(1)))
+            WriteRequired(runtime, sequence5);
+            sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence6);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder6 = sequence6;
+            attribute6 = SyncToNavigator(attribute6, children.Current);
+            if (attribute6.MoveToAttribute(runtime.GetAtomizedName(461), runtime.GetAtomizedName(1)))
             {
-                seq_iter_4.AddClone(nav_tmp_4);
-                seq_iter_4 = seq_4;
+                builder6.AddClone(attribute6);
+                builder6 = sequence6;
             }
 
-            WriteRequired(runtime, seq_4);
-            seq_5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_5);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_5 = seq_5;
-            nav_tmp_5 = SyncToNavigator(nav_tmp_5, node_iter.Current);
-            if (nav_tmp_5.MoveToAttribute(runtime.GetAtomizedName(462), runtime.GetAtomizedName(1)))
+            WriteRequired(runtime, sequence6);
+            sequence7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence7);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder7 = sequence7;
+            attribute7 = SyncToNavigator(attribute7, children.Current);
+            if (attribute7.MoveToAttribute(runtime.GetAtomizedName(462), runtime.GetAtomizedName(1)))
             {
-                seq_iter_5.AddClone(nav_tmp_5);
-                seq_iter_5 = seq_5;
+                builder7.AddClone(attribute7);
+                builder7 = sequence7;
             }
 
-            WriteRequired(runtime, seq_5);
+            WriteRequired(runtime, sequence7);
         }
     }
 
@@ -155,11 +155,11 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void CartaPorte30FiguraTransporte(XmlQueryRuntime runtime, XPathNavigator context)
     {
-        System.Xml.Xsl.Runtime.ElementContentIterator node_iter = default;
-        node_iter.Create(context, runtime.GetAtomizedName(463), runtime.GetAtomizedName(477));
-        while (node_iter.MoveNext())
+        System.Xml.Xsl.Runtime.ElementContentIterator children = default;
+        children.Create(context, runtime.GetAtomizedName(463), runtime.GetAtomizedName(477));
+        while (children.MoveNext())
         {
-            ApplyTemplates(runtime, node_iter.Current);
+            ApplyTemplates(runtime, children.Current);
         }
     }
 
@@ -169,87 +169,87 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void CartaPorte30TiposFigura(XmlQueryRuntime runtime, XPathNavigator context)
     {
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
-        seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
-        System.Xml.XPath.XPathNavigator nav_tmp = default;
-        nav_tmp = SyncToNavigator(nav_tmp, context);
-        if (nav_tmp.MoveToAttribute(runtime.GetAtomizedName(464), runtime.GetAtomizedName(1)))
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default;
+        sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
+        System.Xml.XPath.XPathNavigator attribute = default;
+        attribute = SyncToNavigator(attribute, context);
+        if (attribute.MoveToAttribute(runtime.GetAtomizedName(464), runtime.GetAtomizedName(1)))
         {
-            seq_iter.AddClone(nav_tmp);
-            seq_iter = seq;
+            builder.AddClone(attribute);
+            builder = sequence;
         }
 
-        WriteRequired(runtime, seq);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_0 = default;
-        seq_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_0);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_0 = seq_0;
-        System.Xml.XPath.XPathNavigator nav_tmp_0 = default;
-        nav_tmp_0 = SyncToNavigator(nav_tmp_0, context);
-        if (nav_tmp_0.MoveToAttribute(runtime.GetAtomizedName(465), runtime.GetAtomizedName(1)))
+        WriteRequired(runtime, sequence);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default;
+        sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence2);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder2 = sequence2;
+        System.Xml.XPath.XPathNavigator attribute2 = default;
+        attribute2 = SyncToNavigator(attribute2, context);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(465), runtime.GetAtomizedName(1)))
         {
-            seq_iter_0.AddClone(nav_tmp_0);
-            seq_iter_0 = seq_0;
+            builder2.AddClone(attribute2);
+            builder2 = sequence2;
         }
 
         // This field goes through WriteOptional, while its neighbours go through WriteRequired. The
         // b-or-c choice is made per attribute and has to stay matched to the field it belongs to.
-        WriteOptional(runtime, seq_0);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_1 = default;
-        seq_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_1);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_1 = seq_1;
-        System.Xml.XPath.XPathNavigator nav_tmp_1 = default;
-        nav_tmp_1 = SyncToNavigator(nav_tmp_1, context);
-        if (nav_tmp_1.MoveToAttribute(runtime.GetAtomizedName(466), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence2);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default;
+        sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence3);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder3 = sequence3;
+        System.Xml.XPath.XPathNavigator attribute3 = default;
+        attribute3 = SyncToNavigator(attribute3, context);
+        if (attribute3.MoveToAttribute(runtime.GetAtomizedName(466), runtime.GetAtomizedName(1)))
         {
-            seq_iter_1.AddClone(nav_tmp_1);
-            seq_iter_1 = seq_1;
+            builder3.AddClone(attribute3);
+            builder3 = sequence3;
         }
 
-        WriteOptional(runtime, seq_1);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_2 = default;
-        seq_2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_2);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_2 = seq_2;
-        System.Xml.XPath.XPathNavigator nav_tmp_2 = default;
-        nav_tmp_2 = SyncToNavigator(nav_tmp_2, context);
-        if (nav_tmp_2.MoveToAttribute(runtime.GetAtomizedName(467), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence3);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default;
+        sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence4);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder4 = sequence4;
+        System.Xml.XPath.XPathNavigator attribute4 = default;
+        attribute4 = SyncToNavigator(attribute4, context);
+        if (attribute4.MoveToAttribute(runtime.GetAtomizedName(467), runtime.GetAtomizedName(1)))
         {
-            seq_iter_2.AddClone(nav_tmp_2);
-            seq_iter_2 = seq_2;
+            builder4.AddClone(attribute4);
+            builder4 = sequence4;
         }
 
-        WriteRequired(runtime, seq_2);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_3 = default;
-        seq_3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_3);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_3 = seq_3;
-        System.Xml.XPath.XPathNavigator nav_tmp_3 = default;
-        nav_tmp_3 = SyncToNavigator(nav_tmp_3, context);
-        if (nav_tmp_3.MoveToAttribute(runtime.GetAtomizedName(468), runtime.GetAtomizedName(1)))
+        WriteRequired(runtime, sequence4);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default;
+        sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence5);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder5 = sequence5;
+        System.Xml.XPath.XPathNavigator attribute5 = default;
+        attribute5 = SyncToNavigator(attribute5, context);
+        if (attribute5.MoveToAttribute(runtime.GetAtomizedName(468), runtime.GetAtomizedName(1)))
         {
-            seq_iter_3.AddClone(nav_tmp_3);
-            seq_iter_3 = seq_3;
+            builder5.AddClone(attribute5);
+            builder5 = sequence5;
         }
 
-        WriteOptional(runtime, seq_3);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_4 = default;
-        seq_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_4);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_4 = seq_4;
-        System.Xml.XPath.XPathNavigator nav_tmp_4 = default;
-        nav_tmp_4 = SyncToNavigator(nav_tmp_4, context);
-        if (nav_tmp_4.MoveToAttribute(runtime.GetAtomizedName(469), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence5);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence6 = default;
+        sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence6);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder6 = sequence6;
+        System.Xml.XPath.XPathNavigator attribute6 = default;
+        attribute6 = SyncToNavigator(attribute6, context);
+        if (attribute6.MoveToAttribute(runtime.GetAtomizedName(469), runtime.GetAtomizedName(1)))
         {
-            seq_iter_4.AddClone(nav_tmp_4);
-            seq_iter_4 = seq_4;
+            builder6.AddClone(attribute6);
+            builder6 = sequence6;
         }
 
-        WriteOptional(runtime, seq_4);
-        System.Xml.Xsl.Runtime.ElementContentIterator node_iter = default;
+        WriteOptional(runtime, sequence6);
+        System.Xml.Xsl.Runtime.ElementContentIterator children = default;
         // Runs after all five attributes have been written, so child output always follows the
         // parent's fields.
-        node_iter.Create(context, runtime.GetAtomizedName(470), runtime.GetAtomizedName(477));
-        while (node_iter.MoveNext())
+        children.Create(context, runtime.GetAtomizedName(470), runtime.GetAtomizedName(477));
+        while (children.MoveNext())
         {
-            ApplyTemplates(runtime, node_iter.Current);
+            ApplyTemplates(runtime, children.Current);
         }
 
         // CartaPorte30TiposFiguraContinued receives the section element itself, not a child. It
@@ -263,18 +263,18 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void CartaPorte30PartesTransporte(XmlQueryRuntime runtime, XPathNavigator context)
     {
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
-        seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
-        System.Xml.XPath.XPathNavigator nav_tmp = default;
-        nav_tmp = SyncToNavigator(nav_tmp, context);
-        if (nav_tmp.MoveToAttribute(runtime.GetAtomizedName(471), runtime.GetAtomizedName(1)))
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default;
+        sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
+        System.Xml.XPath.XPathNavigator attribute = default;
+        attribute = SyncToNavigator(attribute, context);
+        if (attribute.MoveToAttribute(runtime.GetAtomizedName(471), runtime.GetAtomizedName(1)))
         {
-            seq_iter.AddClone(nav_tmp);
-            seq_iter = seq;
+            builder.AddClone(attribute);
+            builder = sequence;
         }
 
-        WriteRequired(runtime, seq);
+        WriteRequired(runtime, sequence);
     }
 
     /// <summary>
@@ -283,34 +283,34 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void Pagos(XmlQueryRuntime runtime, XPathNavigator context)
     {
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
-        seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
-        System.Xml.XPath.XPathNavigator nav_tmp = default;
-        nav_tmp = SyncToNavigator(nav_tmp, context);
-        if (nav_tmp.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1)))
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default;
+        sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
+        System.Xml.XPath.XPathNavigator attribute = default;
+        attribute = SyncToNavigator(attribute, context);
+        if (attribute.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1)))
         {
-            seq_iter.AddClone(nav_tmp);
-            seq_iter = seq;
+            builder.AddClone(attribute);
+            builder = sequence;
         }
 
-        WriteRequired(runtime, seq);
-        System.Xml.Xsl.Runtime.ElementContentIterator node_iter = default;
+        WriteRequired(runtime, sequence);
+        System.Xml.Xsl.Runtime.ElementContentIterator children = default;
         // Both child loops use namespace atom 494, which differs from the 477 used in
         // CartaPorte30Carro and CartaPorte30TiposFigura.
-        node_iter.Create(context, runtime.GetAtomizedName(493), runtime.GetAtomizedName(494));
-        while (node_iter.MoveNext())
+        children.Create(context, runtime.GetAtomizedName(493), runtime.GetAtomizedName(494));
+        while (children.MoveNext())
         {
-            ApplyTemplates(runtime, node_iter.Current);
+            ApplyTemplates(runtime, children.Current);
         }
 
         // The second child kind is handled in a separate pass. Mixing the two loops would
         // interleave the children in document order and change the output string.
-        System.Xml.Xsl.Runtime.ElementContentIterator node_iter_0 = default;
-        node_iter_0.Create(context, runtime.GetAtomizedName(495), runtime.GetAtomizedName(494));
-        while (node_iter_0.MoveNext())
+        System.Xml.Xsl.Runtime.ElementContentIterator children2 = default;
+        children2.Create(context, runtime.GetAtomizedName(495), runtime.GetAtomizedName(494));
+        while (children2.MoveNext())
         {
-            ApplyTemplates(runtime, node_iter_0.Current);
+            ApplyTemplates(runtime, children2.Current);
         }
     }
 
@@ -320,142 +320,142 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void PagosTotales(XmlQueryRuntime runtime, XPathNavigator context)
     {
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
-        seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
-        System.Xml.XPath.XPathNavigator nav_tmp = default;
-        nav_tmp = SyncToNavigator(nav_tmp, context);
-        if (nav_tmp.MoveToAttribute(runtime.GetAtomizedName(496), runtime.GetAtomizedName(1)))
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default;
+        sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
+        System.Xml.XPath.XPathNavigator attribute = default;
+        attribute = SyncToNavigator(attribute, context);
+        if (attribute.MoveToAttribute(runtime.GetAtomizedName(496), runtime.GetAtomizedName(1)))
         {
-            seq_iter.AddClone(nav_tmp);
-            seq_iter = seq;
+            builder.AddClone(attribute);
+            builder = sequence;
         }
 
         // Each missing attribute still sends an empty sequence to WriteOptional. The number of
         // WriteOptional calls is therefore always nine, whatever the input contains.
-        WriteOptional(runtime, seq);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_0 = default;
-        seq_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_0);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_0 = seq_0;
-        System.Xml.XPath.XPathNavigator nav_tmp_0 = default;
-        nav_tmp_0 = SyncToNavigator(nav_tmp_0, context);
-        if (nav_tmp_0.MoveToAttribute(runtime.GetAtomizedName(497), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default;
+        sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence2);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder2 = sequence2;
+        System.Xml.XPath.XPathNavigator attribute2 = default;
+        attribute2 = SyncToNavigator(attribute2, context);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(497), runtime.GetAtomizedName(1)))
         {
-            seq_iter_0.AddClone(nav_tmp_0);
-            seq_iter_0 = seq_0;
+            builder2.AddClone(attribute2);
+            builder2 = sequence2;
         }
 
-        WriteOptional(runtime, seq_0);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_1 = default;
-        seq_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_1);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_1 = seq_1;
-        System.Xml.XPath.XPathNavigator nav_tmp_1 = default;
-        nav_tmp_1 = SyncToNavigator(nav_tmp_1, context);
-        if (nav_tmp_1.MoveToAttribute(runtime.GetAtomizedName(498), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence2);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default;
+        sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence3);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder3 = sequence3;
+        System.Xml.XPath.XPathNavigator attribute3 = default;
+        attribute3 = SyncToNavigator(attribute3, context);
+        if (attribute3.MoveToAttribute(runtime.GetAtomizedName(498), runtime.GetAtomizedName(1)))
         {
-            seq_iter_1.AddClone(nav_tmp_1);
-            seq_iter_1 = seq_1;
+            builder3.AddClone(attribute3);
+            builder3 = sequence3;
         }
 
-        WriteOptional(runtime, seq_1);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_2 = default;
-        seq_2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_2);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_2 = seq_2;
-        System.Xml.XPath.XPathNavigator nav_tmp_2 = default;
-        nav_tmp_2 = SyncToNavigator(nav_tmp_2, context);
-        if (nav_tmp_2.MoveToAttribute(runtime.GetAtomizedName(499), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence3);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default;
+        sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence4);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder4 = sequence4;
+        System.Xml.XPath.XPathNavigator attribute4 = default;
+        attribute4 = SyncToNavigator(attribute4, context);
+        if (attribute4.MoveToAttribute(runtime.GetAtomizedName(499), runtime.GetAtomizedName(1)))
         {
-            seq_iter_2.AddClone(nav_tmp_2);
-            seq_iter_2 = seq_2;
+            builder4.AddClone(attribute4);
+            builder4 = sequence4;
         }
 
-        WriteOptional(runtime, seq_2);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_3 = default;
-        seq_3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_3);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_3 = seq_3;
-        System.Xml.XPath.XPathNavigator nav_tmp_3 = default;
-        nav_tmp_3 = SyncToNavigator(nav_tmp_3, context);
-        if (nav_tmp_3.MoveToAttribute(runtime.GetAtomizedName(500), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence4);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default;
+        sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence5);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder5 = sequence5;
+        System.Xml.XPath.XPathNavigator attribute5 = default;
+        attribute5 = SyncToNavigator(attribute5, context);
+        if (attribute5.MoveToAttribute(runtime.GetAtomizedName(500), runtime.GetAtomizedName(1)))
         {
-            seq_iter_3.AddClone(nav_tmp_3);
-            seq_iter_3 = seq_3;
+            builder5.AddClone(attribute5);
+            builder5 = sequence5;
         }
 
-        WriteOptional(runtime, seq_3);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_4 = default;
-        seq_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_4);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_4 = seq_4;
-        System.Xml.XPath.XPathNavigator nav_tmp_4 = default;
-        nav_tmp_4 = SyncToNavigator(nav_tmp_4, context);
-        if (nav_tmp_4.MoveToAttribute(runtime.GetAtomizedName(501), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence5);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence6 = default;
+        sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence6);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder6 = sequence6;
+        System.Xml.XPath.XPathNavigator attribute6 = default;
+        attribute6 = SyncToNavigator(attribute6, context);
+        if (attribute6.MoveToAttribute(runtime.GetAtomizedName(501), runtime.GetAtomizedName(1)))
         {
-            seq_iter_4.AddClone(nav_tmp_4);
-            seq_iter_4 = seq_4;
+            builder6.AddClone(attribute6);
+            builder6 = sequence6;
         }
 
-        WriteOptional(runtime, seq_4);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_5 = default;
-        seq_5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_5);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_5 = seq_5;
-        System.Xml.XPath.XPathNavigator nav_tmp_5 = default;
-        nav_tmp_5 = SyncToNavigator(nav_tmp_5, context);
-        if (nav_tmp_5.MoveToAttribute(runtime.GetAtomizedName(502), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence6);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence7 = default;
+        sequence7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence7);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder7 = sequence7;
+        System.Xml.XPath.XPathNavigator attribute7 = default;
+        attribute7 = SyncToNavigator(attribute7, context);
+        if (attribute7.MoveToAttribute(runtime.GetAtomizedName(502), runtime.GetAtomizedName(1)))
         {
-            seq_iter_5.AddClone(nav_tmp_5);
-            seq_iter_5 = seq_5;
+            builder7.AddClone(attribute7);
+            builder7 = sequence7;
         }
 
-        WriteOptional(runtime, seq_5);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_6 = default;
-        seq_6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_6);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_6 = seq_6;
-        System.Xml.XPath.XPathNavigator nav_tmp_6 = default;
-        nav_tmp_6 = SyncToNavigator(nav_tmp_6, context);
-        if (nav_tmp_6.MoveToAttribute(runtime.GetAtomizedName(503), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence7);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence8 = default;
+        sequence8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence8);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder8 = sequence8;
+        System.Xml.XPath.XPathNavigator attribute8 = default;
+        attribute8 = SyncToNavigator(attribute8, context);
+        if (attribute8.MoveToAttribute(runtime.GetAtomizedName(503), runtime.GetAtomizedName(1)))
         {
-            seq_iter_6.AddClone(nav_tmp_6);
-            seq_iter_6 = seq_6;
+            builder8.AddClone(attribute8);
+            builder8 = sequence8;
         }
 
-        WriteOptional(runtime, seq_6);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_7 = default;
-        seq_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_7);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_7 = seq_7;
-        System.Xml.XPath.XPathNavigator nav_tmp_7 = default;
-        nav_tmp_7 = SyncToNavigator(nav_tmp_7, context);
-        if (nav_tmp_7.MoveToAttribute(runtime.GetAtomizedName(504), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence8);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence9 = default;
+        sequence9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence9);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder9 = sequence9;
+        System.Xml.XPath.XPathNavigator attribute9 = default;
+        attribute9 = SyncToNavigator(attribute9, context);
+        if (attribute9.MoveToAttribute(runtime.GetAtomizedName(504), runtime.GetAtomizedName(1)))
         {
-            seq_iter_7.AddClone(nav_tmp_7);
-            seq_iter_7 = seq_7;
+            builder9.AddClone(attribute9);
+            builder9 = sequence9;
         }
 
-        WriteOptional(runtime, seq_7);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_8 = default;
-        seq_8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_8);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_8 = seq_8;
-        System.Xml.XPath.XPathNavigator nav_tmp_8 = default;
-        nav_tmp_8 = SyncToNavigator(nav_tmp_8, context);
-        if (nav_tmp_8.MoveToAttribute(runtime.GetAtomizedName(505), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence9);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence10 = default;
+        sequence10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence10);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder10 = sequence10;
+        System.Xml.XPath.XPathNavigator attribute10 = default;
+        attribute10 = SyncToNavigator(attribute10, context);
+        if (attribute10.MoveToAttribute(runtime.GetAtomizedName(505), runtime.GetAtomizedName(1)))
         {
-            seq_iter_8.AddClone(nav_tmp_8);
-            seq_iter_8 = seq_8;
+            builder10.AddClone(attribute10);
+            builder10 = sequence10;
         }
 
-        WriteOptional(runtime, seq_8);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_9 = default;
-        seq_9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_9);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_9 = seq_9;
-        System.Xml.XPath.XPathNavigator nav_tmp_9 = default;
-        nav_tmp_9 = SyncToNavigator(nav_tmp_9, context);
-        if (nav_tmp_9.MoveToAttribute(runtime.GetAtomizedName(506), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence10);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence11 = default;
+        sequence11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence11);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder11 = sequence11;
+        System.Xml.XPath.XPathNavigator attribute11 = default;
+        attribute11 = SyncToNavigator(attribute11, context);
+        if (attribute11.MoveToAttribute(runtime.GetAtomizedName(506), runtime.GetAtomizedName(1)))
         {
-            seq_iter_9.AddClone(nav_tmp_9);
-            seq_iter_9 = seq_9;
+            builder11.AddClone(attribute11);
+            builder11 = sequence11;
         }
 
         // The final field goes through WriteRequired, unlike the nine before it. This must stay
         // matched to that field if the order is edited.
-        WriteRequired(runtime, seq_9);
+        WriteRequired(runtime, sequence11);
     }
 
     /// <summary>
@@ -465,197 +465,197 @@ public static partial class cadenaoriginal_4_0
     /// </summary>
     private static void PagosPago(XmlQueryRuntime runtime, XPathNavigator context)
     {
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq = default;
-        seq = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter = seq;
-        System.Xml.XPath.XPathNavigator nav_tmp = default;
-        nav_tmp = SyncToNavigator(nav_tmp, context);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default;
+        sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
+        System.Xml.XPath.XPathNavigator attribute = default;
+        attribute = SyncToNavigator(attribute, context);
         // Atom 36 is also used outside this block's numbered range. Sharing the atom means the
         // lookup matches the same local name as elsewhere in the stylesheet.
-        if (nav_tmp.MoveToAttribute(runtime.GetAtomizedName(36), runtime.GetAtomizedName(1)))
+        if (attribute.MoveToAttribute(runtime.GetAtomizedName(36), runtime.GetAtomizedName(1)))
         {
-            seq_iter.AddClone(nav_tmp);
-            seq_iter = seq;
+            builder.AddClone(attribute);
+            builder = sequence;
         }
 
-        WriteRequired(runtime, seq);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_0 = default;
-        seq_0 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_0);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_0 = seq_0;
-        System.Xml.XPath.XPathNavigator nav_tmp_0 = default;
-        nav_tmp_0 = SyncToNavigator(nav_tmp_0, context);
-        if (nav_tmp_0.MoveToAttribute(runtime.GetAtomizedName(507), runtime.GetAtomizedName(1)))
+        WriteRequired(runtime, sequence);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = default;
+        sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence2);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder2 = sequence2;
+        System.Xml.XPath.XPathNavigator attribute2 = default;
+        attribute2 = SyncToNavigator(attribute2, context);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(507), runtime.GetAtomizedName(1)))
         {
-            seq_iter_0.AddClone(nav_tmp_0);
-            seq_iter_0 = seq_0;
+            builder2.AddClone(attribute2);
+            builder2 = sequence2;
         }
 
-        WriteRequired(runtime, seq_0);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_1 = default;
-        seq_1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_1);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_1 = seq_1;
-        System.Xml.XPath.XPathNavigator nav_tmp_1 = default;
-        nav_tmp_1 = SyncToNavigator(nav_tmp_1, context);
-        if (nav_tmp_1.MoveToAttribute(runtime.GetAtomizedName(508), runtime.GetAtomizedName(1)))
+        WriteRequired(runtime, sequence2);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = default;
+        sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence3);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder3 = sequence3;
+        System.Xml.XPath.XPathNavigator attribute3 = default;
+        attribute3 = SyncToNavigator(attribute3, context);
+        if (attribute3.MoveToAttribute(runtime.GetAtomizedName(508), runtime.GetAtomizedName(1)))
         {
-            seq_iter_1.AddClone(nav_tmp_1);
-            seq_iter_1 = seq_1;
+            builder3.AddClone(attribute3);
+            builder3 = sequence3;
         }
 
-        WriteRequired(runtime, seq_1);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_2 = default;
-        seq_2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_2);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_2 = seq_2;
-        System.Xml.XPath.XPathNavigator nav_tmp_2 = default;
-        nav_tmp_2 = SyncToNavigator(nav_tmp_2, context);
-        if (nav_tmp_2.MoveToAttribute(runtime.GetAtomizedName(509), runtime.GetAtomizedName(1)))
+        WriteRequired(runtime, sequence3);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = default;
+        sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence4);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder4 = sequence4;
+        System.Xml.XPath.XPathNavigator attribute4 = default;
+        attribute4 = SyncToNavigator(attribute4, context);
+        if (attribute4.MoveToAttribute(runtime.GetAtomizedName(509), runtime.GetAtomizedName(1)))
         {
-            seq_iter_2.AddClone(nav_tmp_2);
-            seq_iter_2 = seq_2;
+            builder4.AddClone(attribute4);
+            builder4 = sequence4;
         }
 
         // Atom 509 goes through WriteOptional and sits between two WriteRequired fields. Order and
         // handler are interleaved, so move each block as a whole.
-        WriteOptional(runtime, seq_2);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_3 = default;
-        seq_3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_3);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_3 = seq_3;
-        System.Xml.XPath.XPathNavigator nav_tmp_3 = default;
-        nav_tmp_3 = SyncToNavigator(nav_tmp_3, context);
-        if (nav_tmp_3.MoveToAttribute(runtime.GetAtomizedName(510), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence4);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = default;
+        sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence5);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder5 = sequence5;
+        System.Xml.XPath.XPathNavigator attribute5 = default;
+        attribute5 = SyncToNavigator(attribute5, context);
+        if (attribute5.MoveToAttribute(runtime.GetAtomizedName(510), runtime.GetAtomizedName(1)))
         {
-            seq_iter_3.AddClone(nav_tmp_3);
-            seq_iter_3 = seq_3;
+            builder5.AddClone(attribute5);
+            builder5 = sequence5;
         }
 
-        WriteRequired(runtime, seq_3);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_4 = default;
-        seq_4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_4);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_4 = seq_4;
-        System.Xml.XPath.XPathNavigator nav_tmp_4 = default;
-        nav_tmp_4 = SyncToNavigator(nav_tmp_4, context);
-        if (nav_tmp_4.MoveToAttribute(runtime.GetAtomizedName(511), runtime.GetAtomizedName(1)))
+        WriteRequired(runtime, sequence5);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence6 = default;
+        sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence6);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder6 = sequence6;
+        System.Xml.XPath.XPathNavigator attribute6 = default;
+        attribute6 = SyncToNavigator(attribute6, context);
+        if (attribute6.MoveToAttribute(runtime.GetAtomizedName(511), runtime.GetAtomizedName(1)))
         {
-            seq_iter_4.AddClone(nav_tmp_4);
-            seq_iter_4 = seq_4;
+            builder6.AddClone(attribute6);
+            builder6 = sequence6;
         }
 
-        WriteOptional(runtime, seq_4);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_5 = default;
-        seq_5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_5);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_5 = seq_5;
-        System.Xml.XPath.XPathNavigator nav_tmp_5 = default;
-        nav_tmp_5 = SyncToNavigator(nav_tmp_5, context);
-        if (nav_tmp_5.MoveToAttribute(runtime.GetAtomizedName(512), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence6);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence7 = default;
+        sequence7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence7);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder7 = sequence7;
+        System.Xml.XPath.XPathNavigator attribute7 = default;
+        attribute7 = SyncToNavigator(attribute7, context);
+        if (attribute7.MoveToAttribute(runtime.GetAtomizedName(512), runtime.GetAtomizedName(1)))
         {
-            seq_iter_5.AddClone(nav_tmp_5);
-            seq_iter_5 = seq_5;
+            builder7.AddClone(attribute7);
+            builder7 = sequence7;
         }
 
-        WriteOptional(runtime, seq_5);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_6 = default;
-        seq_6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_6);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_6 = seq_6;
-        System.Xml.XPath.XPathNavigator nav_tmp_6 = default;
-        nav_tmp_6 = SyncToNavigator(nav_tmp_6, context);
-        if (nav_tmp_6.MoveToAttribute(runtime.GetAtomizedName(513), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence7);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence8 = default;
+        sequence8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence8);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder8 = sequence8;
+        System.Xml.XPath.XPathNavigator attribute8 = default;
+        attribute8 = SyncToNavigator(attribute8, context);
+        if (attribute8.MoveToAttribute(runtime.GetAtomizedName(513), runtime.GetAtomizedName(1)))
         {
-            seq_iter_6.AddClone(nav_tmp_6);
-            seq_iter_6 = seq_6;
+            builder8.AddClone(attribute8);
+            builder8 = sequence8;
         }
 
-        WriteOptional(runtime, seq_6);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_7 = default;
-        seq_7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_7);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_7 = seq_7;
-        System.Xml.XPath.XPathNavigator nav_tmp_7 = default;
-        nav_tmp_7 = SyncToNavigator(nav_tmp_7, context);
-        if (nav_tmp_7.MoveToAttribute(runtime.GetAtomizedName(514), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence8);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence9 = default;
+        sequence9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence9);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder9 = sequence9;
+        System.Xml.XPath.XPathNavigator attribute9 = default;
+        attribute9 = SyncToNavigator(attribute9, context);
+        if (attribute9.MoveToAttribute(runtime.GetAtomizedName(514), runtime.GetAtomizedName(1)))
         {
-            seq_iter_7.AddClone(nav_tmp_7);
-            seq_iter_7 = seq_7;
+            builder9.AddClone(attribute9);
+            builder9 = sequence9;
         }
 
-        WriteOptional(runtime, seq_7);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_8 = default;
-        seq_8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_8);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_8 = seq_8;
-        System.Xml.XPath.XPathNavigator nav_tmp_8 = default;
-        nav_tmp_8 = SyncToNavigator(nav_tmp_8, context);
-        if (nav_tmp_8.MoveToAttribute(runtime.GetAtomizedName(515), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence9);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence10 = default;
+        sequence10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence10);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder10 = sequence10;
+        System.Xml.XPath.XPathNavigator attribute10 = default;
+        attribute10 = SyncToNavigator(attribute10, context);
+        if (attribute10.MoveToAttribute(runtime.GetAtomizedName(515), runtime.GetAtomizedName(1)))
         {
-            seq_iter_8.AddClone(nav_tmp_8);
-            seq_iter_8 = seq_8;
+            builder10.AddClone(attribute10);
+            builder10 = sequence10;
         }
 
-        WriteOptional(runtime, seq_8);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_9 = default;
-        seq_9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_9);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_9 = seq_9;
-        System.Xml.XPath.XPathNavigator nav_tmp_9 = default;
-        nav_tmp_9 = SyncToNavigator(nav_tmp_9, context);
-        if (nav_tmp_9.MoveToAttribute(runtime.GetAtomizedName(516), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence10);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence11 = default;
+        sequence11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence11);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder11 = sequence11;
+        System.Xml.XPath.XPathNavigator attribute11 = default;
+        attribute11 = SyncToNavigator(attribute11, context);
+        if (attribute11.MoveToAttribute(runtime.GetAtomizedName(516), runtime.GetAtomizedName(1)))
         {
-            seq_iter_9.AddClone(nav_tmp_9);
-            seq_iter_9 = seq_9;
+            builder11.AddClone(attribute11);
+            builder11 = sequence11;
         }
 
-        WriteOptional(runtime, seq_9);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_10 = default;
-        seq_10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_10);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_10 = seq_10;
-        System.Xml.XPath.XPathNavigator nav_tmp_10 = default;
-        nav_tmp_10 = SyncToNavigator(nav_tmp_10, context);
-        if (nav_tmp_10.MoveToAttribute(runtime.GetAtomizedName(517), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence11);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence12 = default;
+        sequence12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence12);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder12 = sequence12;
+        System.Xml.XPath.XPathNavigator attribute12 = default;
+        attribute12 = SyncToNavigator(attribute12, context);
+        if (attribute12.MoveToAttribute(runtime.GetAtomizedName(517), runtime.GetAtomizedName(1)))
         {
-            seq_iter_10.AddClone(nav_tmp_10);
-            seq_iter_10 = seq_10;
+            builder12.AddClone(attribute12);
+            builder12 = sequence12;
         }
 
-        WriteOptional(runtime, seq_10);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_11 = default;
-        seq_11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_11);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_11 = seq_11;
-        System.Xml.XPath.XPathNavigator nav_tmp_11 = default;
-        nav_tmp_11 = SyncToNavigator(nav_tmp_11, context);
-        if (nav_tmp_11.MoveToAttribute(runtime.GetAtomizedName(518), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence12);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence13 = default;
+        sequence13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence13);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder13 = sequence13;
+        System.Xml.XPath.XPathNavigator attribute13 = default;
+        attribute13 = SyncToNavigator(attribute13, context);
+        if (attribute13.MoveToAttribute(runtime.GetAtomizedName(518), runtime.GetAtomizedName(1)))
         {
-            seq_iter_11.AddClone(nav_tmp_11);
-            seq_iter_11 = seq_11;
+            builder13.AddClone(attribute13);
+            builder13 = sequence13;
         }
 
-        WriteOptional(runtime, seq_11);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_12 = default;
-        seq_12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_12);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_12 = seq_12;
-        System.Xml.XPath.XPathNavigator nav_tmp_12 = default;
-        nav_tmp_12 = SyncToNavigator(nav_tmp_12, context);
-        if (nav_tmp_12.MoveToAttribute(runtime.GetAtomizedName(519), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence13);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence14 = default;
+        sequence14 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence14);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder14 = sequence14;
+        System.Xml.XPath.XPathNavigator attribute14 = default;
+        attribute14 = SyncToNavigator(attribute14, context);
+        if (attribute14.MoveToAttribute(runtime.GetAtomizedName(519), runtime.GetAtomizedName(1)))
         {
-            seq_iter_12.AddClone(nav_tmp_12);
-            seq_iter_12 = seq_12;
+            builder14.AddClone(attribute14);
+            builder14 = sequence14;
         }
 
-        WriteOptional(runtime, seq_12);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_13 = default;
-        seq_13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(seq_13);
-        System.Xml.Xsl.Runtime.XmlQueryNodeSequence seq_iter_13 = seq_13;
-        System.Xml.XPath.XPathNavigator nav_tmp_13 = default;
-        nav_tmp_13 = SyncToNavigator(nav_tmp_13, context);
-        if (nav_tmp_13.MoveToAttribute(runtime.GetAtomizedName(520), runtime.GetAtomizedName(1)))
+        WriteOptional(runtime, sequence14);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence15 = default;
+        sequence15 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence15);
+        System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder15 = sequence15;
+        System.Xml.XPath.XPathNavigator attribute15 = default;
+        attribute15 = SyncToNavigator(attribute15, context);
+        if (attribute15.MoveToAttribute(runtime.GetAtomizedName(520), runtime.GetAtomizedName(1)))
         {
-            seq_iter_13.AddClone(nav_tmp_13);
-            seq_iter_13 = seq_13;
+            builder15.AddClone(attribute15);
+            builder15 = sequence15;
         }
 
-        WriteOptional(runtime, seq_13);
-        System.Xml.Xsl.Runtime.ElementContentIterator node_iter = default;
+        WriteOptional(runtime, sequence15);
+        System.Xml.Xsl.Runtime.ElementContentIterator children = default;
         // Matched with namespace atom 494, like the children in Pagos. These children are written
         // only after all fourteen attributes.
-        node_iter.Create(context, runtime.GetAtomizedName(521), runtime.GetAtomizedName(494));
-        while (node_iter.MoveNext())
+        children.Create(context, runtime.GetAtomizedName(521), runtime.GetAtomizedName(494));
+        while (children.MoveNext())
         {
-            ApplyTemplates(runtime, node_iter.Current);
+            ApplyTemplates(runtime, children.Current);
         }
 
         // PagosPagoContinued is given the section element and runs once, after the child loop, even

@@ -124,14 +124,14 @@ public static partial class cadenaoriginal_4_0
 	/// </summary>
 	private static void CartaPorte30Remolques(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
-		ElementContentIterator within_current = default(ElementContentIterator);
+		ElementContentIterator children = default(ElementContentIterator);
 		// ElementContentIterator visits only direct children of contextNode, so matching elements
 		// nested deeper are not passed to ApplyTemplates here.
-		within_current.Create(contextNode, queryRuntime.GetAtomizedName(425), queryRuntime.GetAtomizedName(477));
+		children.Create(contextNode, queryRuntime.GetAtomizedName(425), queryRuntime.GetAtomizedName(477));
 		
-		while (within_current.MoveNext())
+		while (children.MoveNext())
 		{
-			ApplyTemplates(queryRuntime, within_current.Current);
+			ApplyTemplates(queryRuntime, children.Current);
 		}
 	}
 
@@ -386,12 +386,12 @@ public static partial class cadenaoriginal_4_0
 	/// </summary>
 	private static void CartaPorte30RemolquesCCP(XmlQueryRuntime queryRuntime, XPathNavigator contextNode)
 	{
-		ElementContentIterator within_current = default(ElementContentIterator);
-		within_current.Create(contextNode, queryRuntime.GetAtomizedName(490), queryRuntime.GetAtomizedName(477));
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(contextNode, queryRuntime.GetAtomizedName(490), queryRuntime.GetAtomizedName(477));
 		
-		while (within_current.MoveNext())
+		while (children.MoveNext())
 		{
-			ApplyTemplates(queryRuntime, within_current.Current);
+			ApplyTemplates(queryRuntime, children.Current);
 		}
 	}
 
@@ -647,22 +647,22 @@ public static partial class cadenaoriginal_4_0
 		// GetAtomizedName(452), even when the two kinds alternate in the document. The resulting
 		// order is grouped by name first and by document order second. Example: with children A1,
 		// B1, A2 (A = name 451, B = name 452), ApplyTemplates runs on A1, A2, then B1.
-		ElementContentIterator within_current = default(ElementContentIterator);
-		within_current.Create(contextNode, queryRuntime.GetAtomizedName(451), queryRuntime.GetAtomizedName(477));
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(contextNode, queryRuntime.GetAtomizedName(451), queryRuntime.GetAtomizedName(477));
 		
-		while (within_current.MoveNext())
+		while (children.MoveNext())
 		{
-			ApplyTemplates(queryRuntime, within_current.Current);
+			ApplyTemplates(queryRuntime, children.Current);
 		}
-		ElementContentIterator within_current2 = default(ElementContentIterator);
+		ElementContentIterator children2 = default(ElementContentIterator);
 		// This is a second, independent pass over the children of contextNode. It starts from
 		// contextNode again rather than from where the first iterator stopped, so children seen in
 		// the first pass do not affect which children this pass finds.
-		within_current2.Create(contextNode, queryRuntime.GetAtomizedName(452), queryRuntime.GetAtomizedName(477));
+		children2.Create(contextNode, queryRuntime.GetAtomizedName(452), queryRuntime.GetAtomizedName(477));
 		
-		while (within_current2.MoveNext())
+		while (children2.MoveNext())
 		{
-			ApplyTemplates(queryRuntime, within_current2.Current);
+			ApplyTemplates(queryRuntime, children2.Current);
 		}
 	}
 }

@@ -14,23 +14,23 @@ public static partial class cadenaoriginal_4_0 {
             // Each block gets its own list, and no value from an earlier attribute can leak into
             // this call.
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
             // The navigator starts out null in every block and is set again from context. Each
             // attribute lookup therefore begins at the element itself, never at an attribute that
             // an earlier block moved to.
-            navigator=SyncToNavigator(navigator, context);
+            attribute=SyncToNavigator(attribute, context);
             // When the attribute is missing, MoveToAttribute returns false and the sequence stays
             // empty. The helper below is still called with the empty sequence, so the helper alone
             // decides what an absent attribute produces. The lookup pairs the local name with
             // atomized name 1 as the namespace, so only an attribute in that exact namespace is
             // matched.
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(149), runtime.GetAtomizedName(1)))
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(149), runtime.GetAtomizedName(1)))
             {
                 // AddClone stores a copy of the navigator's position. The entry stays on this
-                // attribute even if navigator is moved afterwards.
-                tail.AddClone(navigator);
-                tail=sequence;
+                // attribute even if the navigator is moved afterwards.
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteRequired(runtime, sequence);
         }
@@ -38,13 +38,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(250), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(250), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
@@ -52,13 +52,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(251), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(251), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
@@ -66,13 +66,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(152), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(152), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
@@ -80,13 +80,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(153), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(153), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
@@ -94,13 +94,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(154), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(154), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
@@ -108,13 +108,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(155), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(155), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
@@ -122,13 +122,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(156), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(156), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteRequired(runtime, sequence);
         }
@@ -136,13 +136,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(157), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(157), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteRequired(runtime, sequence);
         }
@@ -150,13 +150,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(158), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(158), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteRequired(runtime, sequence);
         }
@@ -173,13 +173,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(252), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(252), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteRequired(runtime, sequence);
         }
@@ -187,13 +187,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(253), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(253), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
@@ -201,13 +201,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(254), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(254), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
@@ -215,13 +215,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(255), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(255), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
@@ -229,13 +229,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(256), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(256), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
@@ -243,29 +243,29 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(257), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(257), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteRequired(runtime, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            System.Xml.Xsl.Runtime.ElementContentIterator children=default(System.Xml.Xsl.Runtime.ElementContentIterator);
             // Matches children by atomized name 258 in the namespace given by atomized name 243.
             // Every other child walk in this file uses atomized name 261 as the namespace, so the
             // two are not interchangeable. A child with the same local name in another namespace
             // is not visited here.
-            iterator.Create(context, runtime.GetAtomizedName(258), runtime.GetAtomizedName(243));
+            children.Create(context, runtime.GetAtomizedName(258), runtime.GetAtomizedName(243));
             // Matching children go to ApplyTemplates one at a time in document order. With no
             // match, the loop ends at once and this element adds nothing after its attributes.
             while (true) {
-                if (!iterator.MoveNext()) { break; }
-                ApplyTemplates(runtime, iterator.Current);
+                if (!children.MoveNext()) { break; }
+                ApplyTemplates(runtime, children.Current);
             }
         }
         
@@ -280,13 +280,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(208), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(208), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteRequired(runtime, sequence);
         }
@@ -294,13 +294,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(210), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(210), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
@@ -308,13 +308,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(259), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(259), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
@@ -322,13 +322,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(260), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(260), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
@@ -345,13 +345,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteRequired(runtime, sequence);
         }
@@ -359,13 +359,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(232), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(232), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
@@ -373,13 +373,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(234), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(234), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteRequired(runtime, sequence);
         }
@@ -387,13 +387,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(235), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(235), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteRequired(runtime, sequence);
         }
@@ -401,13 +401,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(236), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(236), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
@@ -415,13 +415,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(237), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(237), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
@@ -429,13 +429,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(238), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(238), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
@@ -443,13 +443,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(240), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(240), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
@@ -457,13 +457,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(241), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(241), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteRequired(runtime, sequence);
         }
@@ -471,13 +471,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(242), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(242), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteRequired(runtime, sequence);
         }
@@ -488,49 +488,49 @@ public static partial class cadenaoriginal_4_0 {
             // that are interleaved in the document therefore come out grouped by name in this
             // fixed order, not in document order. Merging the walks into one loop would change the
             // output whenever names are mixed.
-            System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            System.Xml.Xsl.Runtime.ElementContentIterator children=default(System.Xml.Xsl.Runtime.ElementContentIterator);
             // Namespace 261 is shared by all five walks below. A child with the right local name
             // in any other namespace is skipped without any output.
-            iterator.Create(context, runtime.GetAtomizedName(43), runtime.GetAtomizedName(261));
+            children.Create(context, runtime.GetAtomizedName(43), runtime.GetAtomizedName(261));
             while (true) {
-                if (!iterator.MoveNext()) { break; }
-                ApplyTemplates(runtime, iterator.Current);
+                if (!children.MoveNext()) { break; }
+                ApplyTemplates(runtime, children.Current);
             }
         }
         
         {
-            System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
-            iterator.Create(context, runtime.GetAtomizedName(244), runtime.GetAtomizedName(261));
+            System.Xml.Xsl.Runtime.ElementContentIterator children=default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            children.Create(context, runtime.GetAtomizedName(244), runtime.GetAtomizedName(261));
             while (true) {
-                if (!iterator.MoveNext()) { break; }
-                ApplyTemplates(runtime, iterator.Current);
+                if (!children.MoveNext()) { break; }
+                ApplyTemplates(runtime, children.Current);
             }
         }
         
         {
-            System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
-            iterator.Create(context, runtime.GetAtomizedName(45), runtime.GetAtomizedName(261));
+            System.Xml.Xsl.Runtime.ElementContentIterator children=default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            children.Create(context, runtime.GetAtomizedName(45), runtime.GetAtomizedName(261));
             while (true) {
-                if (!iterator.MoveNext()) { break; }
-                ApplyTemplates(runtime, iterator.Current);
+                if (!children.MoveNext()) { break; }
+                ApplyTemplates(runtime, children.Current);
             }
         }
         
         {
-            System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
-            iterator.Create(context, runtime.GetAtomizedName(245), runtime.GetAtomizedName(261));
+            System.Xml.Xsl.Runtime.ElementContentIterator children=default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            children.Create(context, runtime.GetAtomizedName(245), runtime.GetAtomizedName(261));
             while (true) {
-                if (!iterator.MoveNext()) { break; }
-                ApplyTemplates(runtime, iterator.Current);
+                if (!children.MoveNext()) { break; }
+                ApplyTemplates(runtime, children.Current);
             }
         }
         
         {
-            System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
-            iterator.Create(context, runtime.GetAtomizedName(262), runtime.GetAtomizedName(261));
+            System.Xml.Xsl.Runtime.ElementContentIterator children=default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            children.Create(context, runtime.GetAtomizedName(262), runtime.GetAtomizedName(261));
             while (true) {
-                if (!iterator.MoveNext()) { break; }
-                ApplyTemplates(runtime, iterator.Current);
+                if (!children.MoveNext()) { break; }
+                ApplyTemplates(runtime, children.Current);
             }
         }
         
@@ -547,13 +547,13 @@ public static partial class cadenaoriginal_4_0 {
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
             // The sequence holds at most one entry, since each block tries a single attribute
             // name.
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(49), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(49), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
@@ -561,11 +561,11 @@ public static partial class cadenaoriginal_4_0 {
         {
             // With no matching child, nothing is written after the attribute. With several, each
             // is written in document order.
-            System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
-            iterator.Create(context, runtime.GetAtomizedName(246), runtime.GetAtomizedName(261));
+            System.Xml.Xsl.Runtime.ElementContentIterator children=default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            children.Create(context, runtime.GetAtomizedName(246), runtime.GetAtomizedName(261));
             while (true) {
-                if (!iterator.MoveNext()) { break; }
-                ApplyTemplates(runtime, iterator.Current);
+                if (!children.MoveNext()) { break; }
+                ApplyTemplates(runtime, children.Current);
             }
         }
         
@@ -578,17 +578,17 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
             // Attribute 247 is also read by ComercioExterior20Receptor and
             // ComercioExterior20Destinatario, but there it goes to WriteOptional instead of
             // WriteRequired. The three methods are therefore not interchangeable, even though they
             // start with the same attribute.
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(247), runtime.GetAtomizedName(1)))
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(247), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteRequired(runtime, sequence);
         }
@@ -596,13 +596,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(248), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(248), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteRequired(runtime, sequence);
         }
@@ -617,23 +617,23 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(247), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(247), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
-            iterator.Create(context, runtime.GetAtomizedName(246), runtime.GetAtomizedName(261));
+            System.Xml.Xsl.Runtime.ElementContentIterator children=default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            children.Create(context, runtime.GetAtomizedName(246), runtime.GetAtomizedName(261));
             while (true) {
-                if (!iterator.MoveNext()) { break; }
-                ApplyTemplates(runtime, iterator.Current);
+                if (!children.MoveNext()) { break; }
+                ApplyTemplates(runtime, children.Current);
             }
         }
         
@@ -648,13 +648,13 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(247), runtime.GetAtomizedName(1)))
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(247), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
@@ -662,25 +662,25 @@ public static partial class cadenaoriginal_4_0 {
         {
             System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence=default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
             sequence=System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence tail=sequence;
-            System.Xml.XPath.XPathNavigator navigator=default(System.Xml.XPath.XPathNavigator);
-            navigator=SyncToNavigator(navigator, context);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder=sequence;
+            System.Xml.XPath.XPathNavigator attribute=default(System.Xml.XPath.XPathNavigator);
+            attribute=SyncToNavigator(attribute, context);
             // This block is the only difference from ComercioExterior20Receptor. Removing it would
             // make the two methods produce identical output for the same element.
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(171), runtime.GetAtomizedName(1)))
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(171), runtime.GetAtomizedName(1)))
             {
-                tail.AddClone(navigator);
-                tail=sequence;
+                builder.AddClone(attribute);
+                builder=sequence;
             }
             WriteOptional(runtime, sequence);
         }
         
         {
-            System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
-            iterator.Create(context, runtime.GetAtomizedName(246), runtime.GetAtomizedName(261));
+            System.Xml.Xsl.Runtime.ElementContentIterator children=default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            children.Create(context, runtime.GetAtomizedName(246), runtime.GetAtomizedName(261));
             while (true) {
-                if (!iterator.MoveNext()) { break; }
-                ApplyTemplates(runtime, iterator.Current);
+                if (!children.MoveNext()) { break; }
+                ApplyTemplates(runtime, children.Current);
             }
         }
         
@@ -693,13 +693,13 @@ public static partial class cadenaoriginal_4_0 {
     /// </summary>
     private static void ComercioExterior20Mercancias(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
-            System.Xml.Xsl.Runtime.ElementContentIterator iterator=default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            System.Xml.Xsl.Runtime.ElementContentIterator children=default(System.Xml.Xsl.Runtime.ElementContentIterator);
             // The namespace must stay atomized name 261 to match the children visited by the other
             // walks in this file.
-            iterator.Create(context, runtime.GetAtomizedName(249), runtime.GetAtomizedName(261));
+            children.Create(context, runtime.GetAtomizedName(249), runtime.GetAtomizedName(261));
             while (true) {
-                if (!iterator.MoveNext()) { break; }
-                ApplyTemplates(runtime, iterator.Current);
+                if (!children.MoveNext()) { break; }
+                ApplyTemplates(runtime, children.Current);
             }
         }
         

@@ -9,70 +9,70 @@ public static partial class cadenaoriginal_4_0 {
     /// Moving any call changes the emitted text, and so changes the string that gets signed.
     /// </summary>
     private static void CfdiImpuestos(XmlQueryRuntime runtime, XPathNavigator current) {
-        ElementContentIterator outerIterator = default, innerIterator = default;
-        XmlQueryNodeSequence sequence1 = default;
-        XPathNavigator navigator1 = default;
+        ElementContentIterator children = default, innerIterator = default;
+        XmlQueryNodeSequence sequence = default;
+        XPathNavigator attribute = default;
         XmlQueryNodeSequence sequence2 = default;
-        XPathNavigator navigator2 = default;
+        XPathNavigator attribute2 = default;
         XmlQueryNodeSequence sequence3 = default;
-        XPathNavigator navigator3 = default;
-        ElementContentIterator outerIterator2 = default, innerIterator2 = default;
+        XPathNavigator attribute3 = default;
+        ElementContentIterator children2 = default, innerIterator2 = default;
         XmlQueryNodeSequence sequence4 = default;
-        XPathNavigator navigator4 = default;
+        XPathNavigator attribute4 = default;
         XmlQueryNodeSequence sequence5 = default;
-        XPathNavigator navigator5 = default;
+        XPathNavigator attribute5 = default;
         XmlQueryNodeSequence sequence6 = default;
-        XPathNavigator navigator6 = default;
+        XPathNavigator attribute6 = default;
         XmlQueryNodeSequence sequence7 = default;
-        XPathNavigator navigator7 = default;
+        XPathNavigator attribute7 = default;
         XmlQueryNodeSequence sequence8 = default;
-        XPathNavigator navigator8 = default;
+        XPathNavigator attribute8 = default;
         XmlQueryNodeSequence sequence9 = default;
-        XPathNavigator navigator9 = default;
+        XPathNavigator attribute9 = default;
         XmlQueryOutput output = runtime.Output;
         // Two levels of child elements are walked, so every inner element under every outer
         // element adds its two values in document order. If there are no such children, nothing is
         // written for this part.
-        outerIterator.Create(current, runtime.GetAtomizedName(579), runtime.GetAtomizedName(548));
-        while (outerIterator.MoveNext()) {
-            innerIterator.Create(outerIterator.Current, runtime.GetAtomizedName(580), runtime.GetAtomizedName(548));
+        children.Create(current, runtime.GetAtomizedName(579), runtime.GetAtomizedName(548));
+        while (children.MoveNext()) {
+            innerIterator.Create(children.Current, runtime.GetAtomizedName(580), runtime.GetAtomizedName(548));
             while (innerIterator.MoveNext()) {
                 // CreateOrReuse lets one sequence serve every loop pass, so each pass starts from
                 // an empty sequence instead of allocating a new one.
-                sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
-                XmlQueryNodeSequence target1 = sequence1;
+                sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
+                XmlQueryNodeSequence builder = sequence;
                 // SyncToNavigator reuses the same navigator and repositions it on the current
                 // inner element. This step must come before MoveToAttribute, because the previous
                 // pass left the navigator on an attribute.
-                navigator1 = SyncToNavigator(navigator1, innerIterator.Current);
+                attribute = SyncToNavigator(attribute, innerIterator.Current);
                 // If the attribute is missing, the sequence stays empty and is still passed on.
                 // The helper therefore always runs once per attribute slot, whether or not the
                 // attribute exists.
-                if (navigator1.MoveToAttribute(runtime.GetAtomizedName(306), runtime.GetAtomizedName(1))) {
-                    target1.AddClone(navigator1);
-                    target1 = sequence1;
+                if (attribute.MoveToAttribute(runtime.GetAtomizedName(306), runtime.GetAtomizedName(1))) {
+                    builder.AddClone(attribute);
+                    builder = sequence;
                 }
                 // The call order inside the loop fixes the field order for each inner element.
                 // This call must stay ahead of the next attribute's call.
-                WriteRequired(runtime, sequence1);
+                WriteRequired(runtime, sequence);
                 sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
-                XmlQueryNodeSequence target2 = sequence2;
-                navigator2 = SyncToNavigator(navigator2, innerIterator.Current);
-                if (navigator2.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
-                    target2.AddClone(navigator2);
-                    target2 = sequence2;
+                XmlQueryNodeSequence builder2 = sequence2;
+                attribute2 = SyncToNavigator(attribute2, innerIterator.Current);
+                if (attribute2.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
+                    builder2.AddClone(attribute2);
+                    builder2 = sequence2;
                 }
                 WriteRequired(runtime, sequence2);
             }
         }
         sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
-        XmlQueryNodeSequence target3 = sequence3;
+        XmlQueryNodeSequence builder3 = sequence3;
         // This value is read from the current element itself, not from a child. It is written
         // once, after all inner elements above and before the second nested group below.
-        navigator3 = SyncToNavigator(navigator3, current);
-        if (navigator3.MoveToAttribute(runtime.GetAtomizedName(101), runtime.GetAtomizedName(1))) {
-            target3.AddClone(navigator3);
-            target3 = sequence3;
+        attribute3 = SyncToNavigator(attribute3, current);
+        if (attribute3.MoveToAttribute(runtime.GetAtomizedName(101), runtime.GetAtomizedName(1))) {
+            builder3.AddClone(attribute3);
+            builder3 = sequence3;
         }
         // This goes to WriteOptional, not WriteRequired, like the other reads of the current
         // element's own attributes. The choice of helper for each slot is part of the output
@@ -81,62 +81,62 @@ public static partial class cadenaoriginal_4_0 {
         // This is a second two-level walk over different element names. Each inner element adds
         // five values, and the WriteRequired/WriteOptional pattern for them must keep this
         // sequence.
-        outerIterator2.Create(current, runtime.GetAtomizedName(305), runtime.GetAtomizedName(548));
-        while (outerIterator2.MoveNext()) {
-            innerIterator2.Create(outerIterator2.Current, runtime.GetAtomizedName(295), runtime.GetAtomizedName(548));
+        children2.Create(current, runtime.GetAtomizedName(305), runtime.GetAtomizedName(548));
+        while (children2.MoveNext()) {
+            innerIterator2.Create(children2.Current, runtime.GetAtomizedName(295), runtime.GetAtomizedName(548));
             while (innerIterator2.MoveNext()) {
                 sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
-                XmlQueryNodeSequence target4 = sequence4;
-                navigator4 = SyncToNavigator(navigator4, innerIterator2.Current);
-                if (navigator4.MoveToAttribute(runtime.GetAtomizedName(571), runtime.GetAtomizedName(1))) {
-                    target4.AddClone(navigator4);
-                    target4 = sequence4;
+                XmlQueryNodeSequence builder4 = sequence4;
+                attribute4 = SyncToNavigator(attribute4, innerIterator2.Current);
+                if (attribute4.MoveToAttribute(runtime.GetAtomizedName(571), runtime.GetAtomizedName(1))) {
+                    builder4.AddClone(attribute4);
+                    builder4 = sequence4;
                 }
                 WriteRequired(runtime, sequence4);
                 sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
-                XmlQueryNodeSequence target5 = sequence5;
-                navigator5 = SyncToNavigator(navigator5, innerIterator2.Current);
-                if (navigator5.MoveToAttribute(runtime.GetAtomizedName(306), runtime.GetAtomizedName(1))) {
-                    target5.AddClone(navigator5);
-                    target5 = sequence5;
+                XmlQueryNodeSequence builder5 = sequence5;
+                attribute5 = SyncToNavigator(attribute5, innerIterator2.Current);
+                if (attribute5.MoveToAttribute(runtime.GetAtomizedName(306), runtime.GetAtomizedName(1))) {
+                    builder5.AddClone(attribute5);
+                    builder5 = sequence5;
                 }
                 WriteRequired(runtime, sequence5);
                 sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
-                XmlQueryNodeSequence target6 = sequence6;
-                navigator6 = SyncToNavigator(navigator6, innerIterator2.Current);
-                if (navigator6.MoveToAttribute(runtime.GetAtomizedName(572), runtime.GetAtomizedName(1))) {
-                    target6.AddClone(navigator6);
-                    target6 = sequence6;
+                XmlQueryNodeSequence builder6 = sequence6;
+                attribute6 = SyncToNavigator(attribute6, innerIterator2.Current);
+                if (attribute6.MoveToAttribute(runtime.GetAtomizedName(572), runtime.GetAtomizedName(1))) {
+                    builder6.AddClone(attribute6);
+                    builder6 = sequence6;
                 }
                 WriteRequired(runtime, sequence6);
                 sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
-                XmlQueryNodeSequence target7 = sequence7;
-                navigator7 = SyncToNavigator(navigator7, innerIterator2.Current);
-                if (navigator7.MoveToAttribute(runtime.GetAtomizedName(307), runtime.GetAtomizedName(1))) {
-                    target7.AddClone(navigator7);
-                    target7 = sequence7;
+                XmlQueryNodeSequence builder7 = sequence7;
+                attribute7 = SyncToNavigator(attribute7, innerIterator2.Current);
+                if (attribute7.MoveToAttribute(runtime.GetAtomizedName(307), runtime.GetAtomizedName(1))) {
+                    builder7.AddClone(attribute7);
+                    builder7 = sequence7;
                 }
                 // The last two slots for each inner element go to WriteOptional, while the first
                 // three go to WriteRequired. Keep that split when reordering or adding attributes.
                 WriteOptional(runtime, sequence7);
                 sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
-                XmlQueryNodeSequence target8 = sequence8;
-                navigator8 = SyncToNavigator(navigator8, innerIterator2.Current);
-                if (navigator8.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
-                    target8.AddClone(navigator8);
-                    target8 = sequence8;
+                XmlQueryNodeSequence builder8 = sequence8;
+                attribute8 = SyncToNavigator(attribute8, innerIterator2.Current);
+                if (attribute8.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
+                    builder8.AddClone(attribute8);
+                    builder8 = sequence8;
                 }
                 WriteOptional(runtime, sequence8);
             }
         }
         sequence9 = XmlQueryNodeSequence.CreateOrReuse(sequence9);
-        XmlQueryNodeSequence target9 = sequence9;
+        XmlQueryNodeSequence builder9 = sequence9;
         // This final attribute of the current element is written after every nested group, so it
         // always closes this element's portion of the text.
-        navigator9 = SyncToNavigator(navigator9, current);
-        if (navigator9.MoveToAttribute(runtime.GetAtomizedName(581), runtime.GetAtomizedName(1))) {
-            target9.AddClone(navigator9);
-            target9 = sequence9;
+        attribute9 = SyncToNavigator(attribute9, current);
+        if (attribute9.MoveToAttribute(runtime.GetAtomizedName(581), runtime.GetAtomizedName(1))) {
+            builder9.AddClone(attribute9);
+            builder9 = sequence9;
         }
         WriteOptional(runtime, sequence9);
     }
@@ -145,65 +145,65 @@ public static partial class cadenaoriginal_4_0 {
     /// child elements, and finally every matching descendant, to ApplyTemplates in that order.
     /// </summary>
     private static void CfdiConceptoContinued(XmlQueryRuntime runtime, XPathNavigator current) {
-        ElementContentIterator outerIterator = default, middleIterator = default, innerIterator = default;
-        XmlQueryNodeSequence sequence1 = default;
-        XPathNavigator navigator1 = default;
+        ElementContentIterator children = default, middleIterator = default, innerIterator = default;
+        XmlQueryNodeSequence sequence = default;
+        XPathNavigator attribute = default;
         XmlQueryNodeSequence sequence2 = default;
-        XPathNavigator navigator2 = default;
+        XPathNavigator attribute2 = default;
         XmlQueryNodeSequence sequence3 = default;
-        XPathNavigator navigator3 = default;
+        XPathNavigator attribute3 = default;
         XmlQueryNodeSequence sequence4 = default;
-        XPathNavigator navigator4 = default;
+        XPathNavigator attribute4 = default;
         XmlQueryNodeSequence sequence5 = default;
-        XPathNavigator navigator5 = default;
-        ElementContentIterator firstIterator = default, secondIterator = default, thirdCheckIterator = default, thirdIterator = default, fourthCheckIterator = default, fourthIterator = default;
-        DescendantIterator descendantIterator = default;
+        XPathNavigator attribute5 = default;
+        ElementContentIterator children2 = default, secondIterator = default, thirdCheckIterator = default, thirdIterator = default, fourthCheckIterator = default, fourthIterator = default;
+        DescendantIterator descendants = default;
         // A nested element adds its values only when the full outer, middle and inner chain is
         // present. A missing level at any depth means nothing is written for that branch.
-        outerIterator.Create(current, runtime.GetAtomizedName(570), runtime.GetAtomizedName(548));
-        while (outerIterator.MoveNext()) {
-            middleIterator.Create(outerIterator.Current, runtime.GetAtomizedName(579), runtime.GetAtomizedName(548));
+        children.Create(current, runtime.GetAtomizedName(570), runtime.GetAtomizedName(548));
+        while (children.MoveNext()) {
+            middleIterator.Create(children.Current, runtime.GetAtomizedName(579), runtime.GetAtomizedName(548));
             while (middleIterator.MoveNext()) {
                 innerIterator.Create(middleIterator.Current, runtime.GetAtomizedName(580), runtime.GetAtomizedName(548));
                 while (innerIterator.MoveNext()) {
-                    sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
-                    XmlQueryNodeSequence target1 = sequence1;
-                    navigator1 = SyncToNavigator(navigator1, innerIterator.Current);
-                    if (navigator1.MoveToAttribute(runtime.GetAtomizedName(571), runtime.GetAtomizedName(1))) {
-                        target1.AddClone(navigator1);
-                        target1 = sequence1;
+                    sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
+                    XmlQueryNodeSequence builder = sequence;
+                    attribute = SyncToNavigator(attribute, innerIterator.Current);
+                    if (attribute.MoveToAttribute(runtime.GetAtomizedName(571), runtime.GetAtomizedName(1))) {
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
-                    WriteRequired(runtime, sequence1);
+                    WriteRequired(runtime, sequence);
                     sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
-                    XmlQueryNodeSequence target2 = sequence2;
-                    navigator2 = SyncToNavigator(navigator2, innerIterator.Current);
-                    if (navigator2.MoveToAttribute(runtime.GetAtomizedName(306), runtime.GetAtomizedName(1))) {
-                        target2.AddClone(navigator2);
-                        target2 = sequence2;
+                    XmlQueryNodeSequence builder2 = sequence2;
+                    attribute2 = SyncToNavigator(attribute2, innerIterator.Current);
+                    if (attribute2.MoveToAttribute(runtime.GetAtomizedName(306), runtime.GetAtomizedName(1))) {
+                        builder2.AddClone(attribute2);
+                        builder2 = sequence2;
                     }
                     WriteRequired(runtime, sequence2);
                     sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
-                    XmlQueryNodeSequence target3 = sequence3;
-                    navigator3 = SyncToNavigator(navigator3, innerIterator.Current);
-                    if (navigator3.MoveToAttribute(runtime.GetAtomizedName(572), runtime.GetAtomizedName(1))) {
-                        target3.AddClone(navigator3);
-                        target3 = sequence3;
+                    XmlQueryNodeSequence builder3 = sequence3;
+                    attribute3 = SyncToNavigator(attribute3, innerIterator.Current);
+                    if (attribute3.MoveToAttribute(runtime.GetAtomizedName(572), runtime.GetAtomizedName(1))) {
+                        builder3.AddClone(attribute3);
+                        builder3 = sequence3;
                     }
                     WriteRequired(runtime, sequence3);
                     sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
-                    XmlQueryNodeSequence target4 = sequence4;
-                    navigator4 = SyncToNavigator(navigator4, innerIterator.Current);
-                    if (navigator4.MoveToAttribute(runtime.GetAtomizedName(307), runtime.GetAtomizedName(1))) {
-                        target4.AddClone(navigator4);
-                        target4 = sequence4;
+                    XmlQueryNodeSequence builder4 = sequence4;
+                    attribute4 = SyncToNavigator(attribute4, innerIterator.Current);
+                    if (attribute4.MoveToAttribute(runtime.GetAtomizedName(307), runtime.GetAtomizedName(1))) {
+                        builder4.AddClone(attribute4);
+                        builder4 = sequence4;
                     }
                     WriteRequired(runtime, sequence4);
                     sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
-                    XmlQueryNodeSequence target5 = sequence5;
-                    navigator5 = SyncToNavigator(navigator5, innerIterator.Current);
-                    if (navigator5.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
-                        target5.AddClone(navigator5);
-                        target5 = sequence5;
+                    XmlQueryNodeSequence builder5 = sequence5;
+                    attribute5 = SyncToNavigator(attribute5, innerIterator.Current);
+                    if (attribute5.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
+                        builder5.AddClone(attribute5);
+                        builder5 = sequence5;
                     }
                     WriteRequired(runtime, sequence5);
                 }
@@ -211,12 +211,12 @@ public static partial class cadenaoriginal_4_0 {
         }
         // Each matching child goes to ApplyTemplates in document order. Zero matches write nothing,
         // and the next group still runs.
-        firstIterator.Create(current, runtime.GetAtomizedName(582), runtime.GetAtomizedName(548));
+        children2.Create(current, runtime.GetAtomizedName(582), runtime.GetAtomizedName(548));
         while (true) {
-            if (!firstIterator.MoveNext()) {
+            if (!children2.MoveNext()) {
                 break;
             }
-            ApplyTemplates(runtime, firstIterator.Current);
+            ApplyTemplates(runtime, children2.Current);
         }
         secondIterator.Create(current, runtime.GetAtomizedName(192), runtime.GetAtomizedName(548));
         while (true) {
@@ -253,12 +253,12 @@ public static partial class cadenaoriginal_4_0 {
         // This walks descendants at any depth, not just direct children. Nodes are selected by
         // name filter 2 and visited in document order. The false argument keeps the current
         // element itself out of the walk.
-        descendantIterator.Create(current, runtime.GetNameFilter(2), false);
+        descendants.Create(current, runtime.GetNameFilter(2), false);
         while (true) {
-            if (!descendantIterator.MoveNext()) {
+            if (!descendants.MoveNext()) {
                 break;
             }
-            ApplyTemplates(runtime, descendantIterator.Current);
+            ApplyTemplates(runtime, descendants.Current);
         }
     }
     /// <summary>
@@ -267,77 +267,77 @@ public static partial class cadenaoriginal_4_0 {
     /// before any child of the next name.
     /// </summary>
     private static void ComprobanteContinued(XmlQueryRuntime runtime, XPathNavigator current) {
-        XmlQueryNodeSequence sequence1 = default;
+        XmlQueryNodeSequence sequence = default;
         // This sequence is created fresh, not reused across passes, because this method reads only
         // one attribute, once.
-        sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
-        XmlQueryNodeSequence target1 = sequence1;
-        XPathNavigator navigator1 = default;
-        navigator1 = SyncToNavigator(navigator1, current);
+        sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
+        XmlQueryNodeSequence builder = sequence;
+        XPathNavigator attribute = default;
+        attribute = SyncToNavigator(attribute, current);
         // If the attribute is absent, WriteOptional still receives an empty sequence. The child
         // groups below run in every case.
-        if (navigator1.MoveToAttribute(runtime.GetAtomizedName(586), runtime.GetAtomizedName(1))) {
-            target1.AddClone(navigator1);
-            target1 = sequence1;
+        if (attribute.MoveToAttribute(runtime.GetAtomizedName(586), runtime.GetAtomizedName(1))) {
+            builder.AddClone(attribute);
+            builder = sequence;
         }
-        WriteOptional(runtime, sequence1);
-        ElementContentIterator iterator1 = default;
+        WriteOptional(runtime, sequence);
+        ElementContentIterator children = default;
         // Each of these loops is independent. A name with no children adds nothing and does not
         // affect later groups. Their relative order is the emitted order.
-        iterator1.Create(current, runtime.GetAtomizedName(587), runtime.GetAtomizedName(548));
+        children.Create(current, runtime.GetAtomizedName(587), runtime.GetAtomizedName(548));
         while (true) {
-            if (!iterator1.MoveNext()) {
+            if (!children.MoveNext()) {
                 break;
             }
-            ApplyTemplates(runtime, iterator1.Current);
+            ApplyTemplates(runtime, children.Current);
         }
-        ElementContentIterator iterator2 = default;
-        iterator2.Create(current, runtime.GetAtomizedName(588), runtime.GetAtomizedName(548));
+        ElementContentIterator children2 = default;
+        children2.Create(current, runtime.GetAtomizedName(588), runtime.GetAtomizedName(548));
         while (true) {
-            if (!iterator2.MoveNext()) {
+            if (!children2.MoveNext()) {
                 break;
             }
-            ApplyTemplates(runtime, iterator2.Current);
+            ApplyTemplates(runtime, children2.Current);
         }
-        ElementContentIterator iterator3 = default;
-        iterator3.Create(current, runtime.GetAtomizedName(43), runtime.GetAtomizedName(548));
+        ElementContentIterator children3 = default;
+        children3.Create(current, runtime.GetAtomizedName(43), runtime.GetAtomizedName(548));
         while (true) {
-            if (!iterator3.MoveNext()) {
+            if (!children3.MoveNext()) {
                 break;
             }
-            ApplyTemplates(runtime, iterator3.Current);
+            ApplyTemplates(runtime, children3.Current);
         }
-        ElementContentIterator iterator4 = default;
-        iterator4.Create(current, runtime.GetAtomizedName(45), runtime.GetAtomizedName(548));
+        ElementContentIterator children4 = default;
+        children4.Create(current, runtime.GetAtomizedName(45), runtime.GetAtomizedName(548));
         while (true) {
-            if (!iterator4.MoveNext()) {
+            if (!children4.MoveNext()) {
                 break;
             }
-            ApplyTemplates(runtime, iterator4.Current);
+            ApplyTemplates(runtime, children4.Current);
         }
-        ElementContentIterator iterator5 = default;
-        iterator5.Create(current, runtime.GetAtomizedName(132), runtime.GetAtomizedName(548));
+        ElementContentIterator children5 = default;
+        children5.Create(current, runtime.GetAtomizedName(132), runtime.GetAtomizedName(548));
         while (true) {
-            if (!iterator5.MoveNext()) {
+            if (!children5.MoveNext()) {
                 break;
             }
-            ApplyTemplates(runtime, iterator5.Current);
+            ApplyTemplates(runtime, children5.Current);
         }
-        ElementContentIterator iterator6 = default;
-        iterator6.Create(current, runtime.GetAtomizedName(570), runtime.GetAtomizedName(548));
+        ElementContentIterator children6 = default;
+        children6.Create(current, runtime.GetAtomizedName(570), runtime.GetAtomizedName(548));
         while (true) {
-            if (!iterator6.MoveNext()) {
+            if (!children6.MoveNext()) {
                 break;
             }
-            ApplyTemplates(runtime, iterator6.Current);
+            ApplyTemplates(runtime, children6.Current);
         }
-        ElementContentIterator iterator7 = default;
-        iterator7.Create(current, runtime.GetAtomizedName(589), runtime.GetAtomizedName(548));
+        ElementContentIterator children7 = default;
+        children7.Create(current, runtime.GetAtomizedName(589), runtime.GetAtomizedName(548));
         while (true) {
-            if (!iterator7.MoveNext()) {
+            if (!children7.MoveNext()) {
                 break;
             }
-            ApplyTemplates(runtime, iterator7.Current);
+            ApplyTemplates(runtime, children7.Current);
         }
     }
     /// <summary>
@@ -346,65 +346,65 @@ public static partial class cadenaoriginal_4_0 {
     /// visited.
     /// </summary>
     private static void PagosDoctoRelacionadoContinued(XmlQueryRuntime runtime, XPathNavigator current) {
-        ElementContentIterator outerIterator = default, middleIterator = default, innerIterator = default;
-        XmlQueryNodeSequence sequence1 = default;
-        XPathNavigator navigator1 = default;
+        ElementContentIterator children = default, middleIterator = default, innerIterator = default;
+        XmlQueryNodeSequence sequence = default;
+        XPathNavigator attribute = default;
         XmlQueryNodeSequence sequence2 = default;
-        XPathNavigator navigator2 = default;
+        XPathNavigator attribute2 = default;
         XmlQueryNodeSequence sequence3 = default;
-        XPathNavigator navigator3 = default;
+        XPathNavigator attribute3 = default;
         XmlQueryNodeSequence sequence4 = default;
-        XPathNavigator navigator4 = default;
+        XPathNavigator attribute4 = default;
         XmlQueryNodeSequence sequence5 = default;
-        XPathNavigator navigator5 = default;
+        XPathNavigator attribute5 = default;
         XmlQueryOutput output = runtime.Output;
-        outerIterator.Create(current, runtime.GetAtomizedName(530), runtime.GetAtomizedName(494));
-        while (outerIterator.MoveNext()) {
-            middleIterator.Create(outerIterator.Current, runtime.GetAtomizedName(590), runtime.GetAtomizedName(494));
+        children.Create(current, runtime.GetAtomizedName(530), runtime.GetAtomizedName(494));
+        while (children.MoveNext()) {
+            middleIterator.Create(children.Current, runtime.GetAtomizedName(590), runtime.GetAtomizedName(494));
             while (middleIterator.MoveNext()) {
                 innerIterator.Create(middleIterator.Current, runtime.GetAtomizedName(591), runtime.GetAtomizedName(494));
                 while (innerIterator.MoveNext()) {
-                    sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
-                    XmlQueryNodeSequence target1 = sequence1;
-                    navigator1 = SyncToNavigator(navigator1, innerIterator.Current);
+                    sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
+                    XmlQueryNodeSequence builder = sequence;
+                    attribute = SyncToNavigator(attribute, innerIterator.Current);
                     // Each innermost element adds five values: three through WriteRequired, then
                     // two through WriteOptional. That split and order are part of the emitted
                     // format.
-                    if (navigator1.MoveToAttribute(runtime.GetAtomizedName(533), runtime.GetAtomizedName(1))) {
-                        target1.AddClone(navigator1);
-                        target1 = sequence1;
+                    if (attribute.MoveToAttribute(runtime.GetAtomizedName(533), runtime.GetAtomizedName(1))) {
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
-                    WriteRequired(runtime, sequence1);
+                    WriteRequired(runtime, sequence);
                     sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
-                    XmlQueryNodeSequence target2 = sequence2;
-                    navigator2 = SyncToNavigator(navigator2, innerIterator.Current);
-                    if (navigator2.MoveToAttribute(runtime.GetAtomizedName(534), runtime.GetAtomizedName(1))) {
-                        target2.AddClone(navigator2);
-                        target2 = sequence2;
+                    XmlQueryNodeSequence builder2 = sequence2;
+                    attribute2 = SyncToNavigator(attribute2, innerIterator.Current);
+                    if (attribute2.MoveToAttribute(runtime.GetAtomizedName(534), runtime.GetAtomizedName(1))) {
+                        builder2.AddClone(attribute2);
+                        builder2 = sequence2;
                     }
                     WriteRequired(runtime, sequence2);
                     sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
-                    XmlQueryNodeSequence target3 = sequence3;
-                    navigator3 = SyncToNavigator(navigator3, innerIterator.Current);
-                    if (navigator3.MoveToAttribute(runtime.GetAtomizedName(535), runtime.GetAtomizedName(1))) {
-                        target3.AddClone(navigator3);
-                        target3 = sequence3;
+                    XmlQueryNodeSequence builder3 = sequence3;
+                    attribute3 = SyncToNavigator(attribute3, innerIterator.Current);
+                    if (attribute3.MoveToAttribute(runtime.GetAtomizedName(535), runtime.GetAtomizedName(1))) {
+                        builder3.AddClone(attribute3);
+                        builder3 = sequence3;
                     }
                     WriteRequired(runtime, sequence3);
                     sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
-                    XmlQueryNodeSequence target4 = sequence4;
-                    navigator4 = SyncToNavigator(navigator4, innerIterator.Current);
-                    if (navigator4.MoveToAttribute(runtime.GetAtomizedName(536), runtime.GetAtomizedName(1))) {
-                        target4.AddClone(navigator4);
-                        target4 = sequence4;
+                    XmlQueryNodeSequence builder4 = sequence4;
+                    attribute4 = SyncToNavigator(attribute4, innerIterator.Current);
+                    if (attribute4.MoveToAttribute(runtime.GetAtomizedName(536), runtime.GetAtomizedName(1))) {
+                        builder4.AddClone(attribute4);
+                        builder4 = sequence4;
                     }
                     WriteOptional(runtime, sequence4);
                     sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
-                    XmlQueryNodeSequence target5 = sequence5;
-                    navigator5 = SyncToNavigator(navigator5, innerIterator.Current);
-                    if (navigator5.MoveToAttribute(runtime.GetAtomizedName(537), runtime.GetAtomizedName(1))) {
-                        target5.AddClone(navigator5);
-                        target5 = sequence5;
+                    XmlQueryNodeSequence builder5 = sequence5;
+                    attribute5 = SyncToNavigator(attribute5, innerIterator.Current);
+                    if (attribute5.MoveToAttribute(runtime.GetAtomizedName(537), runtime.GetAtomizedName(1))) {
+                        builder5.AddClone(attribute5);
+                        builder5 = sequence5;
                     }
                     WriteOptional(runtime, sequence5);
                 }
@@ -416,13 +416,13 @@ public static partial class cadenaoriginal_4_0 {
     /// are none, this adds nothing to the output.
     /// </summary>
     private static void PagosPagoContinued(XmlQueryRuntime runtime, XPathNavigator current) {
-        ElementContentIterator iterator = default;
-        iterator.Create(current, runtime.GetAtomizedName(592), runtime.GetAtomizedName(494));
+        ElementContentIterator children = default;
+        children.Create(current, runtime.GetAtomizedName(592), runtime.GetAtomizedName(494));
         while (true) {
-            if (!iterator.MoveNext()) {
+            if (!children.MoveNext()) {
                 break;
             }
-            ApplyTemplates(runtime, iterator.Current);
+            ApplyTemplates(runtime, children.Current);
         }
     }
     /// <summary>
@@ -431,117 +431,117 @@ public static partial class cadenaoriginal_4_0 {
     /// document order.
     /// </summary>
     private static void CartaPorte30TiposFiguraContinued(XmlQueryRuntime runtime, XPathNavigator current) {
-        ElementContentIterator iterator = default;
-        iterator.Create(current, runtime.GetAtomizedName(246), runtime.GetAtomizedName(477));
-        XmlQueryNodeSequence sequence1 = default;
-        XPathNavigator navigator1 = default;
+        ElementContentIterator children = default;
+        children.Create(current, runtime.GetAtomizedName(246), runtime.GetAtomizedName(477));
+        XmlQueryNodeSequence sequence = default;
+        XPathNavigator attribute = default;
         XmlQueryNodeSequence sequence2 = default;
-        XPathNavigator navigator2 = default;
+        XPathNavigator attribute2 = default;
         XmlQueryNodeSequence sequence3 = default;
-        XPathNavigator navigator3 = default;
+        XPathNavigator attribute3 = default;
         XmlQueryNodeSequence sequence4 = default;
-        XPathNavigator navigator4 = default;
+        XPathNavigator attribute4 = default;
         XmlQueryNodeSequence sequence5 = default;
-        XPathNavigator navigator5 = default;
+        XPathNavigator attribute5 = default;
         XmlQueryNodeSequence sequence6 = default;
-        XPathNavigator navigator6 = default;
+        XPathNavigator attribute6 = default;
         XmlQueryNodeSequence sequence7 = default;
-        XPathNavigator navigator7 = default;
+        XPathNavigator attribute7 = default;
         XmlQueryNodeSequence sequence8 = default;
-        XPathNavigator navigator8 = default;
+        XPathNavigator attribute8 = default;
         XmlQueryNodeSequence sequence9 = default;
-        XPathNavigator navigator9 = default;
+        XPathNavigator attribute9 = default;
         XmlQueryNodeSequence sequence10 = default;
-        XPathNavigator navigator10 = default;
+        XPathNavigator attribute10 = default;
         // The sequences and navigators declared above live outside the loop. Each pass reuses them
         // through CreateOrReuse and SyncToNavigator, so values from one child never carry over to
         // the next.
         while (true) {
-            if (!iterator.MoveNext()) {
+            if (!children.MoveNext()) {
                 break;
             }
-            sequence1 = XmlQueryNodeSequence.CreateOrReuse(sequence1);
-            XmlQueryNodeSequence target1 = sequence1;
-            navigator1 = SyncToNavigator(navigator1, iterator.Current);
-            if (navigator1.MoveToAttribute(runtime.GetAtomizedName(149), runtime.GetAtomizedName(1))) {
-                target1.AddClone(navigator1);
-                target1 = sequence1;
+            sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
+            XmlQueryNodeSequence builder = sequence;
+            attribute = SyncToNavigator(attribute, children.Current);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(149), runtime.GetAtomizedName(1))) {
+                builder.AddClone(attribute);
+                builder = sequence;
             }
             // The first seven slots go to WriteOptional and the last three to WriteRequired.
             // Reordering these blocks changes the field order for every matching child.
-            WriteOptional(runtime, sequence1);
+            WriteOptional(runtime, sequence);
             sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
-            XmlQueryNodeSequence target2 = sequence2;
-            navigator2 = SyncToNavigator(navigator2, iterator.Current);
-            if (navigator2.MoveToAttribute(runtime.GetAtomizedName(250), runtime.GetAtomizedName(1))) {
-                target2.AddClone(navigator2);
-                target2 = sequence2;
+            XmlQueryNodeSequence builder2 = sequence2;
+            attribute2 = SyncToNavigator(attribute2, children.Current);
+            if (attribute2.MoveToAttribute(runtime.GetAtomizedName(250), runtime.GetAtomizedName(1))) {
+                builder2.AddClone(attribute2);
+                builder2 = sequence2;
             }
             WriteOptional(runtime, sequence2);
             sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
-            XmlQueryNodeSequence target3 = sequence3;
-            navigator3 = SyncToNavigator(navigator3, iterator.Current);
-            if (navigator3.MoveToAttribute(runtime.GetAtomizedName(251), runtime.GetAtomizedName(1))) {
-                target3.AddClone(navigator3);
-                target3 = sequence3;
+            XmlQueryNodeSequence builder3 = sequence3;
+            attribute3 = SyncToNavigator(attribute3, children.Current);
+            if (attribute3.MoveToAttribute(runtime.GetAtomizedName(251), runtime.GetAtomizedName(1))) {
+                builder3.AddClone(attribute3);
+                builder3 = sequence3;
             }
             WriteOptional(runtime, sequence3);
             sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
-            XmlQueryNodeSequence target4 = sequence4;
-            navigator4 = SyncToNavigator(navigator4, iterator.Current);
-            if (navigator4.MoveToAttribute(runtime.GetAtomizedName(152), runtime.GetAtomizedName(1))) {
-                target4.AddClone(navigator4);
-                target4 = sequence4;
+            XmlQueryNodeSequence builder4 = sequence4;
+            attribute4 = SyncToNavigator(attribute4, children.Current);
+            if (attribute4.MoveToAttribute(runtime.GetAtomizedName(152), runtime.GetAtomizedName(1))) {
+                builder4.AddClone(attribute4);
+                builder4 = sequence4;
             }
             WriteOptional(runtime, sequence4);
             sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
-            XmlQueryNodeSequence target5 = sequence5;
-            navigator5 = SyncToNavigator(navigator5, iterator.Current);
-            if (navigator5.MoveToAttribute(runtime.GetAtomizedName(153), runtime.GetAtomizedName(1))) {
-                target5.AddClone(navigator5);
-                target5 = sequence5;
+            XmlQueryNodeSequence builder5 = sequence5;
+            attribute5 = SyncToNavigator(attribute5, children.Current);
+            if (attribute5.MoveToAttribute(runtime.GetAtomizedName(153), runtime.GetAtomizedName(1))) {
+                builder5.AddClone(attribute5);
+                builder5 = sequence5;
             }
             WriteOptional(runtime, sequence5);
             sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
-            XmlQueryNodeSequence target6 = sequence6;
-            navigator6 = SyncToNavigator(navigator6, iterator.Current);
-            if (navigator6.MoveToAttribute(runtime.GetAtomizedName(154), runtime.GetAtomizedName(1))) {
-                target6.AddClone(navigator6);
-                target6 = sequence6;
+            XmlQueryNodeSequence builder6 = sequence6;
+            attribute6 = SyncToNavigator(attribute6, children.Current);
+            if (attribute6.MoveToAttribute(runtime.GetAtomizedName(154), runtime.GetAtomizedName(1))) {
+                builder6.AddClone(attribute6);
+                builder6 = sequence6;
             }
             WriteOptional(runtime, sequence6);
             sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
-            XmlQueryNodeSequence target7 = sequence7;
-            navigator7 = SyncToNavigator(navigator7, iterator.Current);
-            if (navigator7.MoveToAttribute(runtime.GetAtomizedName(155), runtime.GetAtomizedName(1))) {
-                target7.AddClone(navigator7);
-                target7 = sequence7;
+            XmlQueryNodeSequence builder7 = sequence7;
+            attribute7 = SyncToNavigator(attribute7, children.Current);
+            if (attribute7.MoveToAttribute(runtime.GetAtomizedName(155), runtime.GetAtomizedName(1))) {
+                builder7.AddClone(attribute7);
+                builder7 = sequence7;
             }
             WriteOptional(runtime, sequence7);
             sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
-            XmlQueryNodeSequence target8 = sequence8;
-            navigator8 = SyncToNavigator(navigator8, iterator.Current);
-            if (navigator8.MoveToAttribute(runtime.GetAtomizedName(156), runtime.GetAtomizedName(1))) {
-                target8.AddClone(navigator8);
-                target8 = sequence8;
+            XmlQueryNodeSequence builder8 = sequence8;
+            attribute8 = SyncToNavigator(attribute8, children.Current);
+            if (attribute8.MoveToAttribute(runtime.GetAtomizedName(156), runtime.GetAtomizedName(1))) {
+                builder8.AddClone(attribute8);
+                builder8 = sequence8;
             }
             // From here on the helper changes to WriteRequired. Keep this boundary if attributes
             // are added or removed.
             WriteRequired(runtime, sequence8);
             sequence9 = XmlQueryNodeSequence.CreateOrReuse(sequence9);
-            XmlQueryNodeSequence target9 = sequence9;
-            navigator9 = SyncToNavigator(navigator9, iterator.Current);
-            if (navigator9.MoveToAttribute(runtime.GetAtomizedName(157), runtime.GetAtomizedName(1))) {
-                target9.AddClone(navigator9);
-                target9 = sequence9;
+            XmlQueryNodeSequence builder9 = sequence9;
+            attribute9 = SyncToNavigator(attribute9, children.Current);
+            if (attribute9.MoveToAttribute(runtime.GetAtomizedName(157), runtime.GetAtomizedName(1))) {
+                builder9.AddClone(attribute9);
+                builder9 = sequence9;
             }
             WriteRequired(runtime, sequence9);
             sequence10 = XmlQueryNodeSequence.CreateOrReuse(sequence10);
-            XmlQueryNodeSequence target10 = sequence10;
-            navigator10 = SyncToNavigator(navigator10, iterator.Current);
-            if (navigator10.MoveToAttribute(runtime.GetAtomizedName(158), runtime.GetAtomizedName(1))) {
-                target10.AddClone(navigator10);
-                target10 = sequence10;
+            XmlQueryNodeSequence builder10 = sequence10;
+            attribute10 = SyncToNavigator(attribute10, children.Current);
+            if (attribute10.MoveToAttribute(runtime.GetAtomizedName(158), runtime.GetAtomizedName(1))) {
+                builder10.AddClone(attribute10);
+                builder10 = sequence10;
             }
             WriteRequired(runtime, sequence10);
         }

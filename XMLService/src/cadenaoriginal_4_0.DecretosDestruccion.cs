@@ -15,182 +15,182 @@
         /// text.
         /// </summary>
         private static void RenovacionYSustitucionVehiculosUsadosEnajenadoPermAlFab(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = null;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = null;
             // CreateOrReuse with null always hands back a fresh sequence, so no node from an
             // earlier lookup can leak into this one.
-            attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = attributes1;
-            System.Xml.XPath.XPathNavigator navigator1 = null;
+            sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
+            System.Xml.XPath.XPathNavigator attribute = null;
             // Every lookup starts again from current rather than from the previous navigator. An
             // attribute that is missing, or one that was visited, therefore never shifts where the
             // next lookup begins.
-            navigator1 = SyncToNavigator(navigator1, current);
+            attribute = SyncToNavigator(attribute, current);
             // The namespace argument is atomized name 1 for every attribute in these routines, so
             // only the local-name index tells one lookup from another. MoveToAttribute also
             // succeeds for an attribute whose value is empty, so present-but-empty reaches
             // WriteRequired as one node, while absent reaches it as an empty sequence.
-            if (navigator1.MoveToAttribute(runtime.GetAtomizedName(206), runtime.GetAtomizedName(1))) {
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(206), runtime.GetAtomizedName(1))) {
                 // AddClone stores a copy of the navigator, so the stored node stays on the
-                // attribute even if navigator1 is moved later. An element holds at most one
+                // attribute even if attribute is moved later. An element holds at most one
                 // attribute per name and namespace, so the sequence never has more than one node.
-                target1.AddClone(navigator1);
-                target1 = attributes1;
+                builder.AddClone(attribute);
+                builder = sequence;
             }
             // WriteRequired is called even when the attribute is absent, so the empty-sequence case
             // is decided inside WriteRequired, not here.
-            WriteRequired(runtime, attributes1);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = null;
-            attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = attributes2;
-            System.Xml.XPath.XPathNavigator navigator2 = null;
-            navigator2 = SyncToNavigator(navigator2, current);
-            if (navigator2.MoveToAttribute(runtime.GetAtomizedName(207), runtime.GetAtomizedName(1))) {
-                target2.AddClone(navigator2);
-                target2 = attributes2;
+            WriteRequired(runtime, sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = null;
+            sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence2);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder2 = sequence2;
+            System.Xml.XPath.XPathNavigator attribute2 = null;
+            attribute2 = SyncToNavigator(attribute2, current);
+            if (attribute2.MoveToAttribute(runtime.GetAtomizedName(207), runtime.GetAtomizedName(1))) {
+                builder2.AddClone(attribute2);
+                builder2 = sequence2;
             }
-            WriteRequired(runtime, attributes2);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = null;
-            attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = attributes3;
-            System.Xml.XPath.XPathNavigator navigator3 = null;
-            navigator3 = SyncToNavigator(navigator3, current);
-            if (navigator3.MoveToAttribute(runtime.GetAtomizedName(208), runtime.GetAtomizedName(1))) {
-                target3.AddClone(navigator3);
-                target3 = attributes3;
+            WriteRequired(runtime, sequence2);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = null;
+            sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence3);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder3 = sequence3;
+            System.Xml.XPath.XPathNavigator attribute3 = null;
+            attribute3 = SyncToNavigator(attribute3, current);
+            if (attribute3.MoveToAttribute(runtime.GetAtomizedName(208), runtime.GetAtomizedName(1))) {
+                builder3.AddClone(attribute3);
+                builder3 = sequence3;
             }
-            WriteRequired(runtime, attributes3);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = null;
-            attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = attributes4;
-            System.Xml.XPath.XPathNavigator navigator4 = null;
-            navigator4 = SyncToNavigator(navigator4, current);
-            if (navigator4.MoveToAttribute(runtime.GetAtomizedName(209), runtime.GetAtomizedName(1))) {
-                target4.AddClone(navigator4);
-                target4 = attributes4;
+            WriteRequired(runtime, sequence3);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = null;
+            sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence4);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder4 = sequence4;
+            System.Xml.XPath.XPathNavigator attribute4 = null;
+            attribute4 = SyncToNavigator(attribute4, current);
+            if (attribute4.MoveToAttribute(runtime.GetAtomizedName(209), runtime.GetAtomizedName(1))) {
+                builder4.AddClone(attribute4);
+                builder4 = sequence4;
             }
-            WriteRequired(runtime, attributes4);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = null;
-            attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = attributes5;
-            System.Xml.XPath.XPathNavigator navigator5 = null;
-            navigator5 = SyncToNavigator(navigator5, current);
-            if (navigator5.MoveToAttribute(runtime.GetAtomizedName(110), runtime.GetAtomizedName(1))) {
-                target5.AddClone(navigator5);
-                target5 = attributes5;
+            WriteRequired(runtime, sequence4);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = null;
+            sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence5);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder5 = sequence5;
+            System.Xml.XPath.XPathNavigator attribute5 = null;
+            attribute5 = SyncToNavigator(attribute5, current);
+            if (attribute5.MoveToAttribute(runtime.GetAtomizedName(110), runtime.GetAtomizedName(1))) {
+                builder5.AddClone(attribute5);
+                builder5 = sequence5;
             }
-            WriteRequired(runtime, attributes5);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = null;
-            attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target6 = attributes6;
-            System.Xml.XPath.XPathNavigator navigator6 = null;
-            navigator6 = SyncToNavigator(navigator6, current);
-            if (navigator6.MoveToAttribute(runtime.GetAtomizedName(210), runtime.GetAtomizedName(1))) {
-                target6.AddClone(navigator6);
-                target6 = attributes6;
+            WriteRequired(runtime, sequence5);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence6 = null;
+            sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence6);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder6 = sequence6;
+            System.Xml.XPath.XPathNavigator attribute6 = null;
+            attribute6 = SyncToNavigator(attribute6, current);
+            if (attribute6.MoveToAttribute(runtime.GetAtomizedName(210), runtime.GetAtomizedName(1))) {
+                builder6.AddClone(attribute6);
+                builder6 = sequence6;
             }
             // From here the calls alternate between WriteOptional and WriteRequired. The choice is
             // made per position in this routine, not per attribute name:
             // RenovacionYSustitucionVehiculoUsadoEnajenadoPermAlFab sends 215, 216 and 217 to
             // WriteRequired, while this routine sends them to WriteOptional.
-            WriteOptional(runtime, attributes6);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes7 = null;
-            attributes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes7);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target7 = attributes7;
-            System.Xml.XPath.XPathNavigator navigator7 = null;
-            navigator7 = SyncToNavigator(navigator7, current);
-            if (navigator7.MoveToAttribute(runtime.GetAtomizedName(190), runtime.GetAtomizedName(1))) {
-                target7.AddClone(navigator7);
-                target7 = attributes7;
+            WriteOptional(runtime, sequence6);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence7 = null;
+            sequence7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence7);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder7 = sequence7;
+            System.Xml.XPath.XPathNavigator attribute7 = null;
+            attribute7 = SyncToNavigator(attribute7, current);
+            if (attribute7.MoveToAttribute(runtime.GetAtomizedName(190), runtime.GetAtomizedName(1))) {
+                builder7.AddClone(attribute7);
+                builder7 = sequence7;
             }
-            WriteOptional(runtime, attributes7);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes8 = null;
-            attributes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target8 = attributes8;
-            System.Xml.XPath.XPathNavigator navigator8 = null;
-            navigator8 = SyncToNavigator(navigator8, current);
-            if (navigator8.MoveToAttribute(runtime.GetAtomizedName(211), runtime.GetAtomizedName(1))) {
-                target8.AddClone(navigator8);
-                target8 = attributes8;
+            WriteOptional(runtime, sequence7);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence8 = null;
+            sequence8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence8);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder8 = sequence8;
+            System.Xml.XPath.XPathNavigator attribute8 = null;
+            attribute8 = SyncToNavigator(attribute8, current);
+            if (attribute8.MoveToAttribute(runtime.GetAtomizedName(211), runtime.GetAtomizedName(1))) {
+                builder8.AddClone(attribute8);
+                builder8 = sequence8;
             }
-            WriteOptional(runtime, attributes8);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes9 = null;
-            attributes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target9 = attributes9;
-            System.Xml.XPath.XPathNavigator navigator9 = null;
-            navigator9 = SyncToNavigator(navigator9, current);
-            if (navigator9.MoveToAttribute(runtime.GetAtomizedName(212), runtime.GetAtomizedName(1))) {
-                target9.AddClone(navigator9);
-                target9 = attributes9;
+            WriteOptional(runtime, sequence8);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence9 = null;
+            sequence9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence9);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder9 = sequence9;
+            System.Xml.XPath.XPathNavigator attribute9 = null;
+            attribute9 = SyncToNavigator(attribute9, current);
+            if (attribute9.MoveToAttribute(runtime.GetAtomizedName(212), runtime.GetAtomizedName(1))) {
+                builder9.AddClone(attribute9);
+                builder9 = sequence9;
             }
             // Name 212 goes to WriteRequired in
             // RenovacionYSustitucionVehiculosUsadosEnajenadoPermAlFab,
             // RenovacionYSustitucionVehiculoNuvoSemEnajenadoFabAlPerm and
             // RenovacionYSustitucionVehiculoUsadoEnajenadoPermAlFab alike. Keep those three
             // consistent if one of them changes.
-            WriteRequired(runtime, attributes9);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes10 = null;
-            attributes10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes10);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target10 = attributes10;
-            System.Xml.XPath.XPathNavigator navigator10 = null;
-            navigator10 = SyncToNavigator(navigator10, current);
-            if (navigator10.MoveToAttribute(runtime.GetAtomizedName(213), runtime.GetAtomizedName(1))) {
-                target10.AddClone(navigator10);
-                target10 = attributes10;
+            WriteRequired(runtime, sequence9);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence10 = null;
+            sequence10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence10);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder10 = sequence10;
+            System.Xml.XPath.XPathNavigator attribute10 = null;
+            attribute10 = SyncToNavigator(attribute10, current);
+            if (attribute10.MoveToAttribute(runtime.GetAtomizedName(213), runtime.GetAtomizedName(1))) {
+                builder10.AddClone(attribute10);
+                builder10 = sequence10;
             }
-            WriteOptional(runtime, attributes10);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes11 = null;
-            attributes11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes11);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target11 = attributes11;
-            System.Xml.XPath.XPathNavigator navigator11 = null;
-            navigator11 = SyncToNavigator(navigator11, current);
-            if (navigator11.MoveToAttribute(runtime.GetAtomizedName(214), runtime.GetAtomizedName(1))) {
-                target11.AddClone(navigator11);
-                target11 = attributes11;
+            WriteOptional(runtime, sequence10);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence11 = null;
+            sequence11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence11);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder11 = sequence11;
+            System.Xml.XPath.XPathNavigator attribute11 = null;
+            attribute11 = SyncToNavigator(attribute11, current);
+            if (attribute11.MoveToAttribute(runtime.GetAtomizedName(214), runtime.GetAtomizedName(1))) {
+                builder11.AddClone(attribute11);
+                builder11 = sequence11;
             }
-            WriteRequired(runtime, attributes11);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes12 = null;
-            attributes12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes12);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target12 = attributes12;
-            System.Xml.XPath.XPathNavigator navigator12 = null;
-            navigator12 = SyncToNavigator(navigator12, current);
-            if (navigator12.MoveToAttribute(runtime.GetAtomizedName(215), runtime.GetAtomizedName(1))) {
-                target12.AddClone(navigator12);
-                target12 = attributes12;
+            WriteRequired(runtime, sequence11);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence12 = null;
+            sequence12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence12);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder12 = sequence12;
+            System.Xml.XPath.XPathNavigator attribute12 = null;
+            attribute12 = SyncToNavigator(attribute12, current);
+            if (attribute12.MoveToAttribute(runtime.GetAtomizedName(215), runtime.GetAtomizedName(1))) {
+                builder12.AddClone(attribute12);
+                builder12 = sequence12;
             }
-            WriteOptional(runtime, attributes12);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes13 = null;
-            attributes13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes13);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target13 = attributes13;
-            System.Xml.XPath.XPathNavigator navigator13 = null;
-            navigator13 = SyncToNavigator(navigator13, current);
-            if (navigator13.MoveToAttribute(runtime.GetAtomizedName(216), runtime.GetAtomizedName(1))) {
-                target13.AddClone(navigator13);
-                target13 = attributes13;
+            WriteOptional(runtime, sequence12);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence13 = null;
+            sequence13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence13);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder13 = sequence13;
+            System.Xml.XPath.XPathNavigator attribute13 = null;
+            attribute13 = SyncToNavigator(attribute13, current);
+            if (attribute13.MoveToAttribute(runtime.GetAtomizedName(216), runtime.GetAtomizedName(1))) {
+                builder13.AddClone(attribute13);
+                builder13 = sequence13;
             }
-            WriteOptional(runtime, attributes13);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes14 = null;
-            attributes14 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes14);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target14 = attributes14;
-            System.Xml.XPath.XPathNavigator navigator14 = null;
-            navigator14 = SyncToNavigator(navigator14, current);
-            if (navigator14.MoveToAttribute(runtime.GetAtomizedName(217), runtime.GetAtomizedName(1))) {
-                target14.AddClone(navigator14);
-                target14 = attributes14;
+            WriteOptional(runtime, sequence13);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence14 = null;
+            sequence14 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence14);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder14 = sequence14;
+            System.Xml.XPath.XPathNavigator attribute14 = null;
+            attribute14 = SyncToNavigator(attribute14, current);
+            if (attribute14.MoveToAttribute(runtime.GetAtomizedName(217), runtime.GetAtomizedName(1))) {
+                builder14.AddClone(attribute14);
+                builder14 = sequence14;
             }
-            WriteOptional(runtime, attributes14);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes15 = null;
-            attributes15 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes15);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target15 = attributes15;
-            System.Xml.XPath.XPathNavigator navigator15 = null;
-            navigator15 = SyncToNavigator(navigator15, current);
-            if (navigator15.MoveToAttribute(runtime.GetAtomizedName(218), runtime.GetAtomizedName(1))) {
-                target15.AddClone(navigator15);
-                target15 = attributes15;
+            WriteOptional(runtime, sequence14);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence15 = null;
+            sequence15 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence15);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder15 = sequence15;
+            System.Xml.XPath.XPathNavigator attribute15 = null;
+            attribute15 = SyncToNavigator(attribute15, current);
+            if (attribute15.MoveToAttribute(runtime.GetAtomizedName(218), runtime.GetAtomizedName(1))) {
+                builder15.AddClone(attribute15);
+                builder15 = sequence15;
             }
             // Name 218 is the last attribute both here and in
             // RenovacionYSustitucionVehiculoUsadoEnajenadoPermAlFab, and both routines send it to
             // WriteRequired.
-            WriteRequired(runtime, attributes15);
+            WriteRequired(runtime, sequence15);
         }
         
         /// <summary>
@@ -201,48 +201,48 @@
         /// WriteOptional.
         /// </summary>
         private static void RenovacionYSustitucionVehiculoNuvoSemEnajenadoFabAlPerm(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = null;
-            attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = attributes1;
-            System.Xml.XPath.XPathNavigator navigator1 = null;
-            navigator1 = SyncToNavigator(navigator1, current);
-            if (navigator1.MoveToAttribute(runtime.GetAtomizedName(110), runtime.GetAtomizedName(1))) {
-                target1.AddClone(navigator1);
-                target1 = attributes1;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = null;
+            sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
+            System.Xml.XPath.XPathNavigator attribute = null;
+            attribute = SyncToNavigator(attribute, current);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(110), runtime.GetAtomizedName(1))) {
+                builder.AddClone(attribute);
+                builder = sequence;
             }
             // An absent attribute still produces a call, with an empty sequence.
-            WriteRequired(runtime, attributes1);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = null;
-            attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = attributes2;
-            System.Xml.XPath.XPathNavigator navigator2 = null;
-            navigator2 = SyncToNavigator(navigator2, current);
-            if (navigator2.MoveToAttribute(runtime.GetAtomizedName(210), runtime.GetAtomizedName(1))) {
-                target2.AddClone(navigator2);
-                target2 = attributes2;
+            WriteRequired(runtime, sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = null;
+            sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence2);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder2 = sequence2;
+            System.Xml.XPath.XPathNavigator attribute2 = null;
+            attribute2 = SyncToNavigator(attribute2, current);
+            if (attribute2.MoveToAttribute(runtime.GetAtomizedName(210), runtime.GetAtomizedName(1))) {
+                builder2.AddClone(attribute2);
+                builder2 = sequence2;
             }
-            WriteOptional(runtime, attributes2);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = null;
-            attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = attributes3;
-            System.Xml.XPath.XPathNavigator navigator3 = null;
-            navigator3 = SyncToNavigator(navigator3, current);
-            if (navigator3.MoveToAttribute(runtime.GetAtomizedName(212), runtime.GetAtomizedName(1))) {
-                target3.AddClone(navigator3);
-                target3 = attributes3;
+            WriteOptional(runtime, sequence2);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = null;
+            sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence3);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder3 = sequence3;
+            System.Xml.XPath.XPathNavigator attribute3 = null;
+            attribute3 = SyncToNavigator(attribute3, current);
+            if (attribute3.MoveToAttribute(runtime.GetAtomizedName(212), runtime.GetAtomizedName(1))) {
+                builder3.AddClone(attribute3);
+                builder3 = sequence3;
             }
-            WriteRequired(runtime, attributes3);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = null;
-            attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = attributes4;
-            System.Xml.XPath.XPathNavigator navigator4 = null;
-            navigator4 = SyncToNavigator(navigator4, current);
-            if (navigator4.MoveToAttribute(runtime.GetAtomizedName(174), runtime.GetAtomizedName(1))) {
-                target4.AddClone(navigator4);
-                target4 = attributes4;
+            WriteRequired(runtime, sequence3);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = null;
+            sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence4);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder4 = sequence4;
+            System.Xml.XPath.XPathNavigator attribute4 = null;
+            attribute4 = SyncToNavigator(attribute4, current);
+            if (attribute4.MoveToAttribute(runtime.GetAtomizedName(174), runtime.GetAtomizedName(1))) {
+                builder4.AddClone(attribute4);
+                builder4 = sequence4;
             }
             // 174 appears only in this routine among the four shown, and it goes to WriteOptional.
-            WriteOptional(runtime, attributes4);
+            WriteOptional(runtime, sequence4);
         }
         
         /// <summary>
@@ -256,173 +256,173 @@
             // RenovacionYSustitucionVehiculosUsadosEnajenadoPermAlFab. Each block builds a fresh
             // sequence, looks the attribute up from current, and always calls WriteRequired or
             // WriteOptional, so absence never skips a position.
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = null;
-            attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = attributes1;
-            System.Xml.XPath.XPathNavigator navigator1 = null;
-            navigator1 = SyncToNavigator(navigator1, current);
-            if (navigator1.MoveToAttribute(runtime.GetAtomizedName(206), runtime.GetAtomizedName(1))) {
-                target1.AddClone(navigator1);
-                target1 = attributes1;
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = null;
+            sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
+            System.Xml.XPath.XPathNavigator attribute = null;
+            attribute = SyncToNavigator(attribute, current);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(206), runtime.GetAtomizedName(1))) {
+                builder.AddClone(attribute);
+                builder = sequence;
             }
-            WriteRequired(runtime, attributes1);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = null;
-            attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = attributes2;
-            System.Xml.XPath.XPathNavigator navigator2 = null;
-            navigator2 = SyncToNavigator(navigator2, current);
-            if (navigator2.MoveToAttribute(runtime.GetAtomizedName(207), runtime.GetAtomizedName(1))) {
-                target2.AddClone(navigator2);
-                target2 = attributes2;
+            WriteRequired(runtime, sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = null;
+            sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence2);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder2 = sequence2;
+            System.Xml.XPath.XPathNavigator attribute2 = null;
+            attribute2 = SyncToNavigator(attribute2, current);
+            if (attribute2.MoveToAttribute(runtime.GetAtomizedName(207), runtime.GetAtomizedName(1))) {
+                builder2.AddClone(attribute2);
+                builder2 = sequence2;
             }
-            WriteRequired(runtime, attributes2);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = null;
-            attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = attributes3;
-            System.Xml.XPath.XPathNavigator navigator3 = null;
-            navigator3 = SyncToNavigator(navigator3, current);
-            if (navigator3.MoveToAttribute(runtime.GetAtomizedName(208), runtime.GetAtomizedName(1))) {
-                target3.AddClone(navigator3);
-                target3 = attributes3;
+            WriteRequired(runtime, sequence2);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = null;
+            sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence3);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder3 = sequence3;
+            System.Xml.XPath.XPathNavigator attribute3 = null;
+            attribute3 = SyncToNavigator(attribute3, current);
+            if (attribute3.MoveToAttribute(runtime.GetAtomizedName(208), runtime.GetAtomizedName(1))) {
+                builder3.AddClone(attribute3);
+                builder3 = sequence3;
             }
-            WriteRequired(runtime, attributes3);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes4 = null;
-            attributes4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes4);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target4 = attributes4;
-            System.Xml.XPath.XPathNavigator navigator4 = null;
-            navigator4 = SyncToNavigator(navigator4, current);
-            if (navigator4.MoveToAttribute(runtime.GetAtomizedName(209), runtime.GetAtomizedName(1))) {
-                target4.AddClone(navigator4);
-                target4 = attributes4;
+            WriteRequired(runtime, sequence3);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence4 = null;
+            sequence4 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence4);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder4 = sequence4;
+            System.Xml.XPath.XPathNavigator attribute4 = null;
+            attribute4 = SyncToNavigator(attribute4, current);
+            if (attribute4.MoveToAttribute(runtime.GetAtomizedName(209), runtime.GetAtomizedName(1))) {
+                builder4.AddClone(attribute4);
+                builder4 = sequence4;
             }
-            WriteRequired(runtime, attributes4);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes5 = null;
-            attributes5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes5);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target5 = attributes5;
-            System.Xml.XPath.XPathNavigator navigator5 = null;
-            navigator5 = SyncToNavigator(navigator5, current);
-            if (navigator5.MoveToAttribute(runtime.GetAtomizedName(110), runtime.GetAtomizedName(1))) {
-                target5.AddClone(navigator5);
-                target5 = attributes5;
+            WriteRequired(runtime, sequence4);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence5 = null;
+            sequence5 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence5);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder5 = sequence5;
+            System.Xml.XPath.XPathNavigator attribute5 = null;
+            attribute5 = SyncToNavigator(attribute5, current);
+            if (attribute5.MoveToAttribute(runtime.GetAtomizedName(110), runtime.GetAtomizedName(1))) {
+                builder5.AddClone(attribute5);
+                builder5 = sequence5;
             }
-            WriteRequired(runtime, attributes5);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes6 = null;
-            attributes6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes6);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target6 = attributes6;
-            System.Xml.XPath.XPathNavigator navigator6 = null;
-            navigator6 = SyncToNavigator(navigator6, current);
-            if (navigator6.MoveToAttribute(runtime.GetAtomizedName(210), runtime.GetAtomizedName(1))) {
-                target6.AddClone(navigator6);
-                target6 = attributes6;
+            WriteRequired(runtime, sequence5);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence6 = null;
+            sequence6 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence6);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder6 = sequence6;
+            System.Xml.XPath.XPathNavigator attribute6 = null;
+            attribute6 = SyncToNavigator(attribute6, current);
+            if (attribute6.MoveToAttribute(runtime.GetAtomizedName(210), runtime.GetAtomizedName(1))) {
+                builder6.AddClone(attribute6);
+                builder6 = sequence6;
             }
-            WriteOptional(runtime, attributes6);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes7 = null;
-            attributes7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes7);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target7 = attributes7;
-            System.Xml.XPath.XPathNavigator navigator7 = null;
-            navigator7 = SyncToNavigator(navigator7, current);
-            if (navigator7.MoveToAttribute(runtime.GetAtomizedName(190), runtime.GetAtomizedName(1))) {
-                target7.AddClone(navigator7);
-                target7 = attributes7;
+            WriteOptional(runtime, sequence6);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence7 = null;
+            sequence7 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence7);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder7 = sequence7;
+            System.Xml.XPath.XPathNavigator attribute7 = null;
+            attribute7 = SyncToNavigator(attribute7, current);
+            if (attribute7.MoveToAttribute(runtime.GetAtomizedName(190), runtime.GetAtomizedName(1))) {
+                builder7.AddClone(attribute7);
+                builder7 = sequence7;
             }
-            WriteOptional(runtime, attributes7);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes8 = null;
-            attributes8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes8);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target8 = attributes8;
-            System.Xml.XPath.XPathNavigator navigator8 = null;
-            navigator8 = SyncToNavigator(navigator8, current);
-            if (navigator8.MoveToAttribute(runtime.GetAtomizedName(211), runtime.GetAtomizedName(1))) {
-                target8.AddClone(navigator8);
-                target8 = attributes8;
+            WriteOptional(runtime, sequence7);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence8 = null;
+            sequence8 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence8);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder8 = sequence8;
+            System.Xml.XPath.XPathNavigator attribute8 = null;
+            attribute8 = SyncToNavigator(attribute8, current);
+            if (attribute8.MoveToAttribute(runtime.GetAtomizedName(211), runtime.GetAtomizedName(1))) {
+                builder8.AddClone(attribute8);
+                builder8 = sequence8;
             }
-            WriteOptional(runtime, attributes8);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes9 = null;
-            attributes9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes9);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target9 = attributes9;
-            System.Xml.XPath.XPathNavigator navigator9 = null;
-            navigator9 = SyncToNavigator(navigator9, current);
-            if (navigator9.MoveToAttribute(runtime.GetAtomizedName(212), runtime.GetAtomizedName(1))) {
-                target9.AddClone(navigator9);
-                target9 = attributes9;
+            WriteOptional(runtime, sequence8);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence9 = null;
+            sequence9 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence9);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder9 = sequence9;
+            System.Xml.XPath.XPathNavigator attribute9 = null;
+            attribute9 = SyncToNavigator(attribute9, current);
+            if (attribute9.MoveToAttribute(runtime.GetAtomizedName(212), runtime.GetAtomizedName(1))) {
+                builder9.AddClone(attribute9);
+                builder9 = sequence9;
             }
-            WriteRequired(runtime, attributes9);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes10 = null;
-            attributes10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes10);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target10 = attributes10;
-            System.Xml.XPath.XPathNavigator navigator10 = null;
-            navigator10 = SyncToNavigator(navigator10, current);
-            if (navigator10.MoveToAttribute(runtime.GetAtomizedName(213), runtime.GetAtomizedName(1))) {
-                target10.AddClone(navigator10);
-                target10 = attributes10;
+            WriteRequired(runtime, sequence9);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence10 = null;
+            sequence10 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence10);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder10 = sequence10;
+            System.Xml.XPath.XPathNavigator attribute10 = null;
+            attribute10 = SyncToNavigator(attribute10, current);
+            if (attribute10.MoveToAttribute(runtime.GetAtomizedName(213), runtime.GetAtomizedName(1))) {
+                builder10.AddClone(attribute10);
+                builder10 = sequence10;
             }
-            WriteOptional(runtime, attributes10);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes11 = null;
-            attributes11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes11);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target11 = attributes11;
-            System.Xml.XPath.XPathNavigator navigator11 = null;
-            navigator11 = SyncToNavigator(navigator11, current);
-            if (navigator11.MoveToAttribute(runtime.GetAtomizedName(214), runtime.GetAtomizedName(1))) {
-                target11.AddClone(navigator11);
-                target11 = attributes11;
+            WriteOptional(runtime, sequence10);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence11 = null;
+            sequence11 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence11);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder11 = sequence11;
+            System.Xml.XPath.XPathNavigator attribute11 = null;
+            attribute11 = SyncToNavigator(attribute11, current);
+            if (attribute11.MoveToAttribute(runtime.GetAtomizedName(214), runtime.GetAtomizedName(1))) {
+                builder11.AddClone(attribute11);
+                builder11 = sequence11;
             }
-            WriteRequired(runtime, attributes11);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes12 = null;
-            attributes12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes12);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target12 = attributes12;
-            System.Xml.XPath.XPathNavigator navigator12 = null;
-            navigator12 = SyncToNavigator(navigator12, current);
+            WriteRequired(runtime, sequence11);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence12 = null;
+            sequence12 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence12);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder12 = sequence12;
+            System.Xml.XPath.XPathNavigator attribute12 = null;
+            attribute12 = SyncToNavigator(attribute12, current);
             // Name 219 sits between 214 and 215 and appears only in this routine. Moving it
             // changes where its value falls relative to its neighbours.
-            if (navigator12.MoveToAttribute(runtime.GetAtomizedName(219), runtime.GetAtomizedName(1))) {
-                target12.AddClone(navigator12);
-                target12 = attributes12;
+            if (attribute12.MoveToAttribute(runtime.GetAtomizedName(219), runtime.GetAtomizedName(1))) {
+                builder12.AddClone(attribute12);
+                builder12 = sequence12;
             }
-            WriteRequired(runtime, attributes12);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes13 = null;
-            attributes13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes13);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target13 = attributes13;
-            System.Xml.XPath.XPathNavigator navigator13 = null;
-            navigator13 = SyncToNavigator(navigator13, current);
+            WriteRequired(runtime, sequence12);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence13 = null;
+            sequence13 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence13);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder13 = sequence13;
+            System.Xml.XPath.XPathNavigator attribute13 = null;
+            attribute13 = SyncToNavigator(attribute13, current);
             // Here 215 goes to WriteRequired, where
             // RenovacionYSustitucionVehiculosUsadosEnajenadoPermAlFab sends the same name to
             // WriteOptional. The two routines are not interchangeable.
-            if (navigator13.MoveToAttribute(runtime.GetAtomizedName(215), runtime.GetAtomizedName(1))) {
-                target13.AddClone(navigator13);
-                target13 = attributes13;
+            if (attribute13.MoveToAttribute(runtime.GetAtomizedName(215), runtime.GetAtomizedName(1))) {
+                builder13.AddClone(attribute13);
+                builder13 = sequence13;
             }
-            WriteRequired(runtime, attributes13);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes14 = null;
-            attributes14 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes14);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target14 = attributes14;
-            System.Xml.XPath.XPathNavigator navigator14 = null;
-            navigator14 = SyncToNavigator(navigator14, current);
-            if (navigator14.MoveToAttribute(runtime.GetAtomizedName(216), runtime.GetAtomizedName(1))) {
-                target14.AddClone(navigator14);
-                target14 = attributes14;
+            WriteRequired(runtime, sequence13);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence14 = null;
+            sequence14 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence14);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder14 = sequence14;
+            System.Xml.XPath.XPathNavigator attribute14 = null;
+            attribute14 = SyncToNavigator(attribute14, current);
+            if (attribute14.MoveToAttribute(runtime.GetAtomizedName(216), runtime.GetAtomizedName(1))) {
+                builder14.AddClone(attribute14);
+                builder14 = sequence14;
             }
-            WriteRequired(runtime, attributes14);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes15 = null;
-            attributes15 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes15);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target15 = attributes15;
-            System.Xml.XPath.XPathNavigator navigator15 = null;
-            navigator15 = SyncToNavigator(navigator15, current);
-            if (navigator15.MoveToAttribute(runtime.GetAtomizedName(217), runtime.GetAtomizedName(1))) {
-                target15.AddClone(navigator15);
-                target15 = attributes15;
+            WriteRequired(runtime, sequence14);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence15 = null;
+            sequence15 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence15);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder15 = sequence15;
+            System.Xml.XPath.XPathNavigator attribute15 = null;
+            attribute15 = SyncToNavigator(attribute15, current);
+            if (attribute15.MoveToAttribute(runtime.GetAtomizedName(217), runtime.GetAtomizedName(1))) {
+                builder15.AddClone(attribute15);
+                builder15 = sequence15;
             }
             // 217 also goes to WriteRequired here, unlike in
             // RenovacionYSustitucionVehiculosUsadosEnajenadoPermAlFab.
-            WriteRequired(runtime, attributes15);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes16 = null;
-            attributes16 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes16);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target16 = attributes16;
-            System.Xml.XPath.XPathNavigator navigator16 = null;
-            navigator16 = SyncToNavigator(navigator16, current);
-            if (navigator16.MoveToAttribute(runtime.GetAtomizedName(218), runtime.GetAtomizedName(1))) {
-                target16.AddClone(navigator16);
-                target16 = attributes16;
+            WriteRequired(runtime, sequence15);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence16 = null;
+            sequence16 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence16);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder16 = sequence16;
+            System.Xml.XPath.XPathNavigator attribute16 = null;
+            attribute16 = SyncToNavigator(attribute16, current);
+            if (attribute16.MoveToAttribute(runtime.GetAtomizedName(218), runtime.GetAtomizedName(1))) {
+                builder16.AddClone(attribute16);
+                builder16 = sequence16;
             }
-            WriteRequired(runtime, attributes16);
+            WriteRequired(runtime, sequence16);
         }
         
         /// <summary>
@@ -431,48 +431,48 @@
         /// ApplyTemplates.
         /// </summary>
         private static void CertificadoDeDestruccion(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator current) {
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes1 = null;
-            attributes1 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes1);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target1 = attributes1;
-            System.Xml.XPath.XPathNavigator navigator1 = null;
-            navigator1 = SyncToNavigator(navigator1, current);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = null;
+            sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
+            System.Xml.XPath.XPathNavigator attribute = null;
+            attribute = SyncToNavigator(attribute, current);
             // Name 34 is read first. Each of the three calls happens whether or not its attribute
             // exists.
-            if (navigator1.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1))) {
-                target1.AddClone(navigator1);
-                target1 = attributes1;
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1))) {
+                builder.AddClone(attribute);
+                builder = sequence;
             }
-            WriteRequired(runtime, attributes1);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes2 = null;
-            attributes2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes2);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target2 = attributes2;
-            System.Xml.XPath.XPathNavigator navigator2 = null;
-            navigator2 = SyncToNavigator(navigator2, current);
-            if (navigator2.MoveToAttribute(runtime.GetAtomizedName(220), runtime.GetAtomizedName(1))) {
-                target2.AddClone(navigator2);
-                target2 = attributes2;
+            WriteRequired(runtime, sequence);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence2 = null;
+            sequence2 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence2);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder2 = sequence2;
+            System.Xml.XPath.XPathNavigator attribute2 = null;
+            attribute2 = SyncToNavigator(attribute2, current);
+            if (attribute2.MoveToAttribute(runtime.GetAtomizedName(220), runtime.GetAtomizedName(1))) {
+                builder2.AddClone(attribute2);
+                builder2 = sequence2;
             }
-            WriteRequired(runtime, attributes2);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence attributes3 = null;
-            attributes3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(attributes3);
-            System.Xml.Xsl.Runtime.XmlQueryNodeSequence target3 = attributes3;
-            System.Xml.XPath.XPathNavigator navigator3 = null;
-            navigator3 = SyncToNavigator(navigator3, current);
-            if (navigator3.MoveToAttribute(runtime.GetAtomizedName(221), runtime.GetAtomizedName(1))) {
-                target3.AddClone(navigator3);
-                target3 = attributes3;
+            WriteRequired(runtime, sequence2);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence3 = null;
+            sequence3 = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence3);
+            System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder3 = sequence3;
+            System.Xml.XPath.XPathNavigator attribute3 = null;
+            attribute3 = SyncToNavigator(attribute3, current);
+            if (attribute3.MoveToAttribute(runtime.GetAtomizedName(221), runtime.GetAtomizedName(1))) {
+                builder3.AddClone(attribute3);
+                builder3 = sequence3;
             }
-            WriteRequired(runtime, attributes3);
+            WriteRequired(runtime, sequence3);
             // The iterator is a struct. default(...) followed by Create resets it in place, and no
             // extra object is allocated.
-            System.Xml.Xsl.Runtime.ElementContentIterator children1 = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            System.Xml.Xsl.Runtime.ElementContentIterator children = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             // Only child elements whose local name is 222 and whose namespace is 223 are visited,
             // in document order. Any other child is skipped by this loop.
-            children1.Create(current, runtime.GetAtomizedName(222), runtime.GetAtomizedName(223));
+            children.Create(current, runtime.GetAtomizedName(222), runtime.GetAtomizedName(223));
             // With no matching child, the body never runs and ApplyTemplates is never called. No
             // placeholder is produced for the missing child.
-            while (children1.MoveNext()) {
-                ApplyTemplates(runtime, children1.Current);
+            while (children.MoveNext()) {
+                ApplyTemplates(runtime, children.Current);
             }
             // This second pass starts only after all 222 children are done. Children are grouped
             // by name rather than kept in document order. Example: children 192, 222, 192, 222

@@ -10,92 +10,92 @@ public static partial class cadenaoriginal_4_0 {
 	/// AdditionalInformation (with its type) and DeliveryNote, with their dates when present.
 	/// </summary>
 	private static void Detallista(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(277), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(277), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		ElementContentIterator iter1 = default(ElementContentIterator);
-		iter1.Create(context, runtime.GetAtomizedName(278), runtime.GetAtomizedName(279));
-		while (iter1.MoveNext()) {
-			XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-			ElementContentIterator iter2 = default(ElementContentIterator);
-			iter2.Create(iter1.Current, runtime.GetAtomizedName(280), runtime.GetAtomizedName(279));
-			while (iter2.MoveNext()) {
-				seq2.AddClone(iter2.Current);
+		WriteRequired(runtime, sequence);
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(278), runtime.GetAtomizedName(279));
+		while (children.MoveNext()) {
+			XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+			ElementContentIterator children2 = default(ElementContentIterator);
+			children2.Create(children.Current, runtime.GetAtomizedName(280), runtime.GetAtomizedName(279));
+			while (children2.MoveNext()) {
+				sequence2.AddClone(children2.Current);
 			}
-			WriteRequired(runtime, seq2);
+			WriteRequired(runtime, sequence2);
 		}
-		ElementContentIterator iter3 = default(ElementContentIterator);
-		iter3.Create(context, runtime.GetAtomizedName(281), runtime.GetAtomizedName(279));
-		while (iter3.MoveNext()) {
-			XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
-			XPathNavigator nav3 = SyncToNavigator(null, iter3.Current);
-			if (nav3.MoveToAttribute(runtime.GetAtomizedName(282), runtime.GetAtomizedName(1))) {
-				seq3.AddClone(nav3);
+		ElementContentIterator children3 = default(ElementContentIterator);
+		children3.Create(context, runtime.GetAtomizedName(281), runtime.GetAtomizedName(279));
+		while (children3.MoveNext()) {
+			XmlQueryNodeSequence sequence3 = new XmlQueryNodeSequence();
+			XPathNavigator attribute2 = SyncToNavigator(null, children3.Current);
+			if (attribute2.MoveToAttribute(runtime.GetAtomizedName(282), runtime.GetAtomizedName(1))) {
+				sequence3.AddClone(attribute2);
 			}
-			WriteRequired(runtime, seq3);
-			ElementContentIterator iter4 = default(ElementContentIterator);
-			iter4.Create(iter3.Current, runtime.GetAtomizedName(283), runtime.GetAtomizedName(279));
-			while (iter4.MoveNext()) {
-				XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
-				seq4.AddClone(iter4.Current);
-				WriteRequired(runtime, seq4);
+			WriteRequired(runtime, sequence3);
+			ElementContentIterator children4 = default(ElementContentIterator);
+			children4.Create(children3.Current, runtime.GetAtomizedName(283), runtime.GetAtomizedName(279));
+			while (children4.MoveNext()) {
+				XmlQueryNodeSequence sequence4 = new XmlQueryNodeSequence();
+				sequence4.AddClone(children4.Current);
+				WriteRequired(runtime, sequence4);
 			}
 		}
-		ElementContentIterator iter5 = default(ElementContentIterator);
-		iter5.Create(context, runtime.GetAtomizedName(284), runtime.GetAtomizedName(279));
-		while (iter5.MoveNext()) {
-			ElementContentIterator iter6 = default(ElementContentIterator);
-			iter6.Create(iter5.Current, runtime.GetAtomizedName(285), runtime.GetAtomizedName(279));
-			while (iter6.MoveNext()) {
-				XmlQueryNodeSequence seq5 = new XmlQueryNodeSequence();
-				seq5.AddClone(iter6.Current);
-				WriteRequired(runtime, seq5);
+		ElementContentIterator children5 = default(ElementContentIterator);
+		children5.Create(context, runtime.GetAtomizedName(284), runtime.GetAtomizedName(279));
+		while (children5.MoveNext()) {
+			ElementContentIterator children6 = default(ElementContentIterator);
+			children6.Create(children5.Current, runtime.GetAtomizedName(285), runtime.GetAtomizedName(279));
+			while (children6.MoveNext()) {
+				XmlQueryNodeSequence sequence5 = new XmlQueryNodeSequence();
+				sequence5.AddClone(children6.Current);
+				WriteRequired(runtime, sequence5);
 			}
-			XmlQueryNodeSequence seq6 = new XmlQueryNodeSequence();
-			ElementContentIterator iter7 = default(ElementContentIterator);
-			iter7.Create(iter5.Current, runtime.GetAtomizedName(286), runtime.GetAtomizedName(279));
-			while (iter7.MoveNext()) {
-				seq6.AddClone(iter7.Current);
+			XmlQueryNodeSequence sequence6 = new XmlQueryNodeSequence();
+			ElementContentIterator children7 = default(ElementContentIterator);
+			children7.Create(children5.Current, runtime.GetAtomizedName(286), runtime.GetAtomizedName(279));
+			while (children7.MoveNext()) {
+				sequence6.AddClone(children7.Current);
 			}
-			WriteOptional(runtime, seq6);
+			WriteOptional(runtime, sequence6);
 		}
-		ElementContentIterator iter8 = default(ElementContentIterator);
-		iter8.Create(context, runtime.GetAtomizedName(287), runtime.GetAtomizedName(279));
-		while (iter8.MoveNext()) {
-			ElementContentIterator iter9 = default(ElementContentIterator);
-			iter9.Create(iter8.Current, runtime.GetAtomizedName(285), runtime.GetAtomizedName(279));
-			while (iter9.MoveNext()) {
-				XmlQueryNodeSequence seq7 = new XmlQueryNodeSequence();
-				seq7.AddClone(iter9.Current);
-				WriteRequired(runtime, seq7);
-				XmlQueryNodeSequence seq8 = new XmlQueryNodeSequence();
-				XPathNavigator nav8 = SyncToNavigator(null, iter9.Current);
-				if (nav8.MoveToAttribute(runtime.GetAtomizedName(288), runtime.GetAtomizedName(1))) {
-					seq8.AddClone(nav8);
+		ElementContentIterator children8 = default(ElementContentIterator);
+		children8.Create(context, runtime.GetAtomizedName(287), runtime.GetAtomizedName(279));
+		while (children8.MoveNext()) {
+			ElementContentIterator children9 = default(ElementContentIterator);
+			children9.Create(children8.Current, runtime.GetAtomizedName(285), runtime.GetAtomizedName(279));
+			while (children9.MoveNext()) {
+				XmlQueryNodeSequence sequence7 = new XmlQueryNodeSequence();
+				sequence7.AddClone(children9.Current);
+				WriteRequired(runtime, sequence7);
+				XmlQueryNodeSequence sequence8 = new XmlQueryNodeSequence();
+				XPathNavigator attribute3 = SyncToNavigator(null, children9.Current);
+				if (attribute3.MoveToAttribute(runtime.GetAtomizedName(288), runtime.GetAtomizedName(1))) {
+					sequence8.AddClone(attribute3);
 				}
-				WriteRequired(runtime, seq8);
+				WriteRequired(runtime, sequence8);
 			}
 		}
-		ElementContentIterator iter10 = default(ElementContentIterator);
-		iter10.Create(context, runtime.GetAtomizedName(289), runtime.GetAtomizedName(279));
-		while (iter10.MoveNext()) {
-			ElementContentIterator iter11 = default(ElementContentIterator);
-			iter11.Create(iter10.Current, runtime.GetAtomizedName(285), runtime.GetAtomizedName(279));
-			while (iter11.MoveNext()) {
-				XmlQueryNodeSequence seq9 = new XmlQueryNodeSequence();
-				seq9.AddClone(iter11.Current);
-				WriteRequired(runtime, seq9);
+		ElementContentIterator children10 = default(ElementContentIterator);
+		children10.Create(context, runtime.GetAtomizedName(289), runtime.GetAtomizedName(279));
+		while (children10.MoveNext()) {
+			ElementContentIterator children11 = default(ElementContentIterator);
+			children11.Create(children10.Current, runtime.GetAtomizedName(285), runtime.GetAtomizedName(279));
+			while (children11.MoveNext()) {
+				XmlQueryNodeSequence sequence9 = new XmlQueryNodeSequence();
+				sequence9.AddClone(children11.Current);
+				WriteRequired(runtime, sequence9);
 			}
-			XmlQueryNodeSequence seq10 = new XmlQueryNodeSequence();
-			ElementContentIterator iter12 = default(ElementContentIterator);
-			iter12.Create(iter10.Current, runtime.GetAtomizedName(286), runtime.GetAtomizedName(279));
-			while (iter12.MoveNext()) {
-				seq10.AddClone(iter12.Current);
+			XmlQueryNodeSequence sequence10 = new XmlQueryNodeSequence();
+			ElementContentIterator children12 = default(ElementContentIterator);
+			children12.Create(children10.Current, runtime.GetAtomizedName(286), runtime.GetAtomizedName(279));
+			while (children12.MoveNext()) {
+				sequence10.AddClone(children12.Current);
 			}
-			WriteOptional(runtime, seq10);
+			WriteOptional(runtime, sequence10);
 		}
 	}
 	
@@ -104,40 +104,40 @@ public static partial class cadenaoriginal_4_0 {
 	/// then the Conceptos through ApplyTemplates.
 	/// </summary>
 	private static void EstadoDeCuentaCombustible(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-		XPathNavigator nav2 = SyncToNavigator(null, context);
-		if (nav2.MoveToAttribute(runtime.GetAtomizedName(233), runtime.GetAtomizedName(1))) {
-			seq2.AddClone(nav2);
+		WriteRequired(runtime, sequence);
+		XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+		XPathNavigator attribute2 = SyncToNavigator(null, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(233), runtime.GetAtomizedName(1))) {
+			sequence2.AddClone(attribute2);
 		}
-		WriteRequired(runtime, seq2);
-		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
-		XPathNavigator nav3 = SyncToNavigator(null, context);
-		if (nav3.MoveToAttribute(runtime.GetAtomizedName(290), runtime.GetAtomizedName(1))) {
-			seq3.AddClone(nav3);
+		WriteRequired(runtime, sequence2);
+		XmlQueryNodeSequence sequence3 = new XmlQueryNodeSequence();
+		XPathNavigator attribute3 = SyncToNavigator(null, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(290), runtime.GetAtomizedName(1))) {
+			sequence3.AddClone(attribute3);
 		}
-		WriteRequired(runtime, seq3);
-		XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
-		XPathNavigator nav4 = SyncToNavigator(null, context);
-		if (nav4.MoveToAttribute(runtime.GetAtomizedName(291), runtime.GetAtomizedName(1))) {
-			seq4.AddClone(nav4);
+		WriteRequired(runtime, sequence3);
+		XmlQueryNodeSequence sequence4 = new XmlQueryNodeSequence();
+		XPathNavigator attribute4 = SyncToNavigator(null, context);
+		if (attribute4.MoveToAttribute(runtime.GetAtomizedName(291), runtime.GetAtomizedName(1))) {
+			sequence4.AddClone(attribute4);
 		}
-		WriteRequired(runtime, seq4);
-		XmlQueryNodeSequence seq5 = new XmlQueryNodeSequence();
-		XPathNavigator nav5 = SyncToNavigator(null, context);
-		if (nav5.MoveToAttribute(runtime.GetAtomizedName(292), runtime.GetAtomizedName(1))) {
-			seq5.AddClone(nav5);
+		WriteRequired(runtime, sequence4);
+		XmlQueryNodeSequence sequence5 = new XmlQueryNodeSequence();
+		XPathNavigator attribute5 = SyncToNavigator(null, context);
+		if (attribute5.MoveToAttribute(runtime.GetAtomizedName(292), runtime.GetAtomizedName(1))) {
+			sequence5.AddClone(attribute5);
 		}
-		WriteRequired(runtime, seq5);
-		ElementContentIterator iter1 = default(ElementContentIterator);
-		iter1.Create(context, runtime.GetAtomizedName(132), runtime.GetAtomizedName(293));
-		while (iter1.MoveNext()) {
-			ApplyTemplates(runtime, iter1.Current);
+		WriteRequired(runtime, sequence5);
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(132), runtime.GetAtomizedName(293));
+		while (children.MoveNext()) {
+			ApplyTemplates(runtime, children.Current);
 		}
 	}
 	
@@ -145,10 +145,10 @@ public static partial class cadenaoriginal_4_0 {
 	/// ecc12:Conceptos: each ConceptoEstadoDeCuentaCombustible through ApplyTemplates.
 	/// </summary>
 	private static void EstadoDeCuentaCombustibleConceptos(XmlQueryRuntime runtime, XPathNavigator context) {
-		ElementContentIterator iter1 = default(ElementContentIterator);
-		iter1.Create(context, runtime.GetAtomizedName(294), runtime.GetAtomizedName(293));
-		while (iter1.MoveNext()) {
-			ApplyTemplates(runtime, iter1.Current);
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(294), runtime.GetAtomizedName(293));
+		while (children.MoveNext()) {
+			ApplyTemplates(runtime, children.Current);
 		}
 	}
 	
@@ -156,10 +156,10 @@ public static partial class cadenaoriginal_4_0 {
 	/// ecc12:Traslados: each Traslado through ApplyTemplates.
 	/// </summary>
 	private static void EstadoDeCuentaCombustibleTraslados(XmlQueryRuntime runtime, XPathNavigator context) {
-		ElementContentIterator iter1 = default(ElementContentIterator);
-		iter1.Create(context, runtime.GetAtomizedName(295), runtime.GetAtomizedName(293));
-		while (iter1.MoveNext()) {
-			ApplyTemplates(runtime, iter1.Current);
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(295), runtime.GetAtomizedName(293));
+		while (children.MoveNext()) {
+			ApplyTemplates(runtime, children.Current);
 		}
 	}
 	
@@ -168,76 +168,76 @@ public static partial class cadenaoriginal_4_0 {
 	/// present), then its Traslados through ApplyTemplates.
 	/// </summary>
 	private static void ConceptoEstadoDeCuentaCombustible(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(296), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(296), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-		XPathNavigator nav2 = SyncToNavigator(null, context);
-		if (nav2.MoveToAttribute(runtime.GetAtomizedName(225), runtime.GetAtomizedName(1))) {
-			seq2.AddClone(nav2);
+		WriteRequired(runtime, sequence);
+		XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+		XPathNavigator attribute2 = SyncToNavigator(null, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(225), runtime.GetAtomizedName(1))) {
+			sequence2.AddClone(attribute2);
 		}
-		WriteRequired(runtime, seq2);
-		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
-		XPathNavigator nav3 = SyncToNavigator(null, context);
-		if (nav3.MoveToAttribute(runtime.GetAtomizedName(297), runtime.GetAtomizedName(1))) {
-			seq3.AddClone(nav3);
+		WriteRequired(runtime, sequence2);
+		XmlQueryNodeSequence sequence3 = new XmlQueryNodeSequence();
+		XPathNavigator attribute3 = SyncToNavigator(null, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(297), runtime.GetAtomizedName(1))) {
+			sequence3.AddClone(attribute3);
 		}
-		WriteRequired(runtime, seq3);
-		XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
-		XPathNavigator nav4 = SyncToNavigator(null, context);
-		if (nav4.MoveToAttribute(runtime.GetAtomizedName(298), runtime.GetAtomizedName(1))) {
-			seq4.AddClone(nav4);
+		WriteRequired(runtime, sequence3);
+		XmlQueryNodeSequence sequence4 = new XmlQueryNodeSequence();
+		XPathNavigator attribute4 = SyncToNavigator(null, context);
+		if (attribute4.MoveToAttribute(runtime.GetAtomizedName(298), runtime.GetAtomizedName(1))) {
+			sequence4.AddClone(attribute4);
 		}
-		WriteRequired(runtime, seq4);
-		XmlQueryNodeSequence seq5 = new XmlQueryNodeSequence();
-		XPathNavigator nav5 = SyncToNavigator(null, context);
-		if (nav5.MoveToAttribute(runtime.GetAtomizedName(299), runtime.GetAtomizedName(1))) {
-			seq5.AddClone(nav5);
+		WriteRequired(runtime, sequence4);
+		XmlQueryNodeSequence sequence5 = new XmlQueryNodeSequence();
+		XPathNavigator attribute5 = SyncToNavigator(null, context);
+		if (attribute5.MoveToAttribute(runtime.GetAtomizedName(299), runtime.GetAtomizedName(1))) {
+			sequence5.AddClone(attribute5);
 		}
-		WriteRequired(runtime, seq5);
-		XmlQueryNodeSequence seq6 = new XmlQueryNodeSequence();
-		XPathNavigator nav6 = SyncToNavigator(null, context);
-		if (nav6.MoveToAttribute(runtime.GetAtomizedName(300), runtime.GetAtomizedName(1))) {
-			seq6.AddClone(nav6);
+		WriteRequired(runtime, sequence5);
+		XmlQueryNodeSequence sequence6 = new XmlQueryNodeSequence();
+		XPathNavigator attribute6 = SyncToNavigator(null, context);
+		if (attribute6.MoveToAttribute(runtime.GetAtomizedName(300), runtime.GetAtomizedName(1))) {
+			sequence6.AddClone(attribute6);
 		}
-		WriteRequired(runtime, seq6);
-		XmlQueryNodeSequence seq7 = new XmlQueryNodeSequence();
-		XPathNavigator nav7 = SyncToNavigator(null, context);
-		if (nav7.MoveToAttribute(runtime.GetAtomizedName(301), runtime.GetAtomizedName(1))) {
-			seq7.AddClone(nav7);
+		WriteRequired(runtime, sequence6);
+		XmlQueryNodeSequence sequence7 = new XmlQueryNodeSequence();
+		XPathNavigator attribute7 = SyncToNavigator(null, context);
+		if (attribute7.MoveToAttribute(runtime.GetAtomizedName(301), runtime.GetAtomizedName(1))) {
+			sequence7.AddClone(attribute7);
 		}
-		WriteOptional(runtime, seq7);
-		XmlQueryNodeSequence seq8 = new XmlQueryNodeSequence();
-		XPathNavigator nav8 = SyncToNavigator(null, context);
-		if (nav8.MoveToAttribute(runtime.GetAtomizedName(302), runtime.GetAtomizedName(1))) {
-			seq8.AddClone(nav8);
+		WriteOptional(runtime, sequence7);
+		XmlQueryNodeSequence sequence8 = new XmlQueryNodeSequence();
+		XPathNavigator attribute8 = SyncToNavigator(null, context);
+		if (attribute8.MoveToAttribute(runtime.GetAtomizedName(302), runtime.GetAtomizedName(1))) {
+			sequence8.AddClone(attribute8);
 		}
-		WriteRequired(runtime, seq8);
-		XmlQueryNodeSequence seq9 = new XmlQueryNodeSequence();
-		XPathNavigator nav9 = SyncToNavigator(null, context);
-		if (nav9.MoveToAttribute(runtime.GetAtomizedName(303), runtime.GetAtomizedName(1))) {
-			seq9.AddClone(nav9);
+		WriteRequired(runtime, sequence8);
+		XmlQueryNodeSequence sequence9 = new XmlQueryNodeSequence();
+		XPathNavigator attribute9 = SyncToNavigator(null, context);
+		if (attribute9.MoveToAttribute(runtime.GetAtomizedName(303), runtime.GetAtomizedName(1))) {
+			sequence9.AddClone(attribute9);
 		}
-		WriteRequired(runtime, seq9);
-		XmlQueryNodeSequence seq10 = new XmlQueryNodeSequence();
-		XPathNavigator nav10 = SyncToNavigator(null, context);
-		if (nav10.MoveToAttribute(runtime.GetAtomizedName(304), runtime.GetAtomizedName(1))) {
-			seq10.AddClone(nav10);
+		WriteRequired(runtime, sequence9);
+		XmlQueryNodeSequence sequence10 = new XmlQueryNodeSequence();
+		XPathNavigator attribute10 = SyncToNavigator(null, context);
+		if (attribute10.MoveToAttribute(runtime.GetAtomizedName(304), runtime.GetAtomizedName(1))) {
+			sequence10.AddClone(attribute10);
 		}
-		WriteRequired(runtime, seq10);
-		XmlQueryNodeSequence seq11 = new XmlQueryNodeSequence();
-		XPathNavigator nav11 = SyncToNavigator(null, context);
-		if (nav11.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
-			seq11.AddClone(nav11);
+		WriteRequired(runtime, sequence10);
+		XmlQueryNodeSequence sequence11 = new XmlQueryNodeSequence();
+		XPathNavigator attribute11 = SyncToNavigator(null, context);
+		if (attribute11.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
+			sequence11.AddClone(attribute11);
 		}
-		WriteRequired(runtime, seq11);
-		ElementContentIterator iter1 = default(ElementContentIterator);
-		iter1.Create(context, runtime.GetAtomizedName(305), runtime.GetAtomizedName(293));
-		while (iter1.MoveNext()) {
-			ApplyTemplates(runtime, iter1.Current);
+		WriteRequired(runtime, sequence11);
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(305), runtime.GetAtomizedName(293));
+		while (children.MoveNext()) {
+			ApplyTemplates(runtime, children.Current);
 		}
 	}
 	
@@ -245,24 +245,24 @@ public static partial class cadenaoriginal_4_0 {
 	/// ecc12:Traslado: Impuesto, TasaOCuota and Importe.
 	/// </summary>
 	private static void EstadoDeCuentaCombustibleTraslado(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(306), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(306), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-		XPathNavigator nav2 = SyncToNavigator(null, context);
-		if (nav2.MoveToAttribute(runtime.GetAtomizedName(307), runtime.GetAtomizedName(1))) {
-			seq2.AddClone(nav2);
+		WriteRequired(runtime, sequence);
+		XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+		XPathNavigator attribute2 = SyncToNavigator(null, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(307), runtime.GetAtomizedName(1))) {
+			sequence2.AddClone(attribute2);
 		}
-		WriteRequired(runtime, seq2);
-		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
-		XPathNavigator nav3 = SyncToNavigator(null, context);
-		if (nav3.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
-			seq3.AddClone(nav3);
+		WriteRequired(runtime, sequence2);
+		XmlQueryNodeSequence sequence3 = new XmlQueryNodeSequence();
+		XPathNavigator attribute3 = SyncToNavigator(null, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
+			sequence3.AddClone(attribute3);
 		}
-		WriteRequired(runtime, seq3);
+		WriteRequired(runtime, sequence3);
 	}
 	
 	/// <summary>
@@ -270,40 +270,40 @@ public static partial class cadenaoriginal_4_0 {
 	/// subTotal when present, total, then the Conceptos through ApplyTemplates.
 	/// </summary>
 	private static void ConsumoDeCombustibles(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-		XPathNavigator nav2 = SyncToNavigator(null, context);
-		if (nav2.MoveToAttribute(runtime.GetAtomizedName(5), runtime.GetAtomizedName(1))) {
-			seq2.AddClone(nav2);
+		WriteRequired(runtime, sequence);
+		XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+		XPathNavigator attribute2 = SyncToNavigator(null, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(5), runtime.GetAtomizedName(1))) {
+			sequence2.AddClone(attribute2);
 		}
-		WriteRequired(runtime, seq2);
-		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
-		XPathNavigator nav3 = SyncToNavigator(null, context);
-		if (nav3.MoveToAttribute(runtime.GetAtomizedName(130), runtime.GetAtomizedName(1))) {
-			seq3.AddClone(nav3);
+		WriteRequired(runtime, sequence2);
+		XmlQueryNodeSequence sequence3 = new XmlQueryNodeSequence();
+		XPathNavigator attribute3 = SyncToNavigator(null, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(130), runtime.GetAtomizedName(1))) {
+			sequence3.AddClone(attribute3);
 		}
-		WriteRequired(runtime, seq3);
-		XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
-		XPathNavigator nav4 = SyncToNavigator(null, context);
-		if (nav4.MoveToAttribute(runtime.GetAtomizedName(308), runtime.GetAtomizedName(1))) {
-			seq4.AddClone(nav4);
+		WriteRequired(runtime, sequence3);
+		XmlQueryNodeSequence sequence4 = new XmlQueryNodeSequence();
+		XPathNavigator attribute4 = SyncToNavigator(null, context);
+		if (attribute4.MoveToAttribute(runtime.GetAtomizedName(308), runtime.GetAtomizedName(1))) {
+			sequence4.AddClone(attribute4);
 		}
-		WriteOptional(runtime, seq4);
-		XmlQueryNodeSequence seq5 = new XmlQueryNodeSequence();
-		XPathNavigator nav5 = SyncToNavigator(null, context);
-		if (nav5.MoveToAttribute(runtime.GetAtomizedName(131), runtime.GetAtomizedName(1))) {
-			seq5.AddClone(nav5);
+		WriteOptional(runtime, sequence4);
+		XmlQueryNodeSequence sequence5 = new XmlQueryNodeSequence();
+		XPathNavigator attribute5 = SyncToNavigator(null, context);
+		if (attribute5.MoveToAttribute(runtime.GetAtomizedName(131), runtime.GetAtomizedName(1))) {
+			sequence5.AddClone(attribute5);
 		}
-		WriteRequired(runtime, seq5);
-		ElementContentIterator iter1 = default(ElementContentIterator);
-		iter1.Create(context, runtime.GetAtomizedName(132), runtime.GetAtomizedName(309));
-		while (iter1.MoveNext()) {
-			ApplyTemplates(runtime, iter1.Current);
+		WriteRequired(runtime, sequence5);
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(132), runtime.GetAtomizedName(309));
+		while (children.MoveNext()) {
+			ApplyTemplates(runtime, children.Current);
 		}
 	}
 	
@@ -312,10 +312,10 @@ public static partial class cadenaoriginal_4_0 {
 	/// ApplyTemplates.
 	/// </summary>
 	private static void ConsumoDeCombustiblesConceptos(XmlQueryRuntime runtime, XPathNavigator context) {
-		ElementContentIterator iter1 = default(ElementContentIterator);
-		iter1.Create(context, runtime.GetAtomizedName(310), runtime.GetAtomizedName(309));
-		while (iter1.MoveNext()) {
-			ApplyTemplates(runtime, iter1.Current);
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(310), runtime.GetAtomizedName(309));
+		while (children.MoveNext()) {
+			ApplyTemplates(runtime, children.Current);
 		}
 	}
 	
@@ -324,70 +324,70 @@ public static partial class cadenaoriginal_4_0 {
 	/// Determinados through ApplyTemplates.
 	/// </summary>
 	private static void ConceptoConsumoDeCombustibles(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(134), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(134), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-		XPathNavigator nav2 = SyncToNavigator(null, context);
-		if (nav2.MoveToAttribute(runtime.GetAtomizedName(135), runtime.GetAtomizedName(1))) {
-			seq2.AddClone(nav2);
+		WriteRequired(runtime, sequence);
+		XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+		XPathNavigator attribute2 = SyncToNavigator(null, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(135), runtime.GetAtomizedName(1))) {
+			sequence2.AddClone(attribute2);
 		}
-		WriteRequired(runtime, seq2);
-		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
-		XPathNavigator nav3 = SyncToNavigator(null, context);
-		if (nav3.MoveToAttribute(runtime.GetAtomizedName(136), runtime.GetAtomizedName(1))) {
-			seq3.AddClone(nav3);
+		WriteRequired(runtime, sequence2);
+		XmlQueryNodeSequence sequence3 = new XmlQueryNodeSequence();
+		XPathNavigator attribute3 = SyncToNavigator(null, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(136), runtime.GetAtomizedName(1))) {
+			sequence3.AddClone(attribute3);
 		}
-		WriteRequired(runtime, seq3);
-		XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
-		XPathNavigator nav4 = SyncToNavigator(null, context);
-		if (nav4.MoveToAttribute(runtime.GetAtomizedName(311), runtime.GetAtomizedName(1))) {
-			seq4.AddClone(nav4);
+		WriteRequired(runtime, sequence3);
+		XmlQueryNodeSequence sequence4 = new XmlQueryNodeSequence();
+		XPathNavigator attribute4 = SyncToNavigator(null, context);
+		if (attribute4.MoveToAttribute(runtime.GetAtomizedName(311), runtime.GetAtomizedName(1))) {
+			sequence4.AddClone(attribute4);
 		}
-		WriteRequired(runtime, seq4);
-		XmlQueryNodeSequence seq5 = new XmlQueryNodeSequence();
-		XPathNavigator nav5 = SyncToNavigator(null, context);
-		if (nav5.MoveToAttribute(runtime.GetAtomizedName(312), runtime.GetAtomizedName(1))) {
-			seq5.AddClone(nav5);
+		WriteRequired(runtime, sequence4);
+		XmlQueryNodeSequence sequence5 = new XmlQueryNodeSequence();
+		XPathNavigator attribute5 = SyncToNavigator(null, context);
+		if (attribute5.MoveToAttribute(runtime.GetAtomizedName(312), runtime.GetAtomizedName(1))) {
+			sequence5.AddClone(attribute5);
 		}
-		WriteRequired(runtime, seq5);
-		XmlQueryNodeSequence seq6 = new XmlQueryNodeSequence();
-		XPathNavigator nav6 = SyncToNavigator(null, context);
-		if (nav6.MoveToAttribute(runtime.GetAtomizedName(313), runtime.GetAtomizedName(1))) {
-			seq6.AddClone(nav6);
+		WriteRequired(runtime, sequence5);
+		XmlQueryNodeSequence sequence6 = new XmlQueryNodeSequence();
+		XPathNavigator attribute6 = SyncToNavigator(null, context);
+		if (attribute6.MoveToAttribute(runtime.GetAtomizedName(313), runtime.GetAtomizedName(1))) {
+			sequence6.AddClone(attribute6);
 		}
-		WriteRequired(runtime, seq6);
-		XmlQueryNodeSequence seq7 = new XmlQueryNodeSequence();
-		XPathNavigator nav7 = SyncToNavigator(null, context);
-		if (nav7.MoveToAttribute(runtime.GetAtomizedName(314), runtime.GetAtomizedName(1))) {
-			seq7.AddClone(nav7);
+		WriteRequired(runtime, sequence6);
+		XmlQueryNodeSequence sequence7 = new XmlQueryNodeSequence();
+		XPathNavigator attribute7 = SyncToNavigator(null, context);
+		if (attribute7.MoveToAttribute(runtime.GetAtomizedName(314), runtime.GetAtomizedName(1))) {
+			sequence7.AddClone(attribute7);
 		}
-		WriteRequired(runtime, seq7);
-		XmlQueryNodeSequence seq8 = new XmlQueryNodeSequence();
-		XPathNavigator nav8 = SyncToNavigator(null, context);
-		if (nav8.MoveToAttribute(runtime.GetAtomizedName(315), runtime.GetAtomizedName(1))) {
-			seq8.AddClone(nav8);
+		WriteRequired(runtime, sequence7);
+		XmlQueryNodeSequence sequence8 = new XmlQueryNodeSequence();
+		XPathNavigator attribute8 = SyncToNavigator(null, context);
+		if (attribute8.MoveToAttribute(runtime.GetAtomizedName(315), runtime.GetAtomizedName(1))) {
+			sequence8.AddClone(attribute8);
 		}
-		WriteRequired(runtime, seq8);
-		XmlQueryNodeSequence seq9 = new XmlQueryNodeSequence();
-		XPathNavigator nav9 = SyncToNavigator(null, context);
-		if (nav9.MoveToAttribute(runtime.GetAtomizedName(316), runtime.GetAtomizedName(1))) {
-			seq9.AddClone(nav9);
+		WriteRequired(runtime, sequence8);
+		XmlQueryNodeSequence sequence9 = new XmlQueryNodeSequence();
+		XPathNavigator attribute9 = SyncToNavigator(null, context);
+		if (attribute9.MoveToAttribute(runtime.GetAtomizedName(316), runtime.GetAtomizedName(1))) {
+			sequence9.AddClone(attribute9);
 		}
-		WriteRequired(runtime, seq9);
-		XmlQueryNodeSequence seq10 = new XmlQueryNodeSequence();
-		XPathNavigator nav10 = SyncToNavigator(null, context);
-		if (nav10.MoveToAttribute(runtime.GetAtomizedName(140), runtime.GetAtomizedName(1))) {
-			seq10.AddClone(nav10);
+		WriteRequired(runtime, sequence9);
+		XmlQueryNodeSequence sequence10 = new XmlQueryNodeSequence();
+		XPathNavigator attribute10 = SyncToNavigator(null, context);
+		if (attribute10.MoveToAttribute(runtime.GetAtomizedName(140), runtime.GetAtomizedName(1))) {
+			sequence10.AddClone(attribute10);
 		}
-		WriteRequired(runtime, seq10);
-		ElementContentIterator iter1 = default(ElementContentIterator);
-		iter1.Create(context, runtime.GetAtomizedName(317), runtime.GetAtomizedName(309));
-		while (iter1.MoveNext()) {
-			ApplyTemplates(runtime, iter1.Current);
+		WriteRequired(runtime, sequence10);
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(317), runtime.GetAtomizedName(309));
+		while (children.MoveNext()) {
+			ApplyTemplates(runtime, children.Current);
 		}
 	}
 	
@@ -395,10 +395,10 @@ public static partial class cadenaoriginal_4_0 {
 	/// consumodecombustibles11:Determinados: each Determinado through ApplyTemplates.
 	/// </summary>
 	private static void ConsumoDeCombustiblesDeterminados(XmlQueryRuntime runtime, XPathNavigator context) {
-		ElementContentIterator iter1 = default(ElementContentIterator);
-		iter1.Create(context, runtime.GetAtomizedName(318), runtime.GetAtomizedName(309));
-		while (iter1.MoveNext()) {
-			ApplyTemplates(runtime, iter1.Current);
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(318), runtime.GetAtomizedName(309));
+		while (children.MoveNext()) {
+			ApplyTemplates(runtime, children.Current);
 		}
 	}
 	
@@ -406,24 +406,24 @@ public static partial class cadenaoriginal_4_0 {
 	/// consumodecombustibles11:Determinado: impuesto, tasaOCuota and importe.
 	/// </summary>
 	private static void ConsumoDeCombustiblesDeterminado(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(319), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(319), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-		XPathNavigator nav2 = SyncToNavigator(null, context);
-		if (nav2.MoveToAttribute(runtime.GetAtomizedName(320), runtime.GetAtomizedName(1))) {
-			seq2.AddClone(nav2);
+		WriteRequired(runtime, sequence);
+		XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+		XPathNavigator attribute2 = SyncToNavigator(null, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(320), runtime.GetAtomizedName(1))) {
+			sequence2.AddClone(attribute2);
 		}
-		WriteRequired(runtime, seq2);
-		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
-		XPathNavigator nav3 = SyncToNavigator(null, context);
-		if (nav3.MoveToAttribute(runtime.GetAtomizedName(140), runtime.GetAtomizedName(1))) {
-			seq3.AddClone(nav3);
+		WriteRequired(runtime, sequence2);
+		XmlQueryNodeSequence sequence3 = new XmlQueryNodeSequence();
+		XPathNavigator attribute3 = SyncToNavigator(null, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(140), runtime.GetAtomizedName(1))) {
+			sequence3.AddClone(attribute3);
 		}
-		WriteRequired(runtime, seq3);
+		WriteRequired(runtime, sequence3);
 	}
 	
 	/// <summary>
@@ -431,28 +431,28 @@ public static partial class cadenaoriginal_4_0 {
 	/// Erogacion through ApplyTemplates.
 	/// </summary>
 	private static void GastosHidrocarburos(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-		XPathNavigator nav2 = SyncToNavigator(null, context);
-		if (nav2.MoveToAttribute(runtime.GetAtomizedName(321), runtime.GetAtomizedName(1))) {
-			seq2.AddClone(nav2);
+		WriteRequired(runtime, sequence);
+		XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+		XPathNavigator attribute2 = SyncToNavigator(null, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(321), runtime.GetAtomizedName(1))) {
+			sequence2.AddClone(attribute2);
 		}
-		WriteRequired(runtime, seq2);
-		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
-		XPathNavigator nav3 = SyncToNavigator(null, context);
-		if (nav3.MoveToAttribute(runtime.GetAtomizedName(322), runtime.GetAtomizedName(1))) {
-			seq3.AddClone(nav3);
+		WriteRequired(runtime, sequence2);
+		XmlQueryNodeSequence sequence3 = new XmlQueryNodeSequence();
+		XPathNavigator attribute3 = SyncToNavigator(null, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(322), runtime.GetAtomizedName(1))) {
+			sequence3.AddClone(attribute3);
 		}
-		WriteOptional(runtime, seq3);
-		ElementContentIterator iter1 = default(ElementContentIterator);
-		iter1.Create(context, runtime.GetAtomizedName(323), runtime.GetAtomizedName(324));
-		while (iter1.MoveNext()) {
-			ApplyTemplates(runtime, iter1.Current);
+		WriteOptional(runtime, sequence3);
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(323), runtime.GetAtomizedName(324));
+		while (children.MoveNext()) {
+			ApplyTemplates(runtime, children.Current);
 		}
 	}
 	
@@ -461,38 +461,38 @@ public static partial class cadenaoriginal_4_0 {
 	/// Actividades and CentroCostos through ApplyTemplates.
 	/// </summary>
 	private static void GastosHidrocarburosErogacion(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(325), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(325), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-		XPathNavigator nav2 = SyncToNavigator(null, context);
-		if (nav2.MoveToAttribute(runtime.GetAtomizedName(326), runtime.GetAtomizedName(1))) {
-			seq2.AddClone(nav2);
+		WriteRequired(runtime, sequence);
+		XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+		XPathNavigator attribute2 = SyncToNavigator(null, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(326), runtime.GetAtomizedName(1))) {
+			sequence2.AddClone(attribute2);
 		}
-		WriteRequired(runtime, seq2);
-		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
-		XPathNavigator nav3 = SyncToNavigator(null, context);
-		if (nav3.MoveToAttribute(runtime.GetAtomizedName(176), runtime.GetAtomizedName(1))) {
-			seq3.AddClone(nav3);
+		WriteRequired(runtime, sequence2);
+		XmlQueryNodeSequence sequence3 = new XmlQueryNodeSequence();
+		XPathNavigator attribute3 = SyncToNavigator(null, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(176), runtime.GetAtomizedName(1))) {
+			sequence3.AddClone(attribute3);
 		}
-		WriteRequired(runtime, seq3);
-		ElementContentIterator iter1 = default(ElementContentIterator);
-		iter1.Create(context, runtime.GetAtomizedName(327), runtime.GetAtomizedName(324));
-		while (iter1.MoveNext()) {
-			ApplyTemplates(runtime, iter1.Current);
+		WriteRequired(runtime, sequence3);
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(327), runtime.GetAtomizedName(324));
+		while (children.MoveNext()) {
+			ApplyTemplates(runtime, children.Current);
 		}
-		ElementContentIterator iter2 = default(ElementContentIterator);
-		iter2.Create(context, runtime.GetAtomizedName(328), runtime.GetAtomizedName(324));
-		while (iter2.MoveNext()) {
-			ApplyTemplates(runtime, iter2.Current);
+		ElementContentIterator children2 = default(ElementContentIterator);
+		children2.Create(context, runtime.GetAtomizedName(328), runtime.GetAtomizedName(324));
+		while (children2.MoveNext()) {
+			ApplyTemplates(runtime, children2.Current);
 		}
-		ElementContentIterator iter3 = default(ElementContentIterator);
-		iter3.Create(context, runtime.GetAtomizedName(329), runtime.GetAtomizedName(324));
-		while (iter3.MoveNext()) {
-			ApplyTemplates(runtime, iter3.Current);
+		ElementContentIterator children3 = default(ElementContentIterator);
+		children3.Create(context, runtime.GetAtomizedName(329), runtime.GetAtomizedName(324));
+		while (children3.MoveNext()) {
+			ApplyTemplates(runtime, children3.Current);
 		}
 	}
 	
@@ -501,96 +501,96 @@ public static partial class cadenaoriginal_4_0 {
 	/// MontoTotalErogaciones.
 	/// </summary>
 	private static void GastosHidrocarburosDocumentoRelacionado(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(330), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(330), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-		XPathNavigator nav2 = SyncToNavigator(null, context);
-		if (nav2.MoveToAttribute(runtime.GetAtomizedName(331), runtime.GetAtomizedName(1))) {
-			seq2.AddClone(nav2);
+		WriteRequired(runtime, sequence);
+		XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+		XPathNavigator attribute2 = SyncToNavigator(null, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(331), runtime.GetAtomizedName(1))) {
+			sequence2.AddClone(attribute2);
 		}
-		WriteOptional(runtime, seq2);
-		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
-		XPathNavigator nav3 = SyncToNavigator(null, context);
-		if (nav3.MoveToAttribute(runtime.GetAtomizedName(332), runtime.GetAtomizedName(1))) {
-			seq3.AddClone(nav3);
+		WriteOptional(runtime, sequence2);
+		XmlQueryNodeSequence sequence3 = new XmlQueryNodeSequence();
+		XPathNavigator attribute3 = SyncToNavigator(null, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(332), runtime.GetAtomizedName(1))) {
+			sequence3.AddClone(attribute3);
 		}
-		WriteOptional(runtime, seq3);
-		XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
-		XPathNavigator nav4 = SyncToNavigator(null, context);
-		if (nav4.MoveToAttribute(runtime.GetAtomizedName(333), runtime.GetAtomizedName(1))) {
-			seq4.AddClone(nav4);
+		WriteOptional(runtime, sequence3);
+		XmlQueryNodeSequence sequence4 = new XmlQueryNodeSequence();
+		XPathNavigator attribute4 = SyncToNavigator(null, context);
+		if (attribute4.MoveToAttribute(runtime.GetAtomizedName(333), runtime.GetAtomizedName(1))) {
+			sequence4.AddClone(attribute4);
 		}
-		WriteOptional(runtime, seq4);
-		XmlQueryNodeSequence seq5 = new XmlQueryNodeSequence();
-		XPathNavigator nav5 = SyncToNavigator(null, context);
-		if (nav5.MoveToAttribute(runtime.GetAtomizedName(334), runtime.GetAtomizedName(1))) {
-			seq5.AddClone(nav5);
+		WriteOptional(runtime, sequence4);
+		XmlQueryNodeSequence sequence5 = new XmlQueryNodeSequence();
+		XPathNavigator attribute5 = SyncToNavigator(null, context);
+		if (attribute5.MoveToAttribute(runtime.GetAtomizedName(334), runtime.GetAtomizedName(1))) {
+			sequence5.AddClone(attribute5);
 		}
-		WriteOptional(runtime, seq5);
-		XmlQueryNodeSequence seq6 = new XmlQueryNodeSequence();
-		XPathNavigator nav6 = SyncToNavigator(null, context);
-		if (nav6.MoveToAttribute(runtime.GetAtomizedName(335), runtime.GetAtomizedName(1))) {
-			seq6.AddClone(nav6);
+		WriteOptional(runtime, sequence5);
+		XmlQueryNodeSequence sequence6 = new XmlQueryNodeSequence();
+		XPathNavigator attribute6 = SyncToNavigator(null, context);
+		if (attribute6.MoveToAttribute(runtime.GetAtomizedName(335), runtime.GetAtomizedName(1))) {
+			sequence6.AddClone(attribute6);
 		}
-		WriteOptional(runtime, seq6);
-		XmlQueryNodeSequence seq7 = new XmlQueryNodeSequence();
-		XPathNavigator nav7 = SyncToNavigator(null, context);
-		if (nav7.MoveToAttribute(runtime.GetAtomizedName(336), runtime.GetAtomizedName(1))) {
-			seq7.AddClone(nav7);
+		WriteOptional(runtime, sequence6);
+		XmlQueryNodeSequence sequence7 = new XmlQueryNodeSequence();
+		XPathNavigator attribute7 = SyncToNavigator(null, context);
+		if (attribute7.MoveToAttribute(runtime.GetAtomizedName(336), runtime.GetAtomizedName(1))) {
+			sequence7.AddClone(attribute7);
 		}
-		WriteOptional(runtime, seq7);
-		XmlQueryNodeSequence seq8 = new XmlQueryNodeSequence();
-		XPathNavigator nav8 = SyncToNavigator(null, context);
-		if (nav8.MoveToAttribute(runtime.GetAtomizedName(337), runtime.GetAtomizedName(1))) {
-			seq8.AddClone(nav8);
+		WriteOptional(runtime, sequence7);
+		XmlQueryNodeSequence sequence8 = new XmlQueryNodeSequence();
+		XPathNavigator attribute8 = SyncToNavigator(null, context);
+		if (attribute8.MoveToAttribute(runtime.GetAtomizedName(337), runtime.GetAtomizedName(1))) {
+			sequence8.AddClone(attribute8);
 		}
-		WriteOptional(runtime, seq8);
-		XmlQueryNodeSequence seq9 = new XmlQueryNodeSequence();
-		XPathNavigator nav9 = SyncToNavigator(null, context);
-		if (nav9.MoveToAttribute(runtime.GetAtomizedName(338), runtime.GetAtomizedName(1))) {
-			seq9.AddClone(nav9);
+		WriteOptional(runtime, sequence8);
+		XmlQueryNodeSequence sequence9 = new XmlQueryNodeSequence();
+		XPathNavigator attribute9 = SyncToNavigator(null, context);
+		if (attribute9.MoveToAttribute(runtime.GetAtomizedName(338), runtime.GetAtomizedName(1))) {
+			sequence9.AddClone(attribute9);
 		}
-		WriteOptional(runtime, seq9);
-		XmlQueryNodeSequence seq10 = new XmlQueryNodeSequence();
-		XPathNavigator nav10 = SyncToNavigator(null, context);
-		if (nav10.MoveToAttribute(runtime.GetAtomizedName(339), runtime.GetAtomizedName(1))) {
-			seq10.AddClone(nav10);
+		WriteOptional(runtime, sequence9);
+		XmlQueryNodeSequence sequence10 = new XmlQueryNodeSequence();
+		XPathNavigator attribute10 = SyncToNavigator(null, context);
+		if (attribute10.MoveToAttribute(runtime.GetAtomizedName(339), runtime.GetAtomizedName(1))) {
+			sequence10.AddClone(attribute10);
 		}
-		WriteOptional(runtime, seq10);
-		XmlQueryNodeSequence seq11 = new XmlQueryNodeSequence();
-		XPathNavigator nav11 = SyncToNavigator(null, context);
-		if (nav11.MoveToAttribute(runtime.GetAtomizedName(340), runtime.GetAtomizedName(1))) {
-			seq11.AddClone(nav11);
+		WriteOptional(runtime, sequence10);
+		XmlQueryNodeSequence sequence11 = new XmlQueryNodeSequence();
+		XPathNavigator attribute11 = SyncToNavigator(null, context);
+		if (attribute11.MoveToAttribute(runtime.GetAtomizedName(340), runtime.GetAtomizedName(1))) {
+			sequence11.AddClone(attribute11);
 		}
-		WriteOptional(runtime, seq11);
-		XmlQueryNodeSequence seq12 = new XmlQueryNodeSequence();
-		XPathNavigator nav12 = SyncToNavigator(null, context);
-		if (nav12.MoveToAttribute(runtime.GetAtomizedName(341), runtime.GetAtomizedName(1))) {
-			seq12.AddClone(nav12);
+		WriteOptional(runtime, sequence11);
+		XmlQueryNodeSequence sequence12 = new XmlQueryNodeSequence();
+		XPathNavigator attribute12 = SyncToNavigator(null, context);
+		if (attribute12.MoveToAttribute(runtime.GetAtomizedName(341), runtime.GetAtomizedName(1))) {
+			sequence12.AddClone(attribute12);
 		}
-		WriteOptional(runtime, seq12);
-		XmlQueryNodeSequence seq13 = new XmlQueryNodeSequence();
-		XPathNavigator nav13 = SyncToNavigator(null, context);
-		if (nav13.MoveToAttribute(runtime.GetAtomizedName(342), runtime.GetAtomizedName(1))) {
-			seq13.AddClone(nav13);
+		WriteOptional(runtime, sequence12);
+		XmlQueryNodeSequence sequence13 = new XmlQueryNodeSequence();
+		XPathNavigator attribute13 = SyncToNavigator(null, context);
+		if (attribute13.MoveToAttribute(runtime.GetAtomizedName(342), runtime.GetAtomizedName(1))) {
+			sequence13.AddClone(attribute13);
 		}
-		WriteOptional(runtime, seq13);
-		XmlQueryNodeSequence seq14 = new XmlQueryNodeSequence();
-		XPathNavigator nav14 = SyncToNavigator(null, context);
-		if (nav14.MoveToAttribute(runtime.GetAtomizedName(343), runtime.GetAtomizedName(1))) {
-			seq14.AddClone(nav14);
+		WriteOptional(runtime, sequence13);
+		XmlQueryNodeSequence sequence14 = new XmlQueryNodeSequence();
+		XPathNavigator attribute14 = SyncToNavigator(null, context);
+		if (attribute14.MoveToAttribute(runtime.GetAtomizedName(343), runtime.GetAtomizedName(1))) {
+			sequence14.AddClone(attribute14);
 		}
-		WriteRequired(runtime, seq14);
-		XmlQueryNodeSequence seq15 = new XmlQueryNodeSequence();
-		XPathNavigator nav15 = SyncToNavigator(null, context);
-		if (nav15.MoveToAttribute(runtime.GetAtomizedName(344), runtime.GetAtomizedName(1))) {
-			seq15.AddClone(nav15);
+		WriteRequired(runtime, sequence14);
+		XmlQueryNodeSequence sequence15 = new XmlQueryNodeSequence();
+		XPathNavigator attribute15 = SyncToNavigator(null, context);
+		if (attribute15.MoveToAttribute(runtime.GetAtomizedName(344), runtime.GetAtomizedName(1))) {
+			sequence15.AddClone(attribute15);
 		}
-		WriteRequired(runtime, seq15);
+		WriteRequired(runtime, sequence15);
 	}
 	
 	/// <summary>
@@ -598,16 +598,16 @@ public static partial class cadenaoriginal_4_0 {
 	/// ApplyTemplates.
 	/// </summary>
 	private static void GastosHidrocarburosActividades(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(345), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(345), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteOptional(runtime, seq1);
-		ElementContentIterator iter1 = default(ElementContentIterator);
-		iter1.Create(context, runtime.GetAtomizedName(346), runtime.GetAtomizedName(324));
-		while (iter1.MoveNext()) {
-			ApplyTemplates(runtime, iter1.Current);
+		WriteOptional(runtime, sequence);
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(346), runtime.GetAtomizedName(324));
+		while (children.MoveNext()) {
+			ApplyTemplates(runtime, children.Current);
 		}
 	}
 	
@@ -616,16 +616,16 @@ public static partial class cadenaoriginal_4_0 {
 	/// ApplyTemplates.
 	/// </summary>
 	private static void GastosHidrocarburosSubActividades(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(347), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(347), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteOptional(runtime, seq1);
-		ElementContentIterator iter1 = default(ElementContentIterator);
-		iter1.Create(context, runtime.GetAtomizedName(348), runtime.GetAtomizedName(324));
-		while (iter1.MoveNext()) {
-			ApplyTemplates(runtime, iter1.Current);
+		WriteOptional(runtime, sequence);
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(348), runtime.GetAtomizedName(324));
+		while (children.MoveNext()) {
+			ApplyTemplates(runtime, children.Current);
 		}
 	}
 	
@@ -633,28 +633,28 @@ public static partial class cadenaoriginal_4_0 {
 	/// gceh:Tareas: TareaRelacionada when present.
 	/// </summary>
 	private static void GastosHidrocarburosTareas(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(349), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(349), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteOptional(runtime, seq1);
+		WriteOptional(runtime, sequence);
 	}
 	
 	/// <summary>
 	/// gceh:CentroCostos: Campo when present, then its Yacimientos through ApplyTemplates.
 	/// </summary>
 	private static void GastosHidrocarburosCentroCostos(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(350), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(350), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteOptional(runtime, seq1);
-		ElementContentIterator iter1 = default(ElementContentIterator);
-		iter1.Create(context, runtime.GetAtomizedName(351), runtime.GetAtomizedName(324));
-		while (iter1.MoveNext()) {
-			ApplyTemplates(runtime, iter1.Current);
+		WriteOptional(runtime, sequence);
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(351), runtime.GetAtomizedName(324));
+		while (children.MoveNext()) {
+			ApplyTemplates(runtime, children.Current);
 		}
 	}
 	
@@ -662,16 +662,16 @@ public static partial class cadenaoriginal_4_0 {
 	/// gceh:Yacimientos: Yacimiento when present, then its Pozos through ApplyTemplates.
 	/// </summary>
 	private static void GastosHidrocarburosYacimientos(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(352), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(352), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteOptional(runtime, seq1);
-		ElementContentIterator iter1 = default(ElementContentIterator);
-		iter1.Create(context, runtime.GetAtomizedName(353), runtime.GetAtomizedName(324));
-		while (iter1.MoveNext()) {
-			ApplyTemplates(runtime, iter1.Current);
+		WriteOptional(runtime, sequence);
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(353), runtime.GetAtomizedName(324));
+		while (children.MoveNext()) {
+			ApplyTemplates(runtime, children.Current);
 		}
 	}
 	
@@ -679,11 +679,11 @@ public static partial class cadenaoriginal_4_0 {
 	/// gceh:Pozos: Pozo when present.
 	/// </summary>
 	private static void GastosHidrocarburosPozos(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(354), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(354), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteOptional(runtime, seq1);
+		WriteOptional(runtime, sequence);
 	}
 }

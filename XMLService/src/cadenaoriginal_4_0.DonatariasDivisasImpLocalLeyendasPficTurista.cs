@@ -8,48 +8,48 @@ public static partial class cadenaoriginal_4_0 {
 	/// donat:Donatarias (donatarias 1.1): version, noAutorizacion, fechaAutorizacion and leyenda.
 	/// </summary>
 	private static void Donatarias(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-		XPathNavigator nav2 = SyncToNavigator(null, context);
-		if (nav2.MoveToAttribute(runtime.GetAtomizedName(2), runtime.GetAtomizedName(1))) {
-			seq2.AddClone(nav2);
+		WriteRequired(runtime, sequence);
+		XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+		XPathNavigator attribute2 = SyncToNavigator(null, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(2), runtime.GetAtomizedName(1))) {
+			sequence2.AddClone(attribute2);
 		}
-		WriteRequired(runtime, seq2);
-		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
-		XPathNavigator nav3 = SyncToNavigator(null, context);
-		if (nav3.MoveToAttribute(runtime.GetAtomizedName(3), runtime.GetAtomizedName(1))) {
-			seq3.AddClone(nav3);
+		WriteRequired(runtime, sequence2);
+		XmlQueryNodeSequence sequence3 = new XmlQueryNodeSequence();
+		XPathNavigator attribute3 = SyncToNavigator(null, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(3), runtime.GetAtomizedName(1))) {
+			sequence3.AddClone(attribute3);
 		}
-		WriteRequired(runtime, seq3);
-		XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
-		XPathNavigator nav4 = SyncToNavigator(null, context);
-		if (nav4.MoveToAttribute(runtime.GetAtomizedName(4), runtime.GetAtomizedName(1))) {
-			seq4.AddClone(nav4);
+		WriteRequired(runtime, sequence3);
+		XmlQueryNodeSequence sequence4 = new XmlQueryNodeSequence();
+		XPathNavigator attribute4 = SyncToNavigator(null, context);
+		if (attribute4.MoveToAttribute(runtime.GetAtomizedName(4), runtime.GetAtomizedName(1))) {
+			sequence4.AddClone(attribute4);
 		}
-		WriteRequired(runtime, seq4);
+		WriteRequired(runtime, sequence4);
 	}
 	
 	/// <summary>
 	/// divisas:Divisas: version and tipoOperacion.
 	/// </summary>
 	private static void Divisas(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-		XPathNavigator nav2 = SyncToNavigator(null, context);
-		if (nav2.MoveToAttribute(runtime.GetAtomizedName(5), runtime.GetAtomizedName(1))) {
-			seq2.AddClone(nav2);
+		WriteRequired(runtime, sequence);
+		XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+		XPathNavigator attribute2 = SyncToNavigator(null, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(5), runtime.GetAtomizedName(1))) {
+			sequence2.AddClone(attribute2);
 		}
-		WriteRequired(runtime, seq2);
+		WriteRequired(runtime, sequence2);
 	}
 	
 	/// <summary>
@@ -57,67 +57,67 @@ public static partial class cadenaoriginal_4_0 {
 	/// TrasladosLocales written in place (tax, rate, amount).
 	/// </summary>
 	private static void ImpuestosLocales(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-		XPathNavigator nav2 = SyncToNavigator(null, context);
-		if (nav2.MoveToAttribute(runtime.GetAtomizedName(6), runtime.GetAtomizedName(1))) {
-			seq2.AddClone(nav2);
+		WriteRequired(runtime, sequence);
+		XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+		XPathNavigator attribute2 = SyncToNavigator(null, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(6), runtime.GetAtomizedName(1))) {
+			sequence2.AddClone(attribute2);
 		}
-		WriteRequired(runtime, seq2);
-		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
-		XPathNavigator nav3 = SyncToNavigator(null, context);
-		if (nav3.MoveToAttribute(runtime.GetAtomizedName(7), runtime.GetAtomizedName(1))) {
-			seq3.AddClone(nav3);
+		WriteRequired(runtime, sequence2);
+		XmlQueryNodeSequence sequence3 = new XmlQueryNodeSequence();
+		XPathNavigator attribute3 = SyncToNavigator(null, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(7), runtime.GetAtomizedName(1))) {
+			sequence3.AddClone(attribute3);
 		}
-		WriteRequired(runtime, seq3);
-		ElementContentIterator iter1 = default(ElementContentIterator);
-		iter1.Create(context, runtime.GetAtomizedName(8), runtime.GetAtomizedName(9));
-		while (iter1.MoveNext()) {
-			XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
-			XPathNavigator nav4 = SyncToNavigator(null, iter1.Current);
-			if (nav4.MoveToAttribute(runtime.GetAtomizedName(10), runtime.GetAtomizedName(1))) {
-				seq4.AddClone(nav4);
+		WriteRequired(runtime, sequence3);
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(8), runtime.GetAtomizedName(9));
+		while (children.MoveNext()) {
+			XmlQueryNodeSequence sequence4 = new XmlQueryNodeSequence();
+			XPathNavigator attribute4 = SyncToNavigator(null, children.Current);
+			if (attribute4.MoveToAttribute(runtime.GetAtomizedName(10), runtime.GetAtomizedName(1))) {
+				sequence4.AddClone(attribute4);
 			}
-			WriteRequired(runtime, seq4);
-			XmlQueryNodeSequence seq5 = new XmlQueryNodeSequence();
-			XPathNavigator nav5 = SyncToNavigator(null, iter1.Current);
-			if (nav5.MoveToAttribute(runtime.GetAtomizedName(11), runtime.GetAtomizedName(1))) {
-				seq5.AddClone(nav5);
+			WriteRequired(runtime, sequence4);
+			XmlQueryNodeSequence sequence5 = new XmlQueryNodeSequence();
+			XPathNavigator attribute5 = SyncToNavigator(null, children.Current);
+			if (attribute5.MoveToAttribute(runtime.GetAtomizedName(11), runtime.GetAtomizedName(1))) {
+				sequence5.AddClone(attribute5);
 			}
-			WriteRequired(runtime, seq5);
-			XmlQueryNodeSequence seq6 = new XmlQueryNodeSequence();
-			XPathNavigator nav6 = SyncToNavigator(null, iter1.Current);
-			if (nav6.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
-				seq6.AddClone(nav6);
+			WriteRequired(runtime, sequence5);
+			XmlQueryNodeSequence sequence6 = new XmlQueryNodeSequence();
+			XPathNavigator attribute6 = SyncToNavigator(null, children.Current);
+			if (attribute6.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
+				sequence6.AddClone(attribute6);
 			}
-			WriteRequired(runtime, seq6);
+			WriteRequired(runtime, sequence6);
 		}
-		ElementContentIterator iter2 = default(ElementContentIterator);
-		iter2.Create(context, runtime.GetAtomizedName(13), runtime.GetAtomizedName(9));
-		while (iter2.MoveNext()) {
-			XmlQueryNodeSequence seq7 = new XmlQueryNodeSequence();
-			XPathNavigator nav7 = SyncToNavigator(null, iter2.Current);
-			if (nav7.MoveToAttribute(runtime.GetAtomizedName(14), runtime.GetAtomizedName(1))) {
-				seq7.AddClone(nav7);
+		ElementContentIterator children2 = default(ElementContentIterator);
+		children2.Create(context, runtime.GetAtomizedName(13), runtime.GetAtomizedName(9));
+		while (children2.MoveNext()) {
+			XmlQueryNodeSequence sequence7 = new XmlQueryNodeSequence();
+			XPathNavigator attribute7 = SyncToNavigator(null, children2.Current);
+			if (attribute7.MoveToAttribute(runtime.GetAtomizedName(14), runtime.GetAtomizedName(1))) {
+				sequence7.AddClone(attribute7);
 			}
-			WriteRequired(runtime, seq7);
-			XmlQueryNodeSequence seq8 = new XmlQueryNodeSequence();
-			XPathNavigator nav8 = SyncToNavigator(null, iter2.Current);
-			if (nav8.MoveToAttribute(runtime.GetAtomizedName(15), runtime.GetAtomizedName(1))) {
-				seq8.AddClone(nav8);
+			WriteRequired(runtime, sequence7);
+			XmlQueryNodeSequence sequence8 = new XmlQueryNodeSequence();
+			XPathNavigator attribute8 = SyncToNavigator(null, children2.Current);
+			if (attribute8.MoveToAttribute(runtime.GetAtomizedName(15), runtime.GetAtomizedName(1))) {
+				sequence8.AddClone(attribute8);
 			}
-			WriteRequired(runtime, seq8);
-			XmlQueryNodeSequence seq9 = new XmlQueryNodeSequence();
-			XPathNavigator nav9 = SyncToNavigator(null, iter2.Current);
-			if (nav9.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
-				seq9.AddClone(nav9);
+			WriteRequired(runtime, sequence8);
+			XmlQueryNodeSequence sequence9 = new XmlQueryNodeSequence();
+			XPathNavigator attribute9 = SyncToNavigator(null, children2.Current);
+			if (attribute9.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
+				sequence9.AddClone(attribute9);
 			}
-			WriteRequired(runtime, seq9);
+			WriteRequired(runtime, sequence9);
 		}
 	}
 	
@@ -125,16 +125,16 @@ public static partial class cadenaoriginal_4_0 {
 	/// leyendasFisc:LeyendasFiscales: version, then each Leyenda through ApplyTemplates.
 	/// </summary>
 	private static void LeyendasFiscales(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		ElementContentIterator iter1 = default(ElementContentIterator);
-		iter1.Create(context, runtime.GetAtomizedName(16), runtime.GetAtomizedName(17));
-		while (iter1.MoveNext()) {
-			ApplyTemplates(runtime, iter1.Current);
+		WriteRequired(runtime, sequence);
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(16), runtime.GetAtomizedName(17));
+		while (children.MoveNext()) {
+			ApplyTemplates(runtime, children.Current);
 		}
 	}
 	
@@ -142,54 +142,54 @@ public static partial class cadenaoriginal_4_0 {
 	/// leyendasFisc:Leyenda: disposicionFiscal and norma when present, then textoLeyenda.
 	/// </summary>
 	private static void LeyendasFiscalesLeyenda(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(18), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(18), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteOptional(runtime, seq1);
-		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-		XPathNavigator nav2 = SyncToNavigator(null, context);
-		if (nav2.MoveToAttribute(runtime.GetAtomizedName(19), runtime.GetAtomizedName(1))) {
-			seq2.AddClone(nav2);
+		WriteOptional(runtime, sequence);
+		XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+		XPathNavigator attribute2 = SyncToNavigator(null, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(19), runtime.GetAtomizedName(1))) {
+			sequence2.AddClone(attribute2);
 		}
-		WriteOptional(runtime, seq2);
-		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
-		XPathNavigator nav3 = SyncToNavigator(null, context);
-		if (nav3.MoveToAttribute(runtime.GetAtomizedName(20), runtime.GetAtomizedName(1))) {
-			seq3.AddClone(nav3);
+		WriteOptional(runtime, sequence2);
+		XmlQueryNodeSequence sequence3 = new XmlQueryNodeSequence();
+		XPathNavigator attribute3 = SyncToNavigator(null, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(20), runtime.GetAtomizedName(1))) {
+			sequence3.AddClone(attribute3);
 		}
-		WriteRequired(runtime, seq3);
+		WriteRequired(runtime, sequence3);
 	}
 	
 	/// <summary>
 	/// pfic:PFintegranteCoordinado: version, ClaveVehicular, Placa and, when present, RFCPF.
 	/// </summary>
 	private static void PFintegranteCoordinado(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-		XPathNavigator nav2 = SyncToNavigator(null, context);
-		if (nav2.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1))) {
-			seq2.AddClone(nav2);
+		WriteRequired(runtime, sequence);
+		XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+		XPathNavigator attribute2 = SyncToNavigator(null, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(21), runtime.GetAtomizedName(1))) {
+			sequence2.AddClone(attribute2);
 		}
-		WriteRequired(runtime, seq2);
-		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
-		XPathNavigator nav3 = SyncToNavigator(null, context);
-		if (nav3.MoveToAttribute(runtime.GetAtomizedName(22), runtime.GetAtomizedName(1))) {
-			seq3.AddClone(nav3);
+		WriteRequired(runtime, sequence2);
+		XmlQueryNodeSequence sequence3 = new XmlQueryNodeSequence();
+		XPathNavigator attribute3 = SyncToNavigator(null, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(22), runtime.GetAtomizedName(1))) {
+			sequence3.AddClone(attribute3);
 		}
-		WriteRequired(runtime, seq3);
-		XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
-		XPathNavigator nav4 = SyncToNavigator(null, context);
-		if (nav4.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1))) {
-			seq4.AddClone(nav4);
+		WriteRequired(runtime, sequence3);
+		XmlQueryNodeSequence sequence4 = new XmlQueryNodeSequence();
+		XPathNavigator attribute4 = SyncToNavigator(null, context);
+		if (attribute4.MoveToAttribute(runtime.GetAtomizedName(23), runtime.GetAtomizedName(1))) {
+			sequence4.AddClone(attribute4);
 		}
-		WriteOptional(runtime, seq4);
+		WriteOptional(runtime, sequence4);
 	}
 	
 	/// <summary>
@@ -197,28 +197,28 @@ public static partial class cadenaoriginal_4_0 {
 	/// through ApplyTemplates.
 	/// </summary>
 	private static void TuristaPasajeroExtranjero(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-		XPathNavigator nav2 = SyncToNavigator(null, context);
-		if (nav2.MoveToAttribute(runtime.GetAtomizedName(24), runtime.GetAtomizedName(1))) {
-			seq2.AddClone(nav2);
+		WriteRequired(runtime, sequence);
+		XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+		XPathNavigator attribute2 = SyncToNavigator(null, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(24), runtime.GetAtomizedName(1))) {
+			sequence2.AddClone(attribute2);
 		}
-		WriteRequired(runtime, seq2);
-		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
-		XPathNavigator nav3 = SyncToNavigator(null, context);
-		if (nav3.MoveToAttribute(runtime.GetAtomizedName(25), runtime.GetAtomizedName(1))) {
-			seq3.AddClone(nav3);
+		WriteRequired(runtime, sequence2);
+		XmlQueryNodeSequence sequence3 = new XmlQueryNodeSequence();
+		XPathNavigator attribute3 = SyncToNavigator(null, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(25), runtime.GetAtomizedName(1))) {
+			sequence3.AddClone(attribute3);
 		}
-		WriteRequired(runtime, seq3);
-		ElementContentIterator iter1 = default(ElementContentIterator);
-		iter1.Create(context, runtime.GetAtomizedName(26), runtime.GetAtomizedName(27));
-		while (iter1.MoveNext()) {
-			ApplyTemplates(runtime, iter1.Current);
+		WriteRequired(runtime, sequence3);
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(26), runtime.GetAtomizedName(27));
+		while (children.MoveNext()) {
+			ApplyTemplates(runtime, children.Current);
 		}
 	}
 	
@@ -227,41 +227,41 @@ public static partial class cadenaoriginal_4_0 {
 	/// IdTransporte.
 	/// </summary>
 	private static void TuristaPasajeroExtranjeroDatosTransito(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(28), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(28), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-		XPathNavigator nav2 = SyncToNavigator(null, context);
-		if (nav2.MoveToAttribute(runtime.GetAtomizedName(29), runtime.GetAtomizedName(1))) {
-			seq2.AddClone(nav2);
+		WriteRequired(runtime, sequence);
+		XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+		XPathNavigator attribute2 = SyncToNavigator(null, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(29), runtime.GetAtomizedName(1))) {
+			sequence2.AddClone(attribute2);
 		}
-		WriteRequired(runtime, seq2);
-		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
-		XPathNavigator nav3 = SyncToNavigator(null, context);
-		if (nav3.MoveToAttribute(runtime.GetAtomizedName(30), runtime.GetAtomizedName(1))) {
-			seq3.AddClone(nav3);
+		WriteRequired(runtime, sequence2);
+		XmlQueryNodeSequence sequence3 = new XmlQueryNodeSequence();
+		XPathNavigator attribute3 = SyncToNavigator(null, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(30), runtime.GetAtomizedName(1))) {
+			sequence3.AddClone(attribute3);
 		}
-		WriteRequired(runtime, seq3);
-		XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
-		XPathNavigator nav4 = SyncToNavigator(null, context);
-		if (nav4.MoveToAttribute(runtime.GetAtomizedName(31), runtime.GetAtomizedName(1))) {
-			seq4.AddClone(nav4);
+		WriteRequired(runtime, sequence3);
+		XmlQueryNodeSequence sequence4 = new XmlQueryNodeSequence();
+		XPathNavigator attribute4 = SyncToNavigator(null, context);
+		if (attribute4.MoveToAttribute(runtime.GetAtomizedName(31), runtime.GetAtomizedName(1))) {
+			sequence4.AddClone(attribute4);
 		}
-		WriteRequired(runtime, seq4);
-		XmlQueryNodeSequence seq5 = new XmlQueryNodeSequence();
-		XPathNavigator nav5 = SyncToNavigator(null, context);
-		if (nav5.MoveToAttribute(runtime.GetAtomizedName(32), runtime.GetAtomizedName(1))) {
-			seq5.AddClone(nav5);
+		WriteRequired(runtime, sequence4);
+		XmlQueryNodeSequence sequence5 = new XmlQueryNodeSequence();
+		XPathNavigator attribute5 = SyncToNavigator(null, context);
+		if (attribute5.MoveToAttribute(runtime.GetAtomizedName(32), runtime.GetAtomizedName(1))) {
+			sequence5.AddClone(attribute5);
 		}
-		WriteRequired(runtime, seq5);
-		XmlQueryNodeSequence seq6 = new XmlQueryNodeSequence();
-		XPathNavigator nav6 = SyncToNavigator(null, context);
-		if (nav6.MoveToAttribute(runtime.GetAtomizedName(33), runtime.GetAtomizedName(1))) {
-			seq6.AddClone(nav6);
+		WriteRequired(runtime, sequence5);
+		XmlQueryNodeSequence sequence6 = new XmlQueryNodeSequence();
+		XPathNavigator attribute6 = SyncToNavigator(null, context);
+		if (attribute6.MoveToAttribute(runtime.GetAtomizedName(33), runtime.GetAtomizedName(1))) {
+			sequence6.AddClone(attribute6);
 		}
-		WriteOptional(runtime, seq6);
+		WriteOptional(runtime, sequence6);
 	}
 }

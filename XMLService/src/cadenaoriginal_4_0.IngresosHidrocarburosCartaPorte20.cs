@@ -17,50 +17,50 @@ public static partial class cadenaoriginal_4_0
         {
             // Passing null gives a fresh, empty sequence for each attribute, so no node from an
             // earlier block can carry over.
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
             // With null as the first argument this returns a separate navigator positioned on
             // context. Moving it onto an attribute leaves context on the element for the blocks
             // that follow.
-            XPathNavigator navigator = SyncToNavigator(null, context);
+            XPathNavigator attribute = SyncToNavigator(null, context);
             // Every attribute lookup in this file passes name 1 as the namespace. An attribute is
             // found only when both its local name and that namespace match.
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1)))
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1)))
             {
                 // The sequence holds at most one node, a clone, so it stays on the attribute
-                // whatever later happens to navigator.
-                attribute.AddClone(navigator);
+                // whatever later happens to the navigator.
+                sequence.AddClone(attribute);
             }
             // This call happens even when the attribute is absent; WriteRequired then receives an
             // empty sequence. What an absent attribute produces is therefore decided inside
             // WriteRequired, not here.
-            WriteRequired(runtime, attribute);
+            WriteRequired(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(321), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(321), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteRequired(runtime, attribute);
+            WriteRequired(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(355), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(355), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteRequired(runtime, attribute);
+            WriteRequired(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(176), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(176), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteRequired(runtime, attribute);
+            WriteRequired(runtime, sequence);
         }
         {
             // Only child elements with this name and namespace are visited, in document order. If
@@ -82,31 +82,31 @@ public static partial class cadenaoriginal_4_0
     private static void IngresosHidrocarburosDocumentoRelacionado(XmlQueryRuntime runtime, XPathNavigator context)
     {
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(331), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(331), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteRequired(runtime, attribute);
+            WriteRequired(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(342), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(342), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteRequired(runtime, attribute);
+            WriteRequired(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(343), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(343), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteRequired(runtime, attribute);
+            WriteRequired(runtime, sequence);
         }
     }
 
@@ -117,60 +117,60 @@ public static partial class cadenaoriginal_4_0
     private static void CartaPorte20(XmlQueryRuntime runtime, XPathNavigator context)
     {
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
             // Name 34 is also the first attribute read in IngresosHidrocarburos, so both
             // elements start with the same attribute.
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1)))
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteRequired(runtime, attribute);
+            WriteRequired(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(357), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(357), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteRequired(runtime, attribute);
+            WriteRequired(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(358), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(358), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteOptional(runtime, attribute);
+            WriteOptional(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(359), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(359), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteOptional(runtime, attribute);
+            WriteOptional(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(360), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(360), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteOptional(runtime, attribute);
+            WriteOptional(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(361), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(361), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteOptional(runtime, attribute);
+            WriteOptional(runtime, sequence);
         }
         {
             // Children are handled name by name: all matching elements of the first name, then all
@@ -224,112 +224,112 @@ public static partial class cadenaoriginal_4_0
     {
         XmlQueryOutput output = runtime.Output;
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(366), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(366), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteRequired(runtime, attribute);
+            WriteRequired(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(367), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(367), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteOptional(runtime, attribute);
+            WriteOptional(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(368), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(368), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteRequired(runtime, attribute);
+            WriteRequired(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(369), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(369), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteOptional(runtime, attribute);
+            WriteOptional(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(247), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(247), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteOptional(runtime, attribute);
+            WriteOptional(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(248), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(248), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteOptional(runtime, attribute);
+            WriteOptional(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(370), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(370), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteOptional(runtime, attribute);
+            WriteOptional(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(371), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(371), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteOptional(runtime, attribute);
+            WriteOptional(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(372), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(372), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteOptional(runtime, attribute);
+            WriteOptional(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(373), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(373), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteRequired(runtime, attribute);
+            WriteRequired(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(374), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(374), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteOptional(runtime, attribute);
+            WriteOptional(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(375), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(375), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteOptional(runtime, attribute);
+            WriteOptional(runtime, sequence);
         }
         // context is still on the element here, because each attribute block moved only its own
         // navigator. CartaPorte20UbicacionContinued runs after every attribute block, so its output
@@ -344,49 +344,49 @@ public static partial class cadenaoriginal_4_0
     private static void CartaPorte20Mercancias(XmlQueryRuntime runtime, XPathNavigator context)
     {
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(376), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(376), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteRequired(runtime, attribute);
+            WriteRequired(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(377), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(377), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteRequired(runtime, attribute);
+            WriteRequired(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(378), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(378), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteOptional(runtime, attribute);
+            WriteOptional(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(379), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(379), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteRequired(runtime, attribute);
+            WriteRequired(runtime, sequence);
         }
         {
-            XmlQueryNodeSequence attribute = XmlQueryNodeSequence.CreateOrReuse(null);
-            XPathNavigator navigator = SyncToNavigator(null, context);
-            if (navigator.MoveToAttribute(runtime.GetAtomizedName(380), runtime.GetAtomizedName(1)))
+            XmlQueryNodeSequence sequence = XmlQueryNodeSequence.CreateOrReuse(null);
+            XPathNavigator attribute = SyncToNavigator(null, context);
+            if (attribute.MoveToAttribute(runtime.GetAtomizedName(380), runtime.GetAtomizedName(1)))
             {
-                attribute.AddClone(navigator);
+                sequence.AddClone(attribute);
             }
-            WriteOptional(runtime, attribute);
+            WriteOptional(runtime, sequence);
         }
         {
             // Children of these five names share namespace 363. An element whose name is not among

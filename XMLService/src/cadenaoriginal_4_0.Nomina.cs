@@ -9,118 +9,118 @@ public static partial class cadenaoriginal_4_0
     private static void Nomina(XmlQueryRuntime runtime, XPathNavigator current)
     {
         
-        XmlQueryNodeSequence attribute1 = null;
-        attribute1 = XmlQueryNodeSequence.CreateOrReuse(attribute1);
-        XmlQueryNodeSequence last1 = attribute1;
-        XPathNavigator navigator1 = null;
-        navigator1 = SyncToNavigator(navigator1, current);
-        if (navigator1.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence = null;
+        sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
+        XmlQueryNodeSequence builder = sequence;
+        XPathNavigator attribute = null;
+        attribute = SyncToNavigator(attribute, current);
+        if (attribute.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1)))
         {
-            last1.AddClone(navigator1);
-            last1 = attribute1;
+            builder.AddClone(attribute);
+            builder = sequence;
         }
-        WriteRequired(runtime, attribute1);
+        WriteRequired(runtime, sequence);
         
-        XmlQueryNodeSequence attribute2 = null;
-        attribute2 = XmlQueryNodeSequence.CreateOrReuse(attribute2);
-        XmlQueryNodeSequence last2 = attribute2;
-        XPathNavigator navigator2 = null;
-        navigator2 = SyncToNavigator(navigator2, current);
-        if (navigator2.MoveToAttribute(runtime.GetAtomizedName(35), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence2 = null;
+        sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
+        XmlQueryNodeSequence builder2 = sequence2;
+        XPathNavigator attribute2 = null;
+        attribute2 = SyncToNavigator(attribute2, current);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(35), runtime.GetAtomizedName(1)))
         {
-            last2.AddClone(navigator2);
-            last2 = attribute2;
+            builder2.AddClone(attribute2);
+            builder2 = sequence2;
         }
-        WriteRequired(runtime, attribute2);
+        WriteRequired(runtime, sequence2);
         
-        XmlQueryNodeSequence attribute3 = null;
-        attribute3 = XmlQueryNodeSequence.CreateOrReuse(attribute3);
-        XmlQueryNodeSequence last3 = attribute3;
-        XPathNavigator navigator3 = null;
-        navigator3 = SyncToNavigator(navigator3, current);
-        if (navigator3.MoveToAttribute(runtime.GetAtomizedName(36), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence3 = null;
+        sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
+        XmlQueryNodeSequence builder3 = sequence3;
+        XPathNavigator attribute3 = null;
+        attribute3 = SyncToNavigator(attribute3, current);
+        if (attribute3.MoveToAttribute(runtime.GetAtomizedName(36), runtime.GetAtomizedName(1)))
         {
-            last3.AddClone(navigator3);
-            last3 = attribute3;
+            builder3.AddClone(attribute3);
+            builder3 = sequence3;
         }
-        WriteRequired(runtime, attribute3);
+        WriteRequired(runtime, sequence3);
         
-        XmlQueryNodeSequence attribute4 = null;
-        attribute4 = XmlQueryNodeSequence.CreateOrReuse(attribute4);
-        XmlQueryNodeSequence last4 = attribute4;
-        XPathNavigator navigator4 = null;
-        navigator4 = SyncToNavigator(navigator4, current);
-        if (navigator4.MoveToAttribute(runtime.GetAtomizedName(37), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence4 = null;
+        sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
+        XmlQueryNodeSequence builder4 = sequence4;
+        XPathNavigator attribute4 = null;
+        attribute4 = SyncToNavigator(attribute4, current);
+        if (attribute4.MoveToAttribute(runtime.GetAtomizedName(37), runtime.GetAtomizedName(1)))
         {
-            last4.AddClone(navigator4);
-            last4 = attribute4;
+            builder4.AddClone(attribute4);
+            builder4 = sequence4;
         }
-        WriteRequired(runtime, attribute4);
+        WriteRequired(runtime, sequence4);
         
-        XmlQueryNodeSequence attribute5 = null;
-        attribute5 = XmlQueryNodeSequence.CreateOrReuse(attribute5);
-        XmlQueryNodeSequence last5 = attribute5;
-        XPathNavigator navigator5 = null;
-        navigator5 = SyncToNavigator(navigator5, current);
-        if (navigator5.MoveToAttribute(runtime.GetAtomizedName(38), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence5 = null;
+        sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
+        XmlQueryNodeSequence builder5 = sequence5;
+        XPathNavigator attribute5 = null;
+        attribute5 = SyncToNavigator(attribute5, current);
+        if (attribute5.MoveToAttribute(runtime.GetAtomizedName(38), runtime.GetAtomizedName(1)))
         {
-            last5.AddClone(navigator5);
-            last5 = attribute5;
+            builder5.AddClone(attribute5);
+            builder5 = sequence5;
         }
-        WriteRequired(runtime, attribute5);
+        WriteRequired(runtime, sequence5);
         
-        XmlQueryNodeSequence attribute6 = null;
-        attribute6 = XmlQueryNodeSequence.CreateOrReuse(attribute6);
-        XmlQueryNodeSequence last6 = attribute6;
-        XPathNavigator navigator6 = null;
-        navigator6 = SyncToNavigator(navigator6, current);
-        if (navigator6.MoveToAttribute(runtime.GetAtomizedName(39), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence6 = null;
+        sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
+        XmlQueryNodeSequence builder6 = sequence6;
+        XPathNavigator attribute6 = null;
+        attribute6 = SyncToNavigator(attribute6, current);
+        if (attribute6.MoveToAttribute(runtime.GetAtomizedName(39), runtime.GetAtomizedName(1)))
         {
-            last6.AddClone(navigator6);
-            last6 = attribute6;
+            builder6.AddClone(attribute6);
+            builder6 = sequence6;
         }
-        WriteRequired(runtime, attribute6);
+        WriteRequired(runtime, sequence6);
         
-        XmlQueryNodeSequence attribute7 = null;
-        attribute7 = XmlQueryNodeSequence.CreateOrReuse(attribute7);
-        XmlQueryNodeSequence last7 = attribute7;
-        XPathNavigator navigator7 = null;
-        navigator7 = SyncToNavigator(navigator7, current);
-        if (navigator7.MoveToAttribute(runtime.GetAtomizedName(40), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence7 = null;
+        sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
+        XmlQueryNodeSequence builder7 = sequence7;
+        XPathNavigator attribute7 = null;
+        attribute7 = SyncToNavigator(attribute7, current);
+        if (attribute7.MoveToAttribute(runtime.GetAtomizedName(40), runtime.GetAtomizedName(1)))
         {
-            last7.AddClone(navigator7);
-            last7 = attribute7;
+            builder7.AddClone(attribute7);
+            builder7 = sequence7;
         }
-        WriteOptional(runtime, attribute7);
+        WriteOptional(runtime, sequence7);
         
-        XmlQueryNodeSequence attribute8 = null;
-        attribute8 = XmlQueryNodeSequence.CreateOrReuse(attribute8);
-        XmlQueryNodeSequence last8 = attribute8;
-        XPathNavigator navigator8 = null;
-        navigator8 = SyncToNavigator(navigator8, current);
-        if (navigator8.MoveToAttribute(runtime.GetAtomizedName(41), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence8 = null;
+        sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
+        XmlQueryNodeSequence builder8 = sequence8;
+        XPathNavigator attribute8 = null;
+        attribute8 = SyncToNavigator(attribute8, current);
+        if (attribute8.MoveToAttribute(runtime.GetAtomizedName(41), runtime.GetAtomizedName(1)))
         {
-            last8.AddClone(navigator8);
-            last8 = attribute8;
+            builder8.AddClone(attribute8);
+            builder8 = sequence8;
         }
-        WriteOptional(runtime, attribute8);
+        WriteOptional(runtime, sequence8);
         
-        XmlQueryNodeSequence attribute9 = null;
-        attribute9 = XmlQueryNodeSequence.CreateOrReuse(attribute9);
-        XmlQueryNodeSequence last9 = attribute9;
-        XPathNavigator navigator9 = null;
-        navigator9 = SyncToNavigator(navigator9, current);
-        if (navigator9.MoveToAttribute(runtime.GetAtomizedName(42), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence9 = null;
+        sequence9 = XmlQueryNodeSequence.CreateOrReuse(sequence9);
+        XmlQueryNodeSequence builder9 = sequence9;
+        XPathNavigator attribute9 = null;
+        attribute9 = SyncToNavigator(attribute9, current);
+        if (attribute9.MoveToAttribute(runtime.GetAtomizedName(42), runtime.GetAtomizedName(1)))
         {
-            last9.AddClone(navigator9);
-            last9 = attribute9;
+            builder9.AddClone(attribute9);
+            builder9 = sequence9;
         }
-        WriteOptional(runtime, attribute9);
-        ElementContentIterator children1 = new ElementContentIterator();
-        children1.Create(current, runtime.GetAtomizedName(43), runtime.GetAtomizedName(44));
-        while (children1.MoveNext())
+        WriteOptional(runtime, sequence9);
+        ElementContentIterator children = new ElementContentIterator();
+        children.Create(current, runtime.GetAtomizedName(43), runtime.GetAtomizedName(44));
+        while (children.MoveNext())
         {
-            ApplyTemplates(runtime, children1.Current);
+            ApplyTemplates(runtime, children.Current);
         }
         ElementContentIterator children2 = new ElementContentIterator();
         children2.Create(current, runtime.GetAtomizedName(45), runtime.GetAtomizedName(44));
@@ -152,369 +152,369 @@ public static partial class cadenaoriginal_4_0
     private static void NominaEmisor(XmlQueryRuntime runtime, XPathNavigator current)
     {
         
-        XmlQueryNodeSequence attribute1 = null;
-        attribute1 = XmlQueryNodeSequence.CreateOrReuse(attribute1);
-        XmlQueryNodeSequence last1 = attribute1;
-        XPathNavigator navigator1 = null;
-        navigator1 = SyncToNavigator(navigator1, current);
-        if (navigator1.MoveToAttribute(runtime.GetAtomizedName(49), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence = null;
+        sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
+        XmlQueryNodeSequence builder = sequence;
+        XPathNavigator attribute = null;
+        attribute = SyncToNavigator(attribute, current);
+        if (attribute.MoveToAttribute(runtime.GetAtomizedName(49), runtime.GetAtomizedName(1)))
         {
-            last1.AddClone(navigator1);
-            last1 = attribute1;
+            builder.AddClone(attribute);
+            builder = sequence;
         }
-        WriteOptional(runtime, attribute1);
+        WriteOptional(runtime, sequence);
         
-        XmlQueryNodeSequence attribute2 = null;
-        attribute2 = XmlQueryNodeSequence.CreateOrReuse(attribute2);
-        XmlQueryNodeSequence last2 = attribute2;
-        XPathNavigator navigator2 = null;
-        navigator2 = SyncToNavigator(navigator2, current);
-        if (navigator2.MoveToAttribute(runtime.GetAtomizedName(50), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence2 = null;
+        sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
+        XmlQueryNodeSequence builder2 = sequence2;
+        XPathNavigator attribute2 = null;
+        attribute2 = SyncToNavigator(attribute2, current);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(50), runtime.GetAtomizedName(1)))
         {
-            last2.AddClone(navigator2);
-            last2 = attribute2;
+            builder2.AddClone(attribute2);
+            builder2 = sequence2;
         }
-        WriteOptional(runtime, attribute2);
+        WriteOptional(runtime, sequence2);
         
-        XmlQueryNodeSequence attribute3 = null;
-        attribute3 = XmlQueryNodeSequence.CreateOrReuse(attribute3);
-        XmlQueryNodeSequence last3 = attribute3;
-        XPathNavigator navigator3 = null;
-        navigator3 = SyncToNavigator(navigator3, current);
-        if (navigator3.MoveToAttribute(runtime.GetAtomizedName(51), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence3 = null;
+        sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
+        XmlQueryNodeSequence builder3 = sequence3;
+        XPathNavigator attribute3 = null;
+        attribute3 = SyncToNavigator(attribute3, current);
+        if (attribute3.MoveToAttribute(runtime.GetAtomizedName(51), runtime.GetAtomizedName(1)))
         {
-            last3.AddClone(navigator3);
-            last3 = attribute3;
+            builder3.AddClone(attribute3);
+            builder3 = sequence3;
         }
-        WriteOptional(runtime, attribute3);
-        ElementContentIterator children1 = new ElementContentIterator();
-        children1.Create(current, runtime.GetAtomizedName(52), runtime.GetAtomizedName(44));
-        while (children1.MoveNext())
+        WriteOptional(runtime, sequence3);
+        ElementContentIterator children = new ElementContentIterator();
+        children.Create(current, runtime.GetAtomizedName(52), runtime.GetAtomizedName(44));
+        while (children.MoveNext())
         {
-            ApplyTemplates(runtime, children1.Current);
+            ApplyTemplates(runtime, children.Current);
         }
     }
     
     private static void NominaEntidadSNCF(XmlQueryRuntime runtime, XPathNavigator current)
     {
         
-        XmlQueryNodeSequence attribute1 = null;
-        attribute1 = XmlQueryNodeSequence.CreateOrReuse(attribute1);
-        XmlQueryNodeSequence last1 = attribute1;
-        XPathNavigator navigator1 = null;
-        navigator1 = SyncToNavigator(navigator1, current);
-        if (navigator1.MoveToAttribute(runtime.GetAtomizedName(53), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence = null;
+        sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
+        XmlQueryNodeSequence builder = sequence;
+        XPathNavigator attribute = null;
+        attribute = SyncToNavigator(attribute, current);
+        if (attribute.MoveToAttribute(runtime.GetAtomizedName(53), runtime.GetAtomizedName(1)))
         {
-            last1.AddClone(navigator1);
-            last1 = attribute1;
+            builder.AddClone(attribute);
+            builder = sequence;
         }
-        WriteRequired(runtime, attribute1);
+        WriteRequired(runtime, sequence);
         
-        XmlQueryNodeSequence attribute2 = null;
-        attribute2 = XmlQueryNodeSequence.CreateOrReuse(attribute2);
-        XmlQueryNodeSequence last2 = attribute2;
-        XPathNavigator navigator2 = null;
-        navigator2 = SyncToNavigator(navigator2, current);
-        if (navigator2.MoveToAttribute(runtime.GetAtomizedName(54), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence2 = null;
+        sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
+        XmlQueryNodeSequence builder2 = sequence2;
+        XPathNavigator attribute2 = null;
+        attribute2 = SyncToNavigator(attribute2, current);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(54), runtime.GetAtomizedName(1)))
         {
-            last2.AddClone(navigator2);
-            last2 = attribute2;
+            builder2.AddClone(attribute2);
+            builder2 = sequence2;
         }
-        WriteOptional(runtime, attribute2);
+        WriteOptional(runtime, sequence2);
     }
     
     private static void NominaReceptor(XmlQueryRuntime runtime, XPathNavigator current)
     {
         
-        XmlQueryNodeSequence attribute1 = null;
-        attribute1 = XmlQueryNodeSequence.CreateOrReuse(attribute1);
-        XmlQueryNodeSequence last1 = attribute1;
-        XPathNavigator navigator1 = null;
-        navigator1 = SyncToNavigator(navigator1, current);
-        if (navigator1.MoveToAttribute(runtime.GetAtomizedName(49), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence = null;
+        sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
+        XmlQueryNodeSequence builder = sequence;
+        XPathNavigator attribute = null;
+        attribute = SyncToNavigator(attribute, current);
+        if (attribute.MoveToAttribute(runtime.GetAtomizedName(49), runtime.GetAtomizedName(1)))
         {
-            last1.AddClone(navigator1);
-            last1 = attribute1;
+            builder.AddClone(attribute);
+            builder = sequence;
         }
-        WriteRequired(runtime, attribute1);
+        WriteRequired(runtime, sequence);
         
-        XmlQueryNodeSequence attribute2 = null;
-        attribute2 = XmlQueryNodeSequence.CreateOrReuse(attribute2);
-        XmlQueryNodeSequence last2 = attribute2;
-        XPathNavigator navigator2 = null;
-        navigator2 = SyncToNavigator(navigator2, current);
-        if (navigator2.MoveToAttribute(runtime.GetAtomizedName(55), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence2 = null;
+        sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
+        XmlQueryNodeSequence builder2 = sequence2;
+        XPathNavigator attribute2 = null;
+        attribute2 = SyncToNavigator(attribute2, current);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(55), runtime.GetAtomizedName(1)))
         {
-            last2.AddClone(navigator2);
-            last2 = attribute2;
+            builder2.AddClone(attribute2);
+            builder2 = sequence2;
         }
-        WriteOptional(runtime, attribute2);
+        WriteOptional(runtime, sequence2);
         
-        XmlQueryNodeSequence attribute3 = null;
-        attribute3 = XmlQueryNodeSequence.CreateOrReuse(attribute3);
-        XmlQueryNodeSequence last3 = attribute3;
-        XPathNavigator navigator3 = null;
-        navigator3 = SyncToNavigator(navigator3, current);
-        if (navigator3.MoveToAttribute(runtime.GetAtomizedName(56), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence3 = null;
+        sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
+        XmlQueryNodeSequence builder3 = sequence3;
+        XPathNavigator attribute3 = null;
+        attribute3 = SyncToNavigator(attribute3, current);
+        if (attribute3.MoveToAttribute(runtime.GetAtomizedName(56), runtime.GetAtomizedName(1)))
         {
-            last3.AddClone(navigator3);
-            last3 = attribute3;
+            builder3.AddClone(attribute3);
+            builder3 = sequence3;
         }
-        WriteOptional(runtime, attribute3);
+        WriteOptional(runtime, sequence3);
         
-        XmlQueryNodeSequence attribute4 = null;
-        attribute4 = XmlQueryNodeSequence.CreateOrReuse(attribute4);
-        XmlQueryNodeSequence last4 = attribute4;
-        XPathNavigator navigator4 = null;
-        navigator4 = SyncToNavigator(navigator4, current);
-        if (navigator4.MoveToAttribute(runtime.GetAtomizedName(57), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence4 = null;
+        sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
+        XmlQueryNodeSequence builder4 = sequence4;
+        XPathNavigator attribute4 = null;
+        attribute4 = SyncToNavigator(attribute4, current);
+        if (attribute4.MoveToAttribute(runtime.GetAtomizedName(57), runtime.GetAtomizedName(1)))
         {
-            last4.AddClone(navigator4);
-            last4 = attribute4;
+            builder4.AddClone(attribute4);
+            builder4 = sequence4;
         }
-        WriteOptional(runtime, attribute4);
+        WriteOptional(runtime, sequence4);
         
-        XmlQueryNodeSequence attribute5 = null;
-        attribute5 = XmlQueryNodeSequence.CreateOrReuse(attribute5);
-        XmlQueryNodeSequence last5 = attribute5;
-        XPathNavigator navigator5 = null;
-        navigator5 = SyncToNavigator(navigator5, current);
-        if (navigator5.MoveToAttribute(runtime.GetAtomizedName(58), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence5 = null;
+        sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
+        XmlQueryNodeSequence builder5 = sequence5;
+        XPathNavigator attribute5 = null;
+        attribute5 = SyncToNavigator(attribute5, current);
+        if (attribute5.MoveToAttribute(runtime.GetAtomizedName(58), runtime.GetAtomizedName(1)))
         {
-            last5.AddClone(navigator5);
-            last5 = attribute5;
+            builder5.AddClone(attribute5);
+            builder5 = sequence5;
         }
-        WriteRequired(runtime, attribute5);
+        WriteRequired(runtime, sequence5);
         
-        XmlQueryNodeSequence attribute6 = null;
-        attribute6 = XmlQueryNodeSequence.CreateOrReuse(attribute6);
-        XmlQueryNodeSequence last6 = attribute6;
-        XPathNavigator navigator6 = null;
-        navigator6 = SyncToNavigator(navigator6, current);
-        if (navigator6.MoveToAttribute(runtime.GetAtomizedName(59), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence6 = null;
+        sequence6 = XmlQueryNodeSequence.CreateOrReuse(sequence6);
+        XmlQueryNodeSequence builder6 = sequence6;
+        XPathNavigator attribute6 = null;
+        attribute6 = SyncToNavigator(attribute6, current);
+        if (attribute6.MoveToAttribute(runtime.GetAtomizedName(59), runtime.GetAtomizedName(1)))
         {
-            last6.AddClone(navigator6);
-            last6 = attribute6;
+            builder6.AddClone(attribute6);
+            builder6 = sequence6;
         }
-        WriteOptional(runtime, attribute6);
+        WriteOptional(runtime, sequence6);
         
-        XmlQueryNodeSequence attribute7 = null;
-        attribute7 = XmlQueryNodeSequence.CreateOrReuse(attribute7);
-        XmlQueryNodeSequence last7 = attribute7;
-        XPathNavigator navigator7 = null;
-        navigator7 = SyncToNavigator(navigator7, current);
-        if (navigator7.MoveToAttribute(runtime.GetAtomizedName(60), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence7 = null;
+        sequence7 = XmlQueryNodeSequence.CreateOrReuse(sequence7);
+        XmlQueryNodeSequence builder7 = sequence7;
+        XPathNavigator attribute7 = null;
+        attribute7 = SyncToNavigator(attribute7, current);
+        if (attribute7.MoveToAttribute(runtime.GetAtomizedName(60), runtime.GetAtomizedName(1)))
         {
-            last7.AddClone(navigator7);
-            last7 = attribute7;
+            builder7.AddClone(attribute7);
+            builder7 = sequence7;
         }
-        WriteOptional(runtime, attribute7);
+        WriteOptional(runtime, sequence7);
         
-        XmlQueryNodeSequence attribute8 = null;
-        attribute8 = XmlQueryNodeSequence.CreateOrReuse(attribute8);
-        XmlQueryNodeSequence last8 = attribute8;
-        XPathNavigator navigator8 = null;
-        navigator8 = SyncToNavigator(navigator8, current);
-        if (navigator8.MoveToAttribute(runtime.GetAtomizedName(61), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence8 = null;
+        sequence8 = XmlQueryNodeSequence.CreateOrReuse(sequence8);
+        XmlQueryNodeSequence builder8 = sequence8;
+        XPathNavigator attribute8 = null;
+        attribute8 = SyncToNavigator(attribute8, current);
+        if (attribute8.MoveToAttribute(runtime.GetAtomizedName(61), runtime.GetAtomizedName(1)))
         {
-            last8.AddClone(navigator8);
-            last8 = attribute8;
+            builder8.AddClone(attribute8);
+            builder8 = sequence8;
         }
-        WriteRequired(runtime, attribute8);
+        WriteRequired(runtime, sequence8);
         
-        XmlQueryNodeSequence attribute9 = null;
-        attribute9 = XmlQueryNodeSequence.CreateOrReuse(attribute9);
-        XmlQueryNodeSequence last9 = attribute9;
-        XPathNavigator navigator9 = null;
-        navigator9 = SyncToNavigator(navigator9, current);
-        if (navigator9.MoveToAttribute(runtime.GetAtomizedName(62), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence9 = null;
+        sequence9 = XmlQueryNodeSequence.CreateOrReuse(sequence9);
+        XmlQueryNodeSequence builder9 = sequence9;
+        XPathNavigator attribute9 = null;
+        attribute9 = SyncToNavigator(attribute9, current);
+        if (attribute9.MoveToAttribute(runtime.GetAtomizedName(62), runtime.GetAtomizedName(1)))
         {
-            last9.AddClone(navigator9);
-            last9 = attribute9;
+            builder9.AddClone(attribute9);
+            builder9 = sequence9;
         }
-        WriteRequired(runtime, attribute9);
+        WriteRequired(runtime, sequence9);
         
-        XmlQueryNodeSequence attribute10 = null;
-        attribute10 = XmlQueryNodeSequence.CreateOrReuse(attribute10);
-        XmlQueryNodeSequence last10 = attribute10;
-        XPathNavigator navigator10 = null;
-        navigator10 = SyncToNavigator(navigator10, current);
-        if (navigator10.MoveToAttribute(runtime.GetAtomizedName(63), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence10 = null;
+        sequence10 = XmlQueryNodeSequence.CreateOrReuse(sequence10);
+        XmlQueryNodeSequence builder10 = sequence10;
+        XPathNavigator attribute10 = null;
+        attribute10 = SyncToNavigator(attribute10, current);
+        if (attribute10.MoveToAttribute(runtime.GetAtomizedName(63), runtime.GetAtomizedName(1)))
         {
-            last10.AddClone(navigator10);
-            last10 = attribute10;
+            builder10.AddClone(attribute10);
+            builder10 = sequence10;
         }
-        WriteOptional(runtime, attribute10);
+        WriteOptional(runtime, sequence10);
         
-        XmlQueryNodeSequence attribute11 = null;
-        attribute11 = XmlQueryNodeSequence.CreateOrReuse(attribute11);
-        XmlQueryNodeSequence last11 = attribute11;
-        XPathNavigator navigator11 = null;
-        navigator11 = SyncToNavigator(navigator11, current);
-        if (navigator11.MoveToAttribute(runtime.GetAtomizedName(64), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence11 = null;
+        sequence11 = XmlQueryNodeSequence.CreateOrReuse(sequence11);
+        XmlQueryNodeSequence builder11 = sequence11;
+        XPathNavigator attribute11 = null;
+        attribute11 = SyncToNavigator(attribute11, current);
+        if (attribute11.MoveToAttribute(runtime.GetAtomizedName(64), runtime.GetAtomizedName(1)))
         {
-            last11.AddClone(navigator11);
-            last11 = attribute11;
+            builder11.AddClone(attribute11);
+            builder11 = sequence11;
         }
-        WriteOptional(runtime, attribute11);
+        WriteOptional(runtime, sequence11);
         
-        XmlQueryNodeSequence attribute12 = null;
-        attribute12 = XmlQueryNodeSequence.CreateOrReuse(attribute12);
-        XmlQueryNodeSequence last12 = attribute12;
-        XPathNavigator navigator12 = null;
-        navigator12 = SyncToNavigator(navigator12, current);
-        if (navigator12.MoveToAttribute(runtime.GetAtomizedName(65), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence12 = null;
+        sequence12 = XmlQueryNodeSequence.CreateOrReuse(sequence12);
+        XmlQueryNodeSequence builder12 = sequence12;
+        XPathNavigator attribute12 = null;
+        attribute12 = SyncToNavigator(attribute12, current);
+        if (attribute12.MoveToAttribute(runtime.GetAtomizedName(65), runtime.GetAtomizedName(1)))
         {
-            last12.AddClone(navigator12);
-            last12 = attribute12;
+            builder12.AddClone(attribute12);
+            builder12 = sequence12;
         }
-        WriteOptional(runtime, attribute12);
+        WriteOptional(runtime, sequence12);
         
-        XmlQueryNodeSequence attribute13 = null;
-        attribute13 = XmlQueryNodeSequence.CreateOrReuse(attribute13);
-        XmlQueryNodeSequence last13 = attribute13;
-        XPathNavigator navigator13 = null;
-        navigator13 = SyncToNavigator(navigator13, current);
-        if (navigator13.MoveToAttribute(runtime.GetAtomizedName(66), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence13 = null;
+        sequence13 = XmlQueryNodeSequence.CreateOrReuse(sequence13);
+        XmlQueryNodeSequence builder13 = sequence13;
+        XPathNavigator attribute13 = null;
+        attribute13 = SyncToNavigator(attribute13, current);
+        if (attribute13.MoveToAttribute(runtime.GetAtomizedName(66), runtime.GetAtomizedName(1)))
         {
-            last13.AddClone(navigator13);
-            last13 = attribute13;
+            builder13.AddClone(attribute13);
+            builder13 = sequence13;
         }
-        WriteRequired(runtime, attribute13);
+        WriteRequired(runtime, sequence13);
         
-        XmlQueryNodeSequence attribute14 = null;
-        attribute14 = XmlQueryNodeSequence.CreateOrReuse(attribute14);
-        XmlQueryNodeSequence last14 = attribute14;
-        XPathNavigator navigator14 = null;
-        navigator14 = SyncToNavigator(navigator14, current);
-        if (navigator14.MoveToAttribute(runtime.GetAtomizedName(67), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence14 = null;
+        sequence14 = XmlQueryNodeSequence.CreateOrReuse(sequence14);
+        XmlQueryNodeSequence builder14 = sequence14;
+        XPathNavigator attribute14 = null;
+        attribute14 = SyncToNavigator(attribute14, current);
+        if (attribute14.MoveToAttribute(runtime.GetAtomizedName(67), runtime.GetAtomizedName(1)))
         {
-            last14.AddClone(navigator14);
-            last14 = attribute14;
+            builder14.AddClone(attribute14);
+            builder14 = sequence14;
         }
-        WriteOptional(runtime, attribute14);
+        WriteOptional(runtime, sequence14);
         
-        XmlQueryNodeSequence attribute15 = null;
-        attribute15 = XmlQueryNodeSequence.CreateOrReuse(attribute15);
-        XmlQueryNodeSequence last15 = attribute15;
-        XPathNavigator navigator15 = null;
-        navigator15 = SyncToNavigator(navigator15, current);
-        if (navigator15.MoveToAttribute(runtime.GetAtomizedName(68), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence15 = null;
+        sequence15 = XmlQueryNodeSequence.CreateOrReuse(sequence15);
+        XmlQueryNodeSequence builder15 = sequence15;
+        XPathNavigator attribute15 = null;
+        attribute15 = SyncToNavigator(attribute15, current);
+        if (attribute15.MoveToAttribute(runtime.GetAtomizedName(68), runtime.GetAtomizedName(1)))
         {
-            last15.AddClone(navigator15);
-            last15 = attribute15;
+            builder15.AddClone(attribute15);
+            builder15 = sequence15;
         }
-        WriteOptional(runtime, attribute15);
+        WriteOptional(runtime, sequence15);
         
-        XmlQueryNodeSequence attribute16 = null;
-        attribute16 = XmlQueryNodeSequence.CreateOrReuse(attribute16);
-        XmlQueryNodeSequence last16 = attribute16;
-        XPathNavigator navigator16 = null;
-        navigator16 = SyncToNavigator(navigator16, current);
-        if (navigator16.MoveToAttribute(runtime.GetAtomizedName(69), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence16 = null;
+        sequence16 = XmlQueryNodeSequence.CreateOrReuse(sequence16);
+        XmlQueryNodeSequence builder16 = sequence16;
+        XPathNavigator attribute16 = null;
+        attribute16 = SyncToNavigator(attribute16, current);
+        if (attribute16.MoveToAttribute(runtime.GetAtomizedName(69), runtime.GetAtomizedName(1)))
         {
-            last16.AddClone(navigator16);
-            last16 = attribute16;
+            builder16.AddClone(attribute16);
+            builder16 = sequence16;
         }
-        WriteOptional(runtime, attribute16);
+        WriteOptional(runtime, sequence16);
         NominaReceptorContinued(runtime, current);
     }
     
     private static void NominaSubContratacion(XmlQueryRuntime runtime, XPathNavigator current)
     {
         
-        XmlQueryNodeSequence attribute1 = null;
-        attribute1 = XmlQueryNodeSequence.CreateOrReuse(attribute1);
-        XmlQueryNodeSequence last1 = attribute1;
-        XPathNavigator navigator1 = null;
-        navigator1 = SyncToNavigator(navigator1, current);
-        if (navigator1.MoveToAttribute(runtime.GetAtomizedName(70), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence = null;
+        sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
+        XmlQueryNodeSequence builder = sequence;
+        XPathNavigator attribute = null;
+        attribute = SyncToNavigator(attribute, current);
+        if (attribute.MoveToAttribute(runtime.GetAtomizedName(70), runtime.GetAtomizedName(1)))
         {
-            last1.AddClone(navigator1);
-            last1 = attribute1;
+            builder.AddClone(attribute);
+            builder = sequence;
         }
-        WriteRequired(runtime, attribute1);
+        WriteRequired(runtime, sequence);
         
-        XmlQueryNodeSequence attribute2 = null;
-        attribute2 = XmlQueryNodeSequence.CreateOrReuse(attribute2);
-        XmlQueryNodeSequence last2 = attribute2;
-        XPathNavigator navigator2 = null;
-        navigator2 = SyncToNavigator(navigator2, current);
-        if (navigator2.MoveToAttribute(runtime.GetAtomizedName(71), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence2 = null;
+        sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
+        XmlQueryNodeSequence builder2 = sequence2;
+        XPathNavigator attribute2 = null;
+        attribute2 = SyncToNavigator(attribute2, current);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(71), runtime.GetAtomizedName(1)))
         {
-            last2.AddClone(navigator2);
-            last2 = attribute2;
+            builder2.AddClone(attribute2);
+            builder2 = sequence2;
         }
-        WriteRequired(runtime, attribute2);
+        WriteRequired(runtime, sequence2);
     }
     
     private static void NominaPercepciones(XmlQueryRuntime runtime, XPathNavigator current)
     {
         
-        XmlQueryNodeSequence attribute1 = null;
-        attribute1 = XmlQueryNodeSequence.CreateOrReuse(attribute1);
-        XmlQueryNodeSequence last1 = attribute1;
-        XPathNavigator navigator1 = null;
-        navigator1 = SyncToNavigator(navigator1, current);
-        if (navigator1.MoveToAttribute(runtime.GetAtomizedName(72), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence = null;
+        sequence = XmlQueryNodeSequence.CreateOrReuse(sequence);
+        XmlQueryNodeSequence builder = sequence;
+        XPathNavigator attribute = null;
+        attribute = SyncToNavigator(attribute, current);
+        if (attribute.MoveToAttribute(runtime.GetAtomizedName(72), runtime.GetAtomizedName(1)))
         {
-            last1.AddClone(navigator1);
-            last1 = attribute1;
+            builder.AddClone(attribute);
+            builder = sequence;
         }
-        WriteOptional(runtime, attribute1);
+        WriteOptional(runtime, sequence);
         
-        XmlQueryNodeSequence attribute2 = null;
-        attribute2 = XmlQueryNodeSequence.CreateOrReuse(attribute2);
-        XmlQueryNodeSequence last2 = attribute2;
-        XPathNavigator navigator2 = null;
-        navigator2 = SyncToNavigator(navigator2, current);
-        if (navigator2.MoveToAttribute(runtime.GetAtomizedName(73), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence2 = null;
+        sequence2 = XmlQueryNodeSequence.CreateOrReuse(sequence2);
+        XmlQueryNodeSequence builder2 = sequence2;
+        XPathNavigator attribute2 = null;
+        attribute2 = SyncToNavigator(attribute2, current);
+        if (attribute2.MoveToAttribute(runtime.GetAtomizedName(73), runtime.GetAtomizedName(1)))
         {
-            last2.AddClone(navigator2);
-            last2 = attribute2;
+            builder2.AddClone(attribute2);
+            builder2 = sequence2;
         }
-        WriteOptional(runtime, attribute2);
+        WriteOptional(runtime, sequence2);
         
-        XmlQueryNodeSequence attribute3 = null;
-        attribute3 = XmlQueryNodeSequence.CreateOrReuse(attribute3);
-        XmlQueryNodeSequence last3 = attribute3;
-        XPathNavigator navigator3 = null;
-        navigator3 = SyncToNavigator(navigator3, current);
-        if (navigator3.MoveToAttribute(runtime.GetAtomizedName(74), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence3 = null;
+        sequence3 = XmlQueryNodeSequence.CreateOrReuse(sequence3);
+        XmlQueryNodeSequence builder3 = sequence3;
+        XPathNavigator attribute3 = null;
+        attribute3 = SyncToNavigator(attribute3, current);
+        if (attribute3.MoveToAttribute(runtime.GetAtomizedName(74), runtime.GetAtomizedName(1)))
         {
-            last3.AddClone(navigator3);
-            last3 = attribute3;
+            builder3.AddClone(attribute3);
+            builder3 = sequence3;
         }
-        WriteOptional(runtime, attribute3);
+        WriteOptional(runtime, sequence3);
         
-        XmlQueryNodeSequence attribute4 = null;
-        attribute4 = XmlQueryNodeSequence.CreateOrReuse(attribute4);
-        XmlQueryNodeSequence last4 = attribute4;
-        XPathNavigator navigator4 = null;
-        navigator4 = SyncToNavigator(navigator4, current);
-        if (navigator4.MoveToAttribute(runtime.GetAtomizedName(75), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence4 = null;
+        sequence4 = XmlQueryNodeSequence.CreateOrReuse(sequence4);
+        XmlQueryNodeSequence builder4 = sequence4;
+        XPathNavigator attribute4 = null;
+        attribute4 = SyncToNavigator(attribute4, current);
+        if (attribute4.MoveToAttribute(runtime.GetAtomizedName(75), runtime.GetAtomizedName(1)))
         {
-            last4.AddClone(navigator4);
-            last4 = attribute4;
+            builder4.AddClone(attribute4);
+            builder4 = sequence4;
         }
-        WriteRequired(runtime, attribute4);
+        WriteRequired(runtime, sequence4);
         
-        XmlQueryNodeSequence attribute5 = null;
-        attribute5 = XmlQueryNodeSequence.CreateOrReuse(attribute5);
-        XmlQueryNodeSequence last5 = attribute5;
-        XPathNavigator navigator5 = null;
-        navigator5 = SyncToNavigator(navigator5, current);
-        if (navigator5.MoveToAttribute(runtime.GetAtomizedName(76), runtime.GetAtomizedName(1)))
+        XmlQueryNodeSequence sequence5 = null;
+        sequence5 = XmlQueryNodeSequence.CreateOrReuse(sequence5);
+        XmlQueryNodeSequence builder5 = sequence5;
+        XPathNavigator attribute5 = null;
+        attribute5 = SyncToNavigator(attribute5, current);
+        if (attribute5.MoveToAttribute(runtime.GetAtomizedName(76), runtime.GetAtomizedName(1)))
         {
-            last5.AddClone(navigator5);
-            last5 = attribute5;
+            builder5.AddClone(attribute5);
+            builder5 = sequence5;
         }
-        WriteRequired(runtime, attribute5);
-        ElementContentIterator children1 = new ElementContentIterator();
-        children1.Create(current, runtime.GetAtomizedName(77), runtime.GetAtomizedName(44));
-        while (children1.MoveNext())
+        WriteRequired(runtime, sequence5);
+        ElementContentIterator children = new ElementContentIterator();
+        children.Create(current, runtime.GetAtomizedName(77), runtime.GetAtomizedName(44));
+        while (children.MoveNext())
         {
-            ApplyTemplates(runtime, children1.Current);
+            ApplyTemplates(runtime, children.Current);
         }
         ElementContentIterator children2 = new ElementContentIterator();
         children2.Create(current, runtime.GetAtomizedName(78), runtime.GetAtomizedName(44));

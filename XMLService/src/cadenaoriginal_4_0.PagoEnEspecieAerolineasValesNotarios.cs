@@ -9,9 +9,9 @@ public static partial class cadenaoriginal_4_0 {
     private static void PagoEnEspecie(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_39 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     // The lookup moves this separate navigator, not context itself. Context must
@@ -24,21 +24,21 @@ public static partial class cadenaoriginal_4_0 {
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1))) {
                         // AddClone stores a copy of the position, so the sequence keeps pointing
                         // at the attribute even after this navigator goes out of scope.
-                        _temp_seq_39.AddClone(attribute);
-                        _temp_seq_39 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
                 // Runs for every block whether or not the attribute was found. A missing attribute
                 // still produces a call, with an empty sequence, so the number of calls here is
                 // always seven.
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_40 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
@@ -46,91 +46,91 @@ public static partial class cadenaoriginal_4_0 {
                     // 34. The block order matches that sequence, and changing it changes the call
                     // order.
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(117), runtime.GetAtomizedName(1))) {
-                        _temp_seq_40.AddClone(attribute);
-                        _temp_seq_40 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_41 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(118), runtime.GetAtomizedName(1))) {
-                        _temp_seq_41.AddClone(attribute);
-                        _temp_seq_41 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_42 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(119), runtime.GetAtomizedName(1))) {
-                        _temp_seq_42.AddClone(attribute);
-                        _temp_seq_42 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_43 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(120), runtime.GetAtomizedName(1))) {
-                        _temp_seq_43.AddClone(attribute);
-                        _temp_seq_43 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_44 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(121), runtime.GetAtomizedName(1))) {
-                        _temp_seq_44.AddClone(attribute);
-                        _temp_seq_44 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_45 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(122), runtime.GetAtomizedName(1))) {
-                        _temp_seq_45.AddClone(attribute);
-                        _temp_seq_45 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
     }
@@ -143,48 +143,48 @@ public static partial class cadenaoriginal_4_0 {
     private static void Aerolineas(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_47 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     // Same lookup pattern as PagoEnEspecie: a fresh navigator synced to context, so
                     // context is left in place for the child iterator below.
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1))) {
-                        _temp_seq_47.AddClone(attribute);
-                        _temp_seq_47 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_48 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(123), runtime.GetAtomizedName(1))) {
-                        _temp_seq_48.AddClone(attribute);
-                        _temp_seq_48 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
-            System.Xml.Xsl.Runtime.ElementContentIterator iterConcat = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            System.Xml.Xsl.Runtime.ElementContentIterator children = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             // Children are matched on local name and namespace together. A child with the right
             // local name in any other namespace is skipped. Matches are visited in document order;
             // with none, the loop body never runs.
-            iterConcat.Create(context, runtime.GetAtomizedName(124), runtime.GetAtomizedName(125));
-            while (iterConcat.MoveNext()) {
+            children.Create(context, runtime.GetAtomizedName(124), runtime.GetAtomizedName(125));
+            while (children.MoveNext()) {
                 // ApplyTemplates is called once per matching child, so a repeated child element
                 // produces one call per occurrence.
-                ApplyTemplates(runtime, iterConcat.Current);
+                ApplyTemplates(runtime, children.Current);
             }
         }
     }
@@ -196,27 +196,27 @@ public static partial class cadenaoriginal_4_0 {
     private static void AerolineasOtrosCargos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_50 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(126), runtime.GetAtomizedName(1))) {
-                        _temp_seq_50.AddClone(attribute);
-                        _temp_seq_50 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
-            System.Xml.Xsl.Runtime.ElementContentIterator iterConcat = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-            iterConcat.Create(context, runtime.GetAtomizedName(127), runtime.GetAtomizedName(125));
-            while (iterConcat.MoveNext()) {
+            System.Xml.Xsl.Runtime.ElementContentIterator children = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            children.Create(context, runtime.GetAtomizedName(127), runtime.GetAtomizedName(125));
+            while (children.MoveNext()) {
                 // One call per matching child, in document order. A child with the right name in
                 // another namespace gets no call.
-                ApplyTemplates(runtime, iterConcat.Current);
+                ApplyTemplates(runtime, children.Current);
             }
         }
     }
@@ -228,36 +228,36 @@ public static partial class cadenaoriginal_4_0 {
     private static void AerolineasCargo(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_51 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(128), runtime.GetAtomizedName(1))) {
-                        _temp_seq_51.AddClone(attribute);
-                        _temp_seq_51 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_52 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     // This method reads the attribute at index 12 after 128, not in index order.
                     // The call order follows the block order only.
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(12), runtime.GetAtomizedName(1))) {
-                        _temp_seq_52.AddClone(attribute);
-                        _temp_seq_52 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
     }
@@ -269,95 +269,95 @@ public static partial class cadenaoriginal_4_0 {
     private static void ValesDeDespensa(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_53 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(0), runtime.GetAtomizedName(1))) {
-                        _temp_seq_53.AddClone(attribute);
-                        _temp_seq_53 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_54 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(5), runtime.GetAtomizedName(1))) {
-                        _temp_seq_54.AddClone(attribute);
-                        _temp_seq_54 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_55 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(129), runtime.GetAtomizedName(1))) {
-                        _temp_seq_55.AddClone(attribute);
-                        _temp_seq_55 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
                 // Unlike its neighbours, this attribute goes to WriteOptional rather than
                 // WriteRequired. When blocks are copied or moved, the call target must travel with
                 // its attribute name.
-                WriteOptional(runtime, temp);
+                WriteOptional(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_56 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(130), runtime.GetAtomizedName(1))) {
-                        _temp_seq_56.AddClone(attribute);
-                        _temp_seq_56 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_57 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(131), runtime.GetAtomizedName(1))) {
-                        _temp_seq_57.AddClone(attribute);
-                        _temp_seq_57 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
-            System.Xml.Xsl.Runtime.ElementContentIterator iterConcat = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            System.Xml.Xsl.Runtime.ElementContentIterator children = default(System.Xml.Xsl.Runtime.ElementContentIterator);
             // The namespace here, 133, is the same one ValesDeDespensaConceptos uses for its
             // children. Only children with this exact name and namespace are visited, and only
             // after all five attributes.
-            iterConcat.Create(context, runtime.GetAtomizedName(132), runtime.GetAtomizedName(133));
-            while (iterConcat.MoveNext()) {
-                ApplyTemplates(runtime, iterConcat.Current);
+            children.Create(context, runtime.GetAtomizedName(132), runtime.GetAtomizedName(133));
+            while (children.MoveNext()) {
+                ApplyTemplates(runtime, children.Current);
             }
         }
     }
@@ -367,10 +367,10 @@ public static partial class cadenaoriginal_4_0 {
     /// ApplyTemplates call per match in document order. With no match, nothing is called.
     /// </summary>
     private static void ValesDeDespensaConceptos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.ElementContentIterator iterConcat = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-        iterConcat.Create(context, runtime.GetAtomizedName(82), runtime.GetAtomizedName(133));
-        while (iterConcat.MoveNext()) {
-            ApplyTemplates(runtime, iterConcat.Current);
+        System.Xml.Xsl.Runtime.ElementContentIterator children = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+        children.Create(context, runtime.GetAtomizedName(82), runtime.GetAtomizedName(133));
+        while (children.MoveNext()) {
+            ApplyTemplates(runtime, children.Current);
         }
     }
 
@@ -381,118 +381,118 @@ public static partial class cadenaoriginal_4_0 {
     private static void ValesDeDespensaConcepto(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_59 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(134), runtime.GetAtomizedName(1))) {
-                        _temp_seq_59.AddClone(attribute);
-                        _temp_seq_59 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_60 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(135), runtime.GetAtomizedName(1))) {
-                        _temp_seq_60.AddClone(attribute);
-                        _temp_seq_60 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_61 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(136), runtime.GetAtomizedName(1))) {
-                        _temp_seq_61.AddClone(attribute);
-                        _temp_seq_61 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_62 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(137), runtime.GetAtomizedName(1))) {
-                        _temp_seq_62.AddClone(attribute);
-                        _temp_seq_62 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_63 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(138), runtime.GetAtomizedName(1))) {
-                        _temp_seq_63.AddClone(attribute);
-                        _temp_seq_63 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             {
                 // The sequence number here does not follow the neighbouring blocks. Only the block
                 // order affects the call order.
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_65 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(139), runtime.GetAtomizedName(1))) {
-                        _temp_seq_65.AddClone(attribute);
-                        _temp_seq_65 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
                 // Only attribute 139 in this method goes to WriteOptional; the other six go to
                 // WriteRequired.
-                WriteOptional(runtime, temp);
+                WriteOptional(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_66 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(140), runtime.GetAtomizedName(1))) {
-                        _temp_seq_66.AddClone(attribute);
-                        _temp_seq_66 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
     }
@@ -507,60 +507,60 @@ public static partial class cadenaoriginal_4_0 {
     private static void NotariosPublicos(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_64 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     // PagoEnEspecie, Aerolineas and NotariosPublicos all start with the attribute
                     // at index 34, handed to WriteRequired, before anything else.
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1))) {
-                        _temp_seq_64.AddClone(attribute);
-                        _temp_seq_64 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             // A child named 141 that sits after children named 143 in the document is still
             // handled in this first pass.
-            System.Xml.Xsl.Runtime.ElementContentIterator iterConcat = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-            iterConcat.Create(context, runtime.GetAtomizedName(141), runtime.GetAtomizedName(142));
-            while (iterConcat.MoveNext()) {
-                ApplyTemplates(runtime, iterConcat.Current);
+            System.Xml.Xsl.Runtime.ElementContentIterator children = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            children.Create(context, runtime.GetAtomizedName(141), runtime.GetAtomizedName(142));
+            while (children.MoveNext()) {
+                ApplyTemplates(runtime, children.Current);
             }
         }
         {
             // This pass restarts from context's first child. It is not affected by where the
             // previous loop stopped, so a child can be seen by only one pass, the one whose name
             // it carries.
-            System.Xml.Xsl.Runtime.ElementContentIterator iterConcat = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-            iterConcat.Create(context, runtime.GetAtomizedName(143), runtime.GetAtomizedName(142));
-            while (iterConcat.MoveNext()) {
-                ApplyTemplates(runtime, iterConcat.Current);
+            System.Xml.Xsl.Runtime.ElementContentIterator children = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            children.Create(context, runtime.GetAtomizedName(143), runtime.GetAtomizedName(142));
+            while (children.MoveNext()) {
+                ApplyTemplates(runtime, children.Current);
             }
         }
         {
-            System.Xml.Xsl.Runtime.ElementContentIterator iterConcat = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-            iterConcat.Create(context, runtime.GetAtomizedName(144), runtime.GetAtomizedName(142));
-            while (iterConcat.MoveNext()) {
-                ApplyTemplates(runtime, iterConcat.Current);
+            System.Xml.Xsl.Runtime.ElementContentIterator children = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            children.Create(context, runtime.GetAtomizedName(144), runtime.GetAtomizedName(142));
+            while (children.MoveNext()) {
+                ApplyTemplates(runtime, children.Current);
             }
         }
         {
-            System.Xml.Xsl.Runtime.ElementContentIterator iterConcat = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-            iterConcat.Create(context, runtime.GetAtomizedName(145), runtime.GetAtomizedName(142));
-            while (iterConcat.MoveNext()) {
-                ApplyTemplates(runtime, iterConcat.Current);
+            System.Xml.Xsl.Runtime.ElementContentIterator children = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            children.Create(context, runtime.GetAtomizedName(145), runtime.GetAtomizedName(142));
+            while (children.MoveNext()) {
+                ApplyTemplates(runtime, children.Current);
             }
         }
         {
-            System.Xml.Xsl.Runtime.ElementContentIterator iterConcat = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-            iterConcat.Create(context, runtime.GetAtomizedName(146), runtime.GetAtomizedName(142));
-            while (iterConcat.MoveNext()) {
-                ApplyTemplates(runtime, iterConcat.Current);
+            System.Xml.Xsl.Runtime.ElementContentIterator children = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+            children.Create(context, runtime.GetAtomizedName(146), runtime.GetAtomizedName(142));
+            while (children.MoveNext()) {
+                ApplyTemplates(runtime, children.Current);
             }
         }
     }
@@ -570,10 +570,10 @@ public static partial class cadenaoriginal_4_0 {
     /// used by ao's five passes, one ApplyTemplates call per match.
     /// </summary>
     private static void NotariosPublicosDescInmuebles(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
-        System.Xml.Xsl.Runtime.ElementContentIterator iterConcat = default(System.Xml.Xsl.Runtime.ElementContentIterator);
-        iterConcat.Create(context, runtime.GetAtomizedName(147), runtime.GetAtomizedName(142));
-        while (iterConcat.MoveNext()) {
-            ApplyTemplates(runtime, iterConcat.Current);
+        System.Xml.Xsl.Runtime.ElementContentIterator children = default(System.Xml.Xsl.Runtime.ElementContentIterator);
+        children.Create(context, runtime.GetAtomizedName(147), runtime.GetAtomizedName(142));
+        while (children.MoveNext()) {
+            ApplyTemplates(runtime, children.Current);
         }
     }
 
@@ -585,9 +585,9 @@ public static partial class cadenaoriginal_4_0 {
     private static void NotariosPublicosDescInmueble(System.Xml.Xsl.Runtime.XmlQueryRuntime runtime, System.Xml.XPath.XPathNavigator context) {
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_72 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
@@ -595,175 +595,175 @@ public static partial class cadenaoriginal_4_0 {
                     // sequence. Every method here calls WriteRequired or WriteOptional exactly once
                     // per block, whatever the element holds.
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(148), runtime.GetAtomizedName(1))) {
-                        _temp_seq_72.AddClone(attribute);
-                        _temp_seq_72 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_73 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(149), runtime.GetAtomizedName(1))) {
-                        _temp_seq_73.AddClone(attribute);
-                        _temp_seq_73 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_74 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(150), runtime.GetAtomizedName(1))) {
-                        _temp_seq_74.AddClone(attribute);
-                        _temp_seq_74 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
                 // Attributes 150 through 154 go to WriteOptional. Those before and after go to
                 // WriteRequired. The split is fixed per attribute name, so inserting a block here
                 // needs the right target chosen by name, not by position.
-                WriteOptional(runtime, temp);
+                WriteOptional(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_75 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(151), runtime.GetAtomizedName(1))) {
-                        _temp_seq_75.AddClone(attribute);
-                        _temp_seq_75 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteOptional(runtime, temp);
+                WriteOptional(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_76 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(152), runtime.GetAtomizedName(1))) {
-                        _temp_seq_76.AddClone(attribute);
-                        _temp_seq_76 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteOptional(runtime, temp);
+                WriteOptional(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_77 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(153), runtime.GetAtomizedName(1))) {
-                        _temp_seq_77.AddClone(attribute);
-                        _temp_seq_77 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteOptional(runtime, temp);
+                WriteOptional(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_78 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(154), runtime.GetAtomizedName(1))) {
-                        _temp_seq_78.AddClone(attribute);
-                        _temp_seq_78 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteOptional(runtime, temp);
+                WriteOptional(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_79 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(155), runtime.GetAtomizedName(1))) {
-                        _temp_seq_79.AddClone(attribute);
-                        _temp_seq_79 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
                 // The remaining four attributes, 155 to 158, go back to WriteRequired.
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_80 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(156), runtime.GetAtomizedName(1))) {
-                        _temp_seq_80.AddClone(attribute);
-                        _temp_seq_80 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_81 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(157), runtime.GetAtomizedName(1))) {
-                        _temp_seq_81.AddClone(attribute);
-                        _temp_seq_81 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
         {
             {
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence temp = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
-                temp = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(temp);
-                System.Xml.Xsl.Runtime.XmlQueryNodeSequence _temp_seq_82 = temp;
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence sequence = default(System.Xml.Xsl.Runtime.XmlQueryNodeSequence);
+                sequence = System.Xml.Xsl.Runtime.XmlQueryNodeSequence.CreateOrReuse(sequence);
+                System.Xml.Xsl.Runtime.XmlQueryNodeSequence builder = sequence;
                 {
                     System.Xml.XPath.XPathNavigator attribute = default(System.Xml.XPath.XPathNavigator);
                     attribute = SyncToNavigator(attribute, context);
                     if (attribute.MoveToAttribute(runtime.GetAtomizedName(158), runtime.GetAtomizedName(1))) {
-                        _temp_seq_82.AddClone(attribute);
-                        _temp_seq_82 = temp;
+                        builder.AddClone(attribute);
+                        builder = sequence;
                     }
                 }
-                WriteRequired(runtime, temp);
+                WriteRequired(runtime, sequence);
             }
         }
     }

@@ -23,124 +23,124 @@ public static partial class cadenaoriginal_4_0 {
 	/// </summary>
 	private static void PagosDoctoRelacionado(XmlQueryRuntime runtime, XPathNavigator context) {
 		
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(522), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(522), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-		XPathNavigator nav2 = SyncToNavigator(null, context);
-		if (nav2.MoveToAttribute(runtime.GetAtomizedName(220), runtime.GetAtomizedName(1))) {
-			seq2.AddClone(nav2);
+		WriteRequired(runtime, sequence);
+		XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+		XPathNavigator attribute2 = SyncToNavigator(null, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(220), runtime.GetAtomizedName(1))) {
+			sequence2.AddClone(attribute2);
 		}
-		WriteOptional(runtime, seq2);
-		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
-		XPathNavigator nav3 = SyncToNavigator(null, context);
-		if (nav3.MoveToAttribute(runtime.GetAtomizedName(116), runtime.GetAtomizedName(1))) {
-			seq3.AddClone(nav3);
+		WriteOptional(runtime, sequence2);
+		XmlQueryNodeSequence sequence3 = new XmlQueryNodeSequence();
+		XPathNavigator attribute3 = SyncToNavigator(null, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(116), runtime.GetAtomizedName(1))) {
+			sequence3.AddClone(attribute3);
 		}
-		WriteOptional(runtime, seq3);
-		XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
-		XPathNavigator nav4 = SyncToNavigator(null, context);
-		if (nav4.MoveToAttribute(runtime.GetAtomizedName(523), runtime.GetAtomizedName(1))) {
-			seq4.AddClone(nav4);
+		WriteOptional(runtime, sequence3);
+		XmlQueryNodeSequence sequence4 = new XmlQueryNodeSequence();
+		XPathNavigator attribute4 = SyncToNavigator(null, context);
+		if (attribute4.MoveToAttribute(runtime.GetAtomizedName(523), runtime.GetAtomizedName(1))) {
+			sequence4.AddClone(attribute4);
 		}
-		WriteRequired(runtime, seq4);
-		XmlQueryNodeSequence seq5 = new XmlQueryNodeSequence();
-		XPathNavigator nav5 = SyncToNavigator(null, context);
-		if (nav5.MoveToAttribute(runtime.GetAtomizedName(524), runtime.GetAtomizedName(1))) {
-			seq5.AddClone(nav5);
+		WriteRequired(runtime, sequence4);
+		XmlQueryNodeSequence sequence5 = new XmlQueryNodeSequence();
+		XPathNavigator attribute5 = SyncToNavigator(null, context);
+		if (attribute5.MoveToAttribute(runtime.GetAtomizedName(524), runtime.GetAtomizedName(1))) {
+			sequence5.AddClone(attribute5);
 		}
-		WriteOptional(runtime, seq5);
-		XmlQueryNodeSequence seq6 = new XmlQueryNodeSequence();
-		XPathNavigator nav6 = SyncToNavigator(null, context);
-		if (nav6.MoveToAttribute(runtime.GetAtomizedName(525), runtime.GetAtomizedName(1))) {
-			seq6.AddClone(nav6);
+		WriteOptional(runtime, sequence5);
+		XmlQueryNodeSequence sequence6 = new XmlQueryNodeSequence();
+		XPathNavigator attribute6 = SyncToNavigator(null, context);
+		if (attribute6.MoveToAttribute(runtime.GetAtomizedName(525), runtime.GetAtomizedName(1))) {
+			sequence6.AddClone(attribute6);
 		}
-		WriteRequired(runtime, seq6);
-		XmlQueryNodeSequence seq7 = new XmlQueryNodeSequence();
-		XPathNavigator nav7 = SyncToNavigator(null, context);
-		if (nav7.MoveToAttribute(runtime.GetAtomizedName(526), runtime.GetAtomizedName(1))) {
-			seq7.AddClone(nav7);
+		WriteRequired(runtime, sequence6);
+		XmlQueryNodeSequence sequence7 = new XmlQueryNodeSequence();
+		XPathNavigator attribute7 = SyncToNavigator(null, context);
+		if (attribute7.MoveToAttribute(runtime.GetAtomizedName(526), runtime.GetAtomizedName(1))) {
+			sequence7.AddClone(attribute7);
 		}
-		WriteRequired(runtime, seq7);
-		XmlQueryNodeSequence seq8 = new XmlQueryNodeSequence();
-		XPathNavigator nav8 = SyncToNavigator(null, context);
-		if (nav8.MoveToAttribute(runtime.GetAtomizedName(527), runtime.GetAtomizedName(1))) {
-			seq8.AddClone(nav8);
+		WriteRequired(runtime, sequence7);
+		XmlQueryNodeSequence sequence8 = new XmlQueryNodeSequence();
+		XPathNavigator attribute8 = SyncToNavigator(null, context);
+		if (attribute8.MoveToAttribute(runtime.GetAtomizedName(527), runtime.GetAtomizedName(1))) {
+			sequence8.AddClone(attribute8);
 		}
-		WriteRequired(runtime, seq8);
-		XmlQueryNodeSequence seq9 = new XmlQueryNodeSequence();
-		XPathNavigator nav9 = SyncToNavigator(null, context);
-		if (nav9.MoveToAttribute(runtime.GetAtomizedName(528), runtime.GetAtomizedName(1))) {
-			seq9.AddClone(nav9);
+		WriteRequired(runtime, sequence8);
+		XmlQueryNodeSequence sequence9 = new XmlQueryNodeSequence();
+		XPathNavigator attribute9 = SyncToNavigator(null, context);
+		if (attribute9.MoveToAttribute(runtime.GetAtomizedName(528), runtime.GetAtomizedName(1))) {
+			sequence9.AddClone(attribute9);
 		}
-		WriteRequired(runtime, seq9);
-		XmlQueryNodeSequence seq10 = new XmlQueryNodeSequence();
-		XPathNavigator nav10 = SyncToNavigator(null, context);
-		if (nav10.MoveToAttribute(runtime.GetAtomizedName(529), runtime.GetAtomizedName(1))) {
-			seq10.AddClone(nav10);
+		WriteRequired(runtime, sequence9);
+		XmlQueryNodeSequence sequence10 = new XmlQueryNodeSequence();
+		XPathNavigator attribute10 = SyncToNavigator(null, context);
+		if (attribute10.MoveToAttribute(runtime.GetAtomizedName(529), runtime.GetAtomizedName(1))) {
+			sequence10.AddClone(attribute10);
 		}
-		WriteRequired(runtime, seq10);
+		WriteRequired(runtime, sequence10);
 		
 		// These buffers and navigators are declared outside the loops so that CreateOrReuse and
 		// SyncToNavigator can recycle them on each innermost element instead of allocating new
 		// ones.
-		XmlQueryNodeSequence seq11 = null;
-		XPathNavigator nav11 = null;
-		XmlQueryNodeSequence seq12 = null;
-		XPathNavigator nav12 = null;
-		XmlQueryNodeSequence seq13 = null;
-		XPathNavigator nav13 = null;
-		XmlQueryNodeSequence seq14 = null;
-		XPathNavigator nav14 = null;
-		XmlQueryNodeSequence seq15 = null;
-		XPathNavigator nav15 = null;
-		ElementContentIterator outer = default(ElementContentIterator);
-		ElementContentIterator middle = default(ElementContentIterator);
-		ElementContentIterator inner = default(ElementContentIterator);
+		XmlQueryNodeSequence sequence11 = null;
+		XPathNavigator attribute11 = null;
+		XmlQueryNodeSequence sequence12 = null;
+		XPathNavigator attribute12 = null;
+		XmlQueryNodeSequence sequence13 = null;
+		XPathNavigator attribute13 = null;
+		XmlQueryNodeSequence sequence14 = null;
+		XPathNavigator attribute14 = null;
+		XmlQueryNodeSequence sequence15 = null;
+		XPathNavigator attribute15 = null;
+		ElementContentIterator children = default(ElementContentIterator);
+		ElementContentIterator children2 = default(ElementContentIterator);
+		ElementContentIterator children3 = default(ElementContentIterator);
 		// Walks three levels of child elements. Five attributes are read from each innermost
 		// element, in document order. If any level has no matching children, this block emits
 		// nothing and control passes on to PagosDoctoRelacionadoContinued.
-		outer.Create(context, runtime.GetAtomizedName(530), runtime.GetAtomizedName(494));
-		while (outer.MoveNext()) {
-			middle.Create(outer.Current, runtime.GetAtomizedName(531), runtime.GetAtomizedName(494));
-			while (middle.MoveNext()) {
-				inner.Create(middle.Current, runtime.GetAtomizedName(532), runtime.GetAtomizedName(494));
-				while (inner.MoveNext()) {
+		children.Create(context, runtime.GetAtomizedName(530), runtime.GetAtomizedName(494));
+		while (children.MoveNext()) {
+			children2.Create(children.Current, runtime.GetAtomizedName(531), runtime.GetAtomizedName(494));
+			while (children2.MoveNext()) {
+				children3.Create(children2.Current, runtime.GetAtomizedName(532), runtime.GetAtomizedName(494));
+				while (children3.MoveNext()) {
 					// The buffer from the previous innermost element is reused here, so its old
 					// contents must not be relied on after this line.
-					seq11 = XmlQueryNodeSequence.CreateOrReuse(seq11);
-					nav11 = SyncToNavigator(nav11, inner.Current);
-					if (nav11.MoveToAttribute(runtime.GetAtomizedName(533), runtime.GetAtomizedName(1))) {
-						seq11.AddClone(nav11);
+					sequence11 = XmlQueryNodeSequence.CreateOrReuse(sequence11);
+					attribute11 = SyncToNavigator(attribute11, children3.Current);
+					if (attribute11.MoveToAttribute(runtime.GetAtomizedName(533), runtime.GetAtomizedName(1))) {
+						sequence11.AddClone(attribute11);
 					}
-					WriteRequired(runtime, seq11);
-					seq12 = XmlQueryNodeSequence.CreateOrReuse(seq12);
-					nav12 = SyncToNavigator(nav12, inner.Current);
-					if (nav12.MoveToAttribute(runtime.GetAtomizedName(534), runtime.GetAtomizedName(1))) {
-						seq12.AddClone(nav12);
+					WriteRequired(runtime, sequence11);
+					sequence12 = XmlQueryNodeSequence.CreateOrReuse(sequence12);
+					attribute12 = SyncToNavigator(attribute12, children3.Current);
+					if (attribute12.MoveToAttribute(runtime.GetAtomizedName(534), runtime.GetAtomizedName(1))) {
+						sequence12.AddClone(attribute12);
 					}
-					WriteRequired(runtime, seq12);
-					seq13 = XmlQueryNodeSequence.CreateOrReuse(seq13);
-					nav13 = SyncToNavigator(nav13, inner.Current);
-					if (nav13.MoveToAttribute(runtime.GetAtomizedName(535), runtime.GetAtomizedName(1))) {
-						seq13.AddClone(nav13);
+					WriteRequired(runtime, sequence12);
+					sequence13 = XmlQueryNodeSequence.CreateOrReuse(sequence13);
+					attribute13 = SyncToNavigator(attribute13, children3.Current);
+					if (attribute13.MoveToAttribute(runtime.GetAtomizedName(535), runtime.GetAtomizedName(1))) {
+						sequence13.AddClone(attribute13);
 					}
-					WriteRequired(runtime, seq13);
-					seq14 = XmlQueryNodeSequence.CreateOrReuse(seq14);
-					nav14 = SyncToNavigator(nav14, inner.Current);
-					if (nav14.MoveToAttribute(runtime.GetAtomizedName(536), runtime.GetAtomizedName(1))) {
-						seq14.AddClone(nav14);
+					WriteRequired(runtime, sequence13);
+					sequence14 = XmlQueryNodeSequence.CreateOrReuse(sequence14);
+					attribute14 = SyncToNavigator(attribute14, children3.Current);
+					if (attribute14.MoveToAttribute(runtime.GetAtomizedName(536), runtime.GetAtomizedName(1))) {
+						sequence14.AddClone(attribute14);
 					}
-					WriteRequired(runtime, seq14);
-					seq15 = XmlQueryNodeSequence.CreateOrReuse(seq15);
-					nav15 = SyncToNavigator(nav15, inner.Current);
-					if (nav15.MoveToAttribute(runtime.GetAtomizedName(537), runtime.GetAtomizedName(1))) {
-						seq15.AddClone(nav15);
+					WriteRequired(runtime, sequence14);
+					sequence15 = XmlQueryNodeSequence.CreateOrReuse(sequence15);
+					attribute15 = SyncToNavigator(attribute15, children3.Current);
+					if (attribute15.MoveToAttribute(runtime.GetAtomizedName(537), runtime.GetAtomizedName(1))) {
+						sequence15.AddClone(attribute15);
 					}
-					WriteRequired(runtime, seq15);
+					WriteRequired(runtime, sequence15);
 				}
 			}
 		}
@@ -154,31 +154,31 @@ public static partial class cadenaoriginal_4_0 {
 	/// name. This holds even when the two kinds are interleaved in the document.
 	/// </summary>
 	private static void PagosImpuestosP(XmlQueryRuntime runtime, XPathNavigator context) {
-		ElementContentIterator iter = default(ElementContentIterator);
-		iter.Create(context, runtime.GetAtomizedName(538), runtime.GetAtomizedName(494));
-		while (iter.MoveNext()) {
-			ApplyTemplates(runtime, iter.Current);
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(538), runtime.GetAtomizedName(494));
+		while (children.MoveNext()) {
+			ApplyTemplates(runtime, children.Current);
 		}
-		ElementContentIterator iter0 = default(ElementContentIterator);
-		iter0.Create(context, runtime.GetAtomizedName(539), runtime.GetAtomizedName(494));
-		while (iter0.MoveNext()) {
-			ApplyTemplates(runtime, iter0.Current);
+		ElementContentIterator children2 = default(ElementContentIterator);
+		children2.Create(context, runtime.GetAtomizedName(539), runtime.GetAtomizedName(494));
+		while (children2.MoveNext()) {
+			ApplyTemplates(runtime, children2.Current);
 		}
 	}
 	
 	private static void PagosRetencionesP(XmlQueryRuntime runtime, XPathNavigator context) {
-		ElementContentIterator iter = default(ElementContentIterator);
-		iter.Create(context, runtime.GetAtomizedName(540), runtime.GetAtomizedName(494));
-		while (iter.MoveNext()) {
-			ApplyTemplates(runtime, iter.Current);
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(540), runtime.GetAtomizedName(494));
+		while (children.MoveNext()) {
+			ApplyTemplates(runtime, children.Current);
 		}
 	}
 	
 	private static void PagosTrasladosP(XmlQueryRuntime runtime, XPathNavigator context) {
-		ElementContentIterator iter = default(ElementContentIterator);
-		iter.Create(context, runtime.GetAtomizedName(541), runtime.GetAtomizedName(494));
-		while (iter.MoveNext()) {
-			ApplyTemplates(runtime, iter.Current);
+		ElementContentIterator children = default(ElementContentIterator);
+		children.Create(context, runtime.GetAtomizedName(541), runtime.GetAtomizedName(494));
+		while (children.MoveNext()) {
+			ApplyTemplates(runtime, children.Current);
 		}
 	}
 	
@@ -187,18 +187,18 @@ public static partial class cadenaoriginal_4_0 {
 	/// them in its own position and order.
 	/// </summary>
 	private static void PagosRetencionP(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(542), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(542), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-		XPathNavigator nav2 = SyncToNavigator(null, context);
-		if (nav2.MoveToAttribute(runtime.GetAtomizedName(543), runtime.GetAtomizedName(1))) {
-			seq2.AddClone(nav2);
+		WriteRequired(runtime, sequence);
+		XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+		XPathNavigator attribute2 = SyncToNavigator(null, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(543), runtime.GetAtomizedName(1))) {
+			sequence2.AddClone(attribute2);
 		}
-		WriteRequired(runtime, seq2);
+		WriteRequired(runtime, sequence2);
 	}
 	
 	/// <summary>
@@ -206,36 +206,36 @@ public static partial class cadenaoriginal_4_0 {
 	/// and goes to WriteOptional, while in PagosRetencionP it goes to WriteRequired.
 	/// </summary>
 	private static void PagosTrasladoP(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(544), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(544), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-		XPathNavigator nav2 = SyncToNavigator(null, context);
-		if (nav2.MoveToAttribute(runtime.GetAtomizedName(542), runtime.GetAtomizedName(1))) {
-			seq2.AddClone(nav2);
+		WriteRequired(runtime, sequence);
+		XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+		XPathNavigator attribute2 = SyncToNavigator(null, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(542), runtime.GetAtomizedName(1))) {
+			sequence2.AddClone(attribute2);
 		}
-		WriteRequired(runtime, seq2);
-		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
-		XPathNavigator nav3 = SyncToNavigator(null, context);
-		if (nav3.MoveToAttribute(runtime.GetAtomizedName(545), runtime.GetAtomizedName(1))) {
-			seq3.AddClone(nav3);
+		WriteRequired(runtime, sequence2);
+		XmlQueryNodeSequence sequence3 = new XmlQueryNodeSequence();
+		XPathNavigator attribute3 = SyncToNavigator(null, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(545), runtime.GetAtomizedName(1))) {
+			sequence3.AddClone(attribute3);
 		}
-		WriteRequired(runtime, seq3);
-		XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
-		XPathNavigator nav4 = SyncToNavigator(null, context);
-		if (nav4.MoveToAttribute(runtime.GetAtomizedName(546), runtime.GetAtomizedName(1))) {
-			seq4.AddClone(nav4);
+		WriteRequired(runtime, sequence3);
+		XmlQueryNodeSequence sequence4 = new XmlQueryNodeSequence();
+		XPathNavigator attribute4 = SyncToNavigator(null, context);
+		if (attribute4.MoveToAttribute(runtime.GetAtomizedName(546), runtime.GetAtomizedName(1))) {
+			sequence4.AddClone(attribute4);
 		}
-		WriteOptional(runtime, seq4);
-		XmlQueryNodeSequence seq5 = new XmlQueryNodeSequence();
-		XPathNavigator nav5 = SyncToNavigator(null, context);
-		if (nav5.MoveToAttribute(runtime.GetAtomizedName(543), runtime.GetAtomizedName(1))) {
-			seq5.AddClone(nav5);
+		WriteOptional(runtime, sequence4);
+		XmlQueryNodeSequence sequence5 = new XmlQueryNodeSequence();
+		XPathNavigator attribute5 = SyncToNavigator(null, context);
+		if (attribute5.MoveToAttribute(runtime.GetAtomizedName(543), runtime.GetAtomizedName(1))) {
+			sequence5.AddClone(attribute5);
 		}
-		WriteOptional(runtime, seq5);
+		WriteOptional(runtime, sequence5);
 	}
 	
 	/// <summary>
@@ -246,15 +246,15 @@ public static partial class cadenaoriginal_4_0 {
 	private static void Root(XmlQueryRuntime runtime, XPathNavigator context) {
 		XmlQueryOutput result = runtime.Output;
 		result.WriteString("|");
-		ElementContentIterator iter = default(ElementContentIterator);
-		XPathNavigator nav = SyncToNavigator(null, context);
+		ElementContentIterator children = default(ElementContentIterator);
+		XPathNavigator navigator = SyncToNavigator(null, context);
 		// Moving to the root makes the output depend only on the document, not on where the
 		// context node sits inside it. The iterator therefore sees the children of the document
 		// node itself.
-		nav.MoveToRoot();
-		iter.Create(nav, runtime.GetAtomizedName(547), runtime.GetAtomizedName(548));
-		while (iter.MoveNext()) {
-			ApplyTemplates(runtime, iter.Current);
+		navigator.MoveToRoot();
+		children.Create(navigator, runtime.GetAtomizedName(547), runtime.GetAtomizedName(548));
+		while (children.MoveNext()) {
+			ApplyTemplates(runtime, children.Current);
 		}
 		result.WriteString("||");
 	}
@@ -264,102 +264,102 @@ public static partial class cadenaoriginal_4_0 {
 	/// WriteOptional as well. Here they appear as the second and third fields.
 	/// </summary>
 	private static void Comprobante(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(34), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-		XPathNavigator nav2 = SyncToNavigator(null, context);
-		if (nav2.MoveToAttribute(runtime.GetAtomizedName(220), runtime.GetAtomizedName(1))) {
-			seq2.AddClone(nav2);
+		WriteRequired(runtime, sequence);
+		XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+		XPathNavigator attribute2 = SyncToNavigator(null, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(220), runtime.GetAtomizedName(1))) {
+			sequence2.AddClone(attribute2);
 		}
-		WriteOptional(runtime, seq2);
-		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
-		XPathNavigator nav3 = SyncToNavigator(null, context);
-		if (nav3.MoveToAttribute(runtime.GetAtomizedName(116), runtime.GetAtomizedName(1))) {
-			seq3.AddClone(nav3);
+		WriteOptional(runtime, sequence2);
+		XmlQueryNodeSequence sequence3 = new XmlQueryNodeSequence();
+		XPathNavigator attribute3 = SyncToNavigator(null, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(116), runtime.GetAtomizedName(1))) {
+			sequence3.AddClone(attribute3);
 		}
-		WriteOptional(runtime, seq3);
-		XmlQueryNodeSequence seq4 = new XmlQueryNodeSequence();
-		XPathNavigator nav4 = SyncToNavigator(null, context);
-		if (nav4.MoveToAttribute(runtime.GetAtomizedName(225), runtime.GetAtomizedName(1))) {
-			seq4.AddClone(nav4);
+		WriteOptional(runtime, sequence3);
+		XmlQueryNodeSequence sequence4 = new XmlQueryNodeSequence();
+		XPathNavigator attribute4 = SyncToNavigator(null, context);
+		if (attribute4.MoveToAttribute(runtime.GetAtomizedName(225), runtime.GetAtomizedName(1))) {
+			sequence4.AddClone(attribute4);
 		}
-		WriteRequired(runtime, seq4);
-		XmlQueryNodeSequence seq5 = new XmlQueryNodeSequence();
-		XPathNavigator nav5 = SyncToNavigator(null, context);
-		if (nav5.MoveToAttribute(runtime.GetAtomizedName(549), runtime.GetAtomizedName(1))) {
-			seq5.AddClone(nav5);
+		WriteRequired(runtime, sequence4);
+		XmlQueryNodeSequence sequence5 = new XmlQueryNodeSequence();
+		XPathNavigator attribute5 = SyncToNavigator(null, context);
+		if (attribute5.MoveToAttribute(runtime.GetAtomizedName(549), runtime.GetAtomizedName(1))) {
+			sequence5.AddClone(attribute5);
 		}
-		WriteOptional(runtime, seq5);
-		XmlQueryNodeSequence seq6 = new XmlQueryNodeSequence();
-		XPathNavigator nav6 = SyncToNavigator(null, context);
-		if (nav6.MoveToAttribute(runtime.GetAtomizedName(550), runtime.GetAtomizedName(1))) {
-			seq6.AddClone(nav6);
+		WriteOptional(runtime, sequence5);
+		XmlQueryNodeSequence sequence6 = new XmlQueryNodeSequence();
+		XPathNavigator attribute6 = SyncToNavigator(null, context);
+		if (attribute6.MoveToAttribute(runtime.GetAtomizedName(550), runtime.GetAtomizedName(1))) {
+			sequence6.AddClone(attribute6);
 		}
-		WriteRequired(runtime, seq6);
-		XmlQueryNodeSequence seq7 = new XmlQueryNodeSequence();
-		XPathNavigator nav7 = SyncToNavigator(null, context);
-		if (nav7.MoveToAttribute(runtime.GetAtomizedName(551), runtime.GetAtomizedName(1))) {
-			seq7.AddClone(nav7);
+		WriteRequired(runtime, sequence6);
+		XmlQueryNodeSequence sequence7 = new XmlQueryNodeSequence();
+		XPathNavigator attribute7 = SyncToNavigator(null, context);
+		if (attribute7.MoveToAttribute(runtime.GetAtomizedName(551), runtime.GetAtomizedName(1))) {
+			sequence7.AddClone(attribute7);
 		}
-		WriteOptional(runtime, seq7);
-		XmlQueryNodeSequence seq8 = new XmlQueryNodeSequence();
-		XPathNavigator nav8 = SyncToNavigator(null, context);
-		if (nav8.MoveToAttribute(runtime.GetAtomizedName(291), runtime.GetAtomizedName(1))) {
-			seq8.AddClone(nav8);
+		WriteOptional(runtime, sequence7);
+		XmlQueryNodeSequence sequence8 = new XmlQueryNodeSequence();
+		XPathNavigator attribute8 = SyncToNavigator(null, context);
+		if (attribute8.MoveToAttribute(runtime.GetAtomizedName(291), runtime.GetAtomizedName(1))) {
+			sequence8.AddClone(attribute8);
 		}
-		WriteRequired(runtime, seq8);
-		XmlQueryNodeSequence seq9 = new XmlQueryNodeSequence();
-		XPathNavigator nav9 = SyncToNavigator(null, context);
-		if (nav9.MoveToAttribute(runtime.GetAtomizedName(552), runtime.GetAtomizedName(1))) {
-			seq9.AddClone(nav9);
+		WriteRequired(runtime, sequence8);
+		XmlQueryNodeSequence sequence9 = new XmlQueryNodeSequence();
+		XPathNavigator attribute9 = SyncToNavigator(null, context);
+		if (attribute9.MoveToAttribute(runtime.GetAtomizedName(552), runtime.GetAtomizedName(1))) {
+			sequence9.AddClone(attribute9);
 		}
-		WriteOptional(runtime, seq9);
-		XmlQueryNodeSequence seq10 = new XmlQueryNodeSequence();
-		XPathNavigator nav10 = SyncToNavigator(null, context);
-		if (nav10.MoveToAttribute(runtime.GetAtomizedName(396), runtime.GetAtomizedName(1))) {
-			seq10.AddClone(nav10);
+		WriteOptional(runtime, sequence9);
+		XmlQueryNodeSequence sequence10 = new XmlQueryNodeSequence();
+		XPathNavigator attribute10 = SyncToNavigator(null, context);
+		if (attribute10.MoveToAttribute(runtime.GetAtomizedName(396), runtime.GetAtomizedName(1))) {
+			sequence10.AddClone(attribute10);
 		}
-		WriteRequired(runtime, seq10);
-		XmlQueryNodeSequence seq11 = new XmlQueryNodeSequence();
-		XPathNavigator nav11 = SyncToNavigator(null, context);
-		if (nav11.MoveToAttribute(runtime.GetAtomizedName(553), runtime.GetAtomizedName(1))) {
-			seq11.AddClone(nav11);
+		WriteRequired(runtime, sequence10);
+		XmlQueryNodeSequence sequence11 = new XmlQueryNodeSequence();
+		XPathNavigator attribute11 = SyncToNavigator(null, context);
+		if (attribute11.MoveToAttribute(runtime.GetAtomizedName(553), runtime.GetAtomizedName(1))) {
+			sequence11.AddClone(attribute11);
 		}
-		WriteOptional(runtime, seq11);
-		XmlQueryNodeSequence seq12 = new XmlQueryNodeSequence();
-		XPathNavigator nav12 = SyncToNavigator(null, context);
-		if (nav12.MoveToAttribute(runtime.GetAtomizedName(292), runtime.GetAtomizedName(1))) {
-			seq12.AddClone(nav12);
+		WriteOptional(runtime, sequence11);
+		XmlQueryNodeSequence sequence12 = new XmlQueryNodeSequence();
+		XPathNavigator attribute12 = SyncToNavigator(null, context);
+		if (attribute12.MoveToAttribute(runtime.GetAtomizedName(292), runtime.GetAtomizedName(1))) {
+			sequence12.AddClone(attribute12);
 		}
-		WriteRequired(runtime, seq12);
-		XmlQueryNodeSequence seq13 = new XmlQueryNodeSequence();
-		XPathNavigator nav13 = SyncToNavigator(null, context);
-		if (nav13.MoveToAttribute(runtime.GetAtomizedName(554), runtime.GetAtomizedName(1))) {
-			seq13.AddClone(nav13);
+		WriteRequired(runtime, sequence12);
+		XmlQueryNodeSequence sequence13 = new XmlQueryNodeSequence();
+		XPathNavigator attribute13 = SyncToNavigator(null, context);
+		if (attribute13.MoveToAttribute(runtime.GetAtomizedName(554), runtime.GetAtomizedName(1))) {
+			sequence13.AddClone(attribute13);
 		}
-		WriteRequired(runtime, seq13);
-		XmlQueryNodeSequence seq14 = new XmlQueryNodeSequence();
-		XPathNavigator nav14 = SyncToNavigator(null, context);
-		if (nav14.MoveToAttribute(runtime.GetAtomizedName(555), runtime.GetAtomizedName(1))) {
-			seq14.AddClone(nav14);
+		WriteRequired(runtime, sequence13);
+		XmlQueryNodeSequence sequence14 = new XmlQueryNodeSequence();
+		XPathNavigator attribute14 = SyncToNavigator(null, context);
+		if (attribute14.MoveToAttribute(runtime.GetAtomizedName(555), runtime.GetAtomizedName(1))) {
+			sequence14.AddClone(attribute14);
 		}
-		WriteRequired(runtime, seq14);
-		XmlQueryNodeSequence seq15 = new XmlQueryNodeSequence();
-		XPathNavigator nav15 = SyncToNavigator(null, context);
-		if (nav15.MoveToAttribute(runtime.GetAtomizedName(556), runtime.GetAtomizedName(1))) {
-			seq15.AddClone(nav15);
+		WriteRequired(runtime, sequence14);
+		XmlQueryNodeSequence sequence15 = new XmlQueryNodeSequence();
+		XPathNavigator attribute15 = SyncToNavigator(null, context);
+		if (attribute15.MoveToAttribute(runtime.GetAtomizedName(556), runtime.GetAtomizedName(1))) {
+			sequence15.AddClone(attribute15);
 		}
-		WriteOptional(runtime, seq15);
-		XmlQueryNodeSequence seq16 = new XmlQueryNodeSequence();
-		XPathNavigator nav16 = SyncToNavigator(null, context);
-		if (nav16.MoveToAttribute(runtime.GetAtomizedName(557), runtime.GetAtomizedName(1))) {
-			seq16.AddClone(nav16);
+		WriteOptional(runtime, sequence15);
+		XmlQueryNodeSequence sequence16 = new XmlQueryNodeSequence();
+		XPathNavigator attribute16 = SyncToNavigator(null, context);
+		if (attribute16.MoveToAttribute(runtime.GetAtomizedName(557), runtime.GetAtomizedName(1))) {
+			sequence16.AddClone(attribute16);
 		}
-		WriteRequired(runtime, seq16);
+		WriteRequired(runtime, sequence16);
 		// Runs after all sixteen attribute fields, so its output is appended after them.
 		ComprobanteContinued(runtime, context);
 	}
@@ -369,23 +369,23 @@ public static partial class cadenaoriginal_4_0 {
 	/// attribute still results in a call, with an empty sequence.
 	/// </summary>
 	private static void CfdiInformacionGlobal(XmlQueryRuntime runtime, XPathNavigator context) {
-		XmlQueryNodeSequence seq1 = new XmlQueryNodeSequence();
-		XPathNavigator nav1 = SyncToNavigator(null, context);
-		if (nav1.MoveToAttribute(runtime.GetAtomizedName(558), runtime.GetAtomizedName(1))) {
-			seq1.AddClone(nav1);
+		XmlQueryNodeSequence sequence = new XmlQueryNodeSequence();
+		XPathNavigator attribute = SyncToNavigator(null, context);
+		if (attribute.MoveToAttribute(runtime.GetAtomizedName(558), runtime.GetAtomizedName(1))) {
+			sequence.AddClone(attribute);
 		}
-		WriteRequired(runtime, seq1);
-		XmlQueryNodeSequence seq2 = new XmlQueryNodeSequence();
-		XPathNavigator nav2 = SyncToNavigator(null, context);
-		if (nav2.MoveToAttribute(runtime.GetAtomizedName(559), runtime.GetAtomizedName(1))) {
-			seq2.AddClone(nav2);
+		WriteRequired(runtime, sequence);
+		XmlQueryNodeSequence sequence2 = new XmlQueryNodeSequence();
+		XPathNavigator attribute2 = SyncToNavigator(null, context);
+		if (attribute2.MoveToAttribute(runtime.GetAtomizedName(559), runtime.GetAtomizedName(1))) {
+			sequence2.AddClone(attribute2);
 		}
-		WriteRequired(runtime, seq2);
-		XmlQueryNodeSequence seq3 = new XmlQueryNodeSequence();
-		XPathNavigator nav3 = SyncToNavigator(null, context);
-		if (nav3.MoveToAttribute(runtime.GetAtomizedName(110), runtime.GetAtomizedName(1))) {
-			seq3.AddClone(nav3);
+		WriteRequired(runtime, sequence2);
+		XmlQueryNodeSequence sequence3 = new XmlQueryNodeSequence();
+		XPathNavigator attribute3 = SyncToNavigator(null, context);
+		if (attribute3.MoveToAttribute(runtime.GetAtomizedName(110), runtime.GetAtomizedName(1))) {
+			sequence3.AddClone(attribute3);
 		}
-		WriteRequired(runtime, seq3);
+		WriteRequired(runtime, sequence3);
 	}
 }
